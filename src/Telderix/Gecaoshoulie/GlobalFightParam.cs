@@ -1,0 +1,80 @@
+namespace Telderix.Gecaoshoulie
+{
+    /// <summary>
+    /// No explicit values, so each member's number is its position from 0: HPToEnergy is 49 and
+    /// TimeToRecover4Hero is 65. Add new members only at the end, or every later index shifts.
+    /// </summary>
+    public enum GlobalFightParam
+    {
+        zhihuiguandengjihanshupianyi,
+        zizhixishu,
+        wulifangyuzhuanlvxishu,
+        wulifangyudengjixishu,
+        wulifangyubaodixishu,
+        nengliangfangyuzhuanlvxishu,
+        nengliangfangyudengjixishu,
+        nengliangfangyubaodixishu,
+        wuligongjixishu,
+        nenglianggongjixishu,
+        baojizhuanlvxishu,
+        baojidengjixishu,
+        baoshangzhuanlvxishu,
+        baoshangdengjixishu,
+        shanghaifudongxishu,
+        zhanlichachengfangxishuda,
+        zhanlichachengfangxishuxiao,
+        zhanlichaxishixishu,
+        gaozhanlixishixishu,
+        dizhanlixishixishu,
+        zhanlixiuzhengshangxian,
+        zhanlixiuzhengxiaxian,
+        shuxingjiazhi,
+        jichubaojilv,
+        jichubaoshangbeilv,
+        putongshuxingkezhixishu,
+        xiyoushuxingkezhixishu,
+        xiaoguomingzhongzhuanlvxishu,
+        xiaoguomingzhongdengjihanshuchangshu,
+        xiaoguomingzhongdengjixuejianxishu,
+        xiaoguomingzhongchangshuxishu,
+        xiaoguodikangzhuanlvxishu,
+        xiaoguodikangdengjihanshuchangshu,
+        xiaoguodikangdengjixuejianxishu,
+        xiaoguodikangchangshuxishu,
+        fukonggaoduchangliang,
+        fukongzongzhoujiasuduchangliang,
+        fukongdunzhentingdunshijian,
+        fukongdunzhencishushangxian,
+        fukongdunzhentingzhishanghaibili,
+        jituishijianchangliang,
+        lianzhanjiangeshijian,
+        zhongyingzhiweiyixishu,
+        qingyingzhiweiyixishu,
+        jidaoweiyixishu,
+        zhongyingzhishijianchangliang,
+        qingyingzhishijianchangliang,
+        jidaoshijianchangliang,
+        jituisuduzhongzhi,
+        HPToEnergy,
+        HPToEnergyMax,
+        MaxEnergy,
+        TimeToRecover,
+        SlowShiedRecoverSpeed,
+        FastShiedRecoverSpeed,
+        zhanlibichengfangxishu,
+        zhanlisuofangxishu,
+        jifeihengxiangxishu,
+        jifeizongxiangxishu,
+        hudunjianshanglv,
+        bianshihuifunengliang,
+        jipaosuduxianzhi,
+        jingyingguaifangdaxishu,
+        /// <summary>
+        /// These three repeat TimeToRecover, SlowShiedRecoverSpeed and FastShiedRecoverSpeed with a
+        /// 4Hero suffix, as separate members.
+        /// </summary>
+        SlowShiedRecoverSpeed4Hero,
+        FastShiedRecoverSpeed4Hero,
+        TimeToRecover4Hero
+    }
+}

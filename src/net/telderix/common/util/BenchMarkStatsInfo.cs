@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace net.telderix.common.util
+{
+    /// <summary>
+    /// Has no members, so attaching it adds no behaviour.
+    /// </summary>
+    public class BenchMarkStatsInfo : MonoBehaviour {
+
+    }
+}

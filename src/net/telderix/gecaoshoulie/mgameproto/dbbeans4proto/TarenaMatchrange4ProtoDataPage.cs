@@ -1,0 +1,86 @@
+using UnityEngine;
+using System;
+
+using Methods = net.telderix.common.util.Methods;
+using TimeUtil = net.telderix.common.staticfuncs.TimeUtil;
+using FileUtil = net.telderix.common.util.FileUtil;
+using DicUtil = net.telderix.common.util.DicUtil;
+using BLDebug = net.telderix.common.util.BLDebug;
+using DataModel = net.telderix.common.dataModel.DataModel;
+using HostSingleton = net.telderix.common.configs.CommonConsts.HostSingleton;
+
+
+using com.telderix.jlsg;
+
+using AndroidApkUtil = net.telderix.common.manager.AndroidApkUtil;
+using MemoryRef4Obj = net.telderix.common.manager.MemoryRef4Obj;
+using ObjPoolMemoryRef = net.telderix.common.manager.ObjPoolMemoryRef;
+using MemoryUtil = net.telderix.common.manager.MemoryUtil;
+using WWW4GetResultUtil = net.telderix.common.manager.WWW4GetResultUtil;
+using GetFileListener = net.telderix.common.manager.WWW4GetResultUtil.GetFileListener;
+using ProtoBufUtil = net.telderix.common.util.ProtoBufUtil;
+using WWWResLoadUtil = net.telderix.common.util.WWWResLoadUtil;
+using UnityEngine.SceneManagement;
+
+using ProtoBuf;
+using PDB = net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
+
+namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
+{
+    /// <summary>
+    /// One page of match-range rows together with its paging counters.
+    /// </summary>
+    [global::ProtoBuf.ProtoContract(Name = @"TarenaMatchrange4ProtoDataPage")]
+    [System.SerializableAttribute()]
+    public class TarenaMatchrange4ProtoDataPage : global::ProtoBuf.IExtensible
+    {
+        #region ProtoContract
+
+        private TarenaMatchrange4ProtoArray _tarenaMatchrangeArray;
+        /// <summary>
+        /// Every member of this page is IsRequired, so the three counters below are written even
+        /// when they are 0.
+        /// </summary>
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"tarenaMatchrangeArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public TarenaMatchrange4ProtoArray tarenaMatchrangeArray
+        {
+            get { return _tarenaMatchrangeArray; }
+            set { _tarenaMatchrangeArray = value; }
+        }
+
+        private int _totalCount;
+        /// <summary>
+        /// totalCount, pageSize and pageNo are plain stored values. Nothing here checks them
+        /// against the number of rows in tarenaMatchrangeArray.
+        /// </summary>
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"totalCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int totalCount
+        {
+            get { return _totalCount; }
+            set { _totalCount = value; }
+        }
+
+        private int _pageSize;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"pageSize", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int pageSize
+        {
+            get { return _pageSize; }
+            set { _pageSize = value; }
+        }
+
+        private int _pageNo;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"pageNo", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int pageNo
+        {
+            get { return _pageNo; }
+            set { _pageNo = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        #endregion
+        #region protobuf
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+        #endregion
+    }
+}

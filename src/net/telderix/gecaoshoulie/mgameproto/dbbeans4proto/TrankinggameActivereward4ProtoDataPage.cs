@@ -1,0 +1,54 @@
+using net.telderix.common.util;
+
+namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
+{
+    /// <summary>
+    /// One page of activity reward rows together with its paging counters.
+    /// </summary>
+    [System.Serializable]
+    [global::ProtoBuf.ProtoContract(Name = @"TrankinggameActivereward4ProtoDataPage")]
+    public class TrankinggameActivereward4ProtoDataPage : global::ProtoBuf.IExtensible
+    {
+
+        private TrankinggameActivereward4ProtoArray _trankinggameActiverewardArray = default(TrankinggameActivereward4ProtoArray);
+        public TrankinggameActivereward4ProtoArray trankinggameActiverewardArray
+        {
+            get { return _trankinggameActiverewardArray; }
+            set { _trankinggameActiverewardArray = value; }
+        }
+
+        private int _totalCount = default(int);
+        /// <summary>
+        /// Required fields are written even when 0, so a page with no rows still carries
+        /// totalCount, pageSize and pageNo.
+        /// </summary>
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"totalCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int totalCount
+        {
+            get { return _totalCount; }
+            set { _totalCount = value; }
+        }
+        private int _pageSize = default(int);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name = @"pageSize", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int pageSize
+        {
+            get { return _pageSize; }
+            set { _pageSize = value; }
+        }
+        private int _pageNo = default(int);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name = @"pageNo", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int pageNo
+        {
+            get { return _pageNo; }
+            set { _pageNo = value; }
+        }
+        /// <summary>
+        /// Holds fields with unknown tags so they survive a read and rewrite.
+        /// </summary>
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+    }
+
+}

@@ -1,0 +1,205 @@
+namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
+{
+    using ProtoBuf;
+    using System;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Betting settings for one entry. IExtensible keeps fields unknown to this class in
+    /// extensionObject, so they are written back on re-serialization.
+    /// </summary>
+    [ProtoContract(Name="TrobotrankingStake4Proto"), Serializable]
+    public class TrobotrankingStake4Proto : IExtensible
+    {
+        private int _id;
+        private int _stakeOpen;
+        private int _stakeTime;
+        private int _stakeCurrency;
+        private int _stakeCurrencyNumber;
+        private float _currencyReturnMultiple;
+        private int _stakeGoods;
+        private int _stakeGoodsNumber;
+        private float _goodsReturnMultiple;
+        private long _added_time_long;
+        private long _lastupdated_time_long;
+        private int _del_flag;
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+
+        /// <summary>
+        /// Tag 0xbd is 189. Tag numbers must stay fixed, because saved and server-sent bytes are
+        /// matched by number, not by name.
+        /// </summary>
+        [ProtoMember(0xbd, IsRequired=false, Name="added_time_long", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        public long added_time_long
+        {
+            get
+            {
+                return this._added_time_long;
+            }
+            set
+            {
+                this._added_time_long = value;
+            }
+        }
+
+        /// <summary>
+        /// Required, so it is written even when 0. TwosComplement stores a plain varint, so a
+        /// negative id such as -1000 takes ten bytes on the wire.
+        /// </summary>
+        [ProtoMember(1, IsRequired=true, Name="id", DataFormat=DataFormat.TwosComplement)]
+        public int id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+
+        /// <summary>
+        /// Tag 0xbe is 190. With IsRequired false and DefaultValue 0, a value of 0 is left out of
+        /// the output and reads back as 0.
+        /// </summary>
+        [ProtoMember(0xbe, IsRequired=false, Name="lastupdated_time_long", DataFormat=DataFormat.TwosComplement), DefaultValue(0L)]
+        public long lastupdated_time_long
+        {
+            get
+            {
+                return this._lastupdated_time_long;
+            }
+            set
+            {
+                this._lastupdated_time_long = value;
+            }
+        }
+
+        [DefaultValue(0)]
+        public int stakeOpen
+        {
+            get
+            {
+                return this._stakeOpen;
+            }
+            set
+            {
+                this._stakeOpen = value;
+            }
+        }
+
+        [DefaultValue(0)]
+        public int stakeTime
+        {
+            get
+            {
+                return this._stakeTime;
+            }
+            set
+            {
+                this._stakeTime = value;
+            }
+        }
+
+        [DefaultValue(0)]
+        public int stakeCurrency
+        {
+            get
+            {
+                return this._stakeCurrency;
+            }
+            set
+            {
+                this._stakeCurrency = value;
+            }
+        }
+
+        [DefaultValue(0)]
+        public int stakeCurrencyNumber
+        {
+            get
+            {
+                return this._stakeCurrencyNumber;
+            }
+            set
+            {
+                this._stakeCurrencyNumber = value;
+            }
+        }
+
+        [DefaultValue(0f)]
+        public float currencyReturnMultiple
+        {
+            get
+            {
+                return this._currencyReturnMultiple;
+            }
+            set
+            {
+                this._currencyReturnMultiple = value;
+            }
+        }
+
+        [DefaultValue(0)]
+        public int stakeGoods
+        {
+            get
+            {
+                return this._stakeGoods;
+            }
+            set
+            {
+                this._stakeGoods = value;
+            }
+        }
+
+        [DefaultValue(0)]
+        public int stakeGoodsNumber
+        {
+            get
+            {
+                return this._stakeGoodsNumber;
+            }
+            set
+            {
+                this._stakeGoodsNumber = value;
+            }
+        }
+
+        [DefaultValue(0f)]
+        public float goodsReturnMultiple
+        {
+            get
+            {
+                return this._goodsReturnMultiple;
+            }
+            set
+            {
+                this._goodsReturnMultiple = value;
+            }
+        }
+
+        /// <summary>
+        /// Tag 0xbf is 191. It follows the same default rule as the other optional fields: 0 is not
+        /// written.
+        /// </summary>
+        [ProtoMember(0xbf, IsRequired=false, Name="del_flag", DataFormat=DataFormat.TwosComplement), DefaultValue(0)]
+        public int del_flag
+        {
+            get
+            {
+                return this._del_flag;
+            }
+            set
+            {
+                this._del_flag = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,83 @@
+using System;
+using ProtoBuf;
+
+namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
+{
+    /// <summary>
+    ///  设置
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"TsetSet4ProtoDataPage")]
+    public class TsetSet4ProtoDataPage : IExtensible
+    {
+        private TsetSet4ProtoArray _tsetSetArray;
+        private int _totalCount;
+        private int _pageSize;
+        private int _pageNo;
+
+        /// <summary>
+        /// Optional: when absent on the wire this stays null, so readers must check it before use.
+        /// </summary>
+        [ProtoMember(1, IsRequired = false, Name = @"tsetSetArray", DataFormat = DataFormat.Default)]
+        public TsetSet4ProtoArray tsetSetArray
+        {
+            get
+            {
+                return _tsetSetArray;
+            }
+            set
+            {
+                _tsetSetArray = value;
+            }
+        }
+
+        /// <summary>
+        /// totalCount, pageSize and pageNo are required, so all three are always written, zero
+        /// included.
+        /// </summary>
+        [ProtoMember(2, IsRequired = true, Name = @"totalCount", DataFormat = DataFormat.TwosComplement)]
+        public int totalCount
+        {
+            get
+            {
+                return _totalCount;
+            }
+            set
+            {
+                _totalCount = value;
+            }
+        }
+
+        [ProtoMember(3, IsRequired = true, Name = @"pageSize", DataFormat = DataFormat.TwosComplement)]
+        public int pageSize
+        {
+            get
+            {
+                return _pageSize;
+            }
+            set
+            {
+                _pageSize = value;
+            }
+        }
+
+        [ProtoMember(4, IsRequired = true, Name = @"pageNo", DataFormat = DataFormat.TwosComplement)]
+        public int pageNo
+        {
+            get
+            {
+                return _pageNo;
+            }
+            set
+            {
+                _pageNo = value;
+            }
+        }
+
+        private IExtension extensionObject;
+        /// <summary>
+        /// Unknown fields are kept here so that serializing the page again does not drop them.
+        /// </summary>
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,55 @@
+namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
+{
+    using global::System;
+    using global::System.ComponentModel;
+    using global::ProtoBuf;
+    using Telderix.NetGame.Utils;
+    using global::System.Collections.Generic;
+
+    /// <summary>
+    /// The whole rank table as one message. The helper caches an instance of it as its working
+    /// copy.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"TstarcraftDantable4ProtoArray")]
+    public class TstarcraftDantable4ProtoArray : global::ProtoBuf.IExtensible
+    {
+        private long _lastUpdateTime = default(long);
+        /// <summary>
+        /// lastUpdateTime (tag 1) and lastUpdatedTime (tag 8) are separate fields. Setting one
+        /// never changes the other.
+        /// </summary>
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"lastUpdateTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long lastUpdateTime
+        {
+            get { return _lastUpdateTime; }
+            set { _lastUpdateTime = value; }
+        }
+        private readonly global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TstarcraftDantable4Proto> _tstarcraftDantableItems = new global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TstarcraftDantable4Proto>();
+        /// <summary>
+        /// Getter only over a readonly list, so it is never null and protobuf-net fills the
+        /// existing list on read. Items keep list order, which is the order the first-match lookups
+        /// follow.
+        /// </summary>
+        [global::ProtoBuf.ProtoMember(3, Name = @"tstarcraftDantableItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TstarcraftDantable4Proto> tstarcraftDantableItems
+        {
+            get { return _tstarcraftDantableItems; }
+        }
+
+        private long _lastUpdatedTime = default(long);
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"lastUpdatedTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(long))]
+        public long lastUpdatedTime
+        {
+            get { return _lastUpdatedTime; }
+            set { _lastUpdatedTime = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+
+}

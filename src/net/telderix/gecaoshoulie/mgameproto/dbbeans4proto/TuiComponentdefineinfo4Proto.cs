@@ -1,0 +1,212 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
+{
+	/// <summary>
+	/// A single table row. The ProtoMember tag numbers identify fields in stored bytes, so changing
+	/// one breaks bytes saved before.
+	/// </summary>
+	[global::System.Serializable, ProtoContract(Name = "TuiComponentdefineinfo4Proto")]
+	//*组件声明信息記錄表
+	public class TuiComponentdefineinfo4Proto : global::ProtoBuf.IExtensible
+	{
+		
+		
+		/// <summary>
+		/// Required: always written, even as 0, and a message without it fails to read.
+		/// </summary>
+		private int _id;[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name="id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int id
+		{
+		  get { return _id; }
+		  set { _id = value; }
+		}
+
+		/// <summary>
+		/// Initialised to string.Empty, so text fields are never null on a new row unless set so.
+		/// </summary>
+		private string _compType = string.Empty;[DefaultValue("")]
+		public string compType
+		{
+		  get { return _compType; }
+		  set { _compType = value; }
+		}
+
+		private string _compName = string.Empty;[DefaultValue("")]
+		public string compName
+		{
+		  get { return _compName; }
+		  set { _compName = value; }
+		}
+
+		private string _compModuleName = string.Empty;[DefaultValue("")]
+		public string compModuleName
+		{
+		  get { return _compModuleName; }
+		  set { _compModuleName = value; }
+		}
+
+		private string _compPsdName = string.Empty;[DefaultValue("")]
+		public string compPsdName
+		{
+		  get { return _compPsdName; }
+		  set { _compPsdName = value; }
+		}
+
+		private string _rtx = string.Empty;[DefaultValue("")]
+		public string rtx
+		{
+		  get { return _rtx; }
+		  set { _rtx = value; }
+		}
+
+		private int _width = default(int);[DefaultValue(default(int))]
+		public int width
+		{
+		  get { return _width; }
+		  set { _width = value; }
+		}
+
+		private int _height = default(int);[DefaultValue(default(int))]
+		public int height
+		{
+		  get { return _height; }
+		  set { _height = value; }
+		}
+
+		private int _compArea = default(int);[DefaultValue(default(int))]
+		public int compArea
+		{
+		  get { return _compArea; }
+		  set { _compArea = value; }
+		}
+
+		private string _compDesc = string.Empty;[DefaultValue("")]
+		public string compDesc
+		{
+		  get { return _compDesc; }
+		  set { _compDesc = value; }
+		}
+
+		private string _reqTime = string.Empty;[DefaultValue("")]
+		public string reqTime
+		{
+		  get { return _reqTime; }
+		  set { _reqTime = value; }
+		}
+
+		private string _radioLayerset = string.Empty;[DefaultValue("")]
+		public string radioLayerset
+		{
+		  get { return _radioLayerset; }
+		  set { _radioLayerset = value; }
+		}
+
+		private string _canshu1 = string.Empty;[DefaultValue("")]
+		public string canshu1
+		{
+		  get { return _canshu1; }
+		  set { _canshu1 = value; }
+		}
+
+		private string _canshu2 = string.Empty;[DefaultValue("")]
+		public string canshu2
+		{
+		  get { return _canshu2; }
+		  set { _canshu2 = value; }
+		}
+
+		private string _canshu3 = string.Empty;[DefaultValue("")]
+		public string canshu3
+		{
+		  get { return _canshu3; }
+		  set { _canshu3 = value; }
+		}
+
+		private string _canshu4 = string.Empty;[DefaultValue("")]
+		public string canshu4
+		{
+		  get { return _canshu4; }
+		  set { _canshu4 = value; }
+		}
+
+		private string _canshu5 = string.Empty;[DefaultValue("")]
+		public string canshu5
+		{
+		  get { return _canshu5; }
+		  set { _canshu5 = value; }
+		}
+
+		private string _canshu6 = string.Empty;[DefaultValue("")]
+		public string canshu6
+		{
+		  get { return _canshu6; }
+		  set { _canshu6 = value; }
+		}
+
+		private string _canshu7 = string.Empty;[DefaultValue("")]
+		public string canshu7
+		{
+		  get { return _canshu7; }
+		  set { _canshu7 = value; }
+		}
+
+		private string _canshu8 = string.Empty;[DefaultValue("")]
+		public string canshu8
+		{
+		  get { return _canshu8; }
+		  set { _canshu8 = value; }
+		}
+
+		private string _canshu9 = string.Empty;[DefaultValue("")]
+		public string canshu9
+		{
+		  get { return _canshu9; }
+		  set { _canshu9 = value; }
+		}
+
+		private string _canshu10 = string.Empty;[DefaultValue("")]
+		public string canshu10
+		{
+		  get { return _canshu10; }
+		  set { _canshu10 = value; }
+		}
+
+		/// <summary>
+		/// Optional with DefaultValue 0: protobuf-net skips a zero when writing, and a missing
+		/// field reads as 0. The initializer and the attribute must match, or a skipped value would
+		/// read back differently.
+		/// </summary>
+		private long _added_time_long = default(long);[global::ProtoBuf.ProtoMember(189, IsRequired = false, Name="added_time_long", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[DefaultValue(default(long))]
+		public long added_time_long
+		{
+		  get { return _added_time_long; }
+		  set { _added_time_long = value; }
+		}
+
+		private long _lastupdated_time_long = default(long);[global::ProtoBuf.ProtoMember(190, IsRequired = false, Name="lastupdated_time_long", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[DefaultValue(default(long))]
+		public long lastupdated_time_long
+		{
+		  get { return _lastupdated_time_long; }
+		  set { _lastupdated_time_long = value; }
+		}
+
+		private int _del_flag = default(int);[global::ProtoBuf.ProtoMember(191, IsRequired = false, Name="del_flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[DefaultValue(default(int))]
+		public int del_flag
+		{
+		  get { return _del_flag; }
+		  set { _del_flag = value; }
+		}
+		/// <summary>
+		/// Holds fields unknown to this class, so reading and then writing keeps them.
+		/// </summary>
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}

@@ -1,0 +1,26 @@
+using ProtoBuf;
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace net.telderix.gecaoshoulie.mgameproto.herogrow
+{
+	/// <summary>
+	/// Request to advance a mecha's crystals. A mechaId of 0 is not written, so the receiver sees
+	/// the field as absent.
+	/// </summary>
+	[Serializable, ProtoContract(Name = @"HeroGrowCrystalGoAdvanceProtoBufRequest")]
+	public class HeroGrowCrystalGoAdvanceProtoBufRequest : IExtensible {
+		
+		private int _mechaId;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"mechaId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(int))]
+		public int mechaId {
+			get { return _mechaId; }
+			set { _mechaId = value; }
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}
