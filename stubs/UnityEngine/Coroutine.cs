@@ -1,0 +1,76 @@
+// Stand-in for the Unity engine (UnityEngine.Coroutine and yield instructions): a coroutine runs to its first
+// yield at once, then EngineLoop resumes it: after Update for null, WaitForSeconds, WaitForFixedUpdate, a
+// CustomYieldInstruction (WWW) or another Coroutine; at the end of the frame for WaitForEndOfFrame.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class YieldInstruction { }
+
+    public sealed class WaitForSeconds : YieldInstruction
+    {
+        internal readonly float seconds;
+        public WaitForSeconds(float seconds) { this.seconds = seconds; }
+    }
+
+    public sealed class WaitForEndOfFrame : YieldInstruction { }
+    public sealed class WaitForFixedUpdate : YieldInstruction { }
+
+    // Waits while keepWaiting is true (it is an IEnumerator, so it runs like a nested routine).
+    public abstract class CustomYieldInstruction : IEnumerator
+    {
+        public abstract bool keepWaiting { get; }
+        public object Current { get { return null; } }
+        public bool MoveNext() { return keepWaiting; }
+        public virtual void Reset() { }
+    }
+
+    public sealed class Coroutine : YieldInstruction
+    {
+        internal readonly MonoBehaviour owner;
+        readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
+        object waitFor;
+        int waitFrame;
+        bool waitInEndPhase;
+        float resumeAt;
+        internal bool done;
+
+        internal Coroutine(MonoBehaviour owner, IEnumerator routine)
+        {
+            this.owner = owner;
+            stack.Push(routine);
+        }
+
+        internal bool Ready(bool endPhase)
+        {
+            if (waitFor is WaitForEndOfFrame) return endPhase && (Time.frameCount > waitFrame || !waitInEndPhase);
+            if (endPhase) return false;
+            if (waitFor is Coroutine other) return other.done;
+            if (Time.frameCount <= waitFrame) return false;
+            return !(waitFor is WaitForSeconds) || Time.time >= resumeAt - 1e-5f;
+        }
+
+        internal void Advance()
+        {
+            while (!done)
+            {
+                if (stack.Count == 0) { done = true; return; }
+                IEnumerator top = stack.Peek();
+                bool more;
+                try { more = top.MoveNext(); }
+                catch (Exception e) { Debug.LogException(e, owner); done = true; return; }
+                if (!more) { stack.Pop(); continue; }
+                object yielded = top.Current;
+                if (yielded is IEnumerator nested) { stack.Push(nested); continue; }
+                if (yielded is Coroutine other && other.done) continue;
+                waitFor = yielded;
+                waitFrame = Time.frameCount;
+                waitInEndPhase = EngineLoop.endPhase;
+                if (yielded is WaitForSeconds w) resumeAt = Time.time + w.seconds;
+                return;
+            }
+        }
+    }
+}
