@@ -1,0 +1,27 @@
+// Stand-in for the Unity engine (UnityEngine.EventSystems): pointer event data and the handler interfaces; there is
+// no input module, so the host or a test hands the events to the handlers.
+namespace UnityEngine.EventSystems
+{
+    public abstract class AbstractEventData { }
+    public class BaseEventData : AbstractEventData { }
+
+    public class PointerEventData : BaseEventData
+    {
+        public Vector2 position { get; set; }
+        public Vector2 delta { get; set; }
+    }
+
+    public interface IEventSystemHandler { }
+    public interface IBeginDragHandler : IEventSystemHandler { void OnBeginDrag(PointerEventData eventData); }
+    public interface IEndDragHandler : IEventSystemHandler { void OnEndDrag(PointerEventData eventData); }
+    public interface IPointerUpHandler : IEventSystemHandler { void OnPointerUp(PointerEventData eventData); }
+
+    public class UIBehaviour : MonoBehaviour { }
+
+    public class EventTrigger : MonoBehaviour, IPointerUpHandler
+    {
+        public virtual void OnPointerDown(PointerEventData eventData) { }
+        public virtual void OnDrag(PointerEventData eventData) { }
+        public virtual void OnPointerUp(PointerEventData eventData) { }
+    }
+}
