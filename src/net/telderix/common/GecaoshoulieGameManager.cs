@@ -1,0 +1,51 @@
+using System.Collections;
+using System.Threading;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+namespace net.telderix.common
+{
+    /// <summary>
+    /// The first scene's object: it sets the debug log up, runs the start-up steps in order and enters the main scene.
+    /// </summary>
+    public class GecaoshoulieGameManager : GecaoMonoBehaviourSingleton4UnityGolbal<GecaoshoulieGameManager>
+    {
+        public static int joystickMode;
+        public static bool pkEffectEnable = true;
+
+        public int zoneId;
+
+        /// <summary>
+        /// The start-up step running now, for the host to follow.
+        /// </summary>
+        public string startStep = string.Empty;
+
+        private void Start()
+        {
+            StartCoroutine(StartGame());
+        }
+
+        private void Update()
+        {
+            BLDebug.unityFrameCount = Time.frameCount;
+        }
+
+        private IEnumerator StartGame()
+        {
+            startStep = "debug log";
+            BLDebug.unityMainThread = Thread.CurrentThread;
+            BLDebug.unityPersistentDataPath = Application.persistentDataPath;
+            BLDebug.unitySceneName = SceneManager.GetActiveScene().name;
+            yield return null;
+
+            EnterMainScene();
+        }
+
+        public void EnterMainScene()
+        {
+            startStep = "main scene";
+            SceneManager.LoadScene("MainScene");
+            BLDebug.unitySceneName = SceneManager.GetActiveScene().name;
+        }
+    }
+}
