@@ -4,7 +4,6 @@ using Random = System.Random;
 
 using Telderix.NewPk.View;
 using Telderix.NewPk.Core;
-using Telderix.NewPk.StateMachine;
 
 
 /// <summary>

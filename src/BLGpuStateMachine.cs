@@ -2,77 +2,15 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-using net.telderix.unitytools.beans;
-using net.telderix.unitytools.utils;
-using net.telderix.unitytools.ubb;
-using net.telderix.unitytools;
-using net.telderix.unitytools.uitools;
-using net.telderix.unitytools.resmanager;
-using net.telderix.unitytools.prefabrecycle;
-using net.telderix.unitytools.meta;
-using net.telderix.unitytools.unityassetbundle;
 
 using net.telderix.gecaoshoulie;
-using net.telderix.gecaoshoulie.cscmdchannel;
-using net.telderix.gecaoshoulie.unityassetbundle;
 
-using net.telderix.gecaoshoulie.toast;
-using net.telderix.gecaoshoulie.notices;
-using net.telderix.gecaoshoulie.logics;
-using net.telderix.gecaoshoulie.actionbatton;
-using net.telderix.gecaoshoulie.tips.systemswitch;
-using net.telderix.gecaoshoulie.tips.skill;
-using net.telderix.gecaoshoulie.equipmentsms;
-using net.telderix.gecaoshoulie.mifrag;
-using net.telderix.gecaoshoulie.enums;
-using net.telderix.gecaoshoulie.foodmatarial;
-using net.telderix.gecaoshoulie.filters;
-using net.telderix.gecaoshoulie.tips.carrer;
-using net.telderix.gecaoshoulie.tips;
-using net.telderix.gecaoshoulie.tips.mijibcyl;
-using net.telderix.gecaoshoulie.tips.equipment;
-using net.telderix.gecaoshoulie.tips.allitem;
-using net.telderix.gecaoshoulie.storenitem;
-using net.telderix.gecaoshoulie.storen;
-using net.telderix.gecaoshoulie.actiontopb;
-using net.telderix.gecaoshoulie.activitys.bossbeichuzhuo;
-using net.telderix.gecaoshoulie.pk;
-using net.telderix.gecaoshoulie.pk.protocols;
-using net.telderix.gecaoshoulie.store;
-using net.telderix.gecaoshoulie.tips.update;
-using net.telderix.gecaoshoulie.customebeacn;
-using net.telderix.gecaoshoulie.music;
-using net.telderix.gecaoshoulie.mguide;
-using net.telderix.gecaoshoulie.effects;
-using net.telderix.gecaoshoulie.services;
-using net.telderix.gecaoshoulie.toast.happylucky;
-using net.telderix.gecaoshoulie.guildroom.addfunchange;
-using net.telderix.gecaoshoulie.guildroom.bbs;
-using net.telderix.gecaoshoulie.guildroom.guildwar.sharepower;
 
 
 using net.telderix.common;
-using net.telderix.gecaoshoulie.beans;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
-using net.telderix.gecaoshoulie.mgameproto.protocol;
-using net.telderix.gecaoshoulie.listgetresource;
-using net.telderix.gecaoshoulie.mgameproto.C2S.chesscmd;
-using net.telderix.gecaoshoulie.mgameproto.S2C;
-using net.telderix.gecaoshoulie.mgameproto.S2C.nativestship;
-using net.telderix.gecaoshoulie.tips.chestchoose;
-using net.telderix.gecaoshoulie.global.itemtips;
-using net.telderix.gecaoshoulie.filters.tunshiwupin;
-using net.telderix.common.menu;
-using net.telderix.gecaoshoulie.cscmdchannel.gameaccount;
-using net.telderix.gecaoshoulie.tips.survivesupplies;
-using net.telderix.gecaoshoulie.guildroom.bdbdormitory;
-using net.telderix.gecaoshoulie.scenes;
-using net.telderix.gecaoshoulie.bdb;
-using net.telderix.gecaoshoulie.seasales;
-using net.telderix.gecaoshoulie.items;
 
 using Telderix.NewPk.View;
-using Telderix.NewPk.StateMachine;
 
 /// <summary>
 /// Stands in for an animator state machine on GPU-skinned models: a state-to-next-state table plus

@@ -2,14 +2,11 @@ using System;
 using UnityEngine;
 using Random = System.Random;
 
-using net.telderix.gecaoshoulie.effects;
 using net.telderix.common;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
-using net.telderix.unitytools.utils;
 
 using Telderix.NewPk.View;
 using Telderix.NewPk.Core;
-using Telderix.NewPk.StateMachine;
 
 
 /// <summary>

@@ -3,7 +3,6 @@ using net.telderix.common;
 using UnityEngine;
 using Telderix.NewPk.View;
 using Telderix.UI;
-using Telderix.PaiWei;
 
 /// <summary>
 /// Timed full-screen blur. Play starts it, OnUpdate drives Intensity from curve for time seconds,

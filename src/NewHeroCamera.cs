@@ -1,8 +1,5 @@
 using UnityEngine;
 using DG.Tweening;
-using Common.UI;
-using Msg.ClientMessage;
-using Common.ResMgr;
 using UnityEngine.UI;
 
 /// <summary>

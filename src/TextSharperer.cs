@@ -1,18 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
-using msg = net.telderix.gecaoshoulie.mgameproto.dbbeans4client.TransactionData4Client;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
-using msglist = net.telderix.gecaoshoulie.mgameproto.dbbeans4client.TransactionListData4Client;
-using net.telderix.interactive;
-using net.telderix.sdk;
-using net.telderix.sdk.common;
-using net.telderix.servers;
-using net.telderix.gecaoshoulie.mgameproto.request;
 using net.telderix.gecaoshoulie.mgameproto;
-using net.telderix.gecaoshoulie.mgameproto.enums;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans4server;
-using net.telderix.gecaoshoulie.mgameproto.response;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans4client;
 using net.telderix.utils;
 
 /// <summary>

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using UnityEngine;
 
 using Telderix.NewPk.View;
-using Telderix.NewPk.Skill;
 using Telderix.NewPk.Core;
 
 namespace Telderix.NewPk.View{

@@ -1,5 +1,6 @@
 using net.telderix.common;
 using UnityEngine;
+using Telderix.NewPk.Core;
 
 namespace Telderix.NewPk.View
 {

@@ -1,0 +1,100 @@
+using System.Collections.Generic;
+using UnityEngine;
+using net.telderix.common;
+using Telderix.NewPk.Core;
+
+namespace Telderix.NewPk.View
+{
+	/// <summary>
+	/// The fight's view: when a new fight (PkLogicManager) is running it builds a RoleCollectionViewer per side and a
+	/// character per role, and the ring under the player; every frame the characters follow their roles and the ring
+	/// is ticked. The first side of the fight is the player's; its first role is the current role.
+	/// </summary>
+	public class PkViewManager : GecaoMonoBehaviourSingleton4UnityScene<PkViewManager>
+	{
+		private PkLogicManager pkLogicManager;
+		private List<RoleCollectionViewer> roleCollectionViewers = new List<RoleCollectionViewer>();
+		private BLJiaoxiaguangquan jiaoxiaguangquan;
+
+		public static PkViewManager GetInstance()
+		{
+			return Instance;
+		}
+
+		public RoleCollectionViewer GetCrtRoleCollectionViewer()
+		{
+			return roleCollectionViewers.Count == 0 ? null : roleCollectionViewers[0];
+		}
+
+		public RoleViewer GetCrtRoleViewer()
+		{
+			RoleCollectionViewer crt = GetCrtRoleCollectionViewer();
+			return crt == null || crt.GetRoleViewerCount() == 0 ? null : crt.GetRoleViewerByIndex(0);
+		}
+
+		public int GetRoleCollectionViewerCount()
+		{
+			return roleCollectionViewers.Count;
+		}
+
+		public RoleCollectionViewer GetRoleCollectionViewerByIndex(int index)
+		{
+			return roleCollectionViewers[index];
+		}
+
+		private void Build(PkLogicManager logic)
+		{
+			for (int i = 0; i < roleCollectionViewers.Count; i++)
+			{
+				for (int j = 0; j < roleCollectionViewers[i].GetRoleViewerCount(); j++)
+				{
+					Destroy(roleCollectionViewers[i].GetRoleViewerByIndex(j).character.gameObject);
+				}
+			}
+			roleCollectionViewers.Clear();
+			pkLogicManager = logic;
+			if (logic == null)
+			{
+				return;
+			}
+			for (int i = 0; i < logic.GetRoleCollectionCount(); i++)
+			{
+				RoleCollection roleCollection = logic.GetRoleCollectionByIndex(i);
+				RoleCollectionViewer collectionViewer = new RoleCollectionViewer(roleCollection);
+				for (int j = 0; j < roleCollection.GetRoleCount(); j++)
+				{
+					Role role = roleCollection.GetRoleByIndex(j);
+					BLCharacter character = new GameObject(role.name).AddComponent<BLCharacter>();
+					collectionViewer.AddRoleViewer(new RoleViewer(role, character));
+				}
+				roleCollectionViewers.Add(collectionViewer);
+			}
+			if (jiaoxiaguangquan == null)
+			{
+				jiaoxiaguangquan = new GameObject("jiaoxiaguangquan").AddComponent<BLJiaoxiaguangquan>();
+				jiaoxiaguangquan.Initial();
+			}
+		}
+
+		private void Update()
+		{
+			if (PkLogicManager.GetInstance() != pkLogicManager)
+			{
+				Build(PkLogicManager.GetInstance());
+			}
+			if (pkLogicManager == null)
+			{
+				return;
+			}
+			float deltaTime = Time.deltaTime;
+			for (int i = 0; i < roleCollectionViewers.Count; i++)
+			{
+				for (int j = 0; j < roleCollectionViewers[i].GetRoleViewerCount(); j++)
+				{
+					roleCollectionViewers[i].GetRoleViewerByIndex(j).OnUpdate(deltaTime);
+				}
+			}
+			jiaoxiaguangquan.OnUpdate(deltaTime);
+		}
+	}
+}
