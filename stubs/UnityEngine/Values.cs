@@ -44,6 +44,7 @@ namespace UnityEngine
     {
         public const float Deg2Rad = (float)(Math.PI / 180.0);
         public static float Abs(float f) { return Math.Abs(f); }
+        public static float Atan2(float y, float x) { return (float)Math.Atan2(y, x); }
         public static int CeilToInt(float f) { return (int)Math.Ceiling(f); }
         public static float Clamp(float v, float min, float max) { return v < min ? min : v > max ? max : v; }
         public static float Clamp01(float v) { return Clamp(v, 0f, 1f); }

@@ -19,20 +19,29 @@ namespace UnityEngine
 
         public string url { get; private set; }
 
-        public WWW(string url) : this(url, null) { }
+        public WWW(string url) : this(url, (WWWForm)null) { }
         public WWW(string url, WWWForm form)
         {
             this.url = url;
-            task = Task.Run(() => Fetch(form));
+            task = Task.Run(() => Fetch(form == null ? null : form.Content()));
         }
 
-        async Task Fetch(WWWForm form)
+        // POST of raw bytes (sent as a form body, as Unity does).
+        public WWW(string url, byte[] postData)
+        {
+            this.url = url;
+            var content = new ByteArrayContent(postData);
+            content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("application/x-www-form-urlencoded");
+            task = Task.Run(() => Fetch(content));
+        }
+
+        async Task Fetch(HttpContent post)
         {
             try
             {
                 if (url.StartsWith("http://", StringComparison.OrdinalIgnoreCase) || url.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
                 {
-                    using (HttpResponseMessage reply = form == null ? await http.GetAsync(url) : await http.PostAsync(url, form.Content()))
+                    using (HttpResponseMessage reply = post == null ? await http.GetAsync(url) : await http.PostAsync(url, post))
                     {
                         _bytes = await reply.Content.ReadAsByteArrayAsync();
                         if (!reply.IsSuccessStatusCode) _error = (int)reply.StatusCode + " " + reply.ReasonPhrase;

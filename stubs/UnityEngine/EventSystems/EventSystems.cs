@@ -15,10 +15,11 @@ namespace UnityEngine.EventSystems
     public interface IBeginDragHandler : IEventSystemHandler { void OnBeginDrag(PointerEventData eventData); }
     public interface IEndDragHandler : IEventSystemHandler { void OnEndDrag(PointerEventData eventData); }
     public interface IPointerUpHandler : IEventSystemHandler { void OnPointerUp(PointerEventData eventData); }
+    public interface IPointerDownHandler : IEventSystemHandler { void OnPointerDown(PointerEventData eventData); }
 
     public class UIBehaviour : MonoBehaviour { }
 
-    public class EventTrigger : MonoBehaviour, IPointerUpHandler
+    public class EventTrigger : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
     {
         public virtual void OnPointerDown(PointerEventData eventData) { }
         public virtual void OnDrag(PointerEventData eventData) { }

@@ -27,7 +27,15 @@ namespace UnityEngine.UI
         public VerticalWrapMode verticalOverflow { get; set; }
     }
 
-    public class Selectable : UIBehaviour { }
+    public class Selectable : UIBehaviour
+    {
+        public bool interactable { get; set; } = true;
+    }
+
+    public class Toggle : Selectable
+    {
+        public bool isOn { get; set; }
+    }
 
     public class Button : Selectable
     {
@@ -44,6 +52,14 @@ namespace UnityEngine.UI
         public bool horizontal { get; set; } = true;
         public bool vertical { get; set; } = true;
         public ScrollRectEvent onValueChanged { get; set; } = new ScrollRectEvent();
+        Vector2 normalizedPosition;
+
+        // Scrolling there raises onValueChanged with the new position, as Unity does.
+        public float horizontalNormalizedPosition
+        {
+            get { return normalizedPosition.x; }
+            set { normalizedPosition.x = value; onValueChanged.Invoke(normalizedPosition); }
+        }
     }
 
     public abstract class LayoutGroup : UIBehaviour { }
@@ -51,6 +67,7 @@ namespace UnityEngine.UI
     public class GridLayoutGroup : LayoutGroup
     {
         public Vector2 cellSize { get; set; } = new Vector2(100f, 100f);
+        public int constraintCount { get; set; } = 2;
     }
 
     public abstract class HorizontalOrVerticalLayoutGroup : LayoutGroup
