@@ -77,8 +77,8 @@ namespace UnityEngine
             if (dir != Vector3.zero) rotation = Quaternion.LookRotation(dir, worldUp);
         }
 
-        public int childCount { get { return children.Count; } }
         public Transform GetChild(int index) { return children[index]; }
+        public int childCount { get { return children.Count; } }
         public int GetSiblingIndex() { return parentT == null ? 0 : parentT.children.IndexOf(this); }
         public void SetAsFirstSibling() { if (parentT != null) { parentT.children.Remove(this); parentT.children.Insert(0, this); } }
         public void SetAsLastSibling() { if (parentT != null) { parentT.children.Remove(this); parentT.children.Add(this); } }
