@@ -32,11 +32,6 @@ namespace UnityEngine.UI
         public bool interactable { get; set; } = true;
     }
 
-    public class Toggle : Selectable
-    {
-        public bool isOn { get; set; }
-    }
-
     public class Button : Selectable
     {
         public class ButtonClickedEvent : UnityEvent { }
@@ -79,4 +74,9 @@ namespace UnityEngine.UI
     public class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
 
     public class RectMask2D : UIBehaviour { }
+
+    public class Toggle : Selectable
+    {
+        public bool isOn { get; set; }
+    }
 }
