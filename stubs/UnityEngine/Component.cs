@@ -98,25 +98,27 @@ namespace UnityEngine
         static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
 
         // The message declared nearest the most-derived class, with no parameters; public or not.
-        internal static MethodInfo FindMessage(Type type, string message)
+        internal static MethodInfo FindMessage(Type type, string message, Type[] parameters)
         {
             if (messages.TryGetValue((type, message), out MethodInfo found)) return found;
             for (Type t = type; t != null && t != typeof(MonoBehaviour); t = t.BaseType)
             {
-                found = t.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
+                found = t.GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, parameters, null);
                 if (found != null) break;
             }
             messages[(type, message)] = found;
             return found;
         }
 
-        internal void Send(string message)
+        internal void Send(string message) { Send(message, Type.EmptyTypes, null); }
+
+        internal void Send(string message, Type[] parameters, object[] args)
         {
-            MethodInfo method = FindMessage(GetType(), message);
+            MethodInfo method = FindMessage(GetType(), message, parameters);
             if (method == null) return;
             try
             {
-                object result = method.Invoke(this, null);
+                object result = method.Invoke(this, args);
                 if (result is IEnumerator routine) StartCoroutine(routine);
             }
             catch (TargetInvocationException e)

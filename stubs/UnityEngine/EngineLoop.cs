@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine: the host API that plays Unity's player loop. The start program and the tests
 // call it. One Step is one frame: Time advances, pending Start, Update, coroutines, LateUpdate, end of frame
-// (WaitForEndOfFrame coroutines, then the destroys that fell due).
+// (cameras render: OnRenderImage of their image effects; WaitForEndOfFrame coroutines; the destroys that fell due).
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -31,6 +31,7 @@ namespace UnityEngine
                 Send("Update");
                 ResumeCoroutines();
                 Send("LateUpdate");
+                Render();
                 endPhase = true;
                 ResumeCoroutines();
                 endPhase = false;
@@ -88,6 +89,22 @@ namespace UnityEngine
         {
             foreach (MonoBehaviour mb in Behaviours())
                 if (mb.started && !mb.destroyed && mb.isActiveAndEnabled) mb.Send(message);
+        }
+
+        static readonly System.Type[] renderImageArgs = { typeof(RenderTexture), typeof(RenderTexture) };
+
+        // Each enabled camera "renders" the frame: its image effects get OnRenderImage(source, screen) in turn.
+        static void Render()
+        {
+            foreach (GameObject go in objects.ToArray())
+            {
+                Camera cam = go.GetComponent<Camera>();
+                if (cam == null || !cam.isActiveAndEnabled) continue;
+                var source = new RenderTexture(Screen.width, Screen.height, 24);
+                foreach (Component c in go.components.ToArray())
+                    if (c is MonoBehaviour mb && mb.started && mb.isActiveAndEnabled)
+                        mb.Send("OnRenderImage", renderImageArgs, new object[] { source, null });
+            }
         }
 
         static void ResumeCoroutines()

@@ -17,7 +17,7 @@ namespace Telderix.NewPk.View
         {
             // Starts hidden; Enable(true) shows it.
             gameObject.SetActive(false);
-            looper = GetComponentInChildren<BLTextureLooper>();
+            looper = GetComponentInChildren<BLTextureLooper>(true);
             looper.EnableLooper();
             thisTransform = transform;
         }
