@@ -1,0 +1,79 @@
+using net.telderix.common;
+using Telderix.NewPk.View;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Game.Tests.View
+{
+    [Collection("View")]
+    public class JoystickTests
+    {
+        private BLJoystickController stick;
+        private RectTransform ring;
+        private RectTransform knob;
+
+        private void Build(int mode)
+        {
+            EngineLoop.Reset();
+            GecaoshoulieGameManager.joystickMode = mode;
+            Screen.width = 1136;
+            GameObject root = new GameObject("joystick", typeof(RectTransform));
+            ((RectTransform) root.transform).sizeDelta = new Vector2(400, 300);
+            ring = (RectTransform) new GameObject("touch", typeof(RectTransform), typeof(Image)).transform;
+            ring.sizeDelta = new Vector2(200, 200);
+            ring.SetParent(root.transform);
+            knob = (RectTransform) new GameObject("thumb", typeof(RectTransform), typeof(Image)).transform;
+            knob.SetParent(ring);
+            stick = root.AddComponent<BLJoystickController>();
+            EngineLoop.Step();
+        }
+
+        [Fact]
+        public void PressDragAndReleaseRaiseTheEventsWithTheKnobKeptInsideTheRadius()
+        {
+            Build(2);
+            int begins = 0, ends = 0;
+            Vector2 speed = Vector2.zero;
+            stick.OnMoveBegin.AddListener(() => begins++);
+            stick.OnMoveSpeed.AddListener(v => speed = v);
+            stick.OnMoveEnd.AddListener(() => ends++);
+
+            stick.OnPointerDown(new PointerEventData { position = new Vector2(150, 120) });
+            Assert.Equal(1, begins);
+            Assert.True(stick.activated);
+            Assert.True(ring.GetComponent<Image>().enabled);
+            Assert.Equal(new Vector3(150, 120, 0), ring.localPosition);
+
+            stick.OnDrag(new PointerEventData { delta = new Vector2(30, 40) });
+            Assert.Equal(new Vector2(30, 40), speed);
+            // Past the radius (100) the knob stays and, outside mode 1, so does the ring.
+            stick.OnDrag(new PointerEventData { delta = new Vector2(80, 0) });
+            Assert.Equal(new Vector2(30, 40), speed);
+            Assert.Equal(new Vector3(150, 120, 0), ring.localPosition);
+
+            stick.OnPointerUp(new PointerEventData());
+            Assert.Equal(1, ends);
+            Assert.False(stick.activated);
+            Assert.Equal(Vector3.zero, knob.localPosition);
+            Assert.False(knob.GetComponent<Image>().enabled);
+        }
+
+        [Fact]
+        public void ModeOneDragsTheRingWithinTheRectAndModeThreeFixesIt()
+        {
+            Build(1);
+            stick.OnPointerDown(new PointerEventData { position = new Vector2(350, 100) });
+            stick.OnDrag(new PointerEventData { delta = new Vector2(90, 0) });
+            stick.OnDrag(new PointerEventData { delta = new Vector2(90, 0) });
+            Assert.Equal(new Vector3(90, 0, 0), knob.localPosition);
+            Assert.Equal(new Vector3(400, 100, 0), ring.localPosition);
+
+            Build(3);
+            stick.OnPointerDown(new PointerEventData { position = new Vector2(350, 100) });
+            Assert.Equal(new Vector3(250, 250, 0), ring.localPosition);
+            Screen.width = 1280;
+        }
+    }
+}
