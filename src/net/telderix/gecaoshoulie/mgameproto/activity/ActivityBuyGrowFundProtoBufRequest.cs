@@ -8,7 +8,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.activity
     /// <summary>
     /// Request to buy the growth fund. Its only field is an optional error info.
     /// </summary>
-    [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(@"ActivityBuyGrowFundProtoBufRequest")]
+    [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name = @"ActivityBuyGrowFundProtoBufRequest")]
     public class ActivityBuyGrowFundProtoBufRequest : global::ProtoBuf.IExtensible
     {
         private net.telderix.gecaoshoulie.mgameproto.common.CommErrorInfo _errInfo;

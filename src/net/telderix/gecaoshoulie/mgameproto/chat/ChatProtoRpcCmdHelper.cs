@@ -12,7 +12,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.chat {
 	/// </summary>
 	public class ChatProtoRpcCmdHelper : ProtoRpcCmdHelper {
 		public ChatProtoRpcCmdHelper ()
-			: base()
 		{
 		}
 		
@@ -20,7 +19,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.chat {
 		/// A request and its response resolve to the same command, so the returned value does not
 		/// tell the direction.
 		/// </summary>
-		public override int getCmdFromRequest (object obj)
+		public int getCmdFromRequest (object obj)
 		{
 			if (obj is ChatSendGroupChatProtoBufRequest || obj is ChatSendGroupChatProtoBufResponse)
 				return (int)(TProto_Cmd.CHAT_SENDGROUPCHAT);
@@ -40,7 +39,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.chat {
 		/// the exception is only logged. Null bytes also end here, since the MemoryStream
 		/// constructor throws on null.
 		/// </summary>
-		public override IExtensible getProtoBufRequestFrom (TProto_Cmd cmd, byte[] bytes)
+		public IExtensible getProtoBufRequestFrom (TProto_Cmd cmd, byte[] bytes)
 		{
 			try
 			{
@@ -65,7 +64,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.chat {
 		/// <summary>
 		/// Same contract as getProtoBufRequestFrom, decoding the response type instead.
 		/// </summary>
-		public override IExtensible getProtoBufResponseFrom (TProto_Cmd cmd, byte[] bytes)
+		public IExtensible getProtoBufResponseFrom (TProto_Cmd cmd, byte[] bytes)
 		{
 			try
 			{
@@ -90,7 +89,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.chat {
 		/// <summary>
 		/// Null for commands outside the chat set, so callers must check before use.
 		/// </summary>
-		public override IExtensible newProtoBufRPCRequest (TProto_Cmd cmd)
+		public IExtensible newProtoBufRPCRequest (TProto_Cmd cmd)
 		{
 			switch (cmd)
 			{
@@ -110,7 +109,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.chat {
 		/// <summary>
 		/// Null for commands outside the chat set, as with requests.
 		/// </summary>
-		public override IExtensible newProtoBufRPCResponse (TProto_Cmd cmd)
+		public IExtensible newProtoBufRPCResponse (TProto_Cmd cmd)
 		{
 			switch (cmd)
 			{
@@ -132,7 +131,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.chat {
 		/// another helper took one of these commands, fails partway with the earlier entries
 		/// already added. A null map is ignored.
 		/// </summary>
-		public override void regProtoRpcCmdHelperMap (Dictionary <TProto_Cmd, ProtoRpcCmdHelper> map)
+		public void regProtoRpcCmdHelperMap (Dictionary <TProto_Cmd, ProtoRpcCmdHelper> map)
 		{
 			if (map != null)
 			{

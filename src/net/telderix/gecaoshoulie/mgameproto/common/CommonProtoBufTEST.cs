@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using net.telderix.gecaoshoulie.mgameprotobean;
 
 namespace net.telderix.gecaoshoulie.mgameproto.common {
     //获取基础配置

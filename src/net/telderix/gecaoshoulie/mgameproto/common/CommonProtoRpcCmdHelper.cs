@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using net.telderix.gecaoshoulie.mgameprotorpc;
-using net.telderix.gecaoshoulie.mgameprotobean;
 using ProtoBuf;
 
 

@@ -402,9 +402,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.common {
     /// This is a map sent as repeated key/value entries. Nothing here rejects duplicate keys. Every
     /// entry received is kept in wire order, so the consumer decides which entry wins.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<global::IntIntMapEntry> _maxOpenChapters = new global::System.Collections.Generic.List<global::IntIntMapEntry>();
+    private readonly global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.common.IntIntMapEntry> _maxOpenChapters = new global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.common.IntIntMapEntry>();
     [global::ProtoBuf.ProtoMember(2, Name=@"maxOpenChapters", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::IntIntMapEntry> maxOpenChapters {
+    public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.common.IntIntMapEntry> maxOpenChapters {
       get { return _maxOpenChapters; }
     }
   
@@ -418,9 +418,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.common {
       get { return _mechaIds; }
     }
   
-    private readonly global::System.Collections.Generic.List<global::IntIntMapEntry> _maxOpenedLevels = new global::System.Collections.Generic.List<global::IntIntMapEntry>();
+    private readonly global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.common.IntIntMapEntry> _maxOpenedLevels = new global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.common.IntIntMapEntry>();
     [global::ProtoBuf.ProtoMember(4, Name=@"maxOpenedLevels", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::IntIntMapEntry> maxOpenedLevels {
+    public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.common.IntIntMapEntry> maxOpenedLevels {
       get { return _maxOpenedLevels; }
     }
   

@@ -1,9 +1,6 @@
 using System;
 using ProtoBuf;
 using System.Collections.Generic;
-using caltaria.protocols;
-using caltaria.protocols.common;
-using caltaria.sec;
 
 namespace net.telderix.gecaoshoulie.mgameproto.common {
     /// <summary>

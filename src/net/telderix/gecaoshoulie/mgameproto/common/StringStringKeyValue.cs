@@ -10,7 +10,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 	/// static methods below encode by hand with SilentOrbit, so both must keep field numbers 1 and
 	/// 2.
 	/// </summary>
-	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(@"StringStringKeyValue")]
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name = @"StringStringKeyValue")]
 	public class StringStringKeyValue : global::ProtoBuf.IExtensible
 	{
 		private string _key;

@@ -1,7 +1,5 @@
 using System;
 using ProtoBuf;
-using caltaria.protocols;
-using caltaria.protocols.constellation;
 
 namespace net.telderix.gecaoshoulie.mgameproto.constellation
 {

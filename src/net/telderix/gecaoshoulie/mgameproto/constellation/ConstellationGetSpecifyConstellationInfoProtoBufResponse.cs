@@ -1,8 +1,6 @@
 using System;
 using ProtoBuf;
 using System.Collections.Generic;
-using caltaria.protocols;
-using caltaria.protocols.constellation;
 
 namespace net.telderix.gecaoshoulie.mgameproto.constellation
 {

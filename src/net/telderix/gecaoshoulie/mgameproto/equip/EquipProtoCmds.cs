@@ -13,7 +13,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.equip
     public class EquipProtoRpcCmdHelper : net.telderix.gecaoshoulie.mgameprotorpc.ProtoRpcCmdHelper
     {
         public EquipProtoRpcCmdHelper()
-            : base()
         {
         }
 
@@ -22,7 +21,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.equip
         /// with its own response. These literals are kept apart from the TProto_Cmd cases in the
         /// methods below, so adding or renumbering a command means changing both places.
         /// </summary>
-        public override int getCmdFromRequest(object obj)
+        public int getCmdFromRequest(object obj)
         {
             if (obj is EquipGetEquipmentListProtoBufRequest
                 || obj is EquipGetEquipmentListProtoBufResponse)
@@ -109,7 +108,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.equip
         /// helper does not handle and for bytes that fail to decode. Only the second case is
         /// logged, so a null result alone does not tell the two apart.
         /// </summary>
-        public override ProtoBuf.IExtensible getProtoBufRequestFrom(net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd cmd, byte[] bytes)
+        public ProtoBuf.IExtensible getProtoBufRequestFrom(net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd cmd, byte[] bytes)
         {
             try
             {
@@ -164,7 +163,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.equip
         /// Same contract as getProtoBufRequestFrom, for the reply types. The command-to-type pairs
         /// must match those in the request methods.
         /// </summary>
-        public override ProtoBuf.IExtensible getProtoBufResponseFrom(net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd cmd, byte[] bytes)
+        public ProtoBuf.IExtensible getProtoBufResponseFrom(net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd cmd, byte[] bytes)
         {
             try
             {
@@ -212,7 +211,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.equip
         /// Returns a new empty request for the command, or null for a command outside this helper.
         /// Unlike the decoders this has no try block.
         /// </summary>
-        public override ProtoBuf.IExtensible newProtoBufRPCRequest(net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd cmd)
+        public ProtoBuf.IExtensible newProtoBufRPCRequest(net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd cmd)
         {
             switch (cmd)
             {
@@ -253,7 +252,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.equip
         /// <summary>
         /// Returns a new empty response for the command, or null for a command outside this helper.
         /// </summary>
-        public override ProtoBuf.IExtensible newProtoBufRPCResponse(net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd cmd)
+        public ProtoBuf.IExtensible newProtoBufRPCResponse(net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd cmd)
         {
             switch (cmd)
             {
@@ -297,7 +296,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.equip
         /// throws part way and leaves this helper's earlier entries in the map. A null map is
         /// ignored without error.
         /// </summary>
-        public override void regProtoRpcCmdHelperMap(Dictionary<net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd, net.telderix.gecaoshoulie.mgameprotorpc.ProtoRpcCmdHelper> map)
+        public void regProtoRpcCmdHelperMap(Dictionary<net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd, net.telderix.gecaoshoulie.mgameprotorpc.ProtoRpcCmdHelper> map)
         {
             if (map != null)
             {

@@ -3,7 +3,6 @@ using System.IO;
 using System;
 using ProtoBuf;
 using UnityEngine;
-using System.Runtime.Remoting.Contexts;
 using net.telderix.gecaoshoulie.mgameproto.common;
 using net.telderix.gecaoshoulie.mgameprotorpc;
 /// \brief : 支付相关的消息
@@ -178,18 +177,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.iap {
       get { return _lastUpdatedTime; }
       set { _lastUpdatedTime = value; }
     }
-    private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-  }
-
-  /// <summary>
-  /// This request declares no fields, so it serializes to zero bytes. It still has to exist so that
-  /// the helper can create and parse a request for IAP_GETFIRSTCHARGEINFO.
-  /// </summary>
-  [ProtoContract(Name = @"IAPGetFirstChargeInfoProtoBufRequest")]
-  [global::System.Serializable]
-  //获取首充领取信息的request没有用，保留
-  public class IAPGetFirstChargeInfoProtoBufRequest : global::ProtoBuf.IExtensible {
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
   }

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using net.telderix.gecaoshoulie.mgameprotorpc;
 using net.telderix.gecaoshoulie.mgameproto.backpack;
 using net.telderix.gecaoshoulie.mgameproto.lottery;
-using net.telderix.gecaoshoulie.mgameproto.equipment;
 
 namespace net.telderix.gecaoshoulie.mgameproto.lottery
 {

@@ -3,22 +3,10 @@ using System;
 using System.Collections.Generic;
 using net.telderix.gecaoshoulie.mgameproto.common;
 using net.telderix.gecaoshoulie.mgameproto.herogrow;
-using net.telderix.gecaoshoulie.mgameproto.user;
 using net.telderix.gecaoshoulie.mgameproto.vip;
-using net.telderix.gecaoshoulie.mgameproto.level;
 using net.telderix.gecaoshoulie.mgameproto.shop;
 using net.telderix.gecaoshoulie.mgameproto.task;
 using net.telderix.gecaoshoulie.mgameproto.activity;
-using net.telderix.gecaoshoulie.mgameproto.actbb;
-using net.telderix.gecaoshoulie.mgameproto.actcheckin;
-using net.telderix.gecaoshoulie.mgameproto.mail;
-using net.telderix.gecaoshoulie.mgameproto.serverstate;
-using net.telderix.gecaoshoulie.mgameproto.promote;
-using net.telderix.gecaoshoulie.mgameproto.servermessage;
-using net.telderix.gecaoshoulie.mgameproto.mail;
-using net.telderix.gecaoshoulie.mgameproto.achievement;
-using net.telderix.gecaoshoulie.mgameproto.facebook;
-using net.telderix.gecaoshoulie.mgameproto.firstday;
 
 namespace net.telderix.gecaoshoulie.mgameproto.mine
 {

@@ -126,27 +126,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.pve
         }
     }
 
-    //protobuf for 获取所有的章节信息的请求对象
-    [global::ProtoBuf.ProtoContract(Name=@"PVEGetPVEChapterListProtoBufRequest")]
-    [Serializable]
-    public class PVEGetPVEChapterListProtoBufRequest : global::ProtoBuf.IExtensible
-    {
-        /// <summary>
-        /// isCheckUnlock is an int, not a bool. Its value 0 is never written, so a request with it
-        /// at 0 is sent as an empty body.
-        /// </summary>
-        private int _isCheckUnlock = default(int);
-        private global::ProtoBuf.IExtension extensionObject;
-        public PVEGetPVEChapterListProtoBufRequest() {}
-
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"isCheckUnlock", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(default(int))]
-        public int isCheckUnlock { get { return _isCheckUnlock; } set { _isCheckUnlock = value; } }
-      
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::ProtoBuf.ProtoContract(Name=@"PVEGetPVEChapterListProtoBufResponse")]
     [Serializable]
     public class PVEGetPVEChapterListProtoBufResponse : global::ProtoBuf.IExtensible
@@ -386,23 +365,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.pve
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
     
-    //查看驻防信息请求
-    [global::ProtoBuf.ProtoContract(Name=@"PVEGetStationInfoProtoBufRequest")]
-    [Serializable]
-    public class PVEGetStationInfoProtoBufRequest : global::ProtoBuf.IExtensible
-    {
-        private int _levelId = default(int);
-        private global::ProtoBuf.IExtension extensionObject;
-        public PVEGetStationInfoProtoBufRequest() {}
-        
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"levelId", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(default(int))]
-        public int levelId { get { return _levelId; } set { _levelId = value; } }
-
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-    
     [global::ProtoBuf.ProtoContract(Name=@"PVEGetStationInfoProtoBufResponse")]
     [Serializable]
     public class PVEGetStationInfoProtoBufResponse : global::ProtoBuf.IExtensible
@@ -511,39 +473,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.pve
         [global::ProtoBuf.ProtoMember(199, IsRequired = false, Name=@"orgReqObj", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public PVEPickUpStationGiftProtoBufRequest orgReqObj { get { return _orgReqObj; } set { _orgReqObj = value; } }
-
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-        //取消驻防请求
-    [global::ProtoBuf.ProtoContract(Name=@"PVECancelStationProtoBufRequest")]
-    [Serializable]
-    public class PVECancelStationProtoBufRequest : global::ProtoBuf.IExtensible
-    {
-        private int _levelId = default(int);
-        private global::ProtoBuf.IExtension extensionObject;
-        public PVECancelStationProtoBufRequest() {}
-        
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"levelId", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(default(int))]
-        public int levelId { get { return _levelId; } set { _levelId = value; } }
-
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::ProtoBuf.ProtoContract(Name=@"PVECancelStationProtoBufResponse")]
-    [Serializable]
-    public class PVECancelStationProtoBufResponse : global::ProtoBuf.IExtensible
-    {
-        private PVECancelStationProtoBufRequest _orgReqObj = null;
-        private global::ProtoBuf.IExtension extensionObject;
-        public PVECancelStationProtoBufResponse() {}
-
-        [global::ProtoBuf.ProtoMember(199, IsRequired = false, Name=@"orgReqObj", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(null)]
-        public PVECancelStationProtoBufRequest orgReqObj { get { return _orgReqObj; } set { _orgReqObj = value; } }
 
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -69,52 +69,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.pve
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::ProtoBuf.ProtoContract(Name = @"PVEContinueStationProtoBufRequest")]
-    [global::System.Serializable]
-    public partial class PVEContinueStationProtoBufRequest : global::ProtoBuf.IExtensible
-    {
-        /// <summary>
-        /// Same shape and field number as the cancel request. The two can be told apart only by the
-        /// message that carries them, not by their bytes.
-        /// </summary>
-        private int _levelId;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"levelId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        [global::System.ComponentModel.DefaultValue(default(int))]
-        public int levelId
-        {
-            get { return _levelId; }
-            set { _levelId = value; }
-        }
-
-        private global::ProtoBuf.IExtension extensionObject;
-
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::ProtoBuf.ProtoContract(Name = @"PVEContinueStationProtoBufResponse")]
-    [global::System.Serializable]
-    public partial class PVEContinueStationProtoBufResponse : global::ProtoBuf.IExtensible
-    {
-        /// <summary>
-        /// The only declared member is the echoed request. Any other field the server sends is kept
-        /// in the extension object instead of failing the read.
-        /// </summary>
-        private PVEContinueStationProtoBufRequest _orgReqObj = null;
-        [global::ProtoBuf.ProtoMember(199, IsRequired = false, Name = @"orgReqObj", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(null)]
-        public PVEContinueStationProtoBufRequest orgReqObj
-        {
-            get { return _orgReqObj; }
-            set { _orgReqObj = value; }
-        }
-
-        private global::ProtoBuf.IExtension extensionObject;
-
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::ProtoBuf.ProtoContract(Name = @"PVEGetMapLevelListProtoBufRequest")]
     [global::System.Serializable]
     public partial class PVEGetMapLevelListProtoBufRequest : global::ProtoBuf.IExtensible
@@ -203,29 +157,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.pve
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
 
-    [global::ProtoBuf.ProtoContract(Name = @"PVEGetPVEChapterListProtoBufResponse")]
-    [global::System.Serializable]
-    public partial class PVEGetPVEChapterListProtoBufResponse : global::ProtoBuf.IExtensible
-    {
-        /// <summary>
-        /// Carries only the echoed request. Extra server fields go to the extension object, as in
-        /// the other responses.
-        /// </summary>
-        private PVEGetPVEChapterListProtoBufRequest _orgReqObj = null;
-        [global::ProtoBuf.ProtoMember(199, IsRequired = false, Name = @"orgReqObj", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(null)]
-        public PVEGetPVEChapterListProtoBufRequest orgReqObj
-        {
-            get { return _orgReqObj; }
-            set { _orgReqObj = value; }
-        }
-
-        private global::ProtoBuf.IExtension extensionObject;
-
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
     [global::ProtoBuf.ProtoContract(Name = @"PVEGetStationInfoProtoBufRequest")]
     [global::System.Serializable]
     public partial class PVEGetStationInfoProtoBufRequest : global::ProtoBuf.IExtensible
@@ -241,25 +172,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.pve
         {
             get { return _levelId; }
             set { _levelId = value; }
-        }
-
-        private global::ProtoBuf.IExtension extensionObject;
-
-        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-    }
-
-    [global::ProtoBuf.ProtoContract(Name = @"PVEGetStationInfoProtoBufResponse")]
-    [global::System.Serializable]
-    public partial class PVEGetStationInfoProtoBufResponse : global::ProtoBuf.IExtensible
-    {
-        private PVEGetStationInfoProtoBufRequest _orgReqObj = null;
-        [global::ProtoBuf.ProtoMember(199, IsRequired = false, Name = @"orgReqObj", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(null)]
-        public PVEGetStationInfoProtoBufRequest orgReqObj
-        {
-            get { return _orgReqObj; }
-            set { _orgReqObj = value; }
         }
 
         private global::ProtoBuf.IExtension extensionObject;

@@ -577,10 +577,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.social
 		/// Null is not written. A reader that gets no field 1 leaves this null, so callers must
 		/// check it before reading the list.
 		/// </summary>
-		private net.telderix.gecaoshoulie.mgameproto.common.FriendShipInfoArray _friendList = null;
+		private net.telderix.gecaoshoulie.mgameproto.social.FriendShipInfoArray _friendList = null;
 		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"friendList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
-		public net.telderix.gecaoshoulie.mgameproto.common.FriendShipInfoArray friendList
+		public net.telderix.gecaoshoulie.mgameproto.social.FriendShipInfoArray friendList
 		{
 			get { return _friendList; }
 			set { _friendList = value; }

@@ -85,13 +85,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.social {
         get { return _sendedGiftFriendId; }
       }
   
-      private readonly global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.FriendShipInfo4ClientInfo> _applyingFriendList = new global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.FriendShipInfo4ClientInfo>();
-      public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.FriendShipInfo4ClientInfo> applyingFriendList {
+      private readonly global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.social.FriendShipInfo4ClientInfo> _applyingFriendList = new global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.social.FriendShipInfo4ClientInfo>();
+      public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.social.FriendShipInfo4ClientInfo> applyingFriendList {
         get { return _applyingFriendList; }
       }
   
-      private readonly global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.FriendShipInfo4ClientInfo> _acceptedFriendList = new global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.FriendShipInfo4ClientInfo>();
-      public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.FriendShipInfo4ClientInfo> acceptedFriendList {
+      private readonly global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.social.FriendShipInfo4ClientInfo> _acceptedFriendList = new global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.social.FriendShipInfo4ClientInfo>();
+      public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.social.FriendShipInfo4ClientInfo> acceptedFriendList {
         get { return _acceptedFriendList; }
       }
   
@@ -178,8 +178,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.social {
       private net.telderix.gecaoshoulie.mgameproto.social.SocialsearchForFriendshipProtoBufRequest _orgReqObj;
 
       private global::ProtoBuf.IExtension extensionObject;
-      private readonly global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.FriendShipInfo4ClientInfo> _friendShipInfo4Client = new global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.FriendShipInfo4ClientInfo>();
-      public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.FriendShipInfo4ClientInfo> friendShipInfo4Client {
+      private readonly global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.social.FriendShipInfo4ClientInfo> _friendShipInfo4Client = new global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.social.FriendShipInfo4ClientInfo>();
+      public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.social.FriendShipInfo4ClientInfo> friendShipInfo4Client {
         get { return _friendShipInfo4Client; }
       }
   
@@ -215,8 +215,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.social {
       private net.telderix.gecaoshoulie.mgameproto.social.SocialyaoYiYaoProtoBufRequest _orgReqObj;
 
       private global::ProtoBuf.IExtension extensionObject;
-      private readonly global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.FriendShipInfo4ClientInfo> _friendShipInfo4Client = new global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.FriendShipInfo4ClientInfo>();
-      public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.FriendShipInfo4ClientInfo> friendShipInfo4Client {
+      private readonly global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.social.FriendShipInfo4ClientInfo> _friendShipInfo4Client = new global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.social.FriendShipInfo4ClientInfo>();
+      public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.social.FriendShipInfo4ClientInfo> friendShipInfo4Client {
         get { return _friendShipInfo4Client; }
       }
   

@@ -45,7 +45,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.teamraid {
             set { _specificTodayRaidTimes = value; }
         }
         private long _lastUpdateTime;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"lastUpdateTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"lastUpdateTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long lastUpdateTime {
             get { return _lastUpdateTime; }
@@ -132,7 +132,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.teamraid {
             set { _todayGeneralRewardFetchedCount = value; }
         }
         private long _lastUpdateTime;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"lastUpdateTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"lastUpdateTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long lastUpdateTime {
             get { return _lastUpdateTime; }
@@ -252,7 +252,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.teamraid {
             set { _topicSeq = value; }
         }
         private long _lastUpdatedTime;
-        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"lastUpdatedTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"lastUpdatedTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long lastUpdatedTime {
             get { return _lastUpdatedTime; }

@@ -26,7 +26,7 @@ public class UserInfoProtoRpcCmdHelper : ProtoRpcCmdHelper
     /// A request and its response give the same number, so this works on either side of a call. A
     /// null or unlisted object matches no `is` test and falls through to the value below.
     /// </summary>
-    public override int getCmdFromRequest ( object obj )
+    public int getCmdFromRequest ( object obj )
     {
         if (obj is UserInfochangeNickProtoBufRequest || obj is UserInfochangeNickProtoBufResponse) return 60001;
         if (obj is UserInfochangeApperanceProtoBufRequest || obj is UserInfochangeApperanceProtoBufResponse) return 60002;
@@ -49,7 +49,7 @@ public class UserInfoProtoRpcCmdHelper : ProtoRpcCmdHelper
     /// and takes the same path. An empty array parses to an instance with every field at its
     /// default.
     /// </summary>
-    public override ProtoBuf.IExtensible getProtoBufRequestFrom ( TProto_Cmd cmd , byte[] bytes )
+    public ProtoBuf.IExtensible getProtoBufRequestFrom ( TProto_Cmd cmd , byte[] bytes )
     {
         try
         {
@@ -90,7 +90,7 @@ public class UserInfoProtoRpcCmdHelper : ProtoRpcCmdHelper
     /// Response side of the parser above, with the same null results for unknown commands, null
     /// bytes and malformed data.
     /// </summary>
-    public override ProtoBuf.IExtensible getProtoBufResponseFrom ( TProto_Cmd cmd , byte[] bytes )
+    public ProtoBuf.IExtensible getProtoBufResponseFrom ( TProto_Cmd cmd , byte[] bytes )
     {
         try
         {
@@ -129,7 +129,7 @@ public class UserInfoProtoRpcCmdHelper : ProtoRpcCmdHelper
     /// Each call builds a new empty instance, so no two callers share one. A command not listed
     /// gives null.
     /// </summary>
-    public override ProtoBuf.IExtensible newProtoBufRPCRequest ( TProto_Cmd cmd )
+    public ProtoBuf.IExtensible newProtoBufRPCRequest ( TProto_Cmd cmd )
     {
         switch (cmd)
         {
@@ -160,7 +160,7 @@ public class UserInfoProtoRpcCmdHelper : ProtoRpcCmdHelper
     /// Response side of the factory above; a new instance per call, and null for a command not
     /// listed.
     /// </summary>
-    public override ProtoBuf.IExtensible newProtoBufRPCResponse ( TProto_Cmd cmd )
+    public ProtoBuf.IExtensible newProtoBufRPCResponse ( TProto_Cmd cmd )
     {
         switch (cmd)
         {
@@ -192,7 +192,7 @@ public class UserInfoProtoRpcCmdHelper : ProtoRpcCmdHelper
     /// or after another helper has taken one of these commands, therefore throws part way and
     /// leaves this helper's earlier keys in the map.
     /// </summary>
-    public override void regProtoRpcCmdHelperMap(Dictionary<TProto_Cmd, ProtoRpcCmdHelper> map)
+    public void regProtoRpcCmdHelperMap(Dictionary<TProto_Cmd, ProtoRpcCmdHelper> map)
     {
         if (map != null)
         {
