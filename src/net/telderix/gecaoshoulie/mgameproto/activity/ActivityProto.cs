@@ -31,40 +31,40 @@ namespace net.telderix.gecaoshoulie.mgameproto.activity
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ActivityPickUpFaceBookCommentProtoBufResponse")]
-	public partial class ActivityPickUpFaceBookCommentProtoBufResponse : global::ProtoBuf.IExtensible
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ActivityPickUpFaceBookCommentRewardProtoBufResponse")]
+	public partial class ActivityPickUpFaceBookCommentRewardProtoBufResponse : global::ProtoBuf.IExtensible
 	{
-		public ActivityPickUpFaceBookCommentProtoBufResponse() {}
+		public ActivityPickUpFaceBookCommentRewardProtoBufResponse() {}
 
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ActivityPickUpFaceBookFollowProtoBufResponse")]
-	public partial class ActivityPickUpFaceBookFollowProtoBufResponse : global::ProtoBuf.IExtensible
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ActivityPickUpFaceBookFollowRewardProtoBufResponse")]
+	public partial class ActivityPickUpFaceBookFollowRewardProtoBufResponse : global::ProtoBuf.IExtensible
 	{
-		public ActivityPickUpFaceBookFollowProtoBufResponse() {}
+		public ActivityPickUpFaceBookFollowRewardProtoBufResponse() {}
 
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ActivityPickUpGrowFundProtoBufResponse")]
-	public partial class ActivityPickUpGrowFundProtoBufResponse : global::ProtoBuf.IExtensible
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ActivityPickUpGrowFundRewardProtoBufResponse")]
+	public partial class ActivityPickUpGrowFundRewardProtoBufResponse : global::ProtoBuf.IExtensible
 	{
-		public ActivityPickUpGrowFundProtoBufResponse() {}
+		public ActivityPickUpGrowFundRewardProtoBufResponse() {}
 
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 
-	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ActivityPickUpMonthCardInfoProtoBufResponse")]
-	public partial class ActivityPickUpMonthCardInfoProtoBufResponse : global::ProtoBuf.IExtensible
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ActivityPickUpMonthCardInfoRewardProtoBufResponse")]
+	public partial class ActivityPickUpMonthCardInfoRewardProtoBufResponse : global::ProtoBuf.IExtensible
 	{
-		public ActivityPickUpMonthCardInfoProtoBufResponse() {}
+		public ActivityPickUpMonthCardInfoRewardProtoBufResponse() {}
 
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
