@@ -49,7 +49,7 @@ namespace AssetFrameWork
         public static string serverURI = string.Empty;
 
         public static string perDataPath = string.Empty;
-        private static string streamDataPath = string.Empty;
+        public static string streamDataPath = string.Empty;
 
         private static string md5FileName = "md5.txt";
 
