@@ -1,3 +1,4 @@
+using AssetFrameWork;
 using System.Collections;
 using System.Threading;
 using UnityEngine;
@@ -37,6 +38,23 @@ namespace net.telderix.common
             BLDebug.unityPersistentDataPath = Application.persistentDataPath;
             BLDebug.unitySceneName = SceneManager.GetActiveScene().name;
             yield return null;
+
+            startStep = "content update";
+            AssetVersionManager.whetherUpdate = true;
+            AssetVersionManager assetVersionManager = GecaoMonoBehaviourSingleton4UnityGolbal<AssetVersionManager>.Instance;
+            assetVersionManager.CheckUpdate();
+            while (!assetVersionManager.finished)
+            {
+                yield return null;
+            }
+
+            startStep = "preload";
+            ResLoadForStartGame resLoadForStartGame = new ResLoadForStartGame();
+            StartCoroutine(resLoadForStartGame.StartLoadForStartGame());
+            while (!resLoadForStartGame.isDone)
+            {
+                yield return null;
+            }
 
             EnterMainScene();
         }
