@@ -41,8 +41,9 @@ namespace Game.Tests.Startup
                 EngineLoop.RunUntil(() => GameObject.Find("ConfirmButton") != null, 300);
                 Assert.Equal(new long[] { 101, 102 }, avm.versions.Select(v => v.version));
                 Assert.True(avm.versions[1].isMust);
-                EngineLoop.Step();
-                Assert.False(File.Exists(env.assetDir + "aaa"));
+                // Nothing is fetched before the confirm.
+                EngineLoop.RunUntil(() => false, 10);
+                Assert.Equal(20, new FileInfo(env.assetDir + "101.zip").Length);
 
                 StartupEnv.Press("ConfirmButton");
                 EngineLoop.RunUntil(() => avm.finished, 600);
