@@ -1,29 +1,11 @@
-using com.netease.measure;
-using ICSharpCode.SharpZipLib.GZip;
 using net.telderix.common.uihelpers;
-using net.telderix.crypt;
-using net.telderix.login.page;
 using proto = net.telderix.gecaoshoulie.mgameproto;
-using net.telderix.gecaoshoulie.mgameproto.configbeans;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans4client;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
-using net.telderix.gecaoshoulie.mgameproto.enums;
-using net.telderix.gecaoshoulie.mgameproto.enums4client;
-using net.telderix.gecaoshoulie.mgameproto.enums4proto;
-using net.telderix.gecaoshoulie.mgameproto.enums4server;
-using net.telderix.gecaoshoulie.mgameproto.notice;
-using net.telderix.gecaoshoulie.mgameproto.request;
-using net.telderix.gecaoshoulie.mgameproto.response;
-using net.telderix.imgUpdate;
-using net.telderix.interactive;
-using net.telderix.lua;
-using net.telderix.userinfo.page;
 using net.telderix.utils;
 using System;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
-using Tapjoy;
 
 namespace net.telderix.common.util
 {

@@ -1,7 +1,4 @@
-using net.telderix.gecaoshoulie.mgameproto.configbeans;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans4client;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
-using net.telderix.imgUpdate;
 using UnityEngine;
 
 namespace net.telderix.common.util
