@@ -2,6 +2,8 @@ using System.Collections;
 using System.Threading;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using Telderix.Common;
+using Telderix.Net;
 
 namespace net.telderix.common
 {
@@ -37,6 +39,9 @@ namespace net.telderix.common
             BLDebug.unityPersistentDataPath = Application.persistentDataPath;
             BLDebug.unitySceneName = SceneManager.GetActiveScene().name;
             yield return null;
+
+            startStep = "server data sync";
+            GameRpcClient.syncServerData = new SyncServerData();
 
             EnterMainScene();
         }
