@@ -29,7 +29,6 @@ namespace Telderix.Common
         {
             if (vo.dbbeansConfig != null)
             {
-                ProtoBufConfigUtil.dbbeansConfigLocal = vo.dbbeansConfig;
                 ProtoBufConfigUtil.syncAllDbbeansConfig(vo.dbbeansConfig);
                 ProtoBufConfigUtil.saveDbbeansConfigLocal(GecaoshoulieGameManager.Instance.zoneId);
             }
