@@ -6,6 +6,7 @@ using System;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
+using Telderix.NewPk.Core;
 
 namespace net.telderix.common.util
 {
