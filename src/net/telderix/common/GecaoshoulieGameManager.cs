@@ -3,6 +3,8 @@ using System.Collections;
 using System.Threading;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using Telderix.Common;
+using Telderix.Net;
 
 namespace net.telderix.common
 {
@@ -55,6 +57,9 @@ namespace net.telderix.common
             {
                 yield return null;
             }
+
+            startStep = "server data sync";
+            GameRpcClient.syncServerData = new SyncServerData();
 
             EnterMainScene();
         }
