@@ -1,6 +1,5 @@
 using UnityEngine;
 using Telderix.UI;
-using Common.UI;
 
 namespace Telderix.Gecaoshoulie
 {

@@ -1,7 +1,5 @@
 using Telderix.NewPk.Core;
 using System.Collections.Generic;
-using Telderix.NewPk.Werewolves;
-using com.raltevo.gecaoshoulie.mmorpgserver.werewolves;
 namespace Telderix.NewPk
 {
     /*

@@ -1,9 +1,6 @@
-using net.telderix.gecaoshoulie.mgameproto.dbbeans.proto.mgame.battle.server;
 using Telderix.NewPk.Core;
 using System;
 using System.Collections.Generic;
-using Telderix.NewPk.Werewolves;
-using com.raltevo.gecaoshoulie.mmorpgserver.werewolves;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 
 namespace Telderix.NewPk

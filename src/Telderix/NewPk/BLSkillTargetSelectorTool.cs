@@ -1,7 +1,4 @@
-using net.telderix.gecaoshoulie.mgameproto.dbbeans.proto.mgame.battle.server;
 using Telderix.NewPk.Core;
-using Telderix.NewPk.Werewolves;
-using com.raltevo.gecaoshoulie.mmorpgserver.werewolves;
 
 namespace Telderix.NewPk
 {

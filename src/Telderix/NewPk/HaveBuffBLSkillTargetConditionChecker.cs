@@ -1,8 +1,5 @@
-using net.telderix.gecaoshoulie.mgameproto.dbbeans.proto.mgame.battle.server;
 using Telderix.NewPk.Core;
 using System.Collections.Generic;
-using Telderix.NewPk.Werewolves;
-using com.raltevo.gecaoshoulie.mmorpgserver.werewolves;
 namespace Telderix.NewPk
 {
     /*

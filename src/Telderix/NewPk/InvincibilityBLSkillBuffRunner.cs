@@ -1,6 +1,4 @@
 using Telderix.NewPk.Core;
-using Telderix.NewPk.Werewolves;
-using com.raltevo.gecaoshoulie.mmorpgserver.werewolves;
 namespace Telderix.NewPk {
     /**
      *  无敌Buff

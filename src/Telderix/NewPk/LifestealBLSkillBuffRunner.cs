@@ -1,15 +1,8 @@
-using net.telderix.gecaoshoulie.mgame.battle.server;
 using Telderix.NewPk.Core;
 using net.telderix.gecaoshoulie.mgameproto;
 using net.telderix.gecaoshoulie.mgameproto;
 using net.telderix.utils;
 using System;
-using net.telderix.gecaoshoulie.utils;
-using net.telderix.gecaoshoulie.bl.match;
-using net.telderix.utils3;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans.proto;
-using Telderix.NewPk.Werewolves;
-using com.raltevo.gecaoshoulie.mmorpgserver.werewolves;
 
 namespace Telderix.NewPk {
     /**

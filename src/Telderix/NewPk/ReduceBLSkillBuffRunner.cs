@@ -1,12 +1,5 @@
-using net.telderix.gecaoshoulie.mgame.battle.server;
 using Telderix.NewPk.Core;
-using Telderix.NewPk.Werewolves;
-using com.raltevo.gecaoshoulie.mmorpgserver.werewolves;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans.proto.mgame.battle.server;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans.proto;
 using Telderix.Common.Security;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans;
-using Telderix.NewPk.buffrunners;
 using net.telderix.utils;
 
 namespace Telderix.NewPk

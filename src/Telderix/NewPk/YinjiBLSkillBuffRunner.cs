@@ -1,11 +1,7 @@
-using net.telderix.gecaoshoulie.mgame.battle.server;
 using Telderix.NewPk.Core;
 using net.telderix.gecaoshoulie.mgameproto;
 using net.telderix.gecaoshoulie.mgameproto;
 using net.telderix.utils;
-using Telderix.NewPk.Werewolves;
-using com.raltevo.gecaoshoulie.mmorpgserver.werewolves;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans.proto.mgame.battle.server;
 namespace Telderix.NewPk
 {
     /*

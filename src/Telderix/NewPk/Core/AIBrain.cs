@@ -1,6 +1,5 @@
 using UnityEngine;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
-using CattleAndSheepAndWolf;
 using VectorExtension = Telderix.NewPk.Core.VectorExtension;
 namespace Telderix.NewPk.Core
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using 
 UnityEngine;
 using Telderix.Common.Security;
-using Telderix.PkLogic;
-using Telderix.PkView;
 using net.telderix.common;
 using net.telderix.gecaoshoulie.mgameproto.common;
 using net.telderix.gecaoshoulie.mgameproto.pve;
@@ -57,7 +55,7 @@ using net.telderix.utils;
     /// Starts far in the past so a new skill is off cooldown unless cdTotal exceeds 1000 plus the
     /// current logic time.
     /// </summary>
-    private SecurityFloat cdTimePos = (SecurityFloat) -1000f;
+    private SecurityFloat cdTimePos = (SecurityFloat) (-1000f);
     private float skillTimer;
     private List<float> warnningFrames = new List<float>();
     private List<DamageArea> warnningFramesDamageArea = new List<DamageArea>();
@@ -298,6 +296,12 @@ using net.telderix.utils;
     public void SetPoBatizhi(float value)
     {
       this._pobatizhi = value;
+    }
+
+    public void SetMpCost(SkillCostType costType, int mpCost)
+    {
+      this._costType = costType;
+      this._mpCost = (SecurityInt) mpCost;
     }
 
     public void SetTuiqiucanshu(float sTime, float eTime)
@@ -581,7 +585,7 @@ using net.telderix.utils;
     /// </summary>
     public bool IsPlayable()
     {
-      if (this._type == SkillType.Oridinary)
+      if (this._type == SkillType.Pugong)
       {
         if (this.thisRole.IsCanNotPugong())
         {
@@ -790,7 +794,7 @@ using net.telderix.utils;
       // Energy multiplier. Only ordinary attacks ask the passive for one, and it must be known
       // before energy is added.
       float num = 1f;
-      if (this._type == SkillType.Oridinary)
+      if (this._type == SkillType.Pugong)
         num = this.thisRole.TryHuilanByPassiveAttack();
       // A hit on a live target pays energyEarnings * gongjihuinengxishu * num. Hits only on
       // targets that are not alive pay the reduced earning * num. No hit pays nothing.
@@ -897,7 +901,7 @@ using net.telderix.utils;
               continue;
             warnningFramesDamageArea.SetCenter(babyRole.GetPosition(), babyRole.GetForward());
             // Ordinary attacks never show warnings, but their Nearest areas are still re-centred.
-            if (this.type != SkillType.Oridinary)
+            if (this.type != SkillType.Pugong)
             {
               WarnningViewEvent viewEvent = WarnningViewEvent.NewEvent();
               viewEvent.sender = this.thisRole;
@@ -907,7 +911,7 @@ using net.telderix.utils;
           }
           else if (warnningFramesDamageArea.scanningType == DamageAreaType.Advanced || warnningFramesDamageArea.scanningType == DamageAreaType.Dash)
           {
-            if (this.type != SkillType.Oridinary)
+            if (this.type != SkillType.Pugong)
             {
               WarnningViewEvent viewEvent = WarnningViewEvent.NewEvent();
               viewEvent.sender = this.thisRole;
@@ -1045,20 +1049,20 @@ using net.telderix.utils;
       MPValue mpValue = this.thisRole.GetMPValue();
       if (mpValue == null)
         return;
-      if ((this.thisRole.GetRoleType() == RoleType.Hero || this.thisRole.GetRoleType() == RoleType.BOSS) && (this.type == SkillType.Shanbi || this.type == SkillType.Jineng || this.type == SkillType.Dazhao || this.type == SkillType.Assistant))
+      if ((this.thisRole.GetRoleType() == RoleType.Mecha || this.thisRole.GetRoleType() == RoleType.BOSS) && (this.type == SkillType.Shanbi || this.type == SkillType.Jineng || this.type == SkillType.Dazhao || this.type == SkillType.Assistant))
       {
         this.playSkill4DpsInfo = new PKRolePlaySkill4DpsInfo();
         this.playSkill4DpsInfo.skillId = this.Id;
         this.playSkill4DpsInfo.cdTotal = (float) this._cdTotal;
         this.playSkill4DpsInfo.crtMpValue = this.thisRole.GetMPValue().crtValue;
         this.playSkill4DpsInfo.crtMpValueCost = (int) this._mpCost;
-        this.playSkill4DpsInfo.playFrameIndex = (long) LogicTime.GetCurrent().frameCount;
+        this.playSkill4DpsInfo.playFrameIndex = LogicTime.GetCurrent().frameCount;
         this.playSkill4DpsInfo.playLogicTime = LogicTime.GetCurrent().time;
         this.playSkill4DpsInfo.playTimeMillis = TimeUtil.serverTime;
       }
       mpValue.crtValue -= (float) this.mpCost;
       // Same condition as above, so a record is added only when one was just built.
-      if (this.thisRole.GetRoleType() != RoleType.Hero && this.thisRole.GetRoleType() != RoleType.BOSS || this.type != SkillType.Shanbi && this.type != SkillType.Jineng && this.type != SkillType.Dazhao && this.type != SkillType.Assistant || this.playSkill4DpsInfo == null)
+      if (this.thisRole.GetRoleType() != RoleType.Mecha && this.thisRole.GetRoleType() != RoleType.BOSS || this.type != SkillType.Shanbi && this.type != SkillType.Jineng && this.type != SkillType.Dazhao && this.type != SkillType.Assistant || this.playSkill4DpsInfo == null)
         return;
       this.playSkill4DpsInfo.crtMpValueafterPlay = this.thisRole.GetMPValue().crtValue;
       this.thisRole.playedSkills.Add(this.playSkill4DpsInfo);

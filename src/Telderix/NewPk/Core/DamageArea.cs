@@ -1,0 +1,116 @@
+using System.Collections.Generic;
+using UnityEngine;
+using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
+
+namespace Telderix.NewPk.Core
+{
+    /// <summary>
+    /// Where a trigger acts, from its attack area row: the trigger range [chufaneijing, chufabanjing] around the
+    /// caster, and the hit zone of radius banjing (a sector of hudu degrees when hudu is below 360) around its centre.
+    /// </summary>
+    public class DamageArea
+    {
+        private Role owner;
+        private TblskillAttackarea4Proto cfg;
+        public DamageAreaType scanningType;
+        public List<int> frameGroups;
+        public float yujingshiji;
+        public float jiancetexiaoshiji;
+        public Vector3 center;
+        public Vector3 forward;
+        private bool centerSet;
+        private bool isBullet;
+        private Vector3[] bulletCenters;
+        private Vector3[] bulletForwards;
+        private bool[] bulletActives;
+
+        public DamageArea(Role owner, TblskillAttackarea4Proto cfg, List<int> frameGroups)
+        {
+            this.owner = owner;
+            this.cfg = cfg;
+            this.frameGroups = frameGroups;
+            scanningType = (DamageAreaType) cfg.weizhileixing;
+            yujingshiji = cfg.yujingshiji;
+            jiancetexiaoshiji = cfg.jiancetexiaoshiji;
+        }
+
+        public void SetCenter(Vector3 center, Vector3 forward)
+        {
+            this.center = center;
+            this.forward = forward;
+            centerSet = true;
+        }
+
+        public void SetBullet(bool isBullet, Vector3[] centers, Vector3[] forwards, bool[] actives)
+        {
+            this.isBullet = isBullet;
+            bulletCenters = centers;
+            bulletForwards = forwards;
+            bulletActives = actives;
+        }
+
+        /// <summary>
+        /// Min and max trigger range.
+        /// </summary>
+        public Vector2 Range()
+        {
+            return new Vector2(cfg.chufaneijing, cfg.chufabanjing);
+        }
+
+        /// <summary>
+        /// Where the target stands against the trigger range, measured on the ground from the caster (moved by
+        /// offset) to the target's edge.
+        /// </summary>
+        public AreaDetectType Detect(Role target, Vector3 offset)
+        {
+            float dis = (target.GetPosition() - (owner.GetPosition() + offset)).ZeroY().magnitude - target.GetRadius();
+            if (dis < cfg.chufaneijing)
+            {
+                return AreaDetectType.TooNear;
+            }
+            if (cfg.chufabanjing < dis)
+            {
+                return AreaDetectType.TooFar;
+            }
+            return dis <= cfg.banjing ? AreaDetectType.Inside : AreaDetectType.InRangeButnotInside;
+        }
+
+        /// <summary>
+        /// Whether the target is in the hit zone: around each active bullet, around the centre a Nearest area was
+        /// moved to, or else around the caster facing its way.
+        /// </summary>
+        public bool IsHit(Role target)
+        {
+            if (isBullet && bulletCenters != null)
+            {
+                for (int i = 0; i < bulletCenters.Length; i++)
+                {
+                    if ((bulletActives == null || bulletActives[i]) && IsInZone(target, bulletCenters[i], bulletForwards[i]))
+                    {
+                        return true;
+                    }
+                }
+                return false;
+            }
+            if (scanningType == DamageAreaType.Nearest && centerSet)
+            {
+                return IsInZone(target, center, forward);
+            }
+            return IsInZone(target, owner.GetPosition(), owner.GetForward());
+        }
+
+        private bool IsInZone(Role target, Vector3 zoneCenter, Vector3 zoneForward)
+        {
+            Vector3 toTarget = (target.GetPosition() - zoneCenter).ZeroY();
+            if (cfg.banjing < toTarget.magnitude - target.GetRadius())
+            {
+                return false;
+            }
+            if (cfg.hudu <= 0 || 360 <= cfg.hudu || toTarget.sqrMagnitude <= float.Epsilon)
+            {
+                return true;
+            }
+            return Vector3.Angle(zoneForward.ZeroY(), toTarget) <= cfg.hudu * 0.5f;
+        }
+    }
+}

@@ -1,0 +1,94 @@
+namespace net.telderix.gecaoshoulie.skills
+{
+    /// <summary>
+    /// The callbacks that SkillStatusUtil.bindStateAction wires into a SkillStateMachine: for each allowed move, one
+    /// on leaving the from-status, one on entering the to-status, and a check whether to move.
+    /// </summary>
+    public interface SkillStateMachineAction
+    {
+        void onEnter4ShoujiFromWalkState();
+        void onExit4Walk2ShoujiState();
+        bool needForwardWalk2ShoujiState();
+        void onEnter4IdleFromWalkState();
+        void onExit4Walk2IdleState();
+        bool needForwardWalk2IdleState();
+        void onEnter4AttackFromWalkState();
+        void onExit4Walk2AttackState();
+        bool needForwardWalk2AttackState();
+        void onEnter4SkillFromWalkState();
+        void onExit4Walk2SkillState();
+        bool needForwardWalk2SkillState();
+        void onEnter4WalkFromIdleState();
+        void onExit4Idle2WalkState();
+        bool needForwardIdle2WalkState();
+        void onEnter4AttackFromIdleState();
+        void onExit4Idle2AttackState();
+        bool needForwardIdle2AttackState();
+        void onEnter4SkillFromIdleState();
+        void onExit4Idle2SkillState();
+        bool needForwardIdle2SkillState();
+        void onEnter4ShoujiFromIdleState();
+        void onExit4Idle2ShoujiState();
+        bool needForwardIdle2ShoujiState();
+        void onEnter4IdleFromAttackState();
+        void onExit4Attack2IdleState();
+        bool needForwardAttack2IdleState();
+        void onEnter4WalkFromAttackState();
+        void onExit4Attack2WalkState();
+        bool needForwardAttack2WalkState();
+        void onEnter4SkillFromAttackState();
+        void onExit4Attack2SkillState();
+        bool needForwardAttack2SkillState();
+        void onEnter4ShoujiFromAttackState();
+        void onExit4Attack2ShoujiState();
+        bool needForwardAttack2ShoujiState();
+        void onEnter4IdleFromShoujiState();
+        void onExit4Shouji2IdleState();
+        bool needForwardShouji2IdleState();
+        void onEnter4WalkFromShoujiState();
+        void onExit4Shouji2WalkState();
+        bool needForwardShouji2WalkState();
+        void onEnter4AttackFromShoujiState();
+        void onExit4Shouji2AttackState();
+        bool needForwardShouji2AttackState();
+        void onEnter4SkillFromShoujiState();
+        void onExit4Shouji2SkillState();
+        bool needForwardShouji2SkillState();
+        void onEnter4IdleFromSkillState();
+        void onExit4Skill2IdleState();
+        bool needForwardSkill2IdleState();
+        void onEnter4WalkFromSkillState();
+        void onExit4Skill2WalkState();
+        bool needForwardSkill2WalkState();
+        void onEnter4AttackFromSkillState();
+        void onExit4Skill2AttackState();
+        bool needForwardSkill2AttackState();
+        void onEnter4ShoujiFromSkillState();
+        void onExit4Skill2ShoujiState();
+        bool needForwardSkill2ShoujiState();
+        void onEnter4DeadFromIdleState();
+        void onExit4Idle2DeadState();
+        bool needForwardIdle2DeadState();
+        void onEnter4DeadFromWalkState();
+        void onExit4Walk2DeadState();
+        bool needForwardWalk2DeadState();
+        void onEnter4DeadFromSkillState();
+        void onExit4Skill2DeadState();
+        bool needForwardSkill2DeadState();
+        void onEnter4DeadFromAttackState();
+        void onExit4Attack2DeadState();
+        bool needForwardAttack2DeadState();
+        void onEnter4DeadFromShoujiState();
+        void onExit4Shouji2DeadState();
+        bool needForwardShouji2DeadState();
+        void onEnter4DeadFromJingguState();
+        void onExit4Jinggu2DeadState();
+        bool needForwardJinggu2DeadState();
+        void onEnter4DeadFromChenmoState();
+        void onExit4Chenmo2DeadState();
+        bool needForwardChenmo2DeadState();
+        void onEnter4DeadFromXuanyunState();
+        void onExit4Xuanyun2DeadState();
+        bool needForwardXuanyun2DeadState();
+    }
+}
