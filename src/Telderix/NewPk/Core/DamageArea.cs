@@ -110,7 +110,7 @@ namespace Telderix.NewPk.Core
             {
                 return true;
             }
-            return Vector3.Angle(zoneForward.ZeroY(), toTarget) <= cfg.hudu * 0.5f;
+            return Mathf.Cos(cfg.hudu * 0.5f * Mathf.Deg2Rad) <= Vector3.Dot(zoneForward.ZeroYNormal(), toTarget.normalized);
         }
     }
 }
