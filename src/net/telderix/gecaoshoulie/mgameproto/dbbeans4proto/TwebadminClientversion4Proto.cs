@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using UnityEngine;
-using S = net.telderix.common.util.StringUtil;
+using S = net.telderix.utils.StringUtil;
 using net.telderix.common.util;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
