@@ -9,9 +9,26 @@ namespace Telderix.UI
     {
         private int playerId;
 
+        private int playLevel;
+
         public int GetPlayerId()
         {
             return playerId;
+        }
+
+        public int GetPlayLevel()
+        {
+            return playLevel;
+        }
+
+        public void SyncPlayerId(int id)
+        {
+            playerId = id;
+        }
+
+        public void SyncPlayLevel(int level)
+        {
+            playLevel = level;
         }
     }
 }
