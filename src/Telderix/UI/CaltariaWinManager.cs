@@ -1,6 +1,7 @@
 using net.telderix.common;
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -74,49 +75,52 @@ namespace Telderix.UI
 			}
 
 			GameObject go = new GameObject(winName, typeof(RectTransform));
+			go.SetActive(false);
 			go.transform.SetParent(transform);
 			BuildView(winName, go.transform);
 			T created = go.AddComponent<T>();
 			created.Init();
-			go.SetActive(false);
 			windows[winName] = created;
 			return created;
 		}
 
 		/// <summary>
-		/// 按界面表在 root 下搭建子节点：先建好所有节点，再由深到浅添加组件，
-		/// 这样组件 Awake 时能找到它下面的子节点
+		/// 按界面表搭建一个独立的界面（面板、控件），搭好后激活
 		/// </summary>
-		public static void BuildView(string viewName, Transform root)
+		public static GameObject CreateView(string viewName, Transform parent)
+		{
+			GameObject go = new GameObject(viewName, typeof(RectTransform));
+			go.SetActive(false);
+			go.transform.SetParent(parent);
+			BuildView(viewName, go.transform);
+			go.SetActive(true);
+			return go;
+		}
+
+		/// <summary>
+		/// 按界面表在（未激活的）root 下建节点、加组件、设字段，组件在 root 激活时才 Awake，
+		/// 和预制体实例化一样能找到所有子节点和引用
+		/// </summary>
+		private static void BuildView(string viewName, Transform root)
 		{
 			ViewNode[] nodes;
 			if (!views.TryGetValue(viewName, out nodes))
 			{
 				return;
 			}
-
-			Transform[] created = new Transform[nodes.Length];
 			for (int i = 0; i < nodes.Length; i++)
 			{
-				created[i] = CreatePath(root, nodes[i].path);
-			}
-
-			for (int depth = MaxDepth(nodes); depth >= 0; depth--)
-			{
-				for (int i = 0; i < nodes.Length; i++)
+				Transform node = CreatePath(root, nodes[i].path);
+				if (nodes[i].components != null)
 				{
-					if (nodes[i].path.Split('/').Length - 1 != depth)
-					{
-						continue;
-					}
 					for (int c = 0; c < nodes[i].components.Length; c++)
 					{
-						created[i].gameObject.AddComponent(nodes[i].components[c]);
+						node.gameObject.AddComponent(nodes[i].components[c]);
 					}
-					if (nodes[i].text != null)
-					{
-						created[i].GetComponent<Text>().text = nodes[i].text;
-					}
+				}
+				if (nodes[i].member != null)
+				{
+					SetMember(node, nodes[i].member, nodes[i].value is ViewRef ? Resolve(CreatePath(root, ((ViewRef)nodes[i].value).path), nodes[i].member, node) : nodes[i].value);
 				}
 			}
 		}
@@ -124,6 +128,10 @@ namespace Telderix.UI
 		private static Transform CreatePath(Transform root, string path)
 		{
 			Transform parent = root;
+			if (path.Length == 0)
+			{
+				return parent;
+			}
 			foreach (string part in path.Split('/'))
 			{
 				Transform child = parent.Find(part);
@@ -137,41 +145,166 @@ namespace Telderix.UI
 			return parent;
 		}
 
-		private static int MaxDepth(ViewNode[] nodes)
+		// 节点上第一个带有该字段/属性的组件
+		private static void SetMember(Transform node, string member, object value)
 		{
-			int max = 0;
-			for (int i = 0; i < nodes.Length; i++)
+			foreach (Component component in ComponentsOn(node))
 			{
-				max = Math.Max(max, nodes[i].path.Split('/').Length - 1);
+				MemberInfo info = FindMember(component.GetType(), member);
+				if (info is FieldInfo)
+				{
+					((FieldInfo)info).SetValue(component, value);
+					return;
+				}
+				if (info is PropertyInfo)
+				{
+					((PropertyInfo)info).SetValue(component, value);
+					return;
+				}
 			}
-			return max;
+		}
+
+		private static object Resolve(Transform target, string member, Transform node)
+		{
+			foreach (Component component in ComponentsOn(node))
+			{
+				MemberInfo info = FindMember(component.GetType(), member);
+				Type type = info is FieldInfo ? ((FieldInfo)info).FieldType : info is PropertyInfo ? ((PropertyInfo)info).PropertyType : null;
+				if (type == typeof(GameObject))
+				{
+					return target.gameObject;
+				}
+				if (type != null)
+				{
+					return ComponentsOn(target).Find(type.IsInstanceOfType);
+				}
+			}
+			return null;
+		}
+
+		private static List<Component> ComponentsOn(Transform node)
+		{
+			return new List<Component>(node.GetComponentsInChildren<Component>(true)).FindAll(c => c.transform == node);
+		}
+
+		private static MemberInfo FindMember(Type type, string member)
+		{
+			const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+			for (; type != null; type = type.BaseType)
+			{
+				MemberInfo info = (MemberInfo)type.GetField(member, flags) ?? type.GetProperty(member, flags);
+				if (info != null)
+				{
+					return info;
+				}
+			}
+			return null;
 		}
 
 		private struct ViewNode
 		{
 			public string path;
-			public string text;
 			public Type[] components;
+			public string member;
+			public object value;
 		}
 
+		private class ViewRef
+		{
+			public string path;
+		}
+
+		/// <summary>
+		/// path 处的节点及其组件
+		/// </summary>
 		private static ViewNode Node(string path, params Type[] components)
 		{
 			return new ViewNode { path = path, components = components };
 		}
 
-		private static ViewNode Label(string path, string text, params Type[] components)
+		/// <summary>
+		/// 给 path 处组件的字段/属性赋值
+		/// </summary>
+		private static ViewNode Set(string path, string member, object value)
 		{
-			return new ViewNode { path = path, text = text, components = components };
+			return new ViewNode { path = path, member = member, value = value };
 		}
 
 		/// <summary>
-		/// 各窗口/面板的界面（没有预制体）：子节点路径及其组件，父节点写在子节点之前
+		/// 让 path 处组件的字段/属性引用 targetPath 处的对象（按字段类型取组件）
+		/// </summary>
+		private static ViewNode Link(string path, string member, string targetPath)
+		{
+			return new ViewNode { path = path, member = member, value = new ViewRef { path = targetPath } };
+		}
+
+		/// <summary>
+		/// 各窗口、面板、控件的界面（没有预制体）：节点路径、组件、字段，父节点写在子节点之前
 		/// </summary>
 		private static readonly Dictionary<string, ViewNode[]> views = new Dictionary<string, ViewNode[]>
 		{
 			{ "Toast", new[] {
 				Node("Template", typeof(CanvasGroup), typeof(UiAudioTip), typeof(ToastTipItem)),
 				Node("Template/TipText", typeof(CaltariaTextExt)) } },
+			{ "ItemTipsWindow", new[] {
+				Node("Tips"),
+				Node("Tips/Name", typeof(Text)),
+				Node("Tips/Desc", typeof(Text)) } },
+			{ "TeamTipsWindow", new[] {
+				Node("Tips/ItemTips/BG/Team/0", typeof(UICell)),
+				Node("Tips/ItemTips/BG/Team/1", typeof(UICell)),
+				Node("Tips/ItemTips/BG/Team/2", typeof(UICell)),
+				Node("Tips/ItemTips/BG/Texts/DuiWuZhan", typeof(Text)) } },
+			{ "TeammateInvitationDialog", new[] {
+				Node("Root/Header/CloseBtn", typeof(Button)),
+				Node("Root/Content/Tip/Label", typeof(Text)),
+				Node("Root/Content/List", typeof(ScrollRect), typeof(UIRecycleList)),
+				Node("Root/Content/List/Viewport/Content/Cell", typeof(UICell)),
+				Link("Root/Content/List", "content", "Root/Content/List/Viewport/Content"),
+				Node("Root/Content/Refresh", typeof(Image), typeof(Button)),
+				Node("Root/Content/Refresh/Text", typeof(Text)),
+				Node("Root/Content/TypeBar/SelMask", typeof(Image)),
+				Node("Root/Content/TypeBar/Root/Friend", typeof(Image), typeof(ButtonSimple)),
+				Node("Root/Content/TypeBar/Root/ArmyGroup", typeof(Image), typeof(ButtonSimple)),
+				Node("Root/Content/TypeBar/Root/Base", typeof(Image), typeof(ButtonSimple)),
+				Node("Root/Content/TypeBar/Root/Assist", typeof(Image), typeof(ButtonSimple)) } },
+			{ "CrossServerWarBossWonWindow", new[] {
+				Node("Content/DamageLabel", typeof(CaltariaTextExt)),
+				Set("Content/DamageLabel", "text", "{0}%"),
+				Node("Content/RewardList", typeof(ScrollRect)),
+				Node("Content/RewardList/Viewport/Content/Cell", typeof(UICell)),
+				Link("Content/RewardList", "content", "Content/RewardList/Viewport/Content"),
+				Node("Content/RewardList", typeof(UIListHorizontalByAutoLayout)),
+				Node("OkBtn", typeof(Button)) } },
+			{ "CrossServerWarRankingRewardPanel", RewardPanelView(typeof(CrossServerWarRankingRewardPanel)) },
+			{ "CrossServerWarScoreRewardPanel", RewardPanelView(typeof(CrossServerWarScoreRewardPanel)) },
+			{ "CrossServerWarTeamPanel", new[] {
+				Node("CharactorInfo/IconBg/Avatar", typeof(Image)),
+				Node("CharactorInfo/IconBg/Lv", typeof(CaltariaTextExt)),
+				Node("CharactorInfo/Lineup/Layout/FightValue", typeof(CaltariaTextExt)),
+				Node("CharactorInfo/PlayerName", typeof(CaltariaTextExt)),
+				Node("LineUp/0", typeof(CrossServerWarTeamMechaCardCell)),
+				Node("LineUp/0/Avatar", typeof(Image)),
+				Node("LineUp/1", typeof(CrossServerWarTeamMechaCardCell)),
+				Node("LineUp/1/Avatar", typeof(Image)),
+				Node("LineUp/2", typeof(CrossServerWarTeamMechaCardCell)),
+				Node("LineUp/2/Avatar", typeof(Image)),
+				Node("", typeof(CrossServerWarTeamPanel)) } },
 		};
+
+		private static ViewNode[] RewardPanelView(Type panelType)
+		{
+			return new[] {
+				Node("AllRewardList", typeof(ScrollRect), typeof(UIRecycleList)),
+				Node("AllRewardList/Viewport/Content/Cell", typeof(UICell)),
+				Link("AllRewardList", "content", "AllRewardList/Viewport/Content"),
+				Node("RewardInfo/RewardList", typeof(ScrollRect)),
+				Node("RewardInfo/RewardList/Viewport/Content/Cell", typeof(UICell)),
+				Link("RewardInfo/RewardList", "content", "RewardInfo/RewardList/Viewport/Content"),
+				Node("RewardInfo/RewardList", typeof(UIListBaseByAutoLauout)),
+				Node("RewardInfo/PickUpInfo/PickUpButton", typeof(Button)),
+				Node("RewardInfo/PickUpInfo/Reached"),
+				Node("", panelType) };
+		}
 	}
 }

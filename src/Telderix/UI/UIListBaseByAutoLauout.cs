@@ -127,9 +127,7 @@ namespace Telderix.UI
 	{
 		public void Launch(int column, int count, object[] data)
 		{
-			GridLayoutGroup grid = root.GetComponent<GridLayoutGroup>();
-			grid.constraint = GridLayoutGroup.Constraint.FixedColumnCount;
-			grid.constraintCount = column;
+			root.GetComponent<GridLayoutGroup>().constraintCount = column;
 			object[] shown = new object[count];
 			Array.Copy(data, shown, count);
 			SetContent(shown);
