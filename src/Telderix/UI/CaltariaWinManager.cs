@@ -290,6 +290,21 @@ namespace Telderix.UI
 				Node("LineUp/2", typeof(CrossServerWarTeamMechaCardCell)),
 				Node("LineUp/2/Avatar", typeof(Image)),
 				Node("", typeof(CrossServerWarTeamPanel)) } },
+			{ "HUDBar", new[] {
+				Node("Front", typeof(Image)),
+				Node("Count", typeof(Text)),
+				Node("", typeof(HUDBar)),
+				Set("", "fronts", new[] { new Sprite(), new Sprite(), new Sprite(), new Sprite() }) } },
+			{ "UIGridWithPage", new[] {
+				Node("", typeof(ScrollRect)),
+				Node("Viewport/Content", typeof(GridLayoutGroup)),
+				Node("Viewport/Content/Cell", typeof(UICell)),
+				Link("", "content", "Viewport/Content"),
+				Node("LeftArrow", typeof(Button)),
+				Node("RightArrow", typeof(Button)),
+				Node("", typeof(UIGridWithPage)),
+				Link("", "leftArrow", "LeftArrow"),
+				Link("", "rightArrow", "RightArrow") } },
 		};
 
 		private static ViewNode[] RewardPanelView(Type panelType)

@@ -30,7 +30,7 @@ namespace Telderix.UI
 			valueMax	= valueMaxP;
 
 			// Init must run before Value is set. With valueMax 100 and 4 sprites, valuePer is 25,
-			// so a value of 60 picks sprite 3 with fill 10/25 = 0.4.
+			// so a value of 60 picks sprite 2 with fill 10/25 = 0.4, and 100 picks sprite 3, full.
 			valuePer	= valueMax *1f/ fronts.Length;			
 		}
 
@@ -43,9 +43,9 @@ namespace Telderix.UI
 				
 				valueTxt.text = string.Format("{0}/{1}", valueCur, valueMax);
 
-				int fillIndex	= Mathf.CeilToInt(valueCur / valuePer);
+				int fillIndex	= Mathf.Max(0, Mathf.CeilToInt(valueCur / valuePer) - 1);
 
-				float fillpow	= valueCur% valuePer;
+				float fillpow	= valueCur - fillIndex * valuePer;
 
 				front.sprite	= fronts[fillIndex];
 
