@@ -145,7 +145,7 @@ namespace Telderix.UI
 			return parent;
 		}
 
-		// 节点上第一个带有该字段/属性的组件
+		// 节点上每个带有该字段/属性的组件
 		private static void SetMember(Transform node, string member, object value)
 		{
 			foreach (Component component in ComponentsOn(node))
@@ -154,12 +154,10 @@ namespace Telderix.UI
 				if (info is FieldInfo)
 				{
 					((FieldInfo)info).SetValue(component, value);
-					return;
 				}
-				if (info is PropertyInfo)
+				else if (info is PropertyInfo)
 				{
 					((PropertyInfo)info).SetValue(component, value);
-					return;
 				}
 			}
 		}
@@ -305,6 +303,41 @@ namespace Telderix.UI
 				Node("", typeof(UIGridWithPage)),
 				Link("", "leftArrow", "LeftArrow"),
 				Link("", "rightArrow", "RightArrow") } },
+			{ "UIGridView", new[] {
+				Node("Scroll", typeof(ScrollRect)),
+				Node("Scroll/Viewport/Content", typeof(GridLayoutGroup)),
+				Node("Scroll/Viewport/Content/Cell", typeof(UICell)),
+				Link("Scroll", "content", "Scroll/Viewport/Content"),
+				Node("Navigator", typeof(UIPageNavigator)),
+				Node("Navigator/Text", typeof(Text)),
+				Node("", typeof(UIGridView)) } },
+			{ "UIGridByAutoLayout", new[] {
+				Node("", typeof(ScrollRect)),
+				Node("Viewport/Content", typeof(GridLayoutGroup)),
+				Set("Viewport/Content", "cellSize", Vector2.zero),
+				Node("Viewport/Content/Cell", typeof(UICell)),
+				Set("Viewport/Content/Cell", "sizeDelta", new Vector2(80, 80)),
+				Link("", "content", "Viewport/Content"),
+				Node("", typeof(UIGridByAutoLayout)) } },
+			{ "UIListCircular", new[] {
+				Node("", typeof(ScrollRect), typeof(UIListBase)),
+				Set("", "space", 10f),
+				Node("Viewport/Content/Cell/Inner"),
+				Node("Viewport/Content/Cell", typeof(UICell)),
+				Set("Viewport/Content/Cell", "sizeDelta", new Vector2(200, 100)),
+				Node("Viewport/Center"),
+				Node("UpButton", typeof(Button), typeof(net.telderix.common.uihelpers.LongPressButton)),
+				Node("DownButton", typeof(Button), typeof(net.telderix.common.uihelpers.LongPressButton)),
+				Node("Scrollbar", typeof(CaltariaScrollbar)),
+				Node("", typeof(UIListCircular)),
+				Set("", "radius", 300f),
+				Link("", "content", "Viewport/Content"),
+				Link("", "viewport", "Viewport"),
+				Link("", "elements", ""),
+				Link("", "center", "Viewport/Center"),
+				Link("", "upButton", "UpButton"),
+				Link("", "downButton", "DownButton"),
+				Link("", "scrollbar", "Scrollbar") } },
 		};
 
 		private static ViewNode[] RewardPanelView(Type panelType)
