@@ -1,7 +1,5 @@
-using Common.UI;
 using System;
 using UnityEngine;
-using UnityStandardAssets.ImageEffects;
 
 namespace Telderix.MainScene
 {
