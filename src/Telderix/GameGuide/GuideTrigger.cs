@@ -106,14 +106,16 @@ namespace Telderix.GameGuide
     }
 
     /// <summary>
-    /// A trigger inside a task cell; the cell is named by its task id.
+    /// A trigger inside a task cell: the cell's data is its task.
     /// </summary>
     public class GuideTaskTrigger : GuideCommonTrigger
     {
         public int GetCellTaskId()
         {
             UICell cell = GetComponentInParent<UICell>();
-            return cell == null ? 0 : cell.name.ToInteger();
+            net.telderix.gecaoshoulie.mgameproto.task.Task task =
+                cell == null ? null : cell.data as net.telderix.gecaoshoulie.mgameproto.task.Task;
+            return task == null ? 0 : task.taskId;
         }
     }
 }

@@ -1,5 +1,8 @@
 using System.Collections;
 using System.Threading;
+using Telderix.GameGuide;
+using Telderix.MainScene;
+using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
@@ -46,6 +49,8 @@ namespace net.telderix.common
             startStep = "main scene";
             SceneManager.LoadScene("MainScene");
             BLDebug.unitySceneName = SceneManager.GetActiveScene().name;
+            GecaoMonoBehaviourSingleton4UnityGolbal<GameGuideManager>.Instance.StartGuide(TguideinfoGuideinfo4ProtoArrayCsvHelper.GetList());
+            MainSceneNpcManager.Instance.CreateNpcs(TbasetaskNpc4ProtoArrayCsvHelper.GetList());
         }
     }
 }
