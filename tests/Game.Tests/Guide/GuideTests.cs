@@ -1,0 +1,224 @@
+using System.Collections.Generic;
+using net.telderix.gecaoshoulie.mgameproto.common;
+using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
+using net.telderix.gecaoshoulie.mgameproto.herogrow;
+using Telderix.GameGuide;
+using Telderix.UI;
+using UnityEngine;
+using Xunit;
+using static Game.Tests.Guide.GuideFixture;
+
+namespace Game.Tests.Guide
+{
+    [Collection("Engine")]
+    public class GuideTests
+    {
+        [Fact]
+        public void LevelGuideStartsOnceThePlayerReachesItsLevel()
+        {
+            Reset(new[] { Guide(1, "1;10", "101") });
+            UserInfoManager.Instance.SetPlayLevel(9);
+            GuideCommonTrigger trigger = Control<GuideCommonTrigger>(null, "Btn", 101);
+            RunFrames();
+            Assert.False(GuideShown());
+
+            UserInfoManager.Instance.SetPlayLevel(10);
+            trigger.gameObject.SetActive(false);
+            trigger.gameObject.SetActive(true);
+            RunFrames();
+            Assert.True(GuideShown());
+        }
+
+        [Fact]
+        public void PlayGuidePlaysItsStepsAndPassesTheClickToTheControl()
+        {
+            Reset(new[] { Guide(1, "1;1", "101;102") });
+            UserInfoManager.Instance.SetPlayLevel(1);
+            int clicks = 0;
+            Control<GuideCommonTrigger>(null, "Btn1", 101, () => clicks++);
+            GuideCommonTrigger second = Control<GuideCommonTrigger>(null, "Btn2", 102);
+            RunFrames();
+            Assert.True(GuideShown());
+
+            ClickGuide();
+            GuideProcessEntity progress = GameGuideManager.Instance.GetGuideProceesEntity(1);
+            Assert.Equal(1, clicks);
+            Assert.Equal(new List<int> { 0 }, progress.stepIds);
+            Assert.True(GuideShown());
+
+            ClickGuide();
+            Assert.Equal(new List<int> { 0, 1 }, progress.stepIds);
+            Assert.Equal(1, progress.hasDone);
+            Assert.False(GuideShown());
+        }
+
+        [Fact]
+        public void RestrictionHoldsTheGuideBackUntilItsRedPointIsThere()
+        {
+            Reset(new[] { Guide(1, "1;1", "101", "0=1") });
+            UserInfoManager.Instance.SetPlayLevel(1);
+            GamePlayerInfoManager.Instance.redPointInfo = null;
+            GuideCommonTrigger trigger = Control<GuideCommonTrigger>(null, "Btn", 101);
+            RunFrames();
+            Assert.False(GuideShown());
+
+            RedPointInfo redPointInfo = new RedPointInfo();
+            redPointInfo.rewardSystemRedPoint = new RewardSystemRedPoint();
+            redPointInfo.rewardSystemRedPoint.pointType.Add(RewardSystemRedPointEnum.REWARDSYSTEM_PHYSICAL);
+            GamePlayerInfoManager.Instance.redPointInfo = redPointInfo;
+            trigger.CheckTrigger();
+            Assert.True(GuideShown());
+        }
+
+        [Fact]
+        public void ExcludedWindowHoldsTheGuideUntilItCloses()
+        {
+            TcommCommconf4Proto excluded = new TcommCommconf4Proto();
+            excluded.keyName = "guide_window_excluder_window_list";
+            excluded.valueStr = "TeamWindow";
+            Reset(new[] { Guide(1, "1;1", "101") }, null, new[] { excluded });
+            UserInfoManager.Instance.SetPlayLevel(1);
+            TeamWindow window = CaltariaWinManager.Show<TeamWindow>(null);
+            Control<GuideCommonTrigger>(null, "Btn", 101);
+            RunFrames();
+            Assert.False(GuideShown());
+
+            window.Close();
+            Assert.True(GuideShown());
+        }
+
+        [Fact]
+        public void TaskGuideStartsWhileItsMainTaskIsUnfinished()
+        {
+            Reset(new[] { Guide(1, "2;101|102", "101") });
+            TaskManager.Instance.SetMainTask(103, false);
+            GuideCommonTrigger trigger = Control<GuideCommonTrigger>(null, "Btn", 101);
+            RunFrames();
+            Assert.False(GuideShown());
+
+            TaskManager.Instance.SetMainTask(102, false);
+            CaltariaUnityEventManager.Broadcast("OnDataNotifyTaskProgressChanged", new DataNotifyTaskProgressChanged());
+            Assert.True(GuideShown());
+        }
+
+        [Fact]
+        public void CellUniqueTriggerFiresOnlyInItsNamedCell()
+        {
+            TguideinfoGuidetrigger4Proto config = new TguideinfoGuidetrigger4Proto();
+            config.triggerId = 101;
+            config.controlParams = "parent=Cell_3";
+            Reset(new[] { Guide(1, "1;1", "101") }, new[] { config });
+            UserInfoManager.Instance.SetPlayLevel(1);
+            GuideCellUniqueTrigger other = Control<GuideCellUniqueTrigger>(Cell("Cell_4"), "Btn", 101);
+            RunFrames();
+            Assert.True(other == null);
+            Assert.False(GuideShown());
+
+            Control<GuideCellUniqueTrigger>(Cell("Cell_3"), "Btn", 101);
+            RunFrames();
+            Assert.True(GuideShown());
+        }
+
+        [Fact]
+        public void FirstEquipCellTriggerFiresOnTheFirstCellThatIsNoStone()
+        {
+            Reset(new[] { Guide(1, "1;1", "101") });
+            UserInfoManager.Instance.SetPlayLevel(1);
+            GameObject list = new GameObject("List", typeof(RectTransform), typeof(UnityEngine.UI.RectMask2D));
+            EquipCell(list.transform, "Stone", EquipmentType.Stone);
+            Transform first = EquipCell(list.transform, "First", EquipmentType.Equipment);
+            Transform second = EquipCell(list.transform, "Second", EquipmentType.Equipment);
+            GuideFirstEquipCellOfEquipListTrigger onSecond = Trigger<GuideFirstEquipCellOfEquipListTrigger>(second);
+            RunFrames();
+            Assert.True(onSecond == null);
+            Assert.False(GuideShown());
+
+            Trigger<GuideFirstEquipCellOfEquipListTrigger>(first);
+            RunFrames();
+            Assert.True(GuideShown());
+        }
+
+        [Fact]
+        public void BackMainSceneTriggerEntersTheMainSceneWhenItsStepIsDone()
+        {
+            Reset(new[] { Guide(1, "1;1", "101") });
+            UserInfoManager.Instance.SetPlayLevel(1);
+            Control<GuideBackMainSceneTrigger>(null, "Btn", 101);
+            RunFrames();
+            ClickGuide();
+            Assert.Equal("main scene", net.telderix.common.GecaoshoulieGameManager.Instance.startStep);
+            Assert.NotNull(Telderix.MainScene.MainSceneNpcManager.InstanceWithNotCreate);
+        }
+
+        [Fact]
+        public void ListPutInFirstTriggerScrollsItsCellToTheStartBeforeTheGuide()
+        {
+            Reset(new[] { Guide(1, "1;1", "101") });
+            UserInfoManager.Instance.SetPlayLevel(1);
+            GameObject scroll = new GameObject("Scroll", typeof(RectTransform), typeof(UnityEngine.UI.ScrollRect));
+            GameObject content = new GameObject("Content", typeof(RectTransform), typeof(UnityEngine.UI.HorizontalLayoutGroup));
+            content.transform.SetParent(scroll.transform);
+            scroll.GetComponent<UnityEngine.UI.ScrollRect>().content = (RectTransform)content.transform;
+            content.GetComponent<UnityEngine.UI.HorizontalLayoutGroup>().spacing = 10;
+            new GameObject("Hidden", typeof(RectTransform)).transform.SetParent(content.transform);
+            content.transform.GetChild(0).gameObject.SetActive(false);
+            for (int i = 0; i < 2; i++)
+            {
+                new GameObject("Cell" + i, typeof(RectTransform)).transform.SetParent(content.transform);
+            }
+            GuideListPutInFirstTrigger trigger = Control<GuideListPutInFirstTrigger>(content.transform, "Cell2", 101);
+            ((RectTransform)trigger.transform.parent).sizeDelta = new Vector2(100, 100);
+            RunFrames();
+            Assert.True(GuideShown());
+            Assert.Equal(-220f, ((RectTransform)content.transform).anchoredPosition.x);
+        }
+
+        [Fact]
+        public void CreateTeamTriggerSwitchesToTheFirstUnlockedRaidBeforeTheGuide()
+        {
+            Reset(new[] { Guide(1, "1;1", "101") });
+            UserInfoManager.Instance.SetPlayLevel(1);
+            TeamWindow window = CaltariaWinManager.Show<TeamWindow>(null);
+            UnityEngine.UI.Toggle locked = Tab(window.transform, "Raid1", false);
+            UnityEngine.UI.Toggle unlocked = Tab(window.transform, "Raid2", true);
+            Control<GuideCreateTeamTrigger>(window.transform, "Btn", 101);
+            RunFrames();
+            Assert.True(GuideShown());
+            Assert.False(locked.isOn);
+            Assert.True(unlocked.isOn);
+        }
+
+        private static Transform Cell(string name)
+        {
+            return new GameObject(name, typeof(RectTransform), typeof(UICell)).transform;
+        }
+
+        private static Transform EquipCell(Transform list, string name, EquipmentType type)
+        {
+            GameObject cell = new GameObject(name, typeof(RectTransform));
+            cell.transform.SetParent(list);
+            cell.AddComponent<EquipmentCell>().equipType = type;
+            return cell.transform;
+        }
+
+        private static T Trigger<T>(Transform cell) where T : GuideTrigger
+        {
+            GameObject triggerGo = new GameObject("GuideTrigger", typeof(RectTransform));
+            triggerGo.SetActive(false);
+            triggerGo.transform.SetParent(cell);
+            T trigger = triggerGo.AddComponent<T>();
+            trigger.triggerId = 101;
+            triggerGo.SetActive(true);
+            return trigger;
+        }
+
+        private static UnityEngine.UI.Toggle Tab(Transform window, string name, bool interactable)
+        {
+            GameObject tab = new GameObject(name, typeof(RectTransform));
+            tab.transform.SetParent(window);
+            UnityEngine.UI.Toggle toggle = tab.AddComponent<UnityEngine.UI.Toggle>();
+            toggle.interactable = interactable;
+            return toggle;
+        }
+    }
+}

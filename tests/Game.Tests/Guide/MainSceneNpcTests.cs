@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
+using Telderix.MainScene;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests.Guide
+{
+    [Collection("Engine")]
+    public class MainSceneNpcTests
+    {
+        /// <summary>
+        /// The NPC row's model has no asset here: the test gives the NPC the Animator its model carries.
+        /// </summary>
+        private static MainSceneNpc CreateNpc(string coordinate, out Animator animator)
+        {
+            EngineLoop.Reset();
+            TbasetaskNpc4Proto row = new TbasetaskNpc4Proto();
+            row.npcId = 1;
+            row.npcName = "Anna";
+            row.npcModel = "npc_anna";
+            row.npcType = (int)MainSceneNpcType.ResidentRole;
+            row.npcCoordinate = coordinate;
+            MainSceneNpcManager.Instance.CreateNpcs(new List<TbasetaskNpc4Proto> { row });
+            MainSceneNpc npc = Object.FindObjectOfType<MainSceneNpcController>().npc;
+            animator = npc.npcSceneInfo.npcGameObject.AddComponent<Animator>();
+            npc.npcSceneInfo.animator = animator;
+            return npc;
+        }
+
+        [Fact]
+        public void NpcGreetsThePlayerOnceWithinFiveUnits()
+        {
+            Animator animator;
+            CreateNpc("0,0,6", out animator);
+            EngineLoop.Step();
+            Assert.False(animator.GetBool("zhanshiTrigger"));
+
+            MainSceneNpcManager.Instance.player.transform.position = new Vector3(0, 0, 1.5f);
+            EngineLoop.Step();
+            Assert.True(animator.GetBool("zhanshiTrigger"));
+            animator.ResetTrigger("zhanshiTrigger");
+            EngineLoop.RunUntil(() => false, 3);
+            Assert.False(animator.GetBool("zhanshiTrigger"));
+        }
+
+        [Fact]
+        public void ClickOnTheNpcRunsItsClickHandler()
+        {
+            Animator animator;
+            MainSceneNpc npc = CreateNpc("0,0,0", out animator);
+            int clicks = 0;
+            npc.npcSceneInfo.clicked = () => clicks++;
+            npc.npcSceneInfo.npcGameObject.SendMessage("OnMouseUpAsButton");
+            Assert.Equal(1, clicks);
+        }
+    }
+}
