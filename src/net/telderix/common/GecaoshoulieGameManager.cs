@@ -1,7 +1,13 @@
+using AssetFrameWork;
 using System.Collections;
 using System.Threading;
+using Telderix.GameGuide;
+using Telderix.MainScene;
+using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using Telderix.Common;
+using Telderix.Net;
 
 namespace net.telderix.common
 {
@@ -38,6 +44,26 @@ namespace net.telderix.common
             BLDebug.unitySceneName = SceneManager.GetActiveScene().name;
             yield return null;
 
+            startStep = "content update";
+            AssetVersionManager.whetherUpdate = true;
+            AssetVersionManager assetVersionManager = GecaoMonoBehaviourSingleton4UnityGolbal<AssetVersionManager>.Instance;
+            assetVersionManager.CheckUpdate();
+            while (!assetVersionManager.finished)
+            {
+                yield return null;
+            }
+
+            startStep = "preload";
+            ResLoadForStartGame resLoadForStartGame = new ResLoadForStartGame();
+            StartCoroutine(resLoadForStartGame.StartLoadForStartGame());
+            while (!resLoadForStartGame.isDone)
+            {
+                yield return null;
+            }
+
+            startStep = "server data sync";
+            GameRpcClient.syncServerData = new SyncServerData();
+
             EnterMainScene();
         }
 
@@ -46,6 +72,8 @@ namespace net.telderix.common
             startStep = "main scene";
             SceneManager.LoadScene("MainScene");
             BLDebug.unitySceneName = SceneManager.GetActiveScene().name;
+            GecaoMonoBehaviourSingleton4UnityGolbal<GameGuideManager>.Instance.StartGuide(TguideinfoGuideinfo4ProtoArrayCsvHelper.GetList());
+            MainSceneNpcManager.Instance.CreateNpcs(TbasetaskNpc4ProtoArrayCsvHelper.GetList());
         }
     }
 }
