@@ -1,5 +1,6 @@
 using System.IO;
 using net.telderix.gecaoshoulie.mgameproto.common;
+using net.telderix.gecaoshoulie.mgameproto.herogrow;
 using ProtoBuf;
 using Xunit;
 
@@ -35,6 +36,25 @@ namespace Game.Tests.Protocol
             DataNotifyData notify = Assert.Single(back.respHeader.dataNotifyDataArray.notifys);
             Assert.Equal((DataNotifyType)7, notify.dataNotifyType);
             Assert.Equal(new byte[] { 1, 2 }, notify.dataNotifyBytes);
+        }
+
+        [Fact]
+        public void GuideProgressKeepsItsStepsThroughProtobufNet()
+        {
+            var info = new PlayerGuideInfo { playerId = 5 };
+            var entity = new GuideProcessEntity { guideId = 3 };
+            entity.stepIds.Add(301);
+            entity.stepIds.Add(302);
+            info.guideProcessEntitys.Add(entity);
+
+            var ms = new MemoryStream();
+            Serializer.Serialize(ms, info);
+            ms.Position = 0;
+            PlayerGuideInfo back = Serializer.Deserialize<PlayerGuideInfo>(ms);
+
+            GuideProcessEntity backEntity = Assert.Single(back.guideProcessEntitys);
+            Assert.Equal(3, backEntity.guideId);
+            Assert.Equal(new[] { 301, 302 }, backEntity.stepIds);
         }
     }
 }
