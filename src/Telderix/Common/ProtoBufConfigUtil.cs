@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.IO;
-using net.telderix.common.user;
-using Telderix.MPlatform;
 using net.telderix.gecaoshoulie.mgameproto;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 using net.telderix.common.util;

@@ -8,7 +8,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	using UnityEngine;
 	using net.telderix.common.util;
 	using System.IO;
-	using net.telderix.common.proto;
 
 	#region TassistantSkillscore4Proto
 	[Serializable]
@@ -87,7 +86,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
     using net.telderix.common.util;
-    using net.telderix.common.proto;
 
     using System;
     using System.IO;
@@ -152,7 +150,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
     using net.telderix.common.util;
-    using net.telderix.common.proto;
 
     using System;
     using System.IO;

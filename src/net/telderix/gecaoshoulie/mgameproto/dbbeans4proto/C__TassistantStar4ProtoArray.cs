@@ -8,7 +8,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	using UnityEngine;
 	using net.telderix.common.util;
 	using System.IO;
-	using net.telderix.common.proto;
 
 	#region TassistantStar4Proto
 	[Serializable]
@@ -243,7 +242,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
     using net.telderix.common.util;
-    using net.telderix.common.proto;
 
     using System;
     using System.IO;
@@ -308,7 +306,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
     using net.telderix.common.util;
-    using net.telderix.common.proto;
 
     using global::ProtoBuf;
     using global::System.ComponentModel;
@@ -372,7 +369,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
     using net.telderix.common.util;
-    using net.telderix.common.proto;
 
     using System;
     using System.IO;

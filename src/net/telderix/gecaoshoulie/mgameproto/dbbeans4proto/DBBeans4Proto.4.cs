@@ -121,6 +121,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       get { return _lastUpdateTime; }
       set { _lastUpdateTime = value; }
     }
+    [global::ProtoBuf.ProtoMember(2, Name=@"tmusicAssistantvolumeItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<TmusicAssistantvolume4Proto> tmusicAssistantvolumeItems
     {
       get { return _tmusicAssistantvolumeItems; }
@@ -527,6 +528,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       get { return _lastUpdateTime; }
       set { _lastUpdateTime = value; }
     }
+    [global::ProtoBuf.ProtoMember(2, Name=@"tmusicMusicItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<TmusicMusic4Proto> tmusicMusicItems
     {
       get { return _tmusicMusicItems; }

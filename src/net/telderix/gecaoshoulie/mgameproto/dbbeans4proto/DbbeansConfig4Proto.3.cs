@@ -1,5 +1,4 @@
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
-  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DbbeansConfig4Proto")]
   public partial class DbbeansConfig4Proto : global::ProtoBuf.IExtensible {
     /// <summary>
     /// Each table sits behind its own nullable wrapper reference. A table the data leaves out stays

@@ -22,6 +22,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         private readonly global::System.Collections.Generic.List<IntStringPair>
             _dbVerList = new global::System.Collections.Generic.List<IntStringPair>();
+        private int _zoneId;
         /// <summary>
         /// With TwosComplement, field 998 is a plain varint. A zone number of 5 encodes as one
         /// byte, but any negative value is sign-extended to ten bytes. Because the field is
@@ -54,6 +55,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             get { return _dbVerList; }
         }
 
+        private TeffectstateEffectstatemap4ProtoArray _teffectstateEffectstatemapArray = null;
         /// <summary>
         /// Every table slot follows the same rules. The field number, not the property name or the
         /// Name value, is what goes on the wire. Renumbering a slot, or reusing a number for
@@ -72,6 +74,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _teffectstateEffectstatemapArray = value; }
         }
 
+        private TlightTlight4ProtoArray _tlightTlightArray = null;
         /// <summary>
         /// protobuf-net writes slots in ascending field number, not in source order, so moving
         /// properties around in this file leaves the bytes unchanged. On reading, fields may arrive
@@ -85,6 +88,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tlightTlightArray = value; }
         }
 
+        private TlightTmodelinpvedialog4ProtoArray _tlightTmodelinpvedialogArray = null;
         /// <summary>
         /// If one message field number appears twice in a payload, the second occurrence is merged
         /// into the object built from the first rather than replacing it. A table split across two
@@ -98,6 +102,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tlightTmodelinpvedialogArray = value; }
         }
 
+        private TlightTmodelintask4ProtoArray _tlightTmodelintaskArray = null;
         [global::ProtoBuf.ProtoMember(218, IsRequired = false, Name = @"tlightTmodelintaskArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TlightTmodelintask4ProtoArray tlightTmodelintaskArray
@@ -106,6 +111,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tlightTmodelintaskArray = value; }
         }
 
+        private TlightTmodelpos4ProtoArray _tlightTmodelposArray = null;
         [global::ProtoBuf.ProtoMember(202, IsRequired = false, Name = @"tlightTmodelposArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TlightTmodelpos4ProtoArray tlightTmodelposArray
@@ -114,6 +120,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tlightTmodelposArray = value; }
         }
 
+        private TresGameaudio4ProtoArray _tresGameaudioArray = null;
         /// <summary>
         /// Fields 3 to 9 keep a one-byte key. For example, (9 &lt;&lt; 3) | 2 = 74, which is below
         /// 128.
@@ -126,6 +133,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tresGameaudioArray = value; }
         }
 
+        private TresLevelmap4ProtoArray _tresLevelmapArray = null;
         [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"tresLevelmapArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TresLevelmap4ProtoArray tresLevelmapArray
@@ -134,6 +142,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tresLevelmapArray = value; }
         }
 
+        private TtransformBossbossmodel14ProtoArray _ttransformBossbossmodel1Array = null;
         /// <summary>
         /// Models 1 and 2 each have their own field number, 260 and 261, and their own type.
         /// Swapping the numbers between the two properties would decode each stored payload into
@@ -147,6 +156,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _ttransformBossbossmodel1Array = value; }
         }
 
+        private TtransformBossbossmodel24ProtoArray _ttransformBossbossmodel2Array = null;
         [global::ProtoBuf.ProtoMember(261, IsRequired = false, Name = @"ttransformBossbossmodel2Array", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TtransformBossbossmodel24ProtoArray ttransformBossbossmodel2Array
@@ -155,6 +165,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _ttransformBossbossmodel2Array = value; }
         }
 
+        private TtransformBosswindow4ProtoArray _ttransformBosswindowArray = null;
         [global::ProtoBuf.ProtoMember(257, IsRequired = false, Name = @"ttransformBosswindowArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TtransformBosswindow4ProtoArray ttransformBosswindowArray
@@ -163,6 +174,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _ttransformBosswindowArray = value; }
         }
 
+        private TtransformGuildboss4ProtoArray _ttransformGuildbossArray = null;
         [global::ProtoBuf.ProtoMember(276, IsRequired = false, Name = @"ttransformGuildbossArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TtransformGuildboss4ProtoArray ttransformGuildbossArray
@@ -171,6 +183,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _ttransformGuildbossArray = value; }
         }
 
+        private TtransformHeadview4ProtoArray _ttransformHeadviewArray = null;
         [global::ProtoBuf.ProtoMember(259, IsRequired = false, Name = @"ttransformHeadviewArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TtransformHeadview4ProtoArray ttransformHeadviewArray
@@ -179,6 +192,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _ttransformHeadviewArray = value; }
         }
 
+        private TtransformPvewin4ProtoArray _ttransformPvewinArray = null;
         [global::ProtoBuf.ProtoMember(163, IsRequired = false, Name = @"ttransformPvewinArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TtransformPvewin4ProtoArray ttransformPvewinArray
@@ -187,6 +201,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _ttransformPvewinArray = value; }
         }
 
+        private TtransformStarcraftplunder4ProtoArray _ttransformStarcraftplunderArray = null;
         [global::ProtoBuf.ProtoMember(255, IsRequired = false, Name = @"ttransformStarcraftplunderArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TtransformStarcraftplunder4ProtoArray ttransformStarcraftplunderArray
@@ -195,6 +210,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _ttransformStarcraftplunderArray = value; }
         }
 
+        private TtransformTeam4ProtoArray _ttransformTeamArray = null;
         [global::ProtoBuf.ProtoMember(256, IsRequired = false, Name = @"ttransformTeamArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TtransformTeam4ProtoArray ttransformTeamArray
@@ -203,6 +219,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _ttransformTeamArray = value; }
         }
 
+        private TtransformTrial4ProtoArray _ttransformTrialArray = null;
         [global::ProtoBuf.ProtoMember(139, IsRequired = false, Name = @"ttransformTrialArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TtransformTrial4ProtoArray ttransformTrialArray
@@ -211,6 +228,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _ttransformTrialArray = value; }
         }
 
+        private TuiComponentcommon4ProtoArray _tuiComponentcommonArray = null;
         [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"tuiComponentcommonArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TuiComponentcommon4ProtoArray tuiComponentcommonArray
@@ -219,6 +237,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tuiComponentcommonArray = value; }
         }
 
+        private TuiComponentdefineinfo4ProtoArray _tuiComponentdefineinfoArray = null;
         [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"tuiComponentdefineinfoArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TuiComponentdefineinfo4ProtoArray tuiComponentdefineinfoArray
@@ -227,6 +246,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tuiComponentdefineinfoArray = value; }
         }
 
+        private TuiComponentdesc4ProtoArray _tuiComponentdescArray = null;
         [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"tuiComponentdescArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TuiComponentdesc4ProtoArray tuiComponentdescArray
@@ -235,6 +255,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tuiComponentdescArray = value; }
         }
 
+        private TuiFixedjumppointmapping4ProtoArray _tuiFixedjumppointmappingArray = null;
         /// <summary>
         /// Field 467 still fits a two-byte key: (467 &lt;&lt; 3) | 2 = 3738. Two-byte keys reach up
         /// to field 2047, because (2047 &lt;&lt; 3) | 7 = 16383 is the largest two-byte varint.
@@ -247,6 +268,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tuiFixedjumppointmappingArray = value; }
         }
 
+        private TuiResousourcepersistence4ProtoArray _tuiResousourcepersistenceArray = null;
         [global::ProtoBuf.ProtoMember(293, IsRequired = false, Name = @"tuiResousourcepersistenceArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TuiResousourcepersistence4ProtoArray tuiResousourcepersistenceArray
@@ -255,6 +277,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tuiResousourcepersistenceArray = value; }
         }
 
+        private TuiWindowinfo4ProtoArray _tuiWindowinfoArray = null;
         [global::ProtoBuf.ProtoMember(169, IsRequired = false, Name = @"tuiWindowinfoArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TuiWindowinfo4ProtoArray tuiWindowinfoArray
@@ -263,6 +286,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tuiWindowinfoArray = value; }
         }
 
+        private TzidanchushoudianChushoudian4ProtoArray _tzidanchushoudianChushoudianArray = null;
         [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"tzidanchushoudianChushoudianArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TzidanchushoudianChushoudian4ProtoArray tzidanchushoudianChushoudianArray
@@ -271,6 +295,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tzidanchushoudianChushoudianArray = value; }
         }
 
+        private TlocaleCollect4ProtoArray _tlocaleCollectArray = null;
         [global::ProtoBuf.ProtoMember(277, IsRequired = false, Name = @"tlocaleCollectArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TlocaleCollect4ProtoArray tlocaleCollectArray
@@ -279,6 +304,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tlocaleCollectArray = value; }
         }
 
+        private TaiAiparameter4ProtoArray _taiAiparameterArray = null;
         [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"taiAiparameterArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TaiAiparameter4ProtoArray taiAiparameterArray
@@ -287,6 +313,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _taiAiparameterArray = value; }
         }
 
+        private TaiGobalcfg4ProtoArray _taiGobalcfgArray = null;
         [global::ProtoBuf.ProtoMember(287, IsRequired = false, Name = @"taiGobalcfgArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TaiGobalcfg4ProtoArray taiGobalcfgArray
@@ -295,6 +322,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _taiGobalcfgArray = value; }
         }
 
+        private TarenaAwardtitle4ProtoArray _tarenaAwardtitleArray = null;
         [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"tarenaAwardtitleArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TarenaAwardtitle4ProtoArray tarenaAwardtitleArray
@@ -303,6 +331,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tarenaAwardtitleArray = value; }
         }
 
+        private TarenaConf4ProtoArray _tarenaConfArray = null;
         [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"tarenaConfArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TarenaConf4ProtoArray tarenaConfArray
@@ -311,6 +340,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tarenaConfArray = value; }
         }
 
+        private TarenaLuckyreward4ProtoArray _tarenaLuckyrewardArray = null;
         [global::ProtoBuf.ProtoMember(215, IsRequired = false, Name = @"tarenaLuckyrewardArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TarenaLuckyreward4ProtoArray tarenaLuckyrewardArray
@@ -319,6 +349,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tarenaLuckyrewardArray = value; }
         }
 
+        private TarenaMatchrange4ProtoArray _tarenaMatchrangeArray = null;
         [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"tarenaMatchrangeArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TarenaMatchrange4ProtoArray tarenaMatchrangeArray
@@ -327,6 +358,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tarenaMatchrangeArray = value; }
         }
 
+        private TarenaPointaward4ProtoArray _tarenaPointawardArray = null;
         [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"tarenaPointawardArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TarenaPointaward4ProtoArray tarenaPointawardArray
@@ -335,6 +367,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tarenaPointawardArray = value; }
         }
 
+        private TarenaRankawardinfo4ProtoArray _tarenaRankawardinfoArray = null;
         [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name = @"tarenaRankawardinfoArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TarenaRankawardinfo4ProtoArray tarenaRankawardinfoArray
@@ -343,6 +376,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tarenaRankawardinfoArray = value; }
         }
 
+        private TarenaRobotconf4ProtoArray _tarenaRobotconfArray = null;
         /// <summary>
         /// Field 16 is the first whose key no longer fits in one byte: (16 &lt;&lt; 3) | 2 = 130,
         /// which is above the single-byte limit of 127. Field 15 directly above gives 122. Fields
@@ -356,6 +390,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tarenaRobotconfArray = value; }
         }
 
+        private TarenaToprankawardinfo4ProtoArray _tarenaToprankawardinfoArray = null;
         [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name = @"tarenaToprankawardinfoArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TarenaToprankawardinfo4ProtoArray tarenaToprankawardinfoArray
@@ -364,6 +399,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tarenaToprankawardinfoArray = value; }
         }
 
+        private TassistantAssistant4ProtoArray _tassistantAssistantArray = null;
         /// <summary>
         /// The assistant tables sit at fields 428 to 440, all with two-byte keys. The order of
         /// their properties in this file has no effect on the output, since writing follows field
@@ -377,6 +413,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tassistantAssistantArray = value; }
         }
 
+        private TassistantBaptizecost4ProtoArray _tassistantBaptizecostArray = null;
         [global::ProtoBuf.ProtoMember(429, IsRequired = false, Name = @"tassistantBaptizecostArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TassistantBaptizecost4ProtoArray tassistantBaptizecostArray
@@ -385,6 +422,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tassistantBaptizecostArray = value; }
         }
 
+        private TassistantBaptizeodds4ProtoArray _tassistantBaptizeoddsArray = null;
         [global::ProtoBuf.ProtoMember(430, IsRequired = false, Name = @"tassistantBaptizeoddsArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TassistantBaptizeodds4ProtoArray tassistantBaptizeoddsArray
@@ -393,6 +431,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tassistantBaptizeoddsArray = value; }
         }
 
+        private TassistantLevel4ProtoArray _tassistantLevelArray = null;
         [global::ProtoBuf.ProtoMember(431, IsRequired = false, Name = @"tassistantLevelArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TassistantLevel4ProtoArray tassistantLevelArray
@@ -401,6 +440,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tassistantLevelArray = value; }
         }
 
+        private TassistantPassiveskill4ProtoArray _tassistantPassiveskillArray = null;
         [global::ProtoBuf.ProtoMember(432, IsRequired = false, Name = @"tassistantPassiveskillArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TassistantPassiveskill4ProtoArray tassistantPassiveskillArray
@@ -409,6 +449,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tassistantPassiveskillArray = value; }
         }
 
+        private TassistantPassiveskillunlock4ProtoArray _tassistantPassiveskillunlockArray = null;
         [global::ProtoBuf.ProtoMember(433, IsRequired = false, Name = @"tassistantPassiveskillunlockArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TassistantPassiveskillunlock4ProtoArray tassistantPassiveskillunlockArray
@@ -417,6 +458,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tassistantPassiveskillunlockArray = value; }
         }
 
+        private TassistantQualification4ProtoArray _tassistantQualificationArray = null;
         [global::ProtoBuf.ProtoMember(434, IsRequired = false, Name = @"tassistantQualificationArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TassistantQualification4ProtoArray tassistantQualificationArray
@@ -425,6 +467,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tassistantQualificationArray = value; }
         }
 
+        private TassistantSkillgroup4ProtoArray _tassistantSkillgroupArray = null;
         [global::ProtoBuf.ProtoMember(437, IsRequired = false, Name = @"tassistantSkillgroupArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TassistantSkillgroup4ProtoArray tassistantSkillgroupArray
@@ -433,6 +476,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tassistantSkillgroupArray = value; }
         }
 
+        private TassistantSkillscore4ProtoArray _tassistantSkillscoreArray = null;
         [global::ProtoBuf.ProtoMember(439, IsRequired = false, Name = @"tassistantSkillscoreArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TassistantSkillscore4ProtoArray tassistantSkillscoreArray
@@ -441,6 +485,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tassistantSkillscoreArray = value; }
         }
 
+        private TassistantStar4ProtoArray _tassistantStarArray = null;
         [global::ProtoBuf.ProtoMember(435, IsRequired = false, Name = @"tassistantStarArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TassistantStar4ProtoArray tassistantStarArray
@@ -449,6 +494,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tassistantStarArray = value; }
         }
 
+        private TbackpackGiftpack4ProtoArray _tbackpackGiftpackArray = null;
         /// <summary>
         /// Fields 19 to 21 and field 440 belong to the same group of tables but are numbered far
         /// apart. The field number alone, not neighbouring declarations, identifies each table on
@@ -462,6 +508,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tbackpackGiftpackArray = value; }
         }
 
+        private TbackpackItem4ProtoArray _tbackpackItemArray = null;
         [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name = @"tbackpackItemArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TbackpackItem4ProtoArray tbackpackItemArray
@@ -470,6 +517,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tbackpackItemArray = value; }
         }
 
+        private TbackpackItemeffect4ProtoArray _tbackpackItemeffectArray = null;
         [global::ProtoBuf.ProtoMember(440, IsRequired = false, Name = @"tbackpackItemeffectArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TbackpackItemeffect4ProtoArray tbackpackItemeffectArray
@@ -478,6 +526,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tbackpackItemeffectArray = value; }
         }
 
+        private TbackpackItemparam4ProtoArray _tbackpackItemparamArray = null;
         [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name = @"tbackpackItemparamArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TbackpackItemparam4ProtoArray tbackpackItemparamArray
@@ -486,6 +535,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tbackpackItemparamArray = value; }
         }
 
+        private TbaptizationAptitudesuit4ProtoArray _tbaptizationAptitudesuitArray = null;
         [global::ProtoBuf.ProtoMember(175, IsRequired = false, Name = @"tbaptizationAptitudesuitArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TbaptizationAptitudesuit4ProtoArray tbaptizationAptitudesuitArray
@@ -494,6 +544,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tbaptizationAptitudesuitArray = value; }
         }
 
+        private TbaptizationAttributeweight4ProtoArray _tbaptizationAttributeweightArray = null;
         [global::ProtoBuf.ProtoMember(198, IsRequired = false, Name = @"tbaptizationAttributeweightArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TbaptizationAttributeweight4ProtoArray tbaptizationAttributeweightArray
@@ -502,6 +553,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tbaptizationAttributeweightArray = value; }
         }
 
+        private TbaptizationBaptizeaptitude4ProtoArray _tbaptizationBaptizeaptitudeArray = null;
         [global::ProtoBuf.ProtoMember(176, IsRequired = false, Name = @"tbaptizationBaptizeaptitudeArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TbaptizationBaptizeaptitude4ProtoArray tbaptizationBaptizeaptitudeArray
@@ -510,6 +562,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tbaptizationBaptizeaptitudeArray = value; }
         }
 
+        private TbasetaskBasetask4ProtoArray _tbasetaskBasetaskArray = null;
         [global::ProtoBuf.ProtoMember(208, IsRequired = false, Name = @"tbasetaskBasetaskArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TbasetaskBasetask4ProtoArray tbasetaskBasetaskArray
@@ -518,6 +571,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tbasetaskBasetaskArray = value; }
         }
 
+        private TbasetaskBasetaskpoints4ProtoArray _tbasetaskBasetaskpointsArray = null;
         [global::ProtoBuf.ProtoMember(269, IsRequired = false, Name = @"tbasetaskBasetaskpointsArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TbasetaskBasetaskpoints4ProtoArray tbasetaskBasetaskpointsArray
@@ -526,6 +580,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tbasetaskBasetaskpointsArray = value; }
         }
 
+        private TbasetaskBasetaskreward4ProtoArray _tbasetaskBasetaskrewardArray = null;
         [global::ProtoBuf.ProtoMember(210, IsRequired = false, Name = @"tbasetaskBasetaskrewardArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TbasetaskBasetaskreward4ProtoArray tbasetaskBasetaskrewardArray
@@ -534,6 +589,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tbasetaskBasetaskrewardArray = value; }
         }
 
+        private TbasetaskBasetasktype4ProtoArray _tbasetaskBasetasktypeArray = null;
         [global::ProtoBuf.ProtoMember(209, IsRequired = false, Name = @"tbasetaskBasetasktypeArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TbasetaskBasetasktype4ProtoArray tbasetaskBasetasktypeArray
@@ -542,6 +598,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tbasetaskBasetasktypeArray = value; }
         }
 
+        private TbasetaskNpc4ProtoArray _tbasetaskNpcArray = null;
         [global::ProtoBuf.ProtoMember(211, IsRequired = false, Name = @"tbasetaskNpcArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TbasetaskNpc4ProtoArray tbasetaskNpcArray
@@ -550,6 +607,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tbasetaskNpcArray = value; }
         }
 
+        private TbeginnerTbeginner4ProtoArray _tbeginnerTbeginnerArray = null;
         [global::ProtoBuf.ProtoMember(264, IsRequired = false, Name = @"tbeginnerTbeginnerArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TbeginnerTbeginner4ProtoArray tbeginnerTbeginnerArray
@@ -558,6 +616,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tbeginnerTbeginnerArray = value; }
         }
 
+        private TblfightBossbottle4ProtoArray _tblfightBossbottleArray = null;
         /// <summary>
         /// The fight tables use consecutive fields 330 to 336. Inserting a new table between them
         /// means taking an unused number, not shifting the existing ones.
@@ -570,6 +629,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tblfightBossbottleArray = value; }
         }
 
+        private TblfightDamageenlarge4ProtoArray _tblfightDamageenlargeArray = null;
         [global::ProtoBuf.ProtoMember(331, IsRequired = false, Name = @"tblfightDamageenlargeArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TblfightDamageenlarge4ProtoArray tblfightDamageenlargeArray
@@ -578,6 +638,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tblfightDamageenlargeArray = value; }
         }
 
+        private TblfightFightclasscfg4ProtoArray _tblfightFightclasscfgArray = null;
         [global::ProtoBuf.ProtoMember(332, IsRequired = false, Name = @"tblfightFightclasscfgArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TblfightFightclasscfg4ProtoArray tblfightFightclasscfgArray
@@ -586,6 +647,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tblfightFightclasscfgArray = value; }
         }
 
+        private TblfightFightdata4ProtoArray _tblfightFightdataArray = null;
         [global::ProtoBuf.ProtoMember(333, IsRequired = false, Name = @"tblfightFightdataArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TblfightFightdata4ProtoArray tblfightFightdataArray
@@ -594,6 +656,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tblfightFightdataArray = value; }
         }
 
+        private TblfightGobalcfg4ProtoArray _tblfightGobalcfgArray = null;
         [global::ProtoBuf.ProtoMember(334, IsRequired = false, Name = @"tblfightGobalcfgArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TblfightGobalcfg4ProtoArray tblfightGobalcfgArray
@@ -602,6 +665,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tblfightGobalcfgArray = value; }
         }
 
+        private TblfightNpcinfo4ProtoArray _tblfightNpcinfoArray = null;
         [global::ProtoBuf.ProtoMember(335, IsRequired = false, Name = @"tblfightNpcinfoArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TblfightNpcinfo4ProtoArray tblfightNpcinfoArray
@@ -610,6 +674,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tblfightNpcinfoArray = value; }
         }
 
+        private TblfightRoleinfo4ProtoArray _tblfightRoleinfoArray = null;
         [global::ProtoBuf.ProtoMember(336, IsRequired = false, Name = @"tblfightRoleinfoArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TblfightRoleinfo4ProtoArray tblfightRoleinfoArray
@@ -618,6 +683,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tblfightRoleinfoArray = value; }
         }
 
+        private TblskillAnimationinfo4ProtoArray _tblskillAnimationinfoArray = null;
         /// <summary>
         /// Field 347 is declared next to 308 to 310 but is written after all of them, because
         /// output follows ascending field number. A reader accepts either order.
@@ -630,6 +696,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tblskillAnimationinfoArray = value; }
         }
 
+        private TblskillAnimationlength4ProtoArray _tblskillAnimationlengthArray = null;
         [global::ProtoBuf.ProtoMember(347, IsRequired = false, Name = @"tblskillAnimationlengthArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TblskillAnimationlength4ProtoArray tblskillAnimationlengthArray
@@ -638,6 +705,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tblskillAnimationlengthArray = value; }
         }
 
+        private TblskillAttackarea4ProtoArray _tblskillAttackareaArray = null;
         [global::ProtoBuf.ProtoMember(309, IsRequired = false, Name = @"tblskillAttackareaArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TblskillAttackarea4ProtoArray tblskillAttackareaArray
@@ -646,6 +714,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tblskillAttackareaArray = value; }
         }
 
+        private TblskillBulletinfo4ProtoArray _tblskillBulletinfoArray = null;
         [global::ProtoBuf.ProtoMember(310, IsRequired = false, Name = @"tblskillBulletinfoArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public TblskillBulletinfo4ProtoArray tblskillBulletinfoArray
@@ -654,6 +723,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _tblskillBulletinfoArray = value; }
         }
 
+        private global::ProtoBuf.IExtension extensionObject;
         /// <summary>
         /// Fields in the payload that have no member here are kept in extensionObject instead of
         /// being dropped. A message that this build reads and writes again therefore still carries

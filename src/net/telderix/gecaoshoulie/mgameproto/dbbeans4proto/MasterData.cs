@@ -247,6 +247,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         //ttransformerCrystalpropinfoItems
+        [global::ProtoBuf.ProtoMember(2, Name=@"ttransformerCrystalpropinfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public System.Collections.Generic.List<dbbeans4proto.TtransformerCrystalpropinfo4Proto> ttransformerCrystalpropinfoItems
         {
             get { return _ttransformerCrystalpropinfoItems; }
@@ -841,6 +842,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         //ttransformerEnchantinfoItems
+        [global::ProtoBuf.ProtoMember(2, Name=@"ttransformerEnchantinfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public System.Collections.Generic.List<dbbeans4proto.TtransformerEnchantinfo4Proto> ttransformerEnchantinfoItems
         {
             get { return _ttransformerEnchantinfoItems; }

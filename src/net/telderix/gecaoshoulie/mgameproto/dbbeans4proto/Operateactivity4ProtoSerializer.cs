@@ -6,7 +6,6 @@ using System.Linq;
 using System.IO;
 using ProtoBuf;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.mgameproto.commproto;
 
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {

@@ -3,11 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.ComponentModel;
-using com.護法.engine;
-using net.telderix.gecaoshoulie.mgameclient.csvconfig;
 using System.Linq.Expressions;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.mgameclient.engine4ui;
 
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

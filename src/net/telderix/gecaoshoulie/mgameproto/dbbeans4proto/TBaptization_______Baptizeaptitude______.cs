@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using BL.Framework.UI;
 using ProtoBuf;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.common.util;
 using UnityEngine.SceneManagement;
 using net.telderix.gecaoshoulie;
 

@@ -6,7 +6,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	
 	using net.telderix.gecaoshoulie.mgameproto;
 	using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
-	using net.telderix.common.csvHelper;
 	using net.telderix.common.util;
 	
 		

@@ -6,8 +6,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	using global::System.ComponentModel;
 	using global::System.IO;
 	using global::System.Text;
-	using net.telderix.common.extend;
-	using net.telderix.common.ret;
 	using net.telderix.common.util;
 	using UnityEngine;
 	

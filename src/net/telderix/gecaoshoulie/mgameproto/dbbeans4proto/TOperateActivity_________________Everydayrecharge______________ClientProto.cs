@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using UnityEngine;
 using net.telderix.common.util;
-using net.telderix.manager.system;
-using net.telderix.common.constant;
 namespace  net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
     /// <summary>

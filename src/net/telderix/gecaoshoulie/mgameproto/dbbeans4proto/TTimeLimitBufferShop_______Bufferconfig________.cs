@@ -31,6 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// iterate without a check.
     /// </summary>
     private readonly global::System.Collections.Generic.List<TtimelimitbuffershopBufferconfig4Proto> _ttimelimitbuffershopBufferconfigItems = new global::System.Collections.Generic.List<TtimelimitbuffershopBufferconfig4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"ttimelimitbuffershopBufferconfigItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TtimelimitbuffershopBufferconfig4Proto> ttimelimitbuffershopBufferconfigItems
     {
       get { return _ttimelimitbuffershopBufferconfigItems; }

@@ -129,6 +129,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// rows.
     /// </summary>
     private readonly global::System.Collections.Generic.List<TtimelimitdiscountTimelimitdiscount4Proto> _ttimelimitdiscountTimelimitdiscountItems = new global::System.Collections.Generic.List<TtimelimitdiscountTimelimitdiscount4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"ttimelimitdiscountTimelimitdiscountItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TtimelimitdiscountTimelimitdiscount4Proto> ttimelimitdiscountTimelimitdiscountItems
     {
       get { return _ttimelimitdiscountTimelimitdiscountItems; }

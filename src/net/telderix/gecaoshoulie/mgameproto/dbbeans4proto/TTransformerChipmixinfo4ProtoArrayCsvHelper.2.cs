@@ -9,13 +9,10 @@ using System.Linq;
 using UnityEngine;
 using LitJson;
 
-using net.telderix.common.manager;
 
 
 
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
-using net.telderix.gecaoshoulie.mgameproto.configbean;
-using com.TALNOTIX.Untiy.Plugins.UnityDNA.Scripts.Csv;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

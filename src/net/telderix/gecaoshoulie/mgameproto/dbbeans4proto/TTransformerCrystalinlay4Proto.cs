@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using net.telderix.common.bean4proto;
 using ProtoBuf;
-using net.telderix.mobgame.protobuf;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

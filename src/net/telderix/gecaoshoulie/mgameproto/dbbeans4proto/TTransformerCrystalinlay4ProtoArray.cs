@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using net.telderix.common.bean4proto;
 using ProtoBuf;
-using net.telderix.mobgame.protobuf;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
@@ -31,6 +29,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// Getter only. The list is created with the object and filled in place.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(2, Name=@"ttransformerCrystalinlayItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TtransformerCrystalinlay4Proto> ttransformerCrystalinlayItems
         {
             get { return this._ttransformerCrystalinlayItems; }

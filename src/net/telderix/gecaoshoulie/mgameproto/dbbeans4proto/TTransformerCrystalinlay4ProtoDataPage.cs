@@ -1,7 +1,5 @@
 using System;
-using net.telderix.common.bean4proto;
 using ProtoBuf;
-using net.telderix.mobgame.protobuf;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

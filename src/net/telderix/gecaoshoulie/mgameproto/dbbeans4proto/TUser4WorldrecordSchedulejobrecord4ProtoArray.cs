@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using net.telderix.common.util;
 using UnityEngine;
-using net.telderix.zyqhlz.redirect.util;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Tuser4WorldrecordSchedulejobrecord4ProtoArray")]
 	public class Tuser4WorldrecordSchedulejobrecord4ProtoArray : global::ProtoBuf.IExtensible {
@@ -24,6 +23,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// null.
 		/// </summary>
 		private readonly List<Tuser4WorldrecordSchedulejobrecord4Proto> _tuser4WorldrecordSchedulejobrecordItems = new List<Tuser4WorldrecordSchedulejobrecord4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"tuser4WorldrecordSchedulejobrecordItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<Tuser4WorldrecordSchedulejobrecord4Proto> tuser4WorldrecordSchedulejobrecordItems {
 			get { return _tuser4WorldrecordSchedulejobrecordItems; }
 		}

@@ -3,7 +3,6 @@ using System.IO;
 using System.Collections.Generic;
 using net.telderix.common.util;
 using UnityEngine;
-using net.telderix.zyqhlz.redirect.util;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 	/// <summary>
 	/// A static, process-wide cache for one table. localArray feeds every lookup, and localDic only

@@ -268,6 +268,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// Getter-only readonly list. Callers add to it and never assign a new one.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(2, Name=@"twebadminToperationactionscheduleItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TwebadminToperationactionschedule4Proto> twebadminToperationactionscheduleItems
         {
             get

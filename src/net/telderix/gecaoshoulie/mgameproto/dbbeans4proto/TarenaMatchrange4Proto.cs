@@ -1,12 +1,7 @@
 using UnityEngine;
 using System;
 
-using Methods = net.telderix.common.util.Methods;
-using TimeUtil = net.telderix.common.staticfuncs.TimeUtil;
 using FileUtil = net.telderix.common.util.FileUtil;
-using DicUtil = net.telderix.common.util.DicUtil;
-using BLDebug = net.telderix.common.util.BLDebug;
-using DataModel = net.telderix.common.dataModel.DataModel;
 using ProtoBuf;
 using PDB = net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 

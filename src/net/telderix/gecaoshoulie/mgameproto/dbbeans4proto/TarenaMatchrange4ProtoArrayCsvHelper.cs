@@ -1,17 +1,11 @@
 using ProtoBuf;
 using System;
 using System.Collections.Generic;
-using net.telderix.common.configs;
-using net.telderix.common.dataModel;
-using net.telderix.common.ex;
-using net.telderix.common.manager;
+using System.IO;
 using net.telderix.common.util;
-using net.telderix.common.util.CsvParse;
 
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
-using net.telderix.gecaoshoulie.mgameproto.resparsers;
 
-using TimeUtil = net.telderix.common.staticfuncs.TimeUtil;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

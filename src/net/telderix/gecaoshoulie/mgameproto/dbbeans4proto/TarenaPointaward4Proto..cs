@@ -1,22 +1,10 @@
 using UnityEngine;
 using System;
 
-using Methods = net.telderix.common.util.Methods;
-using TimeUtil = net.telderix.common.staticfuncs.TimeUtil;
 using FileUtil = net.telderix.common.util.FileUtil;
-using DicUtil = net.telderix.common.util.DicUtil;
-using BLDebug = net.telderix.common.util.BLDebug;
-using DataModel = net.telderix.common.dataModel.DataModel;
 
 
-using com.telderix.jlsg;
 
-using AndroidApkUtil = net.telderix.common.manager.AndroidApkUtil;
-using MemoryRef4Obj = net.telderix.common.manager.MemoryRef4Obj;
-using ObjPoolMemoryRef = net.telderix.common.manager.ObjPoolMemoryRef;
-using MemoryUtil = net.telderix.common.manager.MemoryUtil;
-using WWW4GetResultUtil = net.telderix.common.manager.WWW4GetResultUtil;
-using GetFileListener = net.telderix.common.manager.WWW4GetResultUtil.GetFileListener;
 using ProtoBufUtil = net.telderix.common.util.ProtoBufUtil;
 using WWWResLoadUtil = net.telderix.common.util.WWWResLoadUtil;
 using UnityEngine.SceneManagement;

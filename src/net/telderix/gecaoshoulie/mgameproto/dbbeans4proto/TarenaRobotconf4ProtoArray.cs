@@ -4,7 +4,6 @@ using UnityEngine;
 using ProtoBuf;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 using net.telderix.common.util;
-using net.telderix.zhonghuayuer.gameproto;
 
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

@@ -9,7 +9,6 @@ using DG.Tweening;
 
 using net.telderix.common.util;
 
-using com.CyraNia.CommonGameSrcCode.data;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 
 

@@ -2,9 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using System;
 using System.IO;
-using net.telderix.common.extend;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.csv;
 
 
 #pragma warning disable CS1591, CS0612, CS0618, CS3021

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 using pb = global::ProtoBuf;
-using net.telderix.gecaoshoulie.mgameproto.FreeMessageProto;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
     //洗炼属性权重与色值对应

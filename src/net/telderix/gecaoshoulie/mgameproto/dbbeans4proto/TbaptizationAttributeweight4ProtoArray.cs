@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
 using pb = global::ProtoBuf;
-using net.telderix.gecaoshoulie.mgameproto.FreeMessageProto;
 
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

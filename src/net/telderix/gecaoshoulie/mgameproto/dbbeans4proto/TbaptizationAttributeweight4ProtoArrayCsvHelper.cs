@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.mgameproto.FreeMessageProto;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

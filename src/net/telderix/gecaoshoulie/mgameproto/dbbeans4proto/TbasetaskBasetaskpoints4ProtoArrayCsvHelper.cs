@@ -8,17 +8,8 @@ using ProtoBuf;
 
 using UnityEngine.UI;
 
-using net.telderix.common.main;
-using net.telderix.common.net.@params;
-using net.telderix.common.net.util;
-using net.telderix.common.net.product;
-using net.telderix.common.net.request;
-using net.telderix.common.net.callback;
-using net.telderix.common.net.response;
 using net.telderix.common.util;
 
-using net.telderix.gecaoshoulie.mgameproto.common.main;
-using net.telderix.gecaoshoulie.mgameproto.common.manager;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans.util;
 using UnityEngine;
 using ProtoBuf;
 

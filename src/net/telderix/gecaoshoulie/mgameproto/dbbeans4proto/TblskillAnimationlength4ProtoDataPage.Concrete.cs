@@ -1,5 +1,4 @@
 using System;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans.util;
 using ProtoBuf;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

@@ -4,7 +4,6 @@ using UnityEngine;
 using System.IO;
 
 
-using com.tencent.pandora.tools;
 
 using net.telderix.common.util;
 

@@ -1,4 +1,3 @@
-using net.telderix.gecaoshoulie.mgameclient.util;
 using System;
 using System.Collections.Generic;
 using System.IO;

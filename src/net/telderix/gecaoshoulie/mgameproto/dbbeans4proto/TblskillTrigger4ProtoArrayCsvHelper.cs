@@ -3,8 +3,6 @@ using System.IO;
 using System.Collections.Generic;
 using System;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.mgameproto.Logic.Battle.csvbeans;
-using net.telderix.gecaoshoulie.mgameproto.domain.scene;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

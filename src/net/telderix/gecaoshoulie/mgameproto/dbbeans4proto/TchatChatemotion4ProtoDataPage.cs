@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using ProtoBuf;
 using UnityEngine;
-using net.telderix.gecaoshoulie.common;
 using net.telderix.common.util;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

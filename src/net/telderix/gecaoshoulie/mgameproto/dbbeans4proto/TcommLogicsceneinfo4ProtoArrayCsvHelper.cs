@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using wylib;
 using System.IO;
 using net.telderix.common.util;
-using net.telderix.cassettebeats.lib;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
     /// <summary>

@@ -39,7 +39,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				// from the last syncServerConfig.
 				localArray = obj;
 			}, (string msg) =>{
-				net.telderix.common.util.BLDebug.LogError("TcommMoneyenumeration4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
+				BLDebug.LogError("TcommMoneyenumeration4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});
 		}
 		

@@ -37,7 +37,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				// localDic is left as it is and keeps the ids from the last server sync.
 				localArray = obj;
 			}, (string msg) =>{
-				net.telderix.common.util.BLDebug.LogError("TcommPlayeractivity4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
+				BLDebug.LogError("TcommPlayeractivity4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});
 		}
 		

@@ -1,7 +1,4 @@
 using ProtoBuf;
-using PureMVC.Extensions;
-using PureMVC.Interfaces;
-using PureMVC.Patterns;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

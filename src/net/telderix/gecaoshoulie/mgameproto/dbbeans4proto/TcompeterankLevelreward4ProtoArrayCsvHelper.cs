@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using ProtoBuf;
 using System.ComponentModel;
-using net.telderix.gecaoshoulie.mgameproto.tableprotobean;
 using System.IO;
 using net.telderix.common.util;
 

@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using ProtoBuf;
 using System.ComponentModel;
-using net.telderix.gecaoshoulie.mgameproto.tableprotobean;
 using net.telderix.common.util;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

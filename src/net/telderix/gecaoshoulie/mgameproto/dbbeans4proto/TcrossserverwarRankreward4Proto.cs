@@ -5,8 +5,6 @@ using System.ComponentModel;
 using ProtoBuf;
 using net.telderix.common.util;
 using UnityEngine;
-using net.telderix.bibaseframelib.sound;
-using net.telderix.gecaoshoulie.mgameproto.dbinterface;
 using net.telderix.common;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 	[global::System.Serializable, ProtoContract(Name=@"TcrossserverwarRankreward4Proto")]

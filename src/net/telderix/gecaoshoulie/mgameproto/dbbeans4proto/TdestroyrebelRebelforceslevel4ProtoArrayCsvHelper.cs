@@ -2,11 +2,9 @@ using System.IO;
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using Games.Tools;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 using ProtoBuf;
 using net.telderix.common.util;
-using net.telderix.protobuflocalspirit.util;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 ///<summary>
 ///以下为Proto类“TdestroyrebelRebelforceslevel4ProtoArray”用于模块“SaveProto”的读取csv后封装读写辅助类。如果要使用，请移步到方法loadBytesOnAndroidOrIOS()中定义具体的文件加载后的实现

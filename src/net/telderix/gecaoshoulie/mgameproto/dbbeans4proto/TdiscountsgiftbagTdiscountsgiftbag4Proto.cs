@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Games.Tools;
 
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using Games.Tools;
 
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{

@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using ProtoBuf;
-using net.telderix.base4proto;
 using net.telderix.common;
 using net.telderix.common.util;
 using ProtoBuf.Meta;
 using System.Runtime.CompilerServices;
-using net.telderix.pointservice.common;
-using net.telderix.gecaoshoulie.mgameproto.interfaces;
 using UnityEngine;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

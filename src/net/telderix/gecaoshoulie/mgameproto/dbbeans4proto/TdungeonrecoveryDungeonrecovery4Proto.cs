@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using ProtoBuf;
-using net.telderix.base4proto;
 using ProtoBuf.Meta;
 using net.telderix.common;
 using net.telderix.common.util;
-using net.telderix.pointservice.common;
-using net.telderix.gecaoshoulie.mgameproto.interfaces;
 using UnityEngine;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

@@ -3,7 +3,6 @@ using System.IO;
 using System;
 using UnityEngine;
 using net.telderix.common.util;
-using net.telderix.log;
 
 //自动生成文件的C#帮助类，非java
 

@@ -6,9 +6,6 @@ using System.Linq;
 using ProtoBuf;
 using UnityEngine;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.mscommon.constant;
-using net.telderix.common.bean;
-using net.telderix.common.csvutil;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     [Serializable, ProtoContract(Name = @"TexpeditionExpedition4ProtoArray")]

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.mscommon.constant;
-using net.telderix.common.bean;
-using net.telderix.common.csvutil;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     [Serializable, ProtoContract(Name = @"TexpeditionExpeditionsweep4ProtoArray")]

@@ -1,7 +1,5 @@
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
-	using net.telderix.common.extend;
-	using net.telderix.common.ret;
 	using net.telderix.common.util;
 	using System;
 	using System.Collections.Generic;

@@ -7,7 +7,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	using ProtoBuf.Serializers;
 	using UnityEngine;
 	using net.telderix.common;
-	using net.telderix.common.csv;
 	using net.telderix.common.util;
 	using System.IO;
 

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using net.telderix.common.csvmodel;
 using ProtoBuf;
 using net.telderix.common.util;
 using UnityEngine;
 using System.IO;
-using net.telderix.common.res.manager;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

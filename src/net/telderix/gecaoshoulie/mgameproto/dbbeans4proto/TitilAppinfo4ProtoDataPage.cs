@@ -1,9 +1,7 @@
 using System;
-using net.telderix.common.csvmodel;
 using ProtoBuf;
 using net.telderix.common.util;
 using UnityEngine;
-using net.telderix.common.res.manager;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

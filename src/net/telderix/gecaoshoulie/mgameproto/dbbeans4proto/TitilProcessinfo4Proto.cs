@@ -1,6 +1,4 @@
 using System;
-using Framework.util;
-using Google.ProtocolBuffers.Serialization;
 using UnityEngine;
 using ProtoBuf;
 

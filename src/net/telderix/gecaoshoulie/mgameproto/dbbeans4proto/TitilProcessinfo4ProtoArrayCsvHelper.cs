@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Framework.util;
-using Google.ProtocolBuffers.Serialization;
 using UnityEngine;
 using System.IO;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;

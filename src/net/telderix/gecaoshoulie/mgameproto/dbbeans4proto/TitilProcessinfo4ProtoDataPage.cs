@@ -1,6 +1,4 @@
 using System;
-using Framework.util;
-using Google.ProtocolBuffers.Serialization;
 using UnityEngine;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 using ProtoBuf;

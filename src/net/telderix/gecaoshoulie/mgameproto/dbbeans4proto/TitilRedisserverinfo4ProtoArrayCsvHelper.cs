@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using System.IO;
-using EltafenZL;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 

@@ -6,10 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.IO;
 
-using net.telderix.common.csv;
-using net.telderix.common.csv.exp;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.logovi3;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

@@ -5,10 +5,7 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 
-using net.telderix.common.csv;
-using net.telderix.common.csv.exp;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.logovi3;
 
 using ProtoBuf;
 using System.ComponentModel;

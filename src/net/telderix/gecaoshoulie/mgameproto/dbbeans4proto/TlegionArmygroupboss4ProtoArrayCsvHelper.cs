@@ -3,7 +3,6 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using net.telderix.common.util;
-using net.telderix.ah.d3.utils;
 
 /// <summary>
 /// Static cache and lookups for the guild boss table. Once localArray is set, every lookup reads

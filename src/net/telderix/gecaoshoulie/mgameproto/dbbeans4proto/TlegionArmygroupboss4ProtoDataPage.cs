@@ -4,10 +4,7 @@ using UnityEngine;
 
 using System;
 
-using net.telderix.common.csv;
-using net.telderix.common.csv.exp;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.logovi3;
 
 using ProtoBuf;
 

@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Concurrent;
 using System;
 using System.Collections.Generic;
-using csvloader;
 using ProtoBuf;
 using DG.Tweening;
 using LitJson;

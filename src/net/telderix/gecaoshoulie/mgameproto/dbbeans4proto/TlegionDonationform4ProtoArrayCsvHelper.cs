@@ -4,7 +4,6 @@ using System.Collections.Concurrent;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using csvloader;
 using ProtoBuf;
 using DG.Tweening;
 using LitJson;

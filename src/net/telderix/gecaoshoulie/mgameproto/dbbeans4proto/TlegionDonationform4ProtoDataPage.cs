@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Concurrent;
 using System;
-using csvloader;
 using ProtoBuf;
 using DG.Tweening;
 using LitJson;

@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using csvloader;
 using ProtoBuf;
 using DG.Tweening;
 using LitJson;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using net.telderix.common.util;
-using net.telderix.common.util.csv;
 using UnityEngine;
-using BDFramework;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

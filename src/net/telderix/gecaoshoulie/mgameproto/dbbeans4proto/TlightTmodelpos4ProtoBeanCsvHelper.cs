@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using net.telderix.gecaoshoulie.entity;
-using net.telderix.common.config;
 using ProtoBuf;
 using System.IO;
 using net.telderix.common.util;

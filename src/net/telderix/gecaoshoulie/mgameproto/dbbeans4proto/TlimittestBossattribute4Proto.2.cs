@@ -5,7 +5,6 @@ using UnityEngine;
 using net.telderix.common.util;
 using ProtoBuf;
 using net.telderix.gecaoshoulie;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans3;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

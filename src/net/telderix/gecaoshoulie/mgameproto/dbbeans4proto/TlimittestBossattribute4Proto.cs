@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using net.telderix.gecaoshoulie.entity;
-using net.telderix.common.config;
 using ProtoBuf;
 using net.telderix.common.util;
 using System.ComponentModel;

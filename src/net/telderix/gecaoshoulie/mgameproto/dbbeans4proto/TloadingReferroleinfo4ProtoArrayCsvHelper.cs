@@ -4,7 +4,6 @@ using UnityEngine;
 using System;
 using System.IO;
 using System.Linq;
-using net.telderix.common.jsonProto;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto { 
 	/// <summary>

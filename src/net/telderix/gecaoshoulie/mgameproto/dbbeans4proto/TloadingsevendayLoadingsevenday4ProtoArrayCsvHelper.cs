@@ -11,12 +11,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using net.telderix.common.util;
-using net.telderix.mgame.resource;
-using net.telderix.mgame.resource.model;
  
 using UnityEngine;
 using ProtoBuf;
-using Tr = net.telderix.mgame.resource.I18NMgr;
 using net.telderix.gecaoshoulie;
 using net.telderix.gecaoshoulie.mgameproto;
 

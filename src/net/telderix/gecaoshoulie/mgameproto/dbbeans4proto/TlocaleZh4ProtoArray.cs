@@ -25,6 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
         private long _lastUpdateTime;
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"tlocaleZhItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TlocaleZh4Proto> tlocaleZhItems
         {
             get { return _tlocaleZhItems; }

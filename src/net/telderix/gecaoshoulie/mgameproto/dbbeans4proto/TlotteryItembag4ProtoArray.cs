@@ -25,6 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		private long _lastUpdateTime;
 
+		[global::ProtoBuf.ProtoMember(2, Name=@"tlotteryItembagItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TlotteryItembag4Proto> tlotteryItembagItems
 		{
 			get { return _tlotteryItembagItems; }

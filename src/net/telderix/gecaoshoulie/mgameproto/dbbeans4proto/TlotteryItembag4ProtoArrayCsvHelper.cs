@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
-using net.telderix.gecaoshoulie.common.widget.data;
 using net.telderix.common.util;
 using UnityEngine;
 

@@ -86,7 +86,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _expendMoneyType = value; }
 		}
 		
-		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"expendMoneyNum1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"expendMoneyNum1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int expendMoneyNum1
 		{

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using net.telderix.mgame.proto4proto;
 using ProtoBuf;
 using System.ComponentModel;
 using net.telderix.common.util;

@@ -4,10 +4,7 @@ using UnityEngine;
 using System.IO;
 using System.Linq;
 using ICSharpCode.SharpZipLib.Zip;
-using net.telderix.common.util.csv;
 using net.telderix.common.util;
-using net.telderix.mgame.proto4proto;
-using net.telderix.common.util.xml;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
 	public class TlotteryRecruitmakeequippreview4ProtoArrayCsvHelper{

@@ -4,7 +4,6 @@ using UnityEngine;
 using net.telderix.common.util;
 
 using ProtoBuf;
-using ProtoCsvTool;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

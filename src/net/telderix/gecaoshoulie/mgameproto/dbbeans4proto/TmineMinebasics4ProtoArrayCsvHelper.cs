@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using System.IO;
 
-using net.telderix.gecaoshoulie.mgame.mgameproto.dbbeans.helper;
-using net.telderix.gecaoshoulie.mgame.mgameproto.dbbeans;
 using net.telderix.common.util;
-using Excel;
-using net.telderix.common.core.manager;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

@@ -2,7 +2,6 @@ using ProtoBuf;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using net.telderix.gecaoshoulie.mgame.mgameproto.dbbeans.helper;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TmineMineopen4Proto")]

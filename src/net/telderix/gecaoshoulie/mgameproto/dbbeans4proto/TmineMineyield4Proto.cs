@@ -1,7 +1,6 @@
 using ProtoBuf;
 using System;
 using System.ComponentModel;
-using net.telderix.gecaoshoulie.mgame.mgameproto.dbbeans.helper;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TmineMineyield4Proto")]

@@ -31,6 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		}
 		
 		/**数据*/
+		[global::ProtoBuf.ProtoMember(2, Name=@"tmodelCommoneffectinfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TmodelCommoneffectinfo4Proto> tmodelCommoneffectinfoItems {
 			get { return _tmodelCommoneffectinfoItems; }
 		}

@@ -6,8 +6,6 @@ using UnityEngine.UI;
 using DG.Tweening;
 using net.telderix.gecaoshoulie.mgameproto;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.logic;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
@@ -36,6 +34,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// by mutating it, never by assigning a new list.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<TmodelEffectmaininfo4Proto> _tmodelEffectmaininfoItems = new global::System.Collections.Generic.List<TmodelEffectmaininfo4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"tmodelEffectmaininfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<TmodelEffectmaininfo4Proto> tmodelEffectmaininfoItems
 		{
 			get { return _tmodelEffectmaininfoItems; }

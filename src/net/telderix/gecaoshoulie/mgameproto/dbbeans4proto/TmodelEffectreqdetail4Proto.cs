@@ -6,8 +6,6 @@ using UnityEngine.UI;
 using DG.Tweening;
 using net.telderix.gecaoshoulie.mgameproto;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.logic;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
@@ -153,6 +151,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// mutation, never replaced.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<TmodelEffectreqdetail4Proto> _tmodelEffectreqdetailItems = new global::System.Collections.Generic.List<TmodelEffectreqdetail4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"tmodelEffectreqdetailItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<TmodelEffectreqdetail4Proto> tmodelEffectreqdetailItems
 		{
 			get { return _tmodelEffectreqdetailItems; }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.mgameproto.protoEnum;
-using net.telderix.common.util.reflect;
 using System.Collections.Generic;
 using ProtoBuf;
 using System.ComponentModel;

@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.mgameproto.protoEnum;
-using net.telderix.common.util.reflect;
 using ProtoBuf;
 using System.ComponentModel;
 

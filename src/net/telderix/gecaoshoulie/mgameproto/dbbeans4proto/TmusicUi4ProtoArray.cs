@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using ProtoBuf;
-using net.telderix.common.vo4proto;
 
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

@@ -1,6 +1,5 @@
 using System;
 using ProtoBuf;
-using net.telderix.common.vo4proto;
 
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

@@ -1,7 +1,6 @@
 using ProtoBuf;
 using System;
 using System.ComponentModel;
-using net.telderix.common.vo4proto;
 
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

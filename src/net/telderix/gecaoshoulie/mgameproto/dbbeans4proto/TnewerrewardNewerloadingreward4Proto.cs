@@ -211,6 +211,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// Has no setter and returns the live list. Callers that add or remove items change this
         /// object itself.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(2, Name=@"tnewerrewardNewerloadingrewardItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TnewerrewardNewerloadingreward4Proto> tnewerrewardNewerloadingrewardItems
         {
             get

@@ -175,6 +175,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// Read only, and returns the live list. Changes made through it change this object.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(2, Name=@"tnewerrewardNewerrewardItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TnewerrewardNewerreward4Proto> tnewerrewardNewerrewardItems
         {
             get

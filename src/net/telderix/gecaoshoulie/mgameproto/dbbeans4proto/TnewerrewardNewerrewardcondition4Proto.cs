@@ -1,7 +1,5 @@
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
-	using MarsECS;
-	using MarsUtil = net.telderix.common.util.Util;
 	using System;
 	using ProtoBuf;
 	using System.ComponentModel;

@@ -1,11 +1,8 @@
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
-	using MarsUtil = net.telderix.common.util.Util;
-	using GridKit;
 	using System;
 	using System.IO;
 	using System.Collections.Generic;
-	using MarsProResUtil = net.telderix.common.util.ProResUtil;
 	using net.telderix.common.util;
 
 	public class TnewerrewardNewerrewardcondition4ProtoArrayCsvHelper

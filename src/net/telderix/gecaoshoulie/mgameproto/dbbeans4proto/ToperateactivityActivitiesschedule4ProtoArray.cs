@@ -2,7 +2,6 @@ using System;
 using ProtoBuf;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
-using net.telderix.common.dbbeans4proto;
 using net.telderix.common.util;
 
 

@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using net.telderix.common.dbbeans4proto;
 using net.telderix.common.util;
 
 

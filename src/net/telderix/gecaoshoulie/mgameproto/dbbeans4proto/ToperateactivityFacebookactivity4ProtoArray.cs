@@ -76,6 +76,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _lastUpdateTime = value; }
 		}
 		private readonly List<ToperateactivityFacebookactivity4Proto> _toperateactivityFacebookactivityItems = new List<ToperateactivityFacebookactivity4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"toperateactivityFacebookactivityItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<ToperateactivityFacebookactivity4Proto> toperateactivityFacebookactivityItems
 		{
 			get { return _toperateactivityFacebookactivityItems; }

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-using net.telderix.common.bean; 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 /// <summary>
 /// Each row is keyed by level in the helper lookups. A row with level -1000 is the fallback

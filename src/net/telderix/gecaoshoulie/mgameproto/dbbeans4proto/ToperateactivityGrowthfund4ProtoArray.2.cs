@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
 
-using net.telderix.common.bean;
 using UnityEngine;
 using net.telderix.common.util;
 

@@ -86,6 +86,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _lastUpdateTime = value; }
 		}
 		private readonly List<ToperateactivityGrowthfund4Proto> _toperateactivityGrowthfundItems = new List<ToperateactivityGrowthfund4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"toperateactivityGrowthfundItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<ToperateactivityGrowthfund4Proto> toperateactivityGrowthfundItems
 		{
 			get { return _toperateactivityGrowthfundItems; }

@@ -3,9 +3,7 @@ using ProtoBuf;
 using UnityEngine;
 using System.Collections.Generic;
 using net.telderix.common.util;
-using net.telderix.common.excel.csvreader;
 using System.IO;
-using net.telderix.common.bean;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-using net.telderix.common.bean;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 	/// <summary>

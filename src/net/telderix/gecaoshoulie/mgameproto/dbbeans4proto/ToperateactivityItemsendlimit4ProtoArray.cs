@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
 
-using net.telderix.common.bean;
 using UnityEngine;
 using net.telderix.common.util;
 
@@ -34,6 +33,7 @@ public class ToperateactivityItemsendlimit4ProtoArray : global::ProtoBuf.IExtens
 		get { return _lastUpdateTime; }
 		set { _lastUpdateTime = value; }
 	}
+	[global::ProtoBuf.ProtoMember(2, Name=@"toperateactivityItemsendlimitItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	public List<ToperateactivityItemsendlimit4Proto> toperateactivityItemsendlimitItems
 	{
 		get { return _toperateactivityItemsendlimitItems; }

@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 
-using net.telderix.common.bean;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 	/// <summary>

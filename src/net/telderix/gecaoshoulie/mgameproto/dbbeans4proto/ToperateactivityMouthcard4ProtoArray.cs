@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using ProtoBuf;
 
-using net.telderix.common.bean;
 using UnityEngine;
 using net.telderix.common.util;
 
@@ -32,6 +31,7 @@ public class ToperateactivityMouthcard4ProtoArray : global::ProtoBuf.IExtensible
 		get { return _lastUpdateTime; }
 		set { _lastUpdateTime = value; }
 	}
+	[global::ProtoBuf.ProtoMember(2, Name=@"toperateactivityMouthcardItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	public List<ToperateactivityMouthcard4Proto> toperateactivityMouthcardItems
 	{
 		get { return _toperateactivityMouthcardItems; }

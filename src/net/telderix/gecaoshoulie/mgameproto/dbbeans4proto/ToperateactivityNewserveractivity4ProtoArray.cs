@@ -26,6 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _lastUpdateTime = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, Name=@"toperateactivityNewserveractivityItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<ToperateactivityNewserveractivity4Proto> toperateactivityNewserveractivityItems
     {
       get { return _toperateactivityNewserveractivityItems; }

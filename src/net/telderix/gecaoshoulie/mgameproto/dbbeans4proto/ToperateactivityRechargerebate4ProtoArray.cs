@@ -26,6 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// instance and can never replace it. The helper's cache hands out this instance directly.
     /// </summary>
     private readonly global::System.Collections.Generic.List<ToperateactivityRechargerebate4Proto> _toperateactivityRechargerebateItems = new global::System.Collections.Generic.List<ToperateactivityRechargerebate4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"toperateactivityRechargerebateItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<ToperateactivityRechargerebate4Proto> toperateactivityRechargerebateItems {
       get { return _toperateactivityRechargerebateItems; }
     }

@@ -1,7 +1,6 @@
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 using System;
 using System.Collections.Generic;
-using net.telderix.common.csv;
 using net.telderix.common.util;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {

@@ -26,6 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// instance and can never assign a new list.
     /// </summary>
     private readonly global::System.Collections.Generic.List<ToperateactivityStartupactivityschedule4Proto> _toperateactivityStartupactivityscheduleItems = new global::System.Collections.Generic.List<ToperateactivityStartupactivityschedule4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"toperateactivityStartupactivityscheduleItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<ToperateactivityStartupactivityschedule4Proto> toperateactivityStartupactivityscheduleItems {
       get { return _toperateactivityStartupactivityscheduleItems; }
     }

@@ -4,7 +4,6 @@
 using pb = global::ProtoBuf;
 using System;
 using System.Collections.Generic;
-using net.telderix.game.common.logutil;
 using net.telderix.common;
 using net.telderix.common.util;
 

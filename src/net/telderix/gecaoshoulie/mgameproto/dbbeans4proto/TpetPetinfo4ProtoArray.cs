@@ -4,7 +4,6 @@ using System.Linq;
 using System.IO;
 using net.telderix.common.util;
 using UnityEngine;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
@@ -26,6 +25,7 @@ public partial class TpetPetinfo4ProtoArray : global::ProtoBuf.IExtensible {
     set { _lastUpdateTime = value; }
   }
   private readonly global::System.Collections.Generic.List<TpetPetinfo4Proto> _tpetPetinfoItems = new global::System.Collections.Generic.List<TpetPetinfo4Proto>();
+  [global::ProtoBuf.ProtoMember(2, Name=@"tpetPetinfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<TpetPetinfo4Proto> tpetPetinfoItems
   {
     get { return _tpetPetinfoItems; }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.IO;
 using net.telderix.common.util;
 using UnityEngine;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
@@ -149,6 +148,7 @@ public partial class TpetPetproinfo4ProtoArray : global::ProtoBuf.IExtensible {
     set { _lastUpdateTime = value; }
   }
   private readonly global::System.Collections.Generic.List<TpetPetproinfo4Proto> _tpetPetproinfoItems = new global::System.Collections.Generic.List<TpetPetproinfo4Proto>();
+  [global::ProtoBuf.ProtoMember(2, Name=@"tpetPetproinfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public global::System.Collections.Generic.List<TpetPetproinfo4Proto> tpetPetproinfoItems
   {
     get { return _tpetPetproinfoItems; }

@@ -44,6 +44,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { this._lastUpdateTime = value; }
         }
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"tprotoCmdItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TprotoCmd4Proto> tprotoCmdItems
         {
             get { return this._tprotoCmdItems; }

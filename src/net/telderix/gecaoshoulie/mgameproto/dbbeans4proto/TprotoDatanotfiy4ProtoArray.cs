@@ -42,6 +42,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { this._lastUpdateTime = value; }
         }
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"tprotoDatanotfiyItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TprotoDatanotfiy4Proto> tprotoDatanotfiyItems
         {
             get { return this._tprotoDatanotfiyItems; }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using System.ComponentModel;
 using net.telderix.common.util;
-using ZS;
 using UnityEngine;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf;
 using net.telderix.common.util;
-using ZS;
 using UnityEngine;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

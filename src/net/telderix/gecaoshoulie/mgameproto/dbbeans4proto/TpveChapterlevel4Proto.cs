@@ -2,7 +2,6 @@ using System;
 using ProtoBuf;
 using System.ComponentModel;
 using net.telderix.common.util;
-using ZS;
 using UnityEngine;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

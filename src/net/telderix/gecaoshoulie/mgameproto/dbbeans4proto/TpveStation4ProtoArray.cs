@@ -31,6 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// Get-only over a readonly list, so it is never null; callers change its contents rather
         /// than replace it.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(2, Name=@"tpveStationItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TpveStation4Proto> tpveStationItems
         {
             get { return _tpveStationItems; }

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using UnityEngine;
 using net.telderix.common.util;
-using net.telderix.common.csv;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// <summary>
@@ -143,6 +142,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       set { _lastUpdateTime = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, Name=@"trankedgameTrapbullettrailItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TrankedgameTrapbullettrail4Proto> trankedgameTrapbullettrailItems { get { return _trankedgameTrapbullettrailItems; } }
 
         [ProtoMember(8, IsRequired = false, Name = @"lastUpdatedTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

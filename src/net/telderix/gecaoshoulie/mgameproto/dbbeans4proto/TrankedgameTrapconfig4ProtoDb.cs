@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using UnityEngine;
 using net.telderix.common.util;
-using net.telderix.common.csv;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// <summary>
@@ -178,6 +177,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       set { _lastUpdateTime = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, Name=@"trankedgameTrapconfigItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TrankedgameTrapconfig4Proto> trankedgameTrapconfigItems { get { return _trankedgameTrapconfigItems; } }
 
         [ProtoMember(8, IsRequired = false, Name = @"lastUpdatedTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
-using net.telderix.gecaoshoulie.csvbase;
-using net.telderix.gecaoshoulie.mcsnet.msgpacket;
-using net.telderix.gecaoshoulie.mgameproto.tables;
 using UnityEngine;
 using UnityEngine.Networking;
 using ProtoBuf;
 using System.ComponentModel;
-using DBExcelDataAccessLayerProto4Csharp;
-using DBExcelDataAccessLayer;
 using net.telderix.common.util;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

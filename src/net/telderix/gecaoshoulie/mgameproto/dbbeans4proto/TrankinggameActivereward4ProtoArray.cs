@@ -28,6 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// it.
         /// </summary>
         private readonly global::System.Collections.Generic.List<TrankinggameActivereward4Proto> _trankinggameActiverewardItems = new global::System.Collections.Generic.List<TrankinggameActivereward4Proto>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"trankinggameActiverewardItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public System.Collections.Generic.List<TrankinggameActivereward4Proto> trankinggameActiverewardItems
         {
             get { return _trankinggameActiverewardItems; }

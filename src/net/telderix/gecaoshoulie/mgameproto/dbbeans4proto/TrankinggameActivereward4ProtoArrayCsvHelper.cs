@@ -1,11 +1,8 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
-using BLCommon.BLFrame;
-using BLCommon.BLTools;
 using ProtoBuf;
 using net.telderix.common.util;
-using MGame.Config;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

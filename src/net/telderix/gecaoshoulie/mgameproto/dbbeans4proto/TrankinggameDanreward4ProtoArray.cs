@@ -26,6 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// it.
         /// </summary>
         private readonly global::System.Collections.Generic.List<TrankinggameDanreward4Proto> _trankinggameDanrewardItems = new global::System.Collections.Generic.List<TrankinggameDanreward4Proto>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"trankinggameDanrewardItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<TrankinggameDanreward4Proto> trankinggameDanrewardItems
         {
             get { return _trankinggameDanrewardItems; }

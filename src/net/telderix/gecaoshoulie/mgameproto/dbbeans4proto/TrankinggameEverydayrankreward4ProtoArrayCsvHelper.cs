@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using com.ixlatra.rumbleboxing_cn;
 using ProtoBuf;
 using net.telderix.common.util;
 using UnityEngine;

@@ -323,6 +323,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			set { _lastUpdateTime = value; }
 		}
 		private readonly global::System.Collections.Generic.List<TrankinggamePlayerattribute4Proto> _trankinggamePlayerattributeItems = new global::System.Collections.Generic.List<TrankinggamePlayerattribute4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"trankinggamePlayerattributeItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<TrankinggamePlayerattribute4Proto> trankinggamePlayerattributeItems
 		{
 			get { return _trankinggamePlayerattributeItems; }

@@ -192,6 +192,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			set { _lastUpdateTime = value; }
 		}
 		private readonly global::System.Collections.Generic.List<TrankinggameRankinggame4Proto> _trankinggameRankinggameItems = new global::System.Collections.Generic.List<TrankinggameRankinggame4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"trankinggameRankinggameItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<TrankinggameRankinggame4Proto> trankinggameRankinggameItems
 		{
 			get { return _trankinggameRankinggameItems; }

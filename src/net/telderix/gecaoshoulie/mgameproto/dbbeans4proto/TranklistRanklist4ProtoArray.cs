@@ -44,6 +44,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       }
     }
 
+    [global::ProtoBuf.ProtoMember(2, Name=@"tranklistRanklistItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<TranklistRanklist4Proto> tranklistRanklistItems
     {
       get

@@ -32,6 +32,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// Clear rather than by assigning a new list.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<TranklistWorshipreward4Proto> _tranklistWorshiprewardItems = new global::System.Collections.Generic.List<TranklistWorshipreward4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"tranklistWorshiprewardItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<TranklistWorshipreward4Proto> tranklistWorshiprewardItems
 		{
 			get { return _tranklistWorshiprewardItems; }

@@ -32,6 +32,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// replaced.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<TrecommendcombinationRecommendcombination4Proto> _trecommendcombinationRecommendcombinationItems = new global::System.Collections.Generic.List<TrecommendcombinationRecommendcombination4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"trecommendcombinationRecommendcombinationItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<TrecommendcombinationRecommendcombination4Proto> trecommendcombinationRecommendcombinationItems
 		{
 			get { return _trecommendcombinationRecommendcombinationItems; }

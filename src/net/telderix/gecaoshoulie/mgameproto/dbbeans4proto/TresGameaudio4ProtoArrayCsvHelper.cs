@@ -2,7 +2,6 @@ using UnityEngine;
 using ProtoBuf;
 using System.Collections.Generic;
 using System;
-using net.telderix.BLEngine.Runtime;
 using System.IO;
 using net.telderix.common.util;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;

@@ -35,6 +35,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _lastUpdateTime = value; }
         }
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"tresLevelmapItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TresLevelmap4Proto> tresLevelmapItems
         {
             get { return _tresLevelmapItems; }

@@ -34,6 +34,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _lastUpdateTime = value; }
         }
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"tresScenegroundboxItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TresScenegroundbox4Proto> tresScenegroundboxItems
         {
             get { return _tresScenegroundboxItems; }

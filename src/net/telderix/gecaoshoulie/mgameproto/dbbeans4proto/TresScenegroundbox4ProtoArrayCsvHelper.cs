@@ -1,4 +1,3 @@
-using net.telderix.gecaoshoulie.mgameproto.utils;
 using System;
 using System.Collections.Generic;
 using System.IO;

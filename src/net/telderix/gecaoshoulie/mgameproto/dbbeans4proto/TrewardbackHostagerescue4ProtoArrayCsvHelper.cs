@@ -5,7 +5,6 @@ using System.IO;
 using UnityEngine;
 
 using net.telderix.common.util;
-using net.telderix.economicsproto;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

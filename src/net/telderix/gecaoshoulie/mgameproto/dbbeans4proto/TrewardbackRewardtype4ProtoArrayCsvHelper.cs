@@ -3,7 +3,6 @@ using System;
 using System.IO;
 using net.telderix.common.util;
 using UnityEngine;
-using net.telderix.common.entity;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System;
 using net.telderix.common.util;
 using UnityEngine;
-using net.telderix.common.entity;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

@@ -1,7 +1,6 @@
 using System;
 using net.telderix.common.util;
 using UnityEngine;
-using net.telderix.common.entity;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

@@ -21,6 +21,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 			set { _lastUpdateTime = value; }
 		}
 		private readonly global::System.Collections.Generic.List<TrewardsystemFightvaluereward4Proto> _trewardsystemFightvaluerewardItems = new global::System.Collections.Generic.List<TrewardsystemFightvaluereward4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"trewardsystemFightvaluerewardItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<TrewardsystemFightvaluereward4Proto>trewardsystemFightvaluerewardItems{
 			get { return _trewardsystemFightvaluerewardItems; }
 		}

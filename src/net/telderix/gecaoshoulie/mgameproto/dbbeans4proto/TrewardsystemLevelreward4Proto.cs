@@ -86,6 +86,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 			set { _lastUpdateTime = value; }
 		}
 		private readonly global::System.Collections.Generic.List<TrewardsystemLevelreward4Proto> _trewardsystemLevelrewardItems = new global::System.Collections.Generic.List<TrewardsystemLevelreward4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"trewardsystemLevelrewardItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<TrewardsystemLevelreward4Proto>trewardsystemLevelrewardItems{
 			get { return _trewardsystemLevelrewardItems; }
 		}

@@ -101,6 +101,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// Readonly with no setter, so callers fill or clear this list but never replace it.
     /// </summary>
     private readonly List<TrewardsystemOnlinereward4Proto> _trewardsystemOnlinerewardItems = new List<TrewardsystemOnlinereward4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"trewardsystemOnlinerewardItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<TrewardsystemOnlinereward4Proto> trewardsystemOnlinerewardItems
     {
       get { return _trewardsystemOnlinerewardItems; }

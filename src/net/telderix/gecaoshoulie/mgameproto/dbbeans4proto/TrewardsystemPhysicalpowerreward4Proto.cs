@@ -114,6 +114,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// Readonly with no setter, so callers fill or clear this list but never replace it.
     /// </summary>
     private readonly List<TrewardsystemPhysicalpowerreward4Proto> _trewardsystemPhysicalpowerrewardItems = new List<TrewardsystemPhysicalpowerreward4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"trewardsystemPhysicalpowerrewardItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<TrewardsystemPhysicalpowerreward4Proto> trewardsystemPhysicalpowerrewardItems
     {
       get { return _trewardsystemPhysicalpowerrewardItems; }

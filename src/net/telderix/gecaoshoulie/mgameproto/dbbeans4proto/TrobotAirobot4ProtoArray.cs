@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans.utils;
 using ProtoBuf;
 using UnityEngine;
 
@@ -202,6 +201,7 @@ public class TrobotAirobot4ProtoArray : global::ProtoBuf.IExtensible
 	global::ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
+	[global::ProtoBuf.ProtoMember(2, Name=@"trobotAirobotItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	public global::System.Collections.Generic.List<TrobotAirobot4Proto> trobotAirobotItems
 	{
 		get { return _trobotAirobotItems; }

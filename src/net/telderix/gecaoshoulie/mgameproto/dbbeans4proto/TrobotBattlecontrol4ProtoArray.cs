@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans.utils;
 using ProtoBuf;
 using UnityEngine;
 
@@ -213,6 +212,7 @@ public class TrobotBattlecontrol4ProtoArray : global::ProtoBuf.IExtensible
 	/// <summary>
 	/// A getter-only list that is added to in place; it is never null.
 	/// </summary>
+	[global::ProtoBuf.ProtoMember(2, Name=@"trobotBattlecontrolItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	public global::System.Collections.Generic.List<TrobotBattlecontrol4Proto> trobotBattlecontrolItems
 	{
 		get { return _trobotBattlecontrolItems; }

@@ -95,6 +95,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _lastUpdateTime = value; }
         }
         private readonly List<TrobotRobotnumber4Proto> _trobotRobotnumberItems = new List<TrobotRobotnumber4Proto>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"trobotRobotnumberItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TrobotRobotnumber4Proto> trobotRobotnumberItems
         {
             get { return _trobotRobotnumberItems; }

@@ -245,6 +245,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// seeing later additions.
         /// </summary>
         private readonly List<TrobotSkill4Proto> _trobotSkillItems = new List<TrobotSkill4Proto>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"trobotSkillItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TrobotSkill4Proto> trobotSkillItems
         {
             get { return _trobotSkillItems; }

@@ -1,21 +1,9 @@
 using System.Collections.Generic;
 using System;
 using System.IO;
-using net.telderix.common.annotation;
-using net.telderix.gecaoshoulie.MGameProto;
-using net.telderix.common.constants;
 using net.telderix.common.util;
-using net.telderix.common.events;
-using net.telderix.gecaoshoulie.common.model;
-using net.telderix.gecaoshoulie.common.modelproxy;
-using net.telderix.gecaoshoulie.common.viewmgr;
-using net.telderix.gecaoshoulie.common.view;
-using net.telderix.common.render;
-using net.telderix.gecaoshoulie.common.control;
-using net.telderix.gecaoshoulie.common.main;
 using System.IO.IsolatedStorage;
 using ProtoBuf;
-using dBpedia;
 using UnityEngine;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using System.ComponentModel;
-using dBpedia;
-using net.telderix.gecaoshoulie.MGameProto;
-using net.telderix.gecaoshoulie.common.modelproxy.roomproxy;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 	/// <summary>

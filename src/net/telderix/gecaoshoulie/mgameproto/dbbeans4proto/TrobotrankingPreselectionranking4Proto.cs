@@ -1,9 +1,6 @@
 using System;
 using ProtoBuf;
 using System.ComponentModel;
-using dBpedia;
-using net.telderix.gecaoshoulie.MGameProto;
-using net.telderix.gecaoshoulie.common.modelproxy.roomproxy;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 	/// <summary>

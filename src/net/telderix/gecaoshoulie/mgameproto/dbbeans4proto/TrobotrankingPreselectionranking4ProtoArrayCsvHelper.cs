@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
-using net.telderix.gecaoshoulie.mgameproto.common.tables.enums;
 using System.IO;
 using UnityEngine;
 using net.telderix.common.util;
-using Spine.Unity;
-using Spine;
 using DG.Tweening;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

@@ -42,6 +42,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"trobotrankingStakeItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TrobotrankingStake4Proto> trobotrankingStakeItems
         {
             get

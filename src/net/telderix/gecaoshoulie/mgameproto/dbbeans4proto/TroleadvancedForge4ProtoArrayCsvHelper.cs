@@ -1,7 +1,6 @@
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.esb.conditionfilter;
 using System;
 using System.Collections.Generic;
 

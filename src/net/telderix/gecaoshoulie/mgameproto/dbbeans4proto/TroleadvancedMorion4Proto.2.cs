@@ -117,7 +117,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			loadProtobufBytes(delegate(TroleadvancedMorion4ProtoArray obj) {
 				localArray = obj;
 			}, delegate(string msg) {
-				net.telderix.common.util.BLDebug.LogError("TroleadvancedMorion4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
+				BLDebug.LogError("TroleadvancedMorion4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});
 		}
 		
@@ -299,7 +299,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			string filePath = Application.streamingAssetsPath + "/ProtoBufBytes/TroleadvancedMorion4ProtoArray.bytes";
 			FileInfo f = new FileInfo(filePath);
 			string tmpFilePath = f.FullName;
-			net.telderix.common.util.BLDebug.LogWarning("saveProtobufBytes==" + f.Name + "|元素个数：" + tcpa.troleadvancedMorionItems.Count + filePath + "|" + tmpFilePath);
+			BLDebug.LogWarning("saveProtobufBytes==" + f.Name + "|元素个数：" + tcpa.troleadvancedMorionItems.Count + filePath + "|" + tmpFilePath);
 			//传递对象，序列化
 			byte[] data = ProtoBufUtil.ProtoBufToBytes<TroleadvancedMorion4ProtoArray>(tcpa);
 			//把该序列化数据保存到文件中

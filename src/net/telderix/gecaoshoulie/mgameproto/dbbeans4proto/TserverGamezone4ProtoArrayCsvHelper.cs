@@ -3,10 +3,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 	using System;
 	using System.IO;
 	using System.Collections.Generic;
-	using net.telderix.lorvanex.frame.csv2pb.util;
 	using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
-	using brick.common.hotfix.utils;
-	using net.telderix.lorvanex.frame.csv2pb.db.util;
 
 	/// <summary>
 	/// Static cache and lookup helper for the gamezone table. Every caller shares the one cached

@@ -37,6 +37,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"tsetNameItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TsetName4Proto> tsetNameItems
         {
             get

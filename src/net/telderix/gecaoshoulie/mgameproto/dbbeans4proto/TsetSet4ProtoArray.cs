@@ -37,6 +37,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"tsetSetItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TsetSet4Proto> tsetSetItems
         {
             get

@@ -23,6 +23,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
 		}
 
+		[global::ProtoBuf.ProtoMember(2, Name=@"tshopItemboxItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public System.Collections.Generic.List<TshopItembox4Proto> tshopItemboxItems
 		{
 			get { return _tshopItemboxItems; }

@@ -26,6 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// The list is created once and never replaced, so callers fill or clear this same
 		/// instance.
 		/// </summary>
+		[global::ProtoBuf.ProtoMember(2, Name=@"tshopVipstoreItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TshopVipstore4Proto> tshopVipstoreItems
 		{
 			get { return _tshopVipstoreItems; }

@@ -4,8 +4,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 	using System.Linq;
 	using net.telderix.common.util;
 	using net.telderix.gecaoshoulie.mgameproto.common;
-	using net.telderix.net.bean;
-	using net.telderix.common.data;
 	
 	/// <summary>
 	/// Static cache over the VIP shop table. localArray is the table every lookup reads. localDic

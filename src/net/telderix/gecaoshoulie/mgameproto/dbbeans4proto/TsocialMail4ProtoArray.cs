@@ -26,6 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// The list is created once and never replaced, so callers add to or clear this same
 		/// instance.
 		/// </summary>
+		[global::ProtoBuf.ProtoMember(2, Name=@"tsocialMailItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TsocialMail4Proto> tsocialMailItems
 		{
 			get { return _tsocialMailItems; }

@@ -3,7 +3,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     using global::System;
     using global::System.ComponentModel;
     using global::ProtoBuf;
-    using Telderix.NetGame.Utils;
     using global::System.Collections.Generic;
 
     /// <summary>

@@ -1,5 +1,4 @@
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
-	using Telderix.NetGame.Utils;
 	using global::System;
 	using global::UnityEngine;
 	using global::System.Collections;

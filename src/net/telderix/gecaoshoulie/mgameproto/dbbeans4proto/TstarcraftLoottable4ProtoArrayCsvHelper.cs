@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using net.telderix.common.data.record;
 using net.telderix.common.util;
 using UnityEngine;
 using System.IO;
-using Me.Rallerel.WLJ.Logic;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 	/// <summary>

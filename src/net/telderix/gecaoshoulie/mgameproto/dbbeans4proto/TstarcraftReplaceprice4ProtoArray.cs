@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using net.telderix.common.data.record;
 using net.telderix.common.util;
 using UnityEngine;
-using Me.Rallerel.WLJ.Logic;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
   /// <summary>
@@ -111,6 +109,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			get { return _lastUpdateTime; }
 			set { _lastUpdateTime = value; }
 		}
+		[global::ProtoBuf.ProtoMember(2, Name=@"tstarcraftReplacepriceItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public System.Collections.Generic.List<TstarcraftReplaceprice4Proto> tstarcraftReplacepriceItems
 		{
 			get { return _tstarcraftReplacepriceItems; }

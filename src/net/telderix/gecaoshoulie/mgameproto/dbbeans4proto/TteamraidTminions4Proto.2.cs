@@ -26,6 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// add to or clear this same list instance because there is no setter.
     /// </summary>
     private readonly global::System.Collections.Generic.List<TteamraidTminions4Proto> _tteamraidTminionsItems = new global::System.Collections.Generic.List<TteamraidTminions4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"tteamraidTminionsItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TteamraidTminions4Proto> tteamraidTminionsItems
     {
       get { return _tteamraidTminionsItems; }

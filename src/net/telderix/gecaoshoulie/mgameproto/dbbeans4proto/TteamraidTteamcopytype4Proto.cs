@@ -169,6 +169,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// modify this instance.
     /// </summary>
     private readonly global::System.Collections.Generic.List<TteamraidTteamcopytype4Proto> _tteamraidTteamcopytypeItems = new global::System.Collections.Generic.List<TteamraidTteamcopytype4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"tteamraidTteamcopytypeItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TteamraidTteamcopytype4Proto> tteamraidTteamcopytypeItems
     {
       get { return _tteamraidTteamcopytypeItems; }

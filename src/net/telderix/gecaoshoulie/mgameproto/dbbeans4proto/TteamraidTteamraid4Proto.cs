@@ -283,7 +283,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// it. Deserializing into an existing instance appends to its rows rather than replacing them.
     /// </summary>
     private readonly global::System.Collections.Generic.List<TteamraidTteamraid4Proto> _tteamraidTteamraidItems = new global::System.Collections.Generic.List<TteamraidTteamraid4Proto>();
-    [global::ProtoBuf.ProtoMember(8, Name=@"tteamraidTteamraidItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"tteamraidTteamraidItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TteamraidTteamraid4Proto> tteamraidTteamraidItems {
       get { return _tteamraidTteamraidItems; }
     }

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
-using net.telderix.gecaoshoulie.common.res.cs;
-using net.telderix.common.res.ds;
 using net.telderix.common.util;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

@@ -96,7 +96,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// appends rows.
     /// </summary>
     private readonly global::System.Collections.Generic.List<TteamraidTteamrevenue4Proto> _tteamraidTteamrevenueItems = new global::System.Collections.Generic.List<TteamraidTteamrevenue4Proto>();
-    [global::ProtoBuf.ProtoMember(8, Name=@"tteamraidTteamrevenueItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"tteamraidTteamrevenueItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TteamraidTteamrevenue4Proto> tteamraidTteamrevenueItems {
       get { return _tteamraidTteamrevenueItems; }
     }

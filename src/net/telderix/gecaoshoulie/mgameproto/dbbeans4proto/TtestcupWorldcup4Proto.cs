@@ -94,6 +94,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			get { return _lastUpdateTime; }
 			set { _lastUpdateTime = value; }
 		}
+		[global::ProtoBuf.ProtoMember(2, Name=@"ttestcupWorldcupItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TtestcupWorldcup4Proto> ttestcupWorldcupItems
 		{
 			get { return _ttestcupWorldcupItems; }

@@ -138,6 +138,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _lastUpdateTime = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(2, Name=@"ttimelimitdiscountTimelimitdiscounttimeItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TtimelimitdiscountTimelimitdiscounttime4Proto> ttimelimitdiscountTimelimitdiscounttimeItems
 		{
 			get { return _ttimelimitdiscountTimelimitdiscounttimeItems; }

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using ProtoBuf;
 using UnityEngine;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.share.db.csv;
-using net.telderix.common.blinterface;
 using System.IO;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
@@ -212,6 +210,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		/// GetList returns this same list, so edits made through it change the cached table.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<TtimelimitrecruitBaseconfig4Proto> _ttimelimitrecruitBaseconfigItems = new global::System.Collections.Generic.List<TtimelimitrecruitBaseconfig4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"ttimelimitrecruitBaseconfigItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TtimelimitrecruitBaseconfig4Proto> ttimelimitrecruitBaseconfigItems
 		{
 			get { return _ttimelimitrecruitBaseconfigItems; }

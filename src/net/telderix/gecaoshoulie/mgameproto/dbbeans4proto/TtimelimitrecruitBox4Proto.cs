@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.share.db.csv;
-using net.telderix.common.blinterface;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
@@ -137,6 +135,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// Readonly and getter-only, so callers can fill or clear the list but cannot replace it.
         /// </summary>
         private readonly global::System.Collections.Generic.List<TtimelimitrecruitBox4Proto> _ttimelimitrecruitBoxItems = new global::System.Collections.Generic.List<TtimelimitrecruitBox4Proto>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"ttimelimitrecruitBoxItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TtimelimitrecruitBox4Proto> ttimelimitrecruitBoxItems
         {
             get { return _ttimelimitrecruitBoxItems; }

@@ -25,6 +25,7 @@ public class TtimelimitrecruitOdds4ProtoArray : IExtensible
     /// callers share this one instance.
     /// </summary>
     private readonly List<TtimelimitrecruitOdds4Proto> _ttimelimitrecruitOddsItems = new List<TtimelimitrecruitOdds4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"ttimelimitrecruitOddsItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<TtimelimitrecruitOdds4Proto> ttimelimitrecruitOddsItems
     {
         get { return _ttimelimitrecruitOddsItems; }

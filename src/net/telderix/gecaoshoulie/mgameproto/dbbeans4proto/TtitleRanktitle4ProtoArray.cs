@@ -122,6 +122,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         public long lastUpdateTime { get { return _lastUpdateTime; } set { _lastUpdateTime = value; } }
 
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"ttitleRanktitleItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<TtitleRanktitle4Proto> ttitleRanktitleItems { get { return _ttitleRanktitleItems; } }
 
         [global::System.ComponentModel.DefaultValue(default(long))]

@@ -236,6 +236,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         public long lastUpdateTime { get { return _lastUpdateTime; } set { _lastUpdateTime = value; } }
 
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"ttitleTitleItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<TtitleTitle4Proto> ttitleTitleItems { get { return _ttitleTitleItems; } }
 
         [global::System.ComponentModel.DefaultValue(default(long))]

@@ -28,6 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		private readonly List<TtransformHeadview4Proto> _ttransformHeadviewItems = new List<TtransformHeadview4Proto>();
 		
+		[global::ProtoBuf.ProtoMember(2, Name=@"ttransformHeadviewItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TtransformHeadview4Proto> ttransformHeadviewItems
 		{
 			get { return _ttransformHeadviewItems; }

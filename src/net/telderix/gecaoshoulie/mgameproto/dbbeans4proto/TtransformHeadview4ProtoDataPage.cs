@@ -1,10 +1,8 @@
 using System;
 using UnityEngine;
 using System.Collections.Generic;
-using net.telderix.common.mcs;
 using net.telderix.common.util;
 using System.IO;
-using Pathfinding.Serialization.JsonFx;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
 	using ProtoBuf;

@@ -27,6 +27,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		private readonly List<TtransformPvewin4Proto> _ttransformPvewinItems = new List<TtransformPvewin4Proto>();
 		
+		[global::ProtoBuf.ProtoMember(2, Name=@"ttransformPvewinItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TtransformPvewin4Proto> ttransformPvewinItems
 		{
 			get { return _ttransformPvewinItems; }

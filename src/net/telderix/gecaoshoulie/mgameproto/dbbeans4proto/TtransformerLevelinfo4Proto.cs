@@ -386,6 +386,7 @@ public class TtransformerLevelinfo4ProtoArray : global::ProtoBuf.IExtensible {
     set { _lastUpdateTime = value; }
   }
 
+  [global::ProtoBuf.ProtoMember(2, Name=@"ttransformerLevelinfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<TtransformerLevelinfo4Proto> ttransformerLevelinfoItems {
     get { return _ttransformerLevelinfoItems; }
   }

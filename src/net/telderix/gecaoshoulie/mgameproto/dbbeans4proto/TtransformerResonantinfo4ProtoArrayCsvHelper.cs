@@ -38,6 +38,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
         }
 
         private readonly global::System.Collections.Generic.List<TtransformerResonantinfo4Proto> _ttransformerResonantinfoItems = new global::System.Collections.Generic.List<TtransformerResonantinfo4Proto>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"ttransformerResonantinfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<TtransformerResonantinfo4Proto> ttransformerResonantinfoItems
         {
             get { return _ttransformerResonantinfoItems; }
@@ -382,7 +383,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
             FileInfo fileInfo = new FileInfo(savePath);
             string fullName = fileInfo.FullName;
             BLDebug.LogWarning("saveProtobufBytes==" + fileInfo.Name + "|元素个数：" + tcpa.ttransformerResonantinfoItems.Count.ToString() + savePath + "|" + fullName);
-            byte[] data = tcpa.ProtoBufToBytes<TtransformerResonantinfo4ProtoArray>();
+            byte[] data = ProtoBufUtil.ProtoBufToBytes<TtransformerResonantinfo4ProtoArray>(tcpa);
             FileUtil.WriteAllBytes(savePath, data);
         }
 

@@ -38,6 +38,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
         }
 
         private readonly global::System.Collections.Generic.List<TtransformerSkilltriggerinfo4Proto> _ttransformerSkilltriggerinfoItems = new global::System.Collections.Generic.List<TtransformerSkilltriggerinfo4Proto>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"ttransformerSkilltriggerinfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<TtransformerSkilltriggerinfo4Proto> ttransformerSkilltriggerinfoItems
         {
             get { return _ttransformerSkilltriggerinfoItems; }
@@ -456,7 +457,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
             FileInfo fileInfo = new FileInfo(savePath);
             string fullName = fileInfo.FullName;
             BLDebug.LogWarning("saveProtobufBytes==" + fileInfo.Name + "|元素个数：" + tcpa.ttransformerSkilltriggerinfoItems.Count.ToString() + savePath + "|" + fullName);
-            byte[] data = tcpa.ProtoBufToBytes<TtransformerSkilltriggerinfo4ProtoArray>();
+            byte[] data = ProtoBufUtil.ProtoBufToBytes<TtransformerSkilltriggerinfo4ProtoArray>(tcpa);
             FileUtil.WriteAllBytes(savePath, data);
         }
 

@@ -25,6 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// Readonly and created up front, so the list is never null. Only its contents change.
 		/// </summary>
 		private readonly List<TuiComponentcommon4Proto> _tuiComponentcommonItems = new List<TuiComponentcommon4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"tuiComponentcommonItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TuiComponentcommon4Proto> tuiComponentcommonItems
 		{
 			get { return _tuiComponentcommonItems; }

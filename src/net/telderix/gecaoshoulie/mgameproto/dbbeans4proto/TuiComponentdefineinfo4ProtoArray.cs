@@ -26,6 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// change.
 		/// </summary>
 		private readonly List<TuiComponentdefineinfo4Proto> _tuiComponentdefineinfoItems = new List<TuiComponentdefineinfo4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"tuiComponentdefineinfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TuiComponentdefineinfo4Proto> tuiComponentdefineinfoItems
 		{
 			get { return _tuiComponentdefineinfoItems; }

@@ -15,6 +15,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<TuiComponentdesc4Proto> _tuiComponentdescItems = new global::System.Collections.Generic.List<TuiComponentdesc4Proto>();
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::ProtoBuf.ProtoMember(2, Name=@"tuiComponentdescItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<TuiComponentdesc4Proto> tuiComponentdescItems
 		{
 			get { return _tuiComponentdescItems; }

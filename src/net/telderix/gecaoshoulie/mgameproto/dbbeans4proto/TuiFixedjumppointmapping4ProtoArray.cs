@@ -15,6 +15,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<TuiFixedjumppointmapping4Proto> _tuiFixedjumppointmappingItems = new global::System.Collections.Generic.List<TuiFixedjumppointmapping4Proto>();
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::ProtoBuf.ProtoMember(2, Name=@"tuiFixedjumppointmappingItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<TuiFixedjumppointmapping4Proto> tuiFixedjumppointmappingItems
 		{
 			get { return _tuiFixedjumppointmappingItems; }

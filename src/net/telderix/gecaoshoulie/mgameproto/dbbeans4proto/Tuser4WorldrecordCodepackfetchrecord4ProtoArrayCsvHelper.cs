@@ -95,6 +95,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// rather than replace it.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<Tuser4WorldrecordCodepackfetchrecord4Proto> _tuser4WorldrecordCodepackfetchrecordItems = new global::System.Collections.Generic.List<Tuser4WorldrecordCodepackfetchrecord4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"tuser4WorldrecordCodepackfetchrecordItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<Tuser4WorldrecordCodepackfetchrecord4Proto> tuser4WorldrecordCodepackfetchrecordItems
 		{
 			get { return _tuser4WorldrecordCodepackfetchrecordItems; }

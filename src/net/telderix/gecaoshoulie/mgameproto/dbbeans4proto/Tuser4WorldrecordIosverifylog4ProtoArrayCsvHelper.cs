@@ -1,4 +1,3 @@
-using net.telderix.common.dataloader;
 using net.telderix.common.util;
 using ProtoBuf;
 using System;

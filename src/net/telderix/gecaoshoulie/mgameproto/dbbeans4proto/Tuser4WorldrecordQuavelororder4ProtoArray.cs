@@ -28,6 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// add to it rather than assigning a new one.
 		/// </summary>
 		private readonly List<Tuser4WorldrecordQuavelororder4Proto> _tuser4WorldrecordQuavelororderItems = new List<Tuser4WorldrecordQuavelororder4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"tuser4WorldrecordQuavelororderItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<Tuser4WorldrecordQuavelororder4Proto> tuser4WorldrecordQuavelororderItems
 		{
 			get { return _tuser4WorldrecordQuavelororderItems;}

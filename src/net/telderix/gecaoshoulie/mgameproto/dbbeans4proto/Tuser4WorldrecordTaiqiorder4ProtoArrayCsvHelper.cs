@@ -3,7 +3,6 @@ using System.ComponentModel;
 using ProtoBuf;
 using System.Collections.Generic;
 using net.telderix.common.util;
-using net.telderix.common.net;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
 	[System.Serializable, ProtoContract(Name = @"Tuser4WorldrecordTaiqiorder4Proto")]
@@ -200,6 +199,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _lastUpdateTime = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(2, Name=@"tuser4WorldrecordTaiqiorderItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<Tuser4WorldrecordTaiqiorder4Proto> tuser4WorldrecordTaiqiorderItems {
 			get { return _tuser4WorldrecordTaiqiorderItems; }
 		}

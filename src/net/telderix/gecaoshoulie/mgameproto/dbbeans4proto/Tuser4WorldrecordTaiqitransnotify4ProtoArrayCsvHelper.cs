@@ -3,7 +3,6 @@ using System.ComponentModel;
 using ProtoBuf;
 using System.Collections.Generic;
 using net.telderix.common.util;
-using net.telderix.common.net;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
 	[System.Serializable, ProtoContract(Name = @"Tuser4WorldrecordTaiqitransnotify4Proto")]
@@ -286,6 +285,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _lastUpdateTime = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(2, Name=@"tuser4WorldrecordTaiqitransnotifyItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<Tuser4WorldrecordTaiqitransnotify4Proto> tuser4WorldrecordTaiqitransnotifyItems {
 			get { return _tuser4WorldrecordTaiqitransnotifyItems; }
 		}

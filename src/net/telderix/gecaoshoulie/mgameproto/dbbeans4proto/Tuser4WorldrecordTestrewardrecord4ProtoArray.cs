@@ -175,6 +175,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// changed in place.
         /// </summary>
         private readonly List<Tuser4WorldrecordTestrewardrecord4Proto> _tuser4WorldrecordTestrewardrecordItems = new List<Tuser4WorldrecordTestrewardrecord4Proto>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"tuser4WorldrecordTestrewardrecordItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<Tuser4WorldrecordTestrewardrecord4Proto> tuser4WorldrecordTestrewardrecordItems
         {
             get { return _tuser4WorldrecordTestrewardrecordItems; }

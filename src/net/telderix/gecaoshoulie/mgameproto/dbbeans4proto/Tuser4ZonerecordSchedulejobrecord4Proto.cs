@@ -8,13 +8,10 @@
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
   using System;
   using System.Collections.Generic;
-  using net.telderix.common.configs4protobuf;
   using global::ProtoBuf;
   using System.ComponentModel;
   using UnityEngine;
   using net.telderix.common.util;
-  using net.telderix.comm.util;
-  using net.telderix.mmorpg.comm.util;
   
   
   

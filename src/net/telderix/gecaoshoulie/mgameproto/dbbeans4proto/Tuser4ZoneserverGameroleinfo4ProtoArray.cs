@@ -32,6 +32,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// don't swap it.
 		/// </summary>
 		private readonly List<Tuser4ZoneserverGameroleinfo4Proto> _tuser4ZoneserverGameroleinfoItems = new List<Tuser4ZoneserverGameroleinfo4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"tuser4ZoneserverGameroleinfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<Tuser4ZoneserverGameroleinfo4Proto> tuser4ZoneserverGameroleinfoItems
 		{
 			get { return _tuser4ZoneserverGameroleinfoItems; }

@@ -1,7 +1,6 @@
 using System ;
 using System.Collections.Generic ;
 using System.IO ;
-using DBBeans ;
 using ProtoBuf ;
 using ProtoBuf.Meta ;
 using UnityEngine ;

@@ -2,7 +2,6 @@ using System ;
 using System.Collections.Generic ;
 using System.ComponentModel ;
 using System.IO ;
-using DBBeans ;
 using ProtoBuf ;
 using ProtoBuf.Meta ;
 using UnityEngine ;
@@ -372,6 +371,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// Read-only and never null. Callers add to this list instead of replacing it.
     /// </summary>
     private readonly global::System.Collections.Generic.List<TuserPwdinfo4Proto> _tuserPwdinfoItems = new global::System.Collections.Generic.List<TuserPwdinfo4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"tuserPwdinfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TuserPwdinfo4Proto> tuserPwdinfoItems
     {
       get { return _tuserPwdinfoItems; }

@@ -5,7 +5,6 @@ using System.IO;
 using LitJson;
 using System.Collections.Generic;
 using System.Linq;
-using net.telderix.gecaoshoulie.mygame4.ui.models;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

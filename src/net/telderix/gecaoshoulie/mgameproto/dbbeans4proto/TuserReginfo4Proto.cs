@@ -1,7 +1,6 @@
 using System ;
 using System.Collections.Generic ;
 using System.ComponentModel ;
-using DBBeans ;
 using ProtoBuf ;
 using ProtoBuf.Meta ;
 using UnityEngine ;
@@ -148,6 +147,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// Read-only and never null. Callers add to this list instead of replacing it.
     /// </summary>
     private readonly global::System.Collections.Generic.List<TuserReginfo4Proto> _tuserReginfoItems = new global::System.Collections.Generic.List<TuserReginfo4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"tuserReginfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TuserReginfo4Proto> tuserReginfoItems
     {
       get { return _tuserReginfoItems; }

@@ -7,8 +7,6 @@ using ProtoBuf;
 using System;
 using System.Collections.Generic;  
 using net.telderix.common.util;  
-using net.telderix.common.csv; 
-using net.telderix.common.csv.generatefile; 
 using UnityEngine; 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

@@ -8,8 +8,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using net.telderix.common.util;
-using net.telderix.common.csv;
-using net.telderix.common.csv.generatefile; 
 using System.Linq;
 using UnityEngine;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {

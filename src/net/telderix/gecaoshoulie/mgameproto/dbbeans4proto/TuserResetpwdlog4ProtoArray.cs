@@ -33,6 +33,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /**
          *  结果集  TuserResetpwdlogItems getter/setter
          */
+        [global::ProtoBuf.ProtoMember(2, Name=@"tuserResetpwdlogItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TuserResetpwdlog4Proto> tuserResetpwdlogItems
         {
             get { return _tuserResetpwdlogItems; }

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using UnityEngine;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.mgameproto.common.dto;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 using ProtoBuf;
 
@@ -42,6 +41,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		//TuserTaiqiuser4Protoの要素リスト
+		[global::ProtoBuf.ProtoMember(2, Name=@"tuserTaiqiuserItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TuserTaiqiuser4Proto> tuserTaiqiuserItems
 		{
 			// Returns the live list, so callers that add or remove items change the cached table

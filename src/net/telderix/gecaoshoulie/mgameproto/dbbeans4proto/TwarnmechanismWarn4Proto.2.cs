@@ -6,8 +6,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	using System.Collections.Generic;
 	using net.telderix.common.util;
 	using UnityEngine;
-	using BLDebug = net.telderix.gecaoshoulie.common.util.BLDebug;
-	using BLToast = net.telderix.common.util.BLToast;
 	using Debug = UnityEngine.Debug;
 	using Random = UnityEngine.Random;
 	using System.ComponentModel;
@@ -46,6 +44,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		private readonly List<TwarnmechanismWarn4Proto> _twarnmechanismWarnItems = new List<TwarnmechanismWarn4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"twarnmechanismWarnItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TwarnmechanismWarn4Proto> twarnmechanismWarnItems
 		{
 			get { return _twarnmechanismWarnItems; }

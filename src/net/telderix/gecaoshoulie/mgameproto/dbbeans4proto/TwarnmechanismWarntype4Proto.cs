@@ -6,8 +6,6 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	using System.Collections.Generic;
 	using net.telderix.common.util;
 	using UnityEngine;
-	using BLDebug = net.telderix.gecaoshoulie.common.util.BLDebug;
-	using BLToast = net.telderix.common.util.BLToast;
 	using Debug = UnityEngine.Debug;
 	using Random = UnityEngine.Random;
 	using System.ComponentModel;
@@ -133,6 +131,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		private readonly List<TwarnmechanismWarntype4Proto> _twarnmechanismWarntypeItems = new List<TwarnmechanismWarntype4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"twarnmechanismWarntypeItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TwarnmechanismWarntype4Proto> twarnmechanismWarntypeItems
 		{
 			get { return _twarnmechanismWarntypeItems; }

@@ -167,6 +167,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _lastUpdateTime = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(2, Name=@"twebadminActivitiesscheduleItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminActivitiesschedule4Proto> twebadminActivitiesscheduleItems
 		{
 			get { return _twebadminActivitiesscheduleItems; }

@@ -35,6 +35,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			get { return _lastUpdatedTime; }
 			set { _lastUpdatedTime = value; }
 		}
+		[global::ProtoBuf.ProtoMember(2, Name=@"twebadminFullupdateversioncontrolItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TwebadminFullupdateversioncontrol4Proto> twebadminFullupdateversioncontrolItems
 		{
 			get { return _twebadminFullupdateversioncontrolItems; }

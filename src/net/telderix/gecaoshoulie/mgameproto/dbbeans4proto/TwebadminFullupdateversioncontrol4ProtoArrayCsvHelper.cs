@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 using net.telderix.common.util;
-using net.telderix.common.data.json;
 using ICSharpCode.SharpZipLib.Zip;
-using net.telderix.common.bean;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 	/// <summary>

@@ -4,7 +4,6 @@ using ProtoBuf;
 using System.ComponentModel;
 using net.telderix.common.util;
 using System.IO;
-using net.telderix.common.config;
 using UnityEngine;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
@@ -124,6 +123,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// The list is created once and never replaced, and callers add to this same instance.
         /// </summary>
         private readonly List<TwebadminGamezonehaltcontrol4Proto> _twebadminGamezonehaltcontrolItems = new List<TwebadminGamezonehaltcontrol4Proto>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"twebadminGamezonehaltcontrolItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TwebadminGamezonehaltcontrol4Proto> twebadminGamezonehaltcontrolItems
         {// 每一项
             get { return _twebadminGamezonehaltcontrolItems; }

@@ -101,6 +101,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// has no ProtoMember attribute, so it is not written to the encoded array.
         /// </summary>
         private readonly List<TwebadminMidresult4Proto> _twebadminMidresultItems = new List<TwebadminMidresult4Proto>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"twebadminMidresultItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TwebadminMidresult4Proto> twebadminMidresultItems
         {// 每一项
             get { return _twebadminMidresultItems; }

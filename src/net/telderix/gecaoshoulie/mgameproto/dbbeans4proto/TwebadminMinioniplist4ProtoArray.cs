@@ -28,6 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// and never replace it. It carries no ProtoMember attribute in this file.
 		/// </summary>
 		private readonly List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminMinioniplist4Proto> _twebadminMinioniplistItems = new List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminMinioniplist4Proto> { };
+		[global::ProtoBuf.ProtoMember(2, Name=@"twebadminMinioniplistItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminMinioniplist4Proto> twebadminMinioniplistItems { get { return _twebadminMinioniplistItems; } }
   
 		private long _lastUpdatedTime;

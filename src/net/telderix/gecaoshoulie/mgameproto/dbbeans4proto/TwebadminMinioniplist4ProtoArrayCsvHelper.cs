@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.common;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto

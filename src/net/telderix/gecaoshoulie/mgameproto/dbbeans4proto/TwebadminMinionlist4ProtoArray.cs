@@ -28,6 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// attribute in this file.
 		/// </summary>
 		private readonly List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminMinionlist4Proto> _twebadminMinionlistItems = new List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminMinionlist4Proto> { };
+		[global::ProtoBuf.ProtoMember(2, Name=@"twebadminMinionlistItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminMinionlist4Proto> twebadminMinionlistItems { get { return _twebadminMinionlistItems; } }
   
 		private long _lastUpdatedTime;

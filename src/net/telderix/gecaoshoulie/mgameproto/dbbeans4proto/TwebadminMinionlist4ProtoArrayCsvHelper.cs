@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.common;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
-using net.telderix.gecaoshoulie.csvcache;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

@@ -104,6 +104,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        [global::ProtoBuf.ProtoMember(2, Name=@"twebadminPrivilegemanageItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TwebadminPrivilegemanage4Proto> twebadminPrivilegemanageItems
         {
             get { return _twebadminPrivilegemanageItems; }

@@ -116,6 +116,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        [global::ProtoBuf.ProtoMember(2, Name=@"twebadminRecommandserverqueueItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TwebadminRecommandserverqueue4Proto> twebadminRecommandserverqueueItems
         {
             get { return _twebadminRecommandserverqueueItems; }

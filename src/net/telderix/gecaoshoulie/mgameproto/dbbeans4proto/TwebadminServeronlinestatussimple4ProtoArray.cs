@@ -14,12 +14,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
   public class TwebadminServeronlinestatussimple4Proto : IExtensible
   {
 
-    // optional int32 recordId = 188 [default = 0];
+    // optional int32 recordId = 1 [default = 0];
 	  private int _recordId;
       /// <summary>
       /// 记录唯一主键id<recordId><字段取值必填属性: 是(unique=y)|类型: 整型(int)|长度:11 >
       /// </summary>
-    [ProtoMember(188, IsRequired = false, Name=@"recordId", DataFormat = DataFormat.TrueEncoding)]
+    [ProtoMember(1, IsRequired = false, Name=@"recordId", DataFormat = DataFormat.TwosComplement)]
           
     [System.ComponentModel.DefaultValue(default(int))]
 	public int recordId
@@ -36,7 +36,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       /// <summary>
       /// 服务器ID<zoneId><字段取值必填属性: 是(unique=y)|类型: 整型(int)|长度:11 >
       /// </summary>
-        [ProtoMember(2, IsRequired = false, Name = @"zoneId", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(2, IsRequired = false, Name = @"zoneId", DataFormat = DataFormat.TwosComplement)]
 
         [System.ComponentModel.DefaultValue(default(int))]
         public int zoneId
@@ -68,7 +68,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       /// <summary>
       /// 大区<crossServerWarZone><字段取值必填属性: 否|类型: 整型(int)|长度:11 >
       /// </summary>
-        [ProtoMember(4, IsRequired = false, Name = @"crossServerWarZone", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(4, IsRequired = false, Name = @"crossServerWarZone", DataFormat = DataFormat.TwosComplement)]
 
         [System.ComponentModel.DefaultValue(default(int))]
         public int crossServerWarZone
@@ -82,7 +82,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       /// <summary>
       /// 当前在线人数<currentonlineplayercount><字段取值必填属性: 否|类型: 整型(int)|长度:11 >
       /// </summary>
-        [ProtoMember(5, IsRequired = false, Name = @"currentonlineplayercount", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(5, IsRequired = false, Name = @"currentonlineplayercount", DataFormat = DataFormat.TwosComplement)]
 
         [System.ComponentModel.DefaultValue(default(int))]
         public int currentonlineplayercount
@@ -96,7 +96,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       /// <summary>
       /// 当前注册人数<currenttotalregistplayercount><字段取值必填属性: 否|类型: 整型(int)|长度:11 >
       /// </summary>
-        [ProtoMember(6, IsRequired = false, Name = @"currenttotalregistplayercount", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(6, IsRequired = false, Name = @"currenttotalregistplayercount", DataFormat = DataFormat.TwosComplement)]
 
         [System.ComponentModel.DefaultValue(default(int))]
         public int currenttotalregistplayercount
@@ -110,7 +110,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 公共组的可见标志置为 支持客户端看见所有服，否则只有本服和存在账号组列表中的服才能看到<isPublicVisable><字段取值必填属性: 否|类型: 整型(int)|长度:11 >
         /// </summary>
-        [ProtoMember(7, IsRequired = false, Name = @"isPublicVisable", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(7, IsRequired = false, Name = @"isPublicVisable", DataFormat = DataFormat.TwosComplement)]
 
         [System.ComponentModel.DefaultValue(default(int))]
         public int isPublicVisable
@@ -124,7 +124,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       /// <summary>
       /// 推荐标志<isRecommend><字段取值必填属性: 否|类型: 整型(int)|长度:11 >
       /// </summary>
-        [ProtoMember(8, IsRequired = false, Name = @"isRecommend", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(8, IsRequired = false, Name = @"isRecommend", DataFormat = DataFormat.TwosComplement)]
 
         [System.ComponentModel.DefaultValue(default(int))]
         public int isRecommend
@@ -138,7 +138,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       /// <summary>
       /// 注册满人数标识<maxRegUserCount><字段取值必填属性: 否|类型: 整型(int)|长度:11 >
       /// </summary>
-        [ProtoMember(9, IsRequired = false, Name = @"maxRegUserCount", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(9, IsRequired = false, Name = @"maxRegUserCount", DataFormat = DataFormat.TwosComplement)]
 
         [System.ComponentModel.DefaultValue(default(int))]
         public int maxRegUserCount
@@ -152,7 +152,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       /// <summary>
       /// 服务器状态<zoneIconStatus><字段取值必填属性: 否|类型: 整型(int)|长度:11 >
       /// </summary>
-        [ProtoMember(10, IsRequired = false, Name = @"zoneIconStatus", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(10, IsRequired = false, Name = @"zoneIconStatus", DataFormat = DataFormat.TwosComplement)]
 
         [System.ComponentModel.DefaultValue(default(int))]
         public int zoneIconStatus
@@ -166,7 +166,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 爆满人数<hotLimitCount><字段取值必填属性: 是(unique=y)|类型: 整型(int)|长度:11 >
         /// </summary>
-        [ProtoMember(11, IsRequired = false, Name = @"hotLimitCount", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(11, IsRequired = false, Name = @"hotLimitCount", DataFormat = DataFormat.TwosComplement)]
 
         [System.ComponentModel.DefaultValue(default(int))]
         public int hotLimitCount
@@ -180,7 +180,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 拥挤阀值<fullLimitCount><字段取值必填属性: 是(unique=y)|类型: 整型(int)|长度:11 >
         /// </summary>
-        [ProtoMember(12, IsRequired = false, Name = @"fullLimitCount", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(12, IsRequired = false, Name = @"fullLimitCount", DataFormat = DataFormat.TwosComplement)]
 
         [System.ComponentModel.DefaultValue(default(int))]
         public int fullLimitCount
@@ -194,7 +194,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       /// <summary>
       /// 在线人数达到这个值后才能进入服务器<releaseFullCount><字段取值必填属性: 否|类型: 整型(int)|长度:11 >
       /// </summary>
-        [ProtoMember(13, IsRequired = false, Name = @"releaseFullCount", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(13, IsRequired = false, Name = @"releaseFullCount", DataFormat = DataFormat.TwosComplement)]
 
         [System.ComponentModel.DefaultValue(default(int))]
         public int releaseFullCount
@@ -264,7 +264,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       /// <summary>
       /// 添加时的时间<added_time_long><字段取值必填属性: 否|类型: 整形(long)|长度:20 >
       /// </summary>
-        [ProtoMember(189, IsRequired = false, Name = @"added_time_long", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(189, IsRequired = false, Name = @"added_time_long", DataFormat = DataFormat.TwosComplement)]
 
         [System.ComponentModel.DefaultValue(default(long))]
         public long added_time_long
@@ -279,7 +279,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       /// <summary>
       /// 上次更新时间<lastupdated_time_long><字段取值必填属性: 否|类型: 整形(long)|长度:20 >
       /// </summary>
-        [ProtoMember(190, IsRequired = false, Name = @"lastupdated_time_long", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(190, IsRequired = false, Name = @"lastupdated_time_long", DataFormat = DataFormat.TwosComplement)]
 
         [System.ComponentModel.DefaultValue(default(long))]
         public long lastupdated_time_long
@@ -293,7 +293,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       /// <summary>
       /// 是否可见<del_flag><字段取值必填属性: 否|类型: 整型(int)|长度:11 >
       /// </summary>
-        [ProtoMember(191, IsRequired = false, Name = @"del_flag", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(191, IsRequired = false, Name = @"del_flag", DataFormat = DataFormat.TwosComplement)]
 
         [System.ComponentModel.DefaultValue(default(int))]
         public int del_flag
@@ -330,7 +330,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
     // optional int64 lastUpdateTime = 1 [default = 0];
     private long _lastUpdateTime = default(long);
-    [ProtoMember(1, IsRequired = false, Name=@"lastUpdateTime", DataFormat = DataFormat.TrueEncoding)]
+    [ProtoMember(1, IsRequired = false, Name=@"lastUpdateTime", DataFormat = DataFormat.TwosComplement)]
     [System.ComponentModel.DefaultValue(default(long))]
     public long lastUpdateTime
     {
@@ -352,7 +352,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
     // optional int64 lastUpdatedTime = 8 [default = 0];
     private long _lastUpdatedTime = default(long);
-    [ProtoMember(8, IsRequired = false, Name=@"lastUpdatedTime", DataFormat = DataFormat.TrueEncoding)]
+    [ProtoMember(8, IsRequired = false, Name=@"lastUpdatedTime", DataFormat = DataFormat.TwosComplement)]
     [System.ComponentModel.DefaultValue(default(long))]
     public long lastUpdatedTime
     {
@@ -394,7 +394,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// Marked required, so the value is written even when it is 0, unlike the optional members
         /// whose default is omitted.
         /// </summary>
-        [ProtoMember(2, IsRequired = true, Name = @"totalCount", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(2, IsRequired = true, Name = @"totalCount", DataFormat = DataFormat.TwosComplement)]
         public int totalCount
         {
             get { return _totalCount; }
@@ -406,7 +406,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// Also required and always written, including 0.
         /// </summary>
-        [ProtoMember(3, IsRequired = true, Name = @"pageSize", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(3, IsRequired = true, Name = @"pageSize", DataFormat = DataFormat.TwosComplement)]
         public int pageSize
         {
             get { return _pageSize; }
@@ -418,7 +418,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// Also required and always written. Its numbering base is not set by this class.
         /// </summary>
-        [ProtoMember(4, IsRequired = true, Name = @"pageNo", DataFormat = DataFormat.TrueEncoding)]
+        [ProtoMember(4, IsRequired = true, Name = @"pageNo", DataFormat = DataFormat.TwosComplement)]
         public int pageNo
         {
             get { return _pageNo; }

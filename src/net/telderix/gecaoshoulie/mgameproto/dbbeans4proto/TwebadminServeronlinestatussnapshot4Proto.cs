@@ -98,6 +98,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// in place. GetList hands out this same instance.
     /// </summary>
     private readonly global::System.Collections.Generic.List<TwebadminServeronlinestatussnapshot4Proto> _twebadminServeronlinestatussnapshotItems = new global::System.Collections.Generic.List<TwebadminServeronlinestatussnapshot4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"twebadminServeronlinestatussnapshotItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TwebadminServeronlinestatussnapshot4Proto> twebadminServeronlinestatussnapshotItems
     {
       get { return _twebadminServeronlinestatussnapshotItems; }

@@ -144,6 +144,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// place rather than replaced.
     /// </summary>
     private readonly global::System.Collections.Generic.List<TwebadminStartupactivityschedule4Proto> _twebadminStartupactivityscheduleItems = new global::System.Collections.Generic.List<TwebadminStartupactivityschedule4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"twebadminStartupactivityscheduleItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TwebadminStartupactivityschedule4Proto> twebadminStartupactivityscheduleItems
     {
       get { return _twebadminStartupactivityscheduleItems; }

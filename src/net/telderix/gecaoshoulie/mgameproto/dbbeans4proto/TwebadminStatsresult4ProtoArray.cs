@@ -39,6 +39,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 表名：TWebAdmin(运营管理平台)_Statsresult(统计结果表管理)_All_Proto
         /// </summary>
+        [global::ProtoBuf.ProtoMember(2, Name=@"twebadminStatsresultItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TwebadminStatsresult4Proto> twebadminStatsresultItems
         {
             get { return _twebadminStatsresultItems; }

@@ -32,6 +32,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// Read-only, so the list instance never changes; callers add and remove entries in place.
         /// </summary>
         private readonly List<TwebadminTbannedrecord4Proto> _twebadminTbannedrecordItems = new List<TwebadminTbannedrecord4Proto>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"twebadminTbannedrecordItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TwebadminTbannedrecord4Proto> twebadminTbannedrecordItems
         {
             get { return _twebadminTbannedrecordItems; }

@@ -58,6 +58,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"twebadminUpdatenoticeItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TwebadminUpdatenotice4Proto> twebadminUpdatenoticeItems
         {
             get

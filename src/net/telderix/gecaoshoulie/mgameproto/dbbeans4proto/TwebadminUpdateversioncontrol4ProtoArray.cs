@@ -57,6 +57,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"twebadminUpdateversioncontrolItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TwebadminUpdateversioncontrol4Proto> twebadminUpdateversioncontrolItems
         {
             get

@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using net.telderix.common.util;
 using ProtoBuf;
-using TPCLoadCacheBase = net.telderix.common.dbbeans.TPCLoadCacheBase;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
 	/// <summary>

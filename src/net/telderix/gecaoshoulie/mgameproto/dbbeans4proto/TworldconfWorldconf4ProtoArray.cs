@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using net.telderix.common.util;
 using ProtoBuf;
-using TPCLoadCacheBase = net.telderix.common.dbbeans.TPCLoadCacheBase;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
     /// <summary>
@@ -26,6 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set;
     }
 
+    [global::ProtoBuf.ProtoMember(2, Name=@"tworldconfWorldconfItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TworldconfWorldconf4Proto> tworldconfWorldconfItems
     {
       get { return _tworldconfWorldconfItems; }

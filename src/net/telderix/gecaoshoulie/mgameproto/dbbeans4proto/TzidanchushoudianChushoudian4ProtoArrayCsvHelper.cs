@@ -5,9 +5,6 @@ using net.telderix.common.util;
 using ProtoBuf;
 using System;
 using System.IO;
-using net.telderix.common.csv;
-using net.telderix.common.mgr;
-using net.telderix.common.unity3d.startupmgr;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

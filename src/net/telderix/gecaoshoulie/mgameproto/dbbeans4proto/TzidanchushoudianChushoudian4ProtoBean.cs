@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using net.telderix.common.csv;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
@@ -31,6 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _lastUpdateTime = value; }	
 		}
 
+		[global::ProtoBuf.ProtoMember(2, Name=@"tzidanchushoudianChushoudianItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TzidanchushoudianChushoudian4Proto> tzidanchushoudianChushoudianItems
 		{
 			get { return _tzidanchushoudianChushoudianItems; }	

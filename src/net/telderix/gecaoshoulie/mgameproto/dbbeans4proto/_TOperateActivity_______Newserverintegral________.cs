@@ -3,9 +3,7 @@ using System;
 using System.IO;
 using System.ComponentModel;
 using net.telderix.common.util;
-using net.telderix.common.csvUtil;
 using System.Collections.Generic;
-using net.telderix.gecaoshoulie.client;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 

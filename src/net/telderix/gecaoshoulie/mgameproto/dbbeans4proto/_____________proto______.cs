@@ -123,6 +123,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
         /// Readonly and getter-only, so the list is never null and is filled in place.
         /// </summary>
         private readonly List<TrankedgameTrapbullet4Proto> _trankedgameTrapbulletItems = new List<TrankedgameTrapbullet4Proto>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"trankedgameTrapbulletItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TrankedgameTrapbullet4Proto> trankedgameTrapbulletItems
         {
             get { return _trankedgameTrapbulletItems; }

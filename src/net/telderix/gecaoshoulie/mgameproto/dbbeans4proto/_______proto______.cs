@@ -219,6 +219,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
         /// replacing it.
         /// </summary>
         private readonly List<TrankedgameTransportunit4Proto> _trankedgameTransportunitItems = new List<TrankedgameTransportunit4Proto>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"trankedgameTransportunitItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TrankedgameTransportunit4Proto> trankedgameTransportunitItems
         {
             get { return _trankedgameTransportunitItems; }

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using ProtoBuf;
 using net.telderix.common;
-using net.telderix.common.bean;
-using net.telderix.common.csv;
 using net.telderix.common.util;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 using UnityEngine;

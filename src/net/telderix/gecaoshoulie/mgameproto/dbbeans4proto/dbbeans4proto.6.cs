@@ -6,7 +6,6 @@ using UnityEngine;
 using System.IO;
 
 using net.telderix.common.util;
-using net.telderix.gecaoshoulie.util;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {

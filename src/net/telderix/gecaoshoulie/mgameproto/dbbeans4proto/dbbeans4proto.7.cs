@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using net.telderix.common.util;
 using UnityEngine;
 using System.IO;
-using Core;
-using csv;
 using net.telderix.gecaoshoulie.mgameproto;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto 

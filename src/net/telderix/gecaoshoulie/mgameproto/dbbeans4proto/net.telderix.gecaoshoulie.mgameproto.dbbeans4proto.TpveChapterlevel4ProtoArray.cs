@@ -30,6 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// every holder of the array sees the change.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<TpveChapterlevel4Proto> _tpveChapterlevelItems = new global::System.Collections.Generic.List<TpveChapterlevel4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"tpveChapterlevelItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<TpveChapterlevel4Proto> tpveChapterlevelItems
 		{
 			get { return _tpveChapterlevelItems; }
@@ -483,6 +484,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// Same rule as the chapter list: one shared list mutated in place.
 		/// </summary>
 		private readonly global::System.Collections.Generic.List<TpveGatelevel4Proto> _tpveGatelevelItems = new global::System.Collections.Generic.List<TpveGatelevel4Proto>();
+		[global::ProtoBuf.ProtoMember(2, Name=@"tpveGatelevelItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<TpveGatelevel4Proto> tpveGatelevelItems
 		{
 			get { return _tpveGatelevelItems; }

@@ -166,6 +166,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       set { _lastUpdateTime = value; }
     }
     private readonly List<TrankedgameTrapbulletgroup4Proto> _trankedgameTrapbulletgroupItems = new List<TrankedgameTrapbulletgroup4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"trankedgameTrapbulletgroupItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public List<TrankedgameTrapbulletgroup4Proto> trankedgameTrapbulletgroupItems
     {
       get { return _trankedgameTrapbulletgroupItems; }
