@@ -31,6 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		private long _lastupdated_time_long;
 		private int _del_flag;
 		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"conditionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int conditionId
 		{
 			get { return _conditionId; }
@@ -481,6 +482,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		private long _lastupdated_time_long;
 		private int _del_flag;
 		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"activityTypeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int activityTypeId
 		{
 			get { return _activityTypeId; }

@@ -51,6 +51,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
         
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"actionSeq", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int actionSeq
         {
             get

@@ -99,6 +99,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
 
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"itembagId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int itembagId
 		{
             get { return _itembagId; }

@@ -60,6 +60,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private int _del_flag;
 		private global::ProtoBuf.IExtension extensionObject;
 		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"recruitId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int recruitId
 		{
 			get { return _recruitId; }

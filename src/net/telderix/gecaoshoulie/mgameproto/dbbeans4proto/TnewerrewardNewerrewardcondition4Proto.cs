@@ -28,6 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		///条件id
 		/// </summary>
 		/// <param name="conditionId"></param>
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"conditionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int conditionId {
 		
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -19,6 +19,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 		private global::ProtoBuf.IExtension extensionObject;
 
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"activeTypeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int activeTypeId {
 			get { return _activeTypeId; }
 			set { _activeTypeId = value; }

@@ -25,6 +25,7 @@ public class ToperateactivityItemsendlimit4Proto : global::ProtoBuf.IExtensible
 			public ToperateactivityItemsendlimit4Proto() {}
 	
 	
+	[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	public int itemId {
 		get {
 			return _itemId;

@@ -23,6 +23,7 @@ public class ToperateactivityMouthcard4Proto : global::ProtoBuf.IExtensible
 			public ToperateactivityMouthcard4Proto() {}
 	
 	
+	[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"cardType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	public int cardType {
 		get {
 			return _cardType;

@@ -19,6 +19,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		  return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
 	  }
     private int _rechargeId = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"rechargeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int rechargeId {
       get { return _rechargeId; }
       set { _rechargeId = value; }

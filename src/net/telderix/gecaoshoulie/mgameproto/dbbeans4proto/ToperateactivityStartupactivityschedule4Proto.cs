@@ -15,6 +15,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		  return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); 
 	  }
     private int _activitySeq = default(int);
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"activitySeq", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int activitySeq {
       get { return _activitySeq; }
       set { _activitySeq = value; }

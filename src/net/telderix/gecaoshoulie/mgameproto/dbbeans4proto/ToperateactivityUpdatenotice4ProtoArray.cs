@@ -30,6 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set => _lastUpdateTime = value;
         }
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"toperateactivityUpdatenoticeItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public System.Collections.Generic.List<ToperateactivityUpdatenotice4Proto> toperateactivityUpdatenoticeItems => _toperateactivityUpdatenoticeItems;
 
         /// <summary>

@@ -52,6 +52,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
         #endregion
 
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"dataNotifyTypeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int dataNotifyTypeId
         {
             get { return this._dataNotifyTypeId; }

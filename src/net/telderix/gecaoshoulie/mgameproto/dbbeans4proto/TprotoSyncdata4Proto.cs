@@ -24,6 +24,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			get { return _added_time_long; }
 			set { _added_time_long = value; }
 		}
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"syncCmdId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int syncCmdId
 		{
 			get { return _syncCmdId; }

@@ -119,6 +119,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// </summary>
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"levelId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int levelId {
 			get { return _levelId; }
 			set { _levelId = value; }

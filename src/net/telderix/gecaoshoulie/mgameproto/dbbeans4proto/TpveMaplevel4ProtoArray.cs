@@ -31,6 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// The list is created once and has no setter, so callers fill or clear this same instance
 		/// rather than replacing it.
 		/// </summary>
+		[global::ProtoBuf.ProtoMember(2, Name=@"tpveMaplevelItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TpveMaplevel4Proto> tpveMaplevelItems => _tpveMaplevelItems;
 
 		[ProtoMember(8, IsRequired = false, Name = @"lastUpdatedTime", DataFormat = DataFormat.TwosComplement)]

@@ -41,6 +41,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"requestId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int requestId {
 			get { return _requestId; }
 			set { _requestId = value; }

@@ -31,6 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// Created once with no setter, so callers fill or clear this instance rather than
 		/// replacing it.
 		/// </summary>
+		[global::ProtoBuf.ProtoMember(2, Name=@"tpveStarrequstItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TpveStarrequst4Proto> tpveStarrequstItems => _tpveStarrequstItems;
 
 		[ProtoMember(8, IsRequired = false, Name = @"lastUpdatedTime", DataFormat = DataFormat.TwosComplement)]

@@ -40,6 +40,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private long _lastupdated_time_long = default(long);
         private int _del_flag = default(int);
 
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"garrisonCheckpointId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int garrisonCheckpointId
         {
             get { return _garrisonCheckpointId; }

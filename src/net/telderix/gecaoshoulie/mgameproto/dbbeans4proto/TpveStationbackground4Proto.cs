@@ -19,6 +19,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private long _lastupdated_time_long;
         private int _del_flag;
 
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"pageId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int pageId
         {
             get { return _pageId; }

@@ -45,6 +45,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 this._lastUpdatedTime = value;
         }
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"tresLevelinfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TresLevelinfo4Proto> tresLevelinfoItems =>
             this._tresLevelinfoItems;
     }

@@ -30,6 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private long _lastupdated_time_long = 0L;
         private int _del_flag = 0;
 
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"serialNumber", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int serialNumber
         {
             get { return _serialNumber; }

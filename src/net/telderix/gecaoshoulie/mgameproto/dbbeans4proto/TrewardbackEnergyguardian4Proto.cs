@@ -14,6 +14,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
   public class TrewardbackEnergyguardian4Proto : global::ProtoBuf.IExtensible
   {
     private int _serialNumber;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"serialNumber", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int serialNumber
     {
       get { return _serialNumber; }

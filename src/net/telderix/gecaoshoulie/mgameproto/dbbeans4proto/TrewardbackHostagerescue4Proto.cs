@@ -72,6 +72,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
         
         //序列编号
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"serialNumber", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int serialNumber
         {
             // The helper indexes rows by this value and reserves -1000 for the default row.

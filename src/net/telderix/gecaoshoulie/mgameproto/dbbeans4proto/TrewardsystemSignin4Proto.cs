@@ -14,6 +14,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public TrewardsystemSignin4Proto() {}
 
 		private int _day;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"day", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int day
 		{
 			get { return _day; }

@@ -51,6 +51,7 @@ public class TrobotBattlecontrol4Proto : global::ProtoBuf.IExtensible
 			{ return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 
+			[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 			public int id
 			{
 				get { return _id; }

@@ -34,9 +34,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			}
 		}
 		/// <summary>
-		/// The list is readonly and has no setter, so callers change its contents in place. It
-		/// carries no ProtoMember attribute.
+		/// The list is readonly and has no setter, so callers change its contents in place.
 		/// </summary>
+		[global::ProtoBuf.ProtoMember(2, Name=@"troleadvancedForgeItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<TroleadvancedForge4Proto> troleadvancedForgeItems
 		{
 			get

@@ -28,6 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private long _lastupdated_time_long;
 		private int _del_flag;
 		private IExtension extensionObject;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"morionTypeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int morionTypeId
 		{
 			get

@@ -12,6 +12,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// fallback row.
     /// </summary>
     private int _copyTypeId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"copyTypeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int copyTypeId
     {
       get { return _copyTypeId; }

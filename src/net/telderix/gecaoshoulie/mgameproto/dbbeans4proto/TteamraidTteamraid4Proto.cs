@@ -8,6 +8,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     public TteamraidTteamraid4Proto() {}
     
     private int _unionId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"unionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int unionId {
       get { return _unionId; }
       set { _unionId = value; }

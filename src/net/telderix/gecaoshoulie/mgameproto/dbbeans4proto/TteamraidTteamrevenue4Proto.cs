@@ -8,6 +8,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     public TteamraidTteamrevenue4Proto() {}
     
     private int _incomeHierarchyId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"incomeHierarchyId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int incomeHierarchyId {
       get { return _incomeHierarchyId; }
       set { _incomeHierarchyId = value; }

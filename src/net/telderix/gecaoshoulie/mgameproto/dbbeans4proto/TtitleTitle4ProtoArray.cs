@@ -64,6 +64,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"titleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int titleId { get { return _titleId; } set { _titleId = value; } }
 
         /// <summary>

@@ -70,6 +70,7 @@ public class TtransformerLevelinfo4Proto : global::ProtoBuf.IExtensible {
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
   { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"levelId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   public int levelId {
     get { return _levelId;}
     set { _levelId = value; }

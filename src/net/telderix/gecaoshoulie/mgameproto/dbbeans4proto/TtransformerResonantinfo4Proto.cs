@@ -45,6 +45,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private int _del_flag;
 		private global::ProtoBuf.IExtension extensionObject;
 			
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"resonanceSeq", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int resonanceSeq
 		{
 			get { return _resonanceSeq; }

@@ -116,6 +116,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
     {
         public TtransformerSkilltriggerinfo4Proto() {}
         private int _id;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int id
         {
             get { return _id; }

@@ -18,6 +18,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public Tuser4WorldrecordCodepack4Proto() {}
 		
 		private int _codePackId;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"codePackId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int codePackId
 		{
 			get { return _codePackId; }

@@ -32,9 +32,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _lastUpdateTime = value; }
 		}
 		/// <summary>
-		/// Getter only and without ProtoMember, so the items are not serialized. The list is never
-		/// null and callers fill it in place.
+		/// Getter only. The list is never null and callers fill it in place.
 		/// </summary>
+		[global::ProtoBuf.ProtoMember(2, Name=@"tuser4WorldrecordQuavelorpaynotifyItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public List<Tuser4WorldrecordQuavelorpaynotify4Proto> tuser4WorldrecordQuavelorpaynotifyItems
 		{
 			get { return _tuser4WorldrecordQuavelorpaynotifyItems; }

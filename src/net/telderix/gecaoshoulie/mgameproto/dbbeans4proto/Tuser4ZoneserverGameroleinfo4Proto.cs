@@ -15,6 +15,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// The helper indexes and searches rows by this value; -1000 marks the default row.
 		/// </summary>
 		private int _gameRoleSeq;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"gameRoleSeq", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int gameRoleSeq
 		{
 			get { return _gameRoleSeq; }

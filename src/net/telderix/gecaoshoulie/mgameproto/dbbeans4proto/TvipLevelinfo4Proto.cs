@@ -21,6 +21,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// not on vipLevel. It is the only int property here without a DefaultValue attribute.
 		/// </summary>
 		private int _vipLevelId;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"vipLevelId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int vipLevelId //  flags long int id
 		{
 			get { return _vipLevelId; }

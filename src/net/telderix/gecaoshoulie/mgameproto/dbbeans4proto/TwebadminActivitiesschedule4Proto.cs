@@ -14,6 +14,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public TwebadminActivitiesschedule4Proto() {}
 		
 		private int _activitySeq;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"activitySeq", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int activitySeq
 		{
 			get { return _activitySeq; }

@@ -15,11 +15,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 
         /// <summary>
-        /// tableName and tableSql have no ProtoMember attribute, so protobuf-net leaves them out of
-        /// the encoded bytes. tableSql starts as an empty string, not null, matching its
+        /// tableSql has no ProtoMember attribute, so protobuf-net leaves it out of the encoded
+        /// bytes. tableSql starts as an empty string, not null, matching its
         /// DefaultValue.
         /// </summary>
         private string _tableName;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"tableName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string tableName
         {
             get { return _tableName; }
@@ -97,8 +98,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// The list is created once and never replaced, and callers add to this same instance. It
-        /// has no ProtoMember attribute, so it is not written to the encoded array.
+        /// The list is created once and never replaced, and callers add to this same instance.
         /// </summary>
         private readonly List<TwebadminMidresult4Proto> _twebadminMidresultItems = new List<TwebadminMidresult4Proto>();
         [global::ProtoBuf.ProtoMember(2, Name=@"twebadminMidresultItems", DataFormat = global::ProtoBuf.DataFormat.Default)]

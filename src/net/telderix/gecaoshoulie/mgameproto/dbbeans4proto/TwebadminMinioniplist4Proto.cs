@@ -11,11 +11,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     public partial class TwebadminMinioniplist4Proto : global::ProtoBuf.IExtensible
     {
         public TwebadminMinioniplist4Proto() { }
-        /// <summary>
-        /// Unlike the other fields, recordId carries no ProtoMember attribute in this file, so
-        /// nothing here maps it to a protobuf tag.
-        /// </summary>
         private int _recordId;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"recordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int recordId {
             get { return _recordId; }
             set { _recordId = value; }

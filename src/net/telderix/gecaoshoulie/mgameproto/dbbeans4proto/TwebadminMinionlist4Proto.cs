@@ -11,11 +11,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     public partial class TwebadminMinionlist4Proto : global::ProtoBuf.IExtensible
     {
         public TwebadminMinionlist4Proto() { }
-        /// <summary>
-        /// recordId has no ProtoMember attribute in this file. Tag 1 is also not used by any member
-        /// here.
-        /// </summary>
         private int _recordId;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"recordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int recordId {
             get { return _recordId; }
             set { _recordId = value; }

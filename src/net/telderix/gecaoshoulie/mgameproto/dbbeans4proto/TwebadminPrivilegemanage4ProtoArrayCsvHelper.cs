@@ -60,6 +60,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"user", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string user
         {
             get { return _user; }

@@ -75,6 +75,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"recordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int recordId
         {
             get { return _recordId; }

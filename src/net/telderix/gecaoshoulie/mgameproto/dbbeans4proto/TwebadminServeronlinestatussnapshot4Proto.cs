@@ -16,6 +16,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     public TwebadminServeronlinestatussnapshot4Proto() {}
     
     private int _recordId;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"recordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int recordId
 		{
 			get { return _recordId; }

@@ -20,6 +20,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 统计表名
         /// </summary>
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"tableName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string tableName
         {
             get { return _tableName; }

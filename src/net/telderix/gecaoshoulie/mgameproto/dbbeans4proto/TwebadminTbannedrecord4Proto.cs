@@ -21,6 +21,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// 序号
         /// </summary>
         [global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"bannedSeq", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int bannedSeq
         {
             get { return _bannedSeq; }

@@ -382,6 +382,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	{
 		
 		private int _gateId;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"gateId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int gateId
 		{
 			get { return _gateId; }
