@@ -3,6 +3,7 @@ using System.Collections;
 using System.Threading;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using Telderix.Common;
 
 namespace net.telderix.common
 {
@@ -55,6 +56,14 @@ namespace net.telderix.common
             {
                 yield return null;
             }
+
+            startStep = "config load";
+            ProtoBufConfigUtil.loadAllProtobufFilesByDbbeansConfig4Proto();
+            while (!ProtoBufConfigUtil.localConfigLoadDone)
+            {
+                yield return null;
+            }
+            ProtoBufConfigUtil.loadDbbeansConfigLocal(zoneId);
 
             EnterMainScene();
         }
