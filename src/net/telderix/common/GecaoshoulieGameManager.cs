@@ -1,9 +1,13 @@
 using AssetFrameWork;
 using System.Collections;
 using System.Threading;
+using Telderix.GameGuide;
+using Telderix.MainScene;
+using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Telderix.Common;
+using Telderix.Net;
 
 namespace net.telderix.common
 {
@@ -65,6 +69,9 @@ namespace net.telderix.common
             }
             ProtoBufConfigUtil.loadDbbeansConfigLocal(zoneId);
 
+            startStep = "server data sync";
+            GameRpcClient.syncServerData = new SyncServerData();
+
             EnterMainScene();
         }
 
@@ -73,6 +80,8 @@ namespace net.telderix.common
             startStep = "main scene";
             SceneManager.LoadScene("MainScene");
             BLDebug.unitySceneName = SceneManager.GetActiveScene().name;
+            GecaoMonoBehaviourSingleton4UnityGolbal<GameGuideManager>.Instance.StartGuide(TguideinfoGuideinfo4ProtoArrayCsvHelper.GetList());
+            MainSceneNpcManager.Instance.CreateNpcs(TbasetaskNpc4ProtoArrayCsvHelper.GetList());
         }
     }
 }
