@@ -61,6 +61,14 @@ namespace net.telderix.common
                 yield return null;
             }
 
+            startStep = "config load";
+            ProtoBufConfigUtil.loadAllProtobufFilesByDbbeansConfig4Proto();
+            while (!ProtoBufConfigUtil.localConfigLoadDone)
+            {
+                yield return null;
+            }
+            ProtoBufConfigUtil.loadDbbeansConfigLocal(zoneId);
+
             startStep = "server data sync";
             GameRpcClient.syncServerData = new SyncServerData();
 

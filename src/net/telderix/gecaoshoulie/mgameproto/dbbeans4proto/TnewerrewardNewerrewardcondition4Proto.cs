@@ -1,7 +1,5 @@
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
-	using MarsECS;
-	using MarsUtil = net.telderix.common.util.Util;
 	using System;
 	using ProtoBuf;
 	using System.ComponentModel;
@@ -30,6 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		///条件id
 		/// </summary>
 		/// <param name="conditionId"></param>
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"conditionId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int conditionId {
 		
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-using net.telderix.common.bean;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 	/// <summary>
@@ -26,6 +25,7 @@ public class ToperateactivityItemsendlimit4Proto : global::ProtoBuf.IExtensible
 			public ToperateactivityItemsendlimit4Proto() {}
 	
 	
+	[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	public int itemId {
 		get {
 			return _itemId;

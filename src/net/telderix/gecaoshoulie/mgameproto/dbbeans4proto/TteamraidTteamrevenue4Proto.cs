@@ -8,6 +8,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     public TteamraidTteamrevenue4Proto() {}
     
     private int _incomeHierarchyId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"incomeHierarchyId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int incomeHierarchyId {
       get { return _incomeHierarchyId; }
       set { _incomeHierarchyId = value; }
@@ -96,7 +97,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// appends rows.
     /// </summary>
     private readonly global::System.Collections.Generic.List<TteamraidTteamrevenue4Proto> _tteamraidTteamrevenueItems = new global::System.Collections.Generic.List<TteamraidTteamrevenue4Proto>();
-    [global::ProtoBuf.ProtoMember(8, Name=@"tteamraidTteamrevenueItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(2, Name=@"tteamraidTteamrevenueItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TteamraidTteamrevenue4Proto> tteamraidTteamrevenueItems {
       get { return _tteamraidTteamrevenueItems; }
     }

@@ -1,7 +1,6 @@
 using System ;
 using System.Collections.Generic ;
 using System.ComponentModel ;
-using DBBeans ;
 using ProtoBuf ;
 using ProtoBuf.Meta ;
 using UnityEngine ;
@@ -16,6 +15,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     public TuserReginfo4Proto() {}
 
     private int _userid;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"userid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int userid
     {
       get { return _userid; }
@@ -148,6 +148,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// Read-only and never null. Callers add to this list instead of replacing it.
     /// </summary>
     private readonly global::System.Collections.Generic.List<TuserReginfo4Proto> _tuserReginfoItems = new global::System.Collections.Generic.List<TuserReginfo4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"tuserReginfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TuserReginfo4Proto> tuserReginfoItems
     {
       get { return _tuserReginfoItems; }
