@@ -2,7 +2,6 @@ namespace AssetFrameWork
 {
     using net.telderix.common;
     using Telderix.UI;
-    using UnityEngine;
     using UnityEngine.UI;
 
     /// <summary>
@@ -12,40 +11,13 @@ namespace AssetFrameWork
     {
         protected override void InitUI()
         {
-            Button button = new GameObject("ConfirmButton").AddComponent<Button>();
-            button.transform.SetParent(tran);
-            button.onClick.AddListener(OnButtonClicked);
+            MonoExt.AppendClick(tran.GetChildComponent<Button>("ConfirmButton"), OnButtonClicked);
         }
 
         private void OnButtonClicked()
         {
             GecaoMonoBehaviourSingleton4UnityGolbal<AssetVersionManager>.Instance.isConfirmUpdate = true;
             Close();
-        }
-
-        protected override void OnOpened()
-        {
-
-        }
-
-        protected override void OnClosed()
-        {
-
-        }
-
-        protected override UIWindow SetInnerContent(object data)
-        {
-            return this;
-        }
-
-        public override void RefreshContent()
-        {
-
-        }
-
-        public override void ClearContent()
-        {
-
         }
     }
 }

@@ -244,6 +244,8 @@ namespace Telderix.UI
 			{ "Toast", new[] {
 				Node("Template", typeof(CanvasGroup), typeof(UiAudioTip), typeof(ToastTipItem)),
 				Node("Template/TipText", typeof(CaltariaTextExt)) } },
+			{ "UpdateVersionDialog", new[] { Node("ConfirmButton", typeof(Button)) } },
+			{ "UpdateFailDialog", new[] { Node("RetryButton", typeof(Button)) } },
 			{ "ItemTipsWindow", new[] {
 				Node("Tips"),
 				Node("Tips/Name", typeof(Text)),

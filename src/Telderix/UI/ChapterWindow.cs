@@ -5,34 +5,5 @@ namespace Telderix.UI
 	/// </summary>
 	public class ChapterWindow : UIWindow
 	{
-		protected override void InitUI()
-		{
-
-		}
-
-		protected override void OnOpened()
-		{
-
-		}
-
-		protected override void OnClosed()
-		{
-
-		}
-
-		protected override UIWindow SetInnerContent(object data)
-		{
-			return this;
-		}
-
-		public override void RefreshContent()
-		{
-
-		}
-
-		public override void ClearContent()
-		{
-
-		}
 	}
 }

@@ -12,7 +12,6 @@ using Xunit;
 
 namespace Game.Tests.Startup
 {
-    [Collection("Startup")]
     public class ContentUpdateTests
     {
         static AssetVersionManager StartCheck()
@@ -35,7 +34,6 @@ namespace Game.Tests.Startup
                 // A partial archive from an earlier run is completed with a Range request.
                 byte[] zip101 = File.ReadAllBytes(Path.Combine(env.served, "update/101.zip"));
                 File.WriteAllBytes(env.assetDir + "101.zip", zip101.Take(20).ToArray());
-                EngineLoop.realTime = true;
 
                 AssetVersionManager avm = StartCheck();
                 EngineLoop.RunUntil(() => GameObject.Find("ConfirmButton") != null, 300);
@@ -70,7 +68,6 @@ namespace Game.Tests.Startup
                 byte[] broken = (byte[])good.Clone();
                 broken[broken.Length / 2] ^= 0xFF;
                 File.WriteAllBytes(zipPath, broken);
-                EngineLoop.realTime = true;
 
                 AssetVersionManager avm = StartCheck();
                 EngineLoop.RunUntil(() => GameObject.Find("ConfirmButton") != null, 300);
@@ -141,9 +138,11 @@ namespace Game.Tests.Startup
                 EngineLoop.Step();
                 Assert.True(SpinWait.SpinUntil(() => avm.tasks[0].percent > 0, 10000));
                 // More than 10 s of frames with no new bytes.
+                EngineLoop.realTime = false;
                 EngineLoop.RunUntil(() => false, (int)(11f / EngineLoop.frameStep));
                 release.Set();
-                EngineLoop.RunUntil(() => avm.downFaid, 600);
+                EngineLoop.realTime = true;
+                EngineLoop.RunUntil(() => avm.downFaid, 300);
                 serve.Wait(5000);
                 listener.Stop();
 

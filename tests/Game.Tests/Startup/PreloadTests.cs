@@ -10,7 +10,6 @@ using Xunit;
 
 namespace Game.Tests.Startup
 {
-    [Collection("Startup")]
     public class PreloadTests
     {
         class Host : MonoBehaviour { }

@@ -12,7 +12,7 @@ namespace Game.Tests.Startup
 {
     /// <summary>
     /// Temp folders for the data paths and the served content, the settings pointed at them, and the
-    /// asset-server stand-in on a free 127.0.0.1 port. Engine frames start afresh.
+    /// asset-server stand-in on a free 127.0.0.1 port. Engine frames start afresh, in real time.
     /// </summary>
     sealed class StartupEnv : IDisposable
     {
@@ -33,6 +33,8 @@ namespace Game.Tests.Startup
             Directory.CreateDirectory(assetDir);
             Directory.CreateDirectory(Path.Combine(streaming, "AssetBundle/AssetBundle_u5_en/Andriod"));
             EngineLoop.Reset();
+            // Frames keep pace with real time, as the downloads and requests do.
+            EngineLoop.realTime = true;
             if (withServer)
             {
                 server = AssetServer.Program.Create(served, Dir("uploads"), port);
@@ -83,6 +85,7 @@ namespace Game.Tests.Startup
 
         public void Dispose()
         {
+            EngineLoop.realTime = false;
             EngineLoop.Reset();
             if (server != null) server.StopAsync().Wait();
             try { Directory.Delete(root, true); } catch (IOException) { }
