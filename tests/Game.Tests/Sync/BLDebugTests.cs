@@ -6,7 +6,6 @@ using Xunit;
 
 namespace Game.Tests.Sync
 {
-    [Collection("Sync")]
     public class BLDebugTests
     {
         static string[] LogFiles(SyncEnv env)

@@ -9,7 +9,6 @@ using Xunit;
 
 namespace Game.Tests.Sync
 {
-    [Collection("Sync")]
     public class GameRpcClientTests
     {
         [Fact]

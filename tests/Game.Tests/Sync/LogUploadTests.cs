@@ -12,7 +12,6 @@ using Xunit;
 
 namespace Game.Tests.Sync
 {
-    [Collection("Sync")]
     public class LogUploadTests
     {
         static void PushUpload(string start, string end)

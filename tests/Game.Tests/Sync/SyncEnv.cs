@@ -11,11 +11,6 @@ using Xunit;
 
 namespace Game.Tests.Sync
 {
-    [CollectionDefinition("Sync", DisableParallelization = true)]
-    public class SyncCollection
-    {
-    }
-
     /// <summary>
     /// A temp persistent folder for BLDebug and the data paths, engine frames started afresh, and
     /// BLDebug's switches put back afterwards.

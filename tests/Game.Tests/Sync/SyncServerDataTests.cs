@@ -12,7 +12,6 @@ using Xunit;
 
 namespace Game.Tests.Sync
 {
-    [Collection("Sync")]
     public class SyncServerDataTests
     {
         [Fact]

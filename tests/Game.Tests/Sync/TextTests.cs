@@ -7,7 +7,6 @@ using Xunit;
 
 namespace Game.Tests.Sync
 {
-    [Collection("Sync")]
     public class TextTests
     {
         [Fact]
