@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine (UnityEngine.WWW, WWWForm): fetches on a background task and is done when the
 // reply is in. Plain file paths and file:// URLs read the file; http(s):// goes through System.Net.Http (GET, or
-// POST with the form, multipart when it carries binary data, or with the raw bytes given).
+// POST with the form: multipart when it carries binary data).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -19,23 +19,20 @@ namespace UnityEngine
 
         public string url { get; private set; }
 
-        public WWW(string url) : this(url, (HttpContent)null) { }
-        public WWW(string url, WWWForm form) : this(url, form == null ? null : form.Content()) { }
-        public WWW(string url, byte[] postData) : this(url, new ByteArrayContent(postData)) { }
-
-        WWW(string url, HttpContent post)
+        public WWW(string url) : this(url, null) { }
+        public WWW(string url, WWWForm form)
         {
             this.url = url;
-            task = Task.Run(() => Fetch(post));
+            task = Task.Run(() => Fetch(form));
         }
 
-        async Task Fetch(HttpContent post)
+        async Task Fetch(WWWForm form)
         {
             try
             {
                 if (url.StartsWith("http://", StringComparison.OrdinalIgnoreCase) || url.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
                 {
-                    using (HttpResponseMessage reply = post == null ? await http.GetAsync(url) : await http.PostAsync(url, post))
+                    using (HttpResponseMessage reply = form == null ? await http.GetAsync(url) : await http.PostAsync(url, form.Content()))
                     {
                         _bytes = await reply.Content.ReadAsByteArrayAsync();
                         if (!reply.IsSuccessStatusCode) _error = (int)reply.StatusCode + " " + reply.ReasonPhrase;
