@@ -17,12 +17,12 @@ namespace Game.Tests.Battle
             Clear();
             Areas(Area(1, DamageAreaType.Sender, 0f, 3f, 3f));
             Triggers(Trigger(11, BLSkillEffectType.EFFECTTYPE_SHANG_HAI, BLSkillTargetSelectType.SELECTTYPE_OTHER_SIDE_PRESENTED_ROLES, 1, new long[] { 10000 }));
-            Skills(Skill(31, SkillType.Pugong, 0, 0, 0, 11));
-            Anims(Anim(31, 0.5f));
-            RoleInfos(RoleInfo(41, 31));
+            Skills(Skill(31, SkillType.Pugong, 0, 0, 0, 11), Skill(32, SkillType.Jineng, 0, 0, 0, 11), Skill(33, SkillType.Dazhao, 0, 0, 0, 11));
+            Anims(Anim(31, 0.5f), Anim(32, 0.5f), Anim(33, 0.5f));
+            RoleInfos(RoleInfo(41, 31), RoleInfo(42, 31, 32, 33));
             AiParams(AiParam(1), AiParam(6));
             AiGlobals(Value("boss_view", 100f));
-            Npcs(Npc(1, RoleType.Mecha, 1000, 100, 41, 0, 0), Npc(2, RoleType.BOSS, 5000, 100, 41, 0, 1), Npc(3, RoleType.Hostage, 100));
+            Npcs(Npc(1, RoleType.Mecha, 1000, 100, 41, 0, 0), Npc(2, RoleType.BOSS, 5000, 100, 41, 0, 1), Npc(3, RoleType.Hostage, 100), Npc(4, RoleType.BOSS, 5000, 100, 42, 0, 1));
             fight = NewFight();
             ours = fight.AddRoleCollection(RoleCollectionType.Camp01, RCType.Batch);
             theirs = fight.AddRoleCollection(RoleCollectionType.Camp02, RCType.Batch);
@@ -39,6 +39,44 @@ namespace Game.Tests.Battle
             Assert.Same(hero, boss.aiBrain.targetRole);
             Assert.Equal(31, boss.GetSkillManager().crtSkill.Id);
             Assert.True(hero.hpValue.crtValue < 1000f);
+        }
+
+        [Fact]
+        public void BossToldToOpenWithItsBigMovePlaysItsSecondSkillFirst()
+        {
+            Role hero = fight.AddRole(ours, 1, new Vector3(0f, 0f, 2f));
+            hero.aiBrain = null;
+            Role boss = fight.AddRole(theirs, 4, Vector3.zero);
+            boss.aiBrain.UseDazhaoAtFirst();
+            Tick(fight, 8);
+
+            Assert.Equal(33, boss.GetSkillManager().crtSkill.Id);
+        }
+
+        [Fact]
+        public void AIStaysOffWhileKebienthai5IsSetAndDisableStopsARunningRole()
+        {
+            Role hero = fight.AddRole(ours, 1, new Vector3(0f, 0f, 20f));
+            hero.aiBrain = null;
+            Role boss = fight.AddRole(theirs, 2, Vector3.zero);
+            KBT.kebienthai.kebienthai5 = true;
+            try
+            {
+                boss.aiBrain.Enable();
+            }
+            finally
+            {
+                KBT.kebienthai.kebienthai5 = false;
+            }
+            Tick(fight, 5);
+            Assert.False(boss.aiBrain.IsEnabled());
+            Assert.Equal(Vector3.zero, boss.GetPosition());
+
+            boss.aiBrain.Enable();
+            Tick(fight, 5);
+            Assert.True(boss.stateMachine.IsRunning());
+            boss.aiBrain.Disable();
+            Assert.True(boss.stateMachine.IsIdling());
         }
 
         [Fact]
