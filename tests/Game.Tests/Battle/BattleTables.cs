@@ -115,7 +115,7 @@ namespace Game.Tests.Battle
             return row;
         }
 
-        public static TblskillAttackarea4Proto Area(int id, DamageAreaType type, float inner, float outer, float radius, float yujing = 0f)
+        public static TblskillAttackarea4Proto Area(int id, DamageAreaType type, float inner, float outer, float radius, float yujing = 0f, float jiance = 0f)
         {
             TblskillAttackarea4Proto row = new TblskillAttackarea4Proto();
             row.id = id;
@@ -124,6 +124,7 @@ namespace Game.Tests.Battle
             row.chufabanjing = outer;
             row.banjing = radius;
             row.yujingshiji = yujing;
+            row.jiancetexiaoshiji = jiance;
             return row;
         }
 

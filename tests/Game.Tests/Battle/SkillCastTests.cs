@@ -18,7 +18,7 @@ namespace Game.Tests.Battle
         public SkillCastTests()
         {
             Clear();
-            Areas(Area(1, DamageAreaType.Sender, 1f, 5f, 3f), Area(2, DamageAreaType.Nearest, 0f, 5f, 3f, 0.2f));
+            Areas(Area(1, DamageAreaType.Sender, 1f, 5f, 3f), Area(2, DamageAreaType.Nearest, 0f, 5f, 3f, 0.2f, 0.05f));
             Triggers(Trigger(11, BLSkillEffectType.EFFECTTYPE_SHANG_HAI, BLSkillTargetSelectType.SELECTTYPE_OTHER_SIDE_PRESENTED_ROLES, 1, new long[] { 10000 }),
                 Trigger(12, BLSkillEffectType.EFFECTTYPE_SHANG_HAI, BLSkillTargetSelectType.SELECTTYPE_OTHER_SIDE_PRESENTED_ROLES, 2, new long[] { 10000 }));
             Skills(Skill(31, SkillType.Jineng, 50000, 30, 20, 11), Skill(32, SkillType.Jineng, 0, 0, 0, 12));
@@ -120,18 +120,24 @@ namespace Game.Tests.Battle
         }
 
         [Fact]
-        public void NearestAreaWarnsOnTheClosestEnemyBeforeItsFrame()
+        public void NearestAreaWarnsOnTheClosestEnemyThenPreviewsBeforeItsFrame()
         {
             Role enemy = AddEnemy(4f);
             List<WarnningViewEvent> warnings = new List<WarnningViewEvent>();
+            List<PreeffectViewEvent> previews = new List<PreeffectViewEvent>();
             PKViewEventManager.AddListener<WarnningViewEvent>(e => { if (e.sender == hero) warnings.Add(e); });
+            PKViewEventManager.AddListener<PreeffectViewEvent>(e => { if (e.sender == hero) previews.Add(e); });
             SyncEventSender.SendPlaySkillCmd(hero, hero.GetPosition(), Vector3.forward, 32);
             Tick(fight, 2);
             Assert.Empty(warnings);
-            Tick(fight, 3);
-
+            Tick(fight, 2);
             Assert.Single(warnings);
             Assert.Equal(enemy.GetPosition(), warnings[0].damageArea.center);
+            Assert.Empty(previews);
+            Tick(fight, 1);
+
+            Assert.Single(previews);
+            Assert.Same(warnings[0].damageArea, previews[0].damageArea);
         }
 
         [Fact]
