@@ -52,9 +52,9 @@ namespace Game.Tests.Battle
         {
             Put(201);
             Assert.Equal(11050f, hero.hpValue.crtValue);
-            Tick(fight, 10);
+            Tick(fight, 11);
             Assert.Equal(12100f, hero.hpValue.crtValue);
-            Tick(fight, 21);
+            Tick(fight, 20);
             Assert.False(hero.ContainsBuff(Ids(101)));
         }
 
