@@ -78,6 +78,7 @@ namespace UnityEngine
         }
 
         public Transform GetChild(int index) { return children[index]; }
+        public int childCount { get { return children.Count; } }
         public int GetSiblingIndex() { return parentT == null ? 0 : parentT.children.IndexOf(this); }
         public void SetAsFirstSibling() { if (parentT != null) { parentT.children.Remove(this); parentT.children.Insert(0, this); } }
         public void SetAsLastSibling() { if (parentT != null) { parentT.children.Remove(this); parentT.children.Add(this); } }

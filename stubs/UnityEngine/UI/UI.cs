@@ -27,7 +27,10 @@ namespace UnityEngine.UI
         public VerticalWrapMode verticalOverflow { get; set; }
     }
 
-    public class Selectable : UIBehaviour { }
+    public class Selectable : UIBehaviour
+    {
+        public bool interactable { get; set; } = true;
+    }
 
     public class Button : Selectable
     {
@@ -51,6 +54,7 @@ namespace UnityEngine.UI
     public class GridLayoutGroup : LayoutGroup
     {
         public Vector2 cellSize { get; set; } = new Vector2(100f, 100f);
+        public int constraintCount { get; set; } = 2;
     }
 
     public abstract class HorizontalOrVerticalLayoutGroup : LayoutGroup
