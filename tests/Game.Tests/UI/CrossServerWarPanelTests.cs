@@ -55,6 +55,33 @@ namespace Game.Tests.UI
         }
 
         [Fact]
+        public void ScorePanelShowsTheHighestTierReachedAndNoneBelowTheFirst()
+        {
+            var tiers = new TcrossserverwarExpreward4ProtoArray();
+            tiers.tcrossserverwarExprewardItems.Add(new TcrossserverwarExpreward4Proto { id = 1, integral = 100, itemReward = "201,1" });
+            tiers.tcrossserverwarExprewardItems.Add(new TcrossserverwarExpreward4Proto { id = 2, integral = 300, itemReward = "202,1" });
+            TcrossserverwarExpreward4ProtoArrayCsvHelper.syncServerConfig(tiers);
+            CrossServerWarManager.Instance.SyncSeasonInfo(new CrossServerWarSeasonInfo { canPickUpRewardTime = 0 });
+            CrossServerWarManager.Instance.SyncPlayerInfo(new DataNotifyCrossServerWarPlayerInfoChanged
+            {
+                crossServerWarPlayerInfo = new CrossServerWarPlayerInfo { getPoint = 350 }
+            });
+            GameObject go = CaltariaWinManager.CreateView("CrossServerWarScoreRewardPanel", null);
+            go.GetComponent<CrossServerWarScoreRewardPanel>().SetContent(null);
+            Transform own = go.transform.Find("RewardInfo/RewardList/Viewport/Content");
+            Assert.Equal(202, ((RewardEntity)own.Find("0").GetComponent<UICell>().data).itemId);
+            Button pickUp = go.transform.Find("RewardInfo/PickUpInfo/PickUpButton").GetComponent<Button>();
+            Assert.True(pickUp.interactable);
+
+            CrossServerWarManager.Instance.SyncPlayerInfo(new DataNotifyCrossServerWarPlayerInfoChanged
+            {
+                crossServerWarPlayerInfo = new CrossServerWarPlayerInfo { getPoint = 50 }
+            });
+            Assert.False(own.Find("0").gameObject.activeSelf);
+            Assert.False(pickUp.interactable);
+        }
+
+        [Fact]
         public void TeamPanelShowsTheHeaderAndACardPerSlot()
         {
             GameObject go = CaltariaWinManager.CreateView("CrossServerWarTeamPanel", null);
