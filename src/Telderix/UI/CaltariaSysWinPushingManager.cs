@@ -1,18 +1,18 @@
-using net.telderix.common;
 using System.Collections.Generic;
+using net.telderix.common;
 
 namespace Telderix.UI
 {
-	/// <summary>
-	/// 服务器推送、等待打开系统窗口的命令队列
-	/// </summary>
-	public class CaltariaSysWinPushingManager : GecaoMonoBehaviourSingleton4UnityScene<CaltariaSysWinPushingManager>
-	{
-		public readonly List<string> pushingCommands = new List<string>();
+    /// <summary>
+    /// The queue of system windows that server pushes open one after another, by command name.
+    /// </summary>
+    public class CaltariaSysWinPushingManager : GecaoMonoBehaviourSingleton4UnityScene<CaltariaSysWinPushingManager>
+    {
+        private readonly List<string> commands = new List<string>();
 
-		public bool IsContainCommand(string command)
-		{
-			return pushingCommands.Contains(command);
-		}
-	}
+        public bool IsContainCommand(string command)
+        {
+            return commands.Contains(command);
+        }
+    }
 }

@@ -1,23 +1,24 @@
-using UnityEngine;
-
 namespace Telderix.UI
 {
-	/// <summary>
-	/// 装备列表里的格子，equipType 由填充列表的一方设置
-	/// </summary>
-	public class EquipmentCell : MonoBehaviour
-	{
-		public EquipmentType equipType;
+    /// <summary>
+    /// The kinds of equipment a list shows; Stone is the inlaid stone kind.
+    /// </summary>
+    public enum EquipmentType
+    {
+        Equipment,
+        Stone
+    }
 
-		public EquipmentType GetEquipType()
-		{
-			return equipType;
-		}
-	}
+    /// <summary>
+    /// A cell of an equipment list: the list sets the kind of the equipment it shows.
+    /// </summary>
+    public class EquipmentCell : UICell
+    {
+        public EquipmentType equipType;
 
-	public enum EquipmentType
-	{
-		Equipment,
-		Stone
-	}
+        public EquipmentType GetEquipType()
+        {
+            return equipType;
+        }
+    }
 }

@@ -1,33 +1,29 @@
-using net.telderix.gecaoshoulie.mgameproto.pve;
 using System.Collections.Generic;
+using net.telderix.gecaoshoulie.mgameproto.pve;
+using UnityEngine.UI;
 
 namespace Telderix.UI
 {
-	/// <summary>
-	/// PVE 地图：内容为各关卡信息，currentLevelId 是地图所在的关卡
-	/// </summary>
-	public class PVEMapWindow : UIWindow
-	{
-		public int currentLevelId;
+    /// <summary>
+    /// The PVE map: its levels, in map order, lie along a horizontal ScrollRect.
+    /// </summary>
+    public class PVEMapWindow : UIWindow
+    {
+        public List<PVELevelInfo> levels = new List<PVELevelInfo>();
 
-		private List<PVELevelInfo> levels = new List<PVELevelInfo>();
-
-		protected override UIWindow SetInnerContent(object data)
-		{
-			levels = (List<PVELevelInfo>)data;
-			return this;
-		}
-
-		/// <summary>
-		/// 移到第一个可扫荡（三星通关）的关卡；没有则不动
-		/// </summary>
-		public void TryGoToSweepableMapLevel()
-		{
-			PVELevelInfo level = levels.Find(e => e.pkStar >= 3);
-			if (level != null)
-			{
-				currentLevelId = level.levelId;
-			}
-		}
-	}
+        /// <summary>
+        /// Scrolls the map to the last level passed with full stars (3), the one a sweep can run;
+        /// with none the map stays.
+        /// </summary>
+        public void TryGoToSweepableMapLevel()
+        {
+            int index = levels.FindLastIndex(l => l.pkStar >= 3);
+            ScrollRect scrollRect = GetComponentInChildren<ScrollRect>();
+            if (index < 0 || scrollRect == null)
+            {
+                return;
+            }
+            scrollRect.horizontalNormalizedPosition = levels.Count > 1 ? (float)index / (levels.Count - 1) : 0f;
+        }
+    }
 }

@@ -1,25 +1,23 @@
-using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
+using UnityEngine.UI;
 
 namespace Telderix.UI
 {
-	/// <summary>
-	/// 组队副本窗口：currentRaidUnionId 是选中的副本
-	/// </summary>
-	public class TeamWindow : UIWindow
-	{
-		public int currentRaidUnionId;
-
-		/// <summary>
-		/// 切到第一个玩家等级已达到要求的副本；没有则不动
-		/// </summary>
-		public void SwitchToFirstUnlockedRaid()
-		{
-			int playLevel = UserInfoManager.Instance.GetPlayLevel();
-			TteamraidTteamraid4Proto raid = TteamraidTteamraid4ProtoArrayCsvHelper.GetBy(e => e.requiredPlayerLevel <= playLevel);
-			if (raid != null)
-			{
-				currentRaidUnionId = raid.unionId;
-			}
-		}
-	}
+    /// <summary>
+    /// The team raid window: one tab (Toggle) per raid, a locked raid's tab not interactable.
+    /// </summary>
+    public class TeamWindow : UIWindow
+    {
+        public void SwitchToFirstUnlockedRaid()
+        {
+            Toggle[] raidTabs = GetComponentsInChildren<Toggle>();
+            for (int i = 0; i < raidTabs.Length; i++)
+            {
+                if (raidTabs[i].interactable)
+                {
+                    raidTabs[i].isOn = true;
+                    return;
+                }
+            }
+        }
+    }
 }
