@@ -71,6 +71,9 @@ namespace UnityEngine
         public float GetFloat(string name) { return floats.TryGetValue(name, out float v) ? v : 0f; }
         public void SetFloat(string name, float value) { floats[name] = value; }
         public void SetTrigger(string name) { triggers.Add(name); }
+        // A trigger stays set until it is reset; GetBool reads it.
+        public void ResetTrigger(string name) { triggers.Remove(name); }
+        public bool GetBool(string name) { return triggers.Contains(name); }
 
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) { return current; }
         public AnimatorStateInfo GetNextAnimatorStateInfo(int layerIndex) { return next; }

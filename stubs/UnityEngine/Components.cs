@@ -9,6 +9,12 @@ namespace UnityEngine
         public Bounds bounds { get { return new Bounds(transform.position, Vector3.Scale(size, transform.localScale)); } }
     }
 
+    // Unity's default box: 1 x 1 x 1.
+    public class BoxCollider : Collider
+    {
+        public BoxCollider() { size = Vector3.one; }
+    }
+
     // Unity's default controller: height 2, radius 0.5.
     public class CharacterController : Collider
     {

@@ -1,4 +1,5 @@
 using Telderix.Common;
+using Telderix.UI;
 using net.telderix.common;
 using net.telderix.gecaoshoulie.mgameproto.common;
 using UnityEngine;

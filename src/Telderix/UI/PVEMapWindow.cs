@@ -1,29 +1,37 @@
-using System.Collections.Generic;
 using net.telderix.gecaoshoulie.mgameproto.pve;
+using UnityEngine;
 using UnityEngine.UI;
 
 namespace Telderix.UI
 {
     /// <summary>
-    /// The PVE map: its levels, in map order, lie along a horizontal ScrollRect.
+    /// The PVE map: a cell per level along a horizontal ScrollRect, the cell's data its PVELevelInfo.
     /// </summary>
     public class PVEMapWindow : UIWindow
     {
-        public List<PVELevelInfo> levels = new List<PVELevelInfo>();
-
         /// <summary>
-        /// Scrolls the map to the last level passed with full stars (3), the one a sweep can run;
-        /// with none the map stays.
+        /// Scrolls the map so that the last level passed with full stars (3), the one a sweep can
+        /// run, sits at the start of the view; with none the map stays.
         /// </summary>
         public void TryGoToSweepableMapLevel()
         {
-            int index = levels.FindLastIndex(l => l.pkStar >= 3);
             ScrollRect scrollRect = GetComponentInChildren<ScrollRect>();
-            if (index < 0 || scrollRect == null)
+            if (scrollRect == null || scrollRect.content == null)
             {
                 return;
             }
-            scrollRect.horizontalNormalizedPosition = levels.Count > 1 ? (float)index / (levels.Count - 1) : 0f;
+            UICell[] cells = scrollRect.content.GetComponentsInChildren<UICell>();
+            for (int i = cells.Length - 1; i >= 0; i--)
+            {
+                PVELevelInfo level = cells[i].data as PVELevelInfo;
+                if (level != null && level.pkStar >= 3)
+                {
+                    Vector2 position = scrollRect.content.anchoredPosition;
+                    position.x = -cells[i].rectTransform.anchoredPosition.x;
+                    scrollRect.content.anchoredPosition = position;
+                    return;
+                }
+            }
         }
     }
 }

@@ -1,20 +1,27 @@
+using UnityEngine;
 using UnityEngine.UI;
 
 namespace Telderix.UI
 {
     /// <summary>
-    /// The team raid window: one tab (Toggle) per raid, a locked raid's tab not interactable.
+    /// The team raid window: a tab button per raid under RaidTabs, a locked raid's tab not
+    /// interactable.
     /// </summary>
     public class TeamWindow : UIWindow
     {
         public void SwitchToFirstUnlockedRaid()
         {
-            Toggle[] raidTabs = GetComponentsInChildren<Toggle>();
-            for (int i = 0; i < raidTabs.Length; i++)
+            Transform raidTabs = tran.Find("RaidTabs");
+            if (raidTabs == null)
             {
-                if (raidTabs[i].interactable)
+                return;
+            }
+            Button[] tabs = raidTabs.GetComponentsInChildren<Button>();
+            for (int i = 0; i < tabs.Length; i++)
+            {
+                if (tabs[i].interactable)
                 {
-                    raidTabs[i].isOn = true;
+                    tabs[i].onClick.Invoke();
                     return;
                 }
             }

@@ -2,6 +2,9 @@ using System.Collections.Generic;
 using net.telderix.gecaoshoulie.mgameproto.common;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 using net.telderix.gecaoshoulie.mgameproto.herogrow;
+using net.telderix.gecaoshoulie.mgameproto.pve;
+using Telderix.NewPk;
+using Telderix.NewPk.Core;
 using Telderix.GameGuide;
 using Telderix.UI;
 using UnityEngine;
@@ -17,12 +20,12 @@ namespace Game.Tests.Guide
         public void LevelGuideStartsOnceThePlayerReachesItsLevel()
         {
             Reset(new[] { Guide(1, "1;10", "101") });
-            UserInfoManager.Instance.SetPlayLevel(9);
+            UserInfoManager.Instance.SyncPlayLevel(9);
             GuideCommonTrigger trigger = Control<GuideCommonTrigger>(null, "Btn", 101);
             RunFrames();
             Assert.False(GuideShown());
 
-            UserInfoManager.Instance.SetPlayLevel(10);
+            UserInfoManager.Instance.SyncPlayLevel(10);
             trigger.gameObject.SetActive(false);
             trigger.gameObject.SetActive(true);
             RunFrames();
@@ -33,7 +36,7 @@ namespace Game.Tests.Guide
         public void PlayGuidePlaysItsStepsAndPassesTheClickToTheControl()
         {
             Reset(new[] { Guide(1, "1;1", "101;102") });
-            UserInfoManager.Instance.SetPlayLevel(1);
+            UserInfoManager.Instance.SyncPlayLevel(1);
             int clicks = 0;
             Control<GuideCommonTrigger>(null, "Btn1", 101, () => clicks++);
             GuideCommonTrigger second = Control<GuideCommonTrigger>(null, "Btn2", 102);
@@ -56,7 +59,7 @@ namespace Game.Tests.Guide
         public void RestrictionHoldsTheGuideBackUntilItsRedPointIsThere()
         {
             Reset(new[] { Guide(1, "1;1", "101", "0=1") });
-            UserInfoManager.Instance.SetPlayLevel(1);
+            UserInfoManager.Instance.SyncPlayLevel(1);
             GamePlayerInfoManager.Instance.redPointInfo = null;
             GuideCommonTrigger trigger = Control<GuideCommonTrigger>(null, "Btn", 101);
             RunFrames();
@@ -77,7 +80,7 @@ namespace Game.Tests.Guide
             excluded.keyName = "guide_window_excluder_window_list";
             excluded.valueStr = "TeamWindow";
             Reset(new[] { Guide(1, "1;1", "101") }, null, new[] { excluded });
-            UserInfoManager.Instance.SetPlayLevel(1);
+            UserInfoManager.Instance.SyncPlayLevel(1);
             TeamWindow window = CaltariaWinManager.Show<TeamWindow>(null);
             Control<GuideCommonTrigger>(null, "Btn", 101);
             RunFrames();
@@ -88,16 +91,32 @@ namespace Game.Tests.Guide
         }
 
         [Fact]
-        public void TaskGuideStartsWhileItsMainTaskIsUnfinished()
+        public void TaskGuideStartsWhileItsMainTaskIsListedAndUnfinished()
         {
             Reset(new[] { Guide(1, "2;101|102", "101") });
-            TaskManager.Instance.SetMainTask(103, false);
+            TaskManager.Instance.SyncTaskProgress(TaskProgress(103, false));
+            Control<GuideCommonTrigger>(null, "Btn", 101);
+            RunFrames();
+            Assert.False(GuideShown());
+
+            TaskManager.Instance.SyncTaskProgress(TaskProgress(102, true));
+            Assert.False(GuideShown());
+
+            TaskManager.Instance.SyncTaskProgress(TaskProgress(102, false));
+            Assert.True(GuideShown());
+        }
+
+        [Fact]
+        public void MapLevelGuideStartsInItsPveLevelOnly()
+        {
+            Reset(new[] { Guide(1, "3;1005", "101") });
+            PkSceneManager.Instance.StartFight(new PveFightClass(FightType.NONE, 1006));
             GuideCommonTrigger trigger = Control<GuideCommonTrigger>(null, "Btn", 101);
             RunFrames();
             Assert.False(GuideShown());
 
-            TaskManager.Instance.SetMainTask(102, false);
-            CaltariaUnityEventManager.Broadcast("OnDataNotifyTaskProgressChanged", new DataNotifyTaskProgressChanged());
+            PkSceneManager.Instance.StartFight(new PveFightClass(FightType.NONE, 1005));
+            trigger.CheckTrigger();
             Assert.True(GuideShown());
         }
 
@@ -108,7 +127,7 @@ namespace Game.Tests.Guide
             config.triggerId = 101;
             config.controlParams = "parent=Cell_3";
             Reset(new[] { Guide(1, "1;1", "101") }, new[] { config });
-            UserInfoManager.Instance.SetPlayLevel(1);
+            UserInfoManager.Instance.SyncPlayLevel(1);
             GuideCellUniqueTrigger other = Control<GuideCellUniqueTrigger>(Cell("Cell_4"), "Btn", 101);
             RunFrames();
             Assert.True(other == null);
@@ -123,7 +142,7 @@ namespace Game.Tests.Guide
         public void FirstEquipCellTriggerFiresOnTheFirstCellThatIsNoStone()
         {
             Reset(new[] { Guide(1, "1;1", "101") });
-            UserInfoManager.Instance.SetPlayLevel(1);
+            UserInfoManager.Instance.SyncPlayLevel(1);
             GameObject list = new GameObject("List", typeof(RectTransform), typeof(UnityEngine.UI.RectMask2D));
             EquipCell(list.transform, "Stone", EquipmentType.Stone);
             Transform first = EquipCell(list.transform, "First", EquipmentType.Equipment);
@@ -142,7 +161,7 @@ namespace Game.Tests.Guide
         public void BackMainSceneTriggerEntersTheMainSceneWhenItsStepIsDone()
         {
             Reset(new[] { Guide(1, "1;1", "101") });
-            UserInfoManager.Instance.SetPlayLevel(1);
+            UserInfoManager.Instance.SyncPlayLevel(1);
             Control<GuideBackMainSceneTrigger>(null, "Btn", 101);
             RunFrames();
             ClickGuide();
@@ -154,7 +173,7 @@ namespace Game.Tests.Guide
         public void ListPutInFirstTriggerScrollsItsCellToTheStartBeforeTheGuide()
         {
             Reset(new[] { Guide(1, "1;1", "101") });
-            UserInfoManager.Instance.SetPlayLevel(1);
+            UserInfoManager.Instance.SyncPlayLevel(1);
             GameObject scroll = new GameObject("Scroll", typeof(RectTransform), typeof(UnityEngine.UI.ScrollRect));
             GameObject content = new GameObject("Content", typeof(RectTransform), typeof(UnityEngine.UI.HorizontalLayoutGroup));
             content.transform.SetParent(scroll.transform);
@@ -177,15 +196,59 @@ namespace Game.Tests.Guide
         public void CreateTeamTriggerSwitchesToTheFirstUnlockedRaidBeforeTheGuide()
         {
             Reset(new[] { Guide(1, "1;1", "101") });
-            UserInfoManager.Instance.SetPlayLevel(1);
+            UserInfoManager.Instance.SyncPlayLevel(1);
             TeamWindow window = CaltariaWinManager.Show<TeamWindow>(null);
-            UnityEngine.UI.Toggle locked = Tab(window.transform, "Raid1", false);
-            UnityEngine.UI.Toggle unlocked = Tab(window.transform, "Raid2", true);
-            Control<GuideCreateTeamTrigger>(window.transform, "Btn", 101);
+            Transform raidTabs = new GameObject("RaidTabs", typeof(RectTransform)).transform;
+            raidTabs.SetParent(window.transform);
+            List<string> switchedTo = new List<string>();
+            Control<GuideCommonTrigger>(raidTabs, "LockedRaid", 0).transform.parent.GetComponent<UnityEngine.UI.Button>().interactable = false;
+            Control<GuideCommonTrigger>(raidTabs, "Raid2", 0, () => switchedTo.Add("Raid2"));
+            Control<GuideCommonTrigger>(raidTabs, "Raid3", 0, () => switchedTo.Add("Raid3"));
+            Control<GuideCreateTeamTrigger>(window.transform, "CreateTeam", 101);
             RunFrames();
             Assert.True(GuideShown());
-            Assert.False(locked.isOn);
-            Assert.True(unlocked.isOn);
+            Assert.Equal(new List<string> { "Raid2" }, switchedTo);
+        }
+
+        [Fact]
+        public void ChooseSweepLevelTriggerScrollsTheMapToTheLastFullStarLevelBeforeTheGuide()
+        {
+            Reset(new[] { Guide(1, "1;1", "101") });
+            UserInfoManager.Instance.SyncPlayLevel(1);
+            PVEMapWindow window = CaltariaWinManager.Show<PVEMapWindow>(null);
+            GameObject scroll = new GameObject("Map", typeof(RectTransform), typeof(UnityEngine.UI.ScrollRect));
+            scroll.transform.SetParent(window.transform);
+            RectTransform content = (RectTransform)new GameObject("Content", typeof(RectTransform)).transform;
+            content.SetParent(scroll.transform);
+            scroll.GetComponent<UnityEngine.UI.ScrollRect>().content = content;
+            int[] stars = { 3, 3, 1 };
+            for (int i = 0; i < stars.Length; i++)
+            {
+                GameObject cell = new GameObject("Level" + i, typeof(RectTransform), typeof(UICell));
+                cell.transform.SetParent(content);
+                ((RectTransform)cell.transform).anchoredPosition = new Vector2(200 * i, 0);
+                PVELevelInfo level = new PVELevelInfo();
+                level.pkStar = stars[i];
+                cell.GetComponent<UICell>().data = level;
+            }
+            Control<GuideChooseSweepLevelTrigger>(content.GetChild(2), "Fight", 101);
+            RunFrames();
+            Assert.True(GuideShown());
+            Assert.Equal(-200f, content.anchoredPosition.x);
+        }
+
+        private static DataNotifyTaskProgressChanged TaskProgress(int mainTaskId, bool finished)
+        {
+            DataNotifyTaskProgressChanged progress = new DataNotifyTaskProgressChanged();
+            net.telderix.gecaoshoulie.mgameproto.task.Task task = new net.telderix.gecaoshoulie.mgameproto.task.Task();
+            task.taskMainType = (int)TaskType.Main;
+            task.taskId = mainTaskId;
+            progress.taskInProgress.Add(task);
+            if (finished)
+            {
+                progress.taskFinished.Add(mainTaskId);
+            }
+            return progress;
         }
 
         private static Transform Cell(string name)
@@ -212,13 +275,5 @@ namespace Game.Tests.Guide
             return trigger;
         }
 
-        private static UnityEngine.UI.Toggle Tab(Transform window, string name, bool interactable)
-        {
-            GameObject tab = new GameObject(name, typeof(RectTransform));
-            tab.transform.SetParent(window);
-            UnityEngine.UI.Toggle toggle = tab.AddComponent<UnityEngine.UI.Toggle>();
-            toggle.interactable = interactable;
-            return toggle;
-        }
     }
 }

@@ -22,7 +22,7 @@ namespace Game.Tests.Guide
             row.npcType = (int)MainSceneNpcType.ResidentRole;
             row.npcCoordinate = coordinate;
             MainSceneNpcManager.Instance.CreateNpcs(new List<TbasetaskNpc4Proto> { row });
-            MainSceneNpc npc = Object.FindObjectOfType<MainSceneNpcController>().npc;
+            MainSceneNpc npc = Resources.FindObjectsOfTypeAll<MainSceneNpcController>()[0].npc;
             animator = npc.npcSceneInfo.npcGameObject.AddComponent<Animator>();
             npc.npcSceneInfo.animator = animator;
             return npc;
@@ -51,7 +51,10 @@ namespace Game.Tests.Guide
             MainSceneNpc npc = CreateNpc("0,0,0", out animator);
             int clicks = 0;
             npc.npcSceneInfo.clicked = () => clicks++;
-            npc.npcSceneInfo.npcGameObject.SendMessage("OnMouseUpAsButton");
+            // The engine calls OnMouseUpAsButton when press and release hit the NPC's collider.
+            MainSceneNpcController controller = npc.npcSceneInfo.npcGameObject.GetComponent<MainSceneNpcController>();
+            typeof(MainSceneNpcController).GetMethod("OnMouseUpAsButton",
+                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(controller, null);
             Assert.Equal(1, clicks);
         }
     }
