@@ -3,6 +3,7 @@ using net.telderix.gecaoshoulie.mgameproto.common;
 using net.telderix.gecaoshoulie.mgameproto.herogrow;
 using net.telderix.gecaoshoulie.mgameproto.teamraid;
 using Telderix.UI;
+using Telderix.GameGuide;
 
 namespace Telderix.Common
 {
@@ -91,6 +92,14 @@ namespace Telderix.Common
         protected override void syncServerDataNotifyFromDataNotifyRedPointInfoChanged(DataNotifyRedPointInfoChanged vo)
         {
             GamePlayerInfoManager.Instance.redPointInfo = vo.redPointInfo;
+        }
+
+        protected override void syncServerDataNotifyFromDataNotifyPlayerGuideInfoChanged(DataNotifyPlayerGuideInfoChanged vo)
+        {
+            if (vo.playerGuideInfo != null)
+            {
+                GameGuideManager.Instance.playerGuideInfo = vo.playerGuideInfo;
+            }
         }
     }
 }

@@ -40,6 +40,15 @@ namespace Game.Tests.Guide
             return guide;
         }
 
+        public static TguideinfoGuidetrigger4Proto TriggerPoint(int triggerId, string windowName, string controlParams)
+        {
+            TguideinfoGuidetrigger4Proto triggerPoint = new TguideinfoGuidetrigger4Proto();
+            triggerPoint.triggerId = triggerId;
+            triggerPoint.windowName = windowName;
+            triggerPoint.controlParams = controlParams;
+            return triggerPoint;
+        }
+
         /// <summary>
         /// A button named controlName under parent, with the trigger on its child, as a prefab holds it.
         /// </summary>

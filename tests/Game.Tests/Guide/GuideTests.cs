@@ -5,6 +5,8 @@ using net.telderix.gecaoshoulie.mgameproto.herogrow;
 using net.telderix.gecaoshoulie.mgameproto.pve;
 using Telderix.NewPk;
 using Telderix.NewPk.Core;
+using net.telderix.common.util;
+using Telderix.Common;
 using Telderix.GameGuide;
 using Telderix.UI;
 using UnityEngine;
@@ -56,6 +58,28 @@ namespace Game.Tests.Guide
         }
 
         [Fact]
+        public void GuideProgressFromTheServerResumesTheGuideAtItsNextStep()
+        {
+            Reset(new[] { Guide(1, "1;1", "101;102") });
+            UserInfoManager.Instance.SyncPlayLevel(1);
+            DataNotifyPlayerGuideInfoChanged push = new DataNotifyPlayerGuideInfoChanged();
+            push.playerGuideInfo = new PlayerGuideInfo();
+            GuideProcessEntity progress = new GuideProcessEntity();
+            progress.guideId = 1;
+            progress.stepIds.Add(0);
+            push.playerGuideInfo.guideProcessEntitys.Add(progress);
+            byte[] bytes = ProtoBufUtil.ProtoBufToBytes(push);
+            new SyncServerData().syncServerDataNotify(ProtoBufUtil.ProtoBufFromBytes<DataNotifyPlayerGuideInfoChanged>(bytes));
+            Control<GuideCommonTrigger>(null, "Btn1", 101);
+            RunFrames();
+            Assert.False(GuideShown());
+
+            Control<GuideCommonTrigger>(null, "Btn2", 102);
+            RunFrames();
+            Assert.True(GuideShown());
+        }
+
+        [Fact]
         public void RestrictionHoldsTheGuideBackUntilItsRedPointIsThere()
         {
             Reset(new[] { Guide(1, "1;1", "101", "0=1") });
@@ -71,6 +95,30 @@ namespace Game.Tests.Guide
             GamePlayerInfoManager.Instance.redPointInfo = redPointInfo;
             trigger.CheckTrigger();
             Assert.True(GuideShown());
+        }
+
+        [Fact]
+        public void WindowContextRestrictionNeedsThePreviousStepsWindowBeforeTheTriggersWindow()
+        {
+            Reset(new[] { Guide(1, "1;1", "101;102", "1=3") },
+                new[] { TriggerPoint(101, "TeamWindow", ""), TriggerPoint(102, "PVEMapWindow", "") });
+            UserInfoManager.Instance.SyncPlayLevel(1);
+            GameGuideManager.Instance.GetGuideProceesEntity(1).stepIds.Add(0);
+            CaltariaWinManager.Show<OtherWindow>(null);
+            PVEMapWindow map = CaltariaWinManager.Show<PVEMapWindow>(null);
+            Control<GuideCommonTrigger>(map.transform, "Btn", 102);
+            RunFrames();
+            Assert.False(GuideShown());
+
+            map.Close();
+            CaltariaWinManager.Show<TeamWindow>(null);
+            CaltariaWinManager.Show<PVEMapWindow>(null);
+            RunFrames();
+            Assert.True(GuideShown());
+        }
+
+        public class OtherWindow : UIWindow
+        {
         }
 
         [Fact]
@@ -123,10 +171,7 @@ namespace Game.Tests.Guide
         [Fact]
         public void CellUniqueTriggerFiresOnlyInItsNamedCell()
         {
-            TguideinfoGuidetrigger4Proto config = new TguideinfoGuidetrigger4Proto();
-            config.triggerId = 101;
-            config.controlParams = "parent=Cell_3";
-            Reset(new[] { Guide(1, "1;1", "101") }, new[] { config });
+            Reset(new[] { Guide(1, "1;1", "101") }, new[] { TriggerPoint(101, "", "parent=Cell_3") });
             UserInfoManager.Instance.SyncPlayLevel(1);
             GuideCellUniqueTrigger other = Control<GuideCellUniqueTrigger>(Cell("Cell_4"), "Btn", 101);
             RunFrames();

@@ -34,6 +34,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.herogrow {
     }
 
     private readonly global::System.Collections.Generic.List<GuideProcessEntity> _guideProcessEntitys = new global::System.Collections.Generic.List<GuideProcessEntity>();
+    [global::ProtoBuf.ProtoMember(4, Name=@"guideProcessEntitys", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<GuideProcessEntity> guideProcessEntitys {
       get { return _guideProcessEntitys; }
     }
@@ -71,6 +72,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.herogrow {
     /// not reject duplicates.
     /// </summary>
     private readonly global::System.Collections.Generic.List<int> _stepIds = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"stepIds", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public global::System.Collections.Generic.List<int> stepIds {
       get { return _stepIds; }
     }
