@@ -6,7 +6,7 @@ using Telderix.UI;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace Game.Tests.Guide
+namespace Game.Tests.GameGuide
 {
     /// <summary>
     /// Guide rows, trigger rows and UI controls carrying triggers, on a fresh engine.

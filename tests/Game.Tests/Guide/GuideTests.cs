@@ -11,9 +11,9 @@ using Telderix.GameGuide;
 using Telderix.UI;
 using UnityEngine;
 using Xunit;
-using static Game.Tests.Guide.GuideFixture;
+using static Game.Tests.GameGuide.GuideFixture;
 
-namespace Game.Tests.Guide
+namespace Game.Tests.GameGuide
 {
     [Collection("Engine")]
     public class GuideTests

@@ -4,7 +4,7 @@ using Telderix.MainScene;
 using UnityEngine;
 using Xunit;
 
-namespace Game.Tests.Guide
+namespace Game.Tests.GameGuide
 {
     [Collection("Engine")]
     public class MainSceneNpcTests

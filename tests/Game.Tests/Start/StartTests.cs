@@ -1,7 +1,8 @@
-using System.Collections.Generic;
 using System.IO;
-using System.Linq;
+using AssetFrameWork;
 using Game.Tests.Startup;
+using Telderix.Common;
+using Telderix.Net;
 using net.telderix.common;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -19,18 +20,15 @@ namespace Game.Tests.Start
                 File.WriteAllText(env.assetDir + "version.txt", "101");
                 File.WriteAllText(Path.Combine(env.served, "version.txt"), "101,1,x\n");
 
-                GecaoshoulieGameManager manager = GecaoshoulieGameManager.Instance;
-                List<string> steps = new List<string>();
-                EngineLoop.RunUntil(() =>
-                {
-                    if (steps.LastOrDefault() != manager.startStep)
-                    {
-                        steps.Add(manager.startStep);
-                    }
-                    return manager.startStep == "main scene";
-                }, 3000);
+                ProtoBufConfigUtil.localConfigLoadDone = false;
+                GameRpcClient.syncServerData = null;
 
-                Assert.Equal(new[] { "debug log", "content update", "preload", "config load", "server data sync", "main scene" }, steps);
+                GecaoshoulieGameManager manager = GecaoshoulieGameManager.Instance;
+                EngineLoop.RunUntil(() => manager.startStep == "main scene", 3000);
+
+                Assert.True(GecaoMonoBehaviourSingleton4UnityGolbal<AssetVersionManager>.Instance.finished);
+                Assert.True(ProtoBufConfigUtil.localConfigLoadDone);
+                Assert.NotNull(GameRpcClient.syncServerData);
                 Assert.Equal(env.persist, BLDebug.unityPersistentDataPath);
                 Assert.Equal("MainScene", SceneManager.GetActiveScene().name);
                 Assert.Equal("MainScene", BLDebug.unitySceneName);
