@@ -66,7 +66,7 @@ namespace Telderix.NewPk.View
             {
                 Transform jiantou = NewJiantou();
                 monsterJiantous[i] = jiantou;
-                monsterJiantouRenderers.Add(jiantou.GetComponentInChildren<MeshRenderer>());
+                monsterJiantouRenderers.Add(jiantou.GetComponentInChildren<MeshRenderer>(true));
             }
             // Stays hidden until OnUpdate finds a live player character.
             gameObject.SetActive(false);

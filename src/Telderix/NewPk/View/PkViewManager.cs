@@ -71,7 +71,9 @@ namespace Telderix.NewPk.View
 			}
 			if (jiaoxiaguangquan == null)
 			{
-				jiaoxiaguangquan = new GameObject("jiaoxiaguangquan").AddComponent<BLJiaoxiaguangquan>();
+				// The fight scene's ring (it carries the ring and arrow materials), else a bare one.
+				BLJiaoxiaguangquan[] rings = Resources.FindObjectsOfTypeAll<BLJiaoxiaguangquan>();
+				jiaoxiaguangquan = rings.Length > 0 ? rings[0] : new GameObject("jiaoxiaguangquan").AddComponent<BLJiaoxiaguangquan>();
 				jiaoxiaguangquan.Initial();
 			}
 		}
