@@ -1,5 +1,3 @@
-using System;
-
 namespace net.telderix.gecaoshoulie.mgameproto.common
 {
 
