@@ -60,6 +60,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private int _del_flag;
 		private global::ProtoBuf.IExtension extensionObject;
 		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"recruitId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int recruitId
 		{
 			get { return _recruitId; }
@@ -86,7 +87,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _expendMoneyType = value; }
 		}
 		
-		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"expendMoneyNum1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"expendMoneyNum1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int expendMoneyNum1
 		{
