@@ -184,6 +184,7 @@ public partial class ProtoBufConfigUtil
         TblfightFightdata4ProtoArrayCsvHelper.syncServerConfig(dcp.tblfightFightdataArray);
         TblfightGobalcfg4ProtoArrayCsvHelper.syncServerConfig(dcp.tblfightGobalcfgArray);
         TblfightNpcinfo4ProtoArrayCsvHelper.syncServerConfig(dcp.tblfightNpcinfoArray);
+        TblfightRoleinfo4ProtoArrayCsvHelper.syncServerConfig(dcp.tblfightRoleinfoArray);
         TblskillAnimationinfo4ProtoArrayCsvHelper.syncServerConfig(dcp.tblskillAnimationinfoArray);
         TblskillAnimationlength4ProtoArrayCsvHelper.syncServerConfig(dcp.tblskillAnimationlengthArray);
         TblskillAttackarea4ProtoArrayCsvHelper.syncServerConfig(dcp.tblskillAttackareaArray);
