@@ -1,5 +1,6 @@
 using net.telderix.common;
 using UnityEngine;
+using Telderix.NewPk.Core;
 
 namespace Telderix.NewPk.View
 {
@@ -16,7 +17,7 @@ namespace Telderix.NewPk.View
         {
             // Starts hidden; Enable(true) shows it.
             gameObject.SetActive(false);
-            looper = GetComponentInChildren<BLTextureLooper>();
+            looper = GetComponentInChildren<BLTextureLooper>(true);
             looper.EnableLooper();
             thisTransform = transform;
         }
