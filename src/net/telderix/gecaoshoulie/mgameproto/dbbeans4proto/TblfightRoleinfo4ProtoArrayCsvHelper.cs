@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
 	/// <summary>
-	/// Looks up the fight role table (TblfightRoleinfo: a model's skills) that the config sync hands over.
+	/// Looks up the role table (TblfightRoleinfo) that the config sync hands over.
 	/// </summary>
 	public class TblfightRoleinfo4ProtoArrayCsvHelper
 	{
@@ -30,12 +30,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		/// <summary>
-		/// The row of idTmp, else null.
+		/// The row of idTmp, else the -1000 row, else null.
 		/// </summary>
 		public static TblfightRoleinfo4Proto GetById(int idTmp)
 		{
 			TblfightRoleinfo4Proto temp = null;
-			if (localDic != null && localDic.TryGetValue(idTmp, out temp))
+			if (localDic != null && (localDic.TryGetValue(idTmp, out temp) || localDic.TryGetValue(-1000, out temp)))
 			{
 				return temp;
 			}
