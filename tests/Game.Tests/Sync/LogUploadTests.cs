@@ -39,35 +39,45 @@ namespace Game.Tests.Sync
             }
         }
 
+        /// <summary>
+        /// Runs the upload push against the collector stand-in, the log-collector setting pointing at
+        /// uploadPath on it; returns the folder where the collector stores uploads.
+        /// </summary>
+        static string UploadTo(SyncEnv env, string uploadPath, Func<string, bool> done)
+        {
+            int port = SyncEnv.FreePort();
+            string uploads = Path.Combine(env.root, "uploads");
+            WebApplication collector = AssetServer.Program.Create(Path.Combine(env.root, "www"), uploads, port);
+            collector.StartAsync().Wait();
+            try
+            {
+                Environment.SetEnvironmentVariable("GAME_LOG_UPLOAD_URL", "http://127.0.0.1:" + port + uploadPath);
+                File.WriteAllText(Path.Combine(env.root, "unity.log.2026-12-13_10"), "in range");
+                File.WriteAllText(Path.Combine(env.root, "unity.log.2026-12-12_23"), "day before");
+                GecaoshoulieGameManager.Instance.zoneId = 5;
+                EngineLoop.realTime = true;
+
+                PushUpload("2026-12-13_00", "2026-12-13_24");
+                EngineLoop.RunUntil(() => done(uploads), 150);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("GAME_LOG_UPLOAD_URL", null);
+                collector.StopAsync().Wait();
+            }
+            return uploads;
+        }
+
         [Fact]
         public void UploadPushPostsTheMatchingLogFilesGzippedToTheCollector()
         {
             using (SyncEnv env = new SyncEnv())
             {
-                int port = SyncEnv.FreePort();
-                string uploads = Path.Combine(env.root, "uploads");
-                WebApplication collector = AssetServer.Program.Create(Path.Combine(env.root, "www"), uploads, port);
-                collector.StartAsync().Wait();
-                try
-                {
-                    Environment.SetEnvironmentVariable("GAME_LOG_UPLOAD_URL", "http://127.0.0.1:" + port + "/logcollector/upload.html");
-                    File.WriteAllText(Path.Combine(env.root, "unity.log.2026-12-13_10"), "in range");
-                    File.WriteAllText(Path.Combine(env.root, "unity.log.2026-12-12_23"), "day before");
-                    GecaoshoulieGameManager.Instance.zoneId = 5;
-                    EngineLoop.realTime = true;
+                string stored = Path.Combine(env.root, "uploads", "5_0_unity.log.2026-12-13_10.gz");
+                string uploads = UploadTo(env, "/logcollector/upload.html", dir => File.Exists(stored) && Gunzip(stored) == "in range");
 
-                    PushUpload("2026-12-13_00", "2026-12-13_24");
-
-                    string stored = Path.Combine(uploads, "5_0_unity.log.2026-12-13_10.gz");
-                    EngineLoop.RunUntil(() => File.Exists(stored) && Gunzip(stored) == "in range", 150);
-                    Assert.Equal("in range", Gunzip(stored));
-                    Assert.Single(Directory.GetFiles(uploads));
-                }
-                finally
-                {
-                    Environment.SetEnvironmentVariable("GAME_LOG_UPLOAD_URL", null);
-                    collector.StopAsync().Wait();
-                }
+                Assert.Equal("in range", Gunzip(stored));
+                Assert.Single(Directory.GetFiles(uploads));
             }
         }
 
@@ -76,29 +86,23 @@ namespace Game.Tests.Sync
         {
             using (SyncEnv env = new SyncEnv())
             {
-                int port = SyncEnv.FreePort();
-                Environment.SetEnvironmentVariable("GAME_LOG_UPLOAD_URL", "http://127.0.0.1:" + port + "/logcollector/upload.html");
+                BLDebug.logType = BLDebug.LOGTYPE_ERROR;
+                Debug.logger.filterLogType = LogType.Log;
                 TextWriter console = Console.Error;
                 StringWriter captured = new StringWriter();
+                Console.SetError(captured);
+                string uploads;
                 try
                 {
-                    File.WriteAllText(Path.Combine(env.root, "unity.log.2026-12-13_10"), "in range");
-                    BLDebug.logType = BLDebug.LOGTYPE_ERROR;
-                    Debug.logger.filterLogType = LogType.Log;
-                    EngineLoop.realTime = true;
-                    Console.SetError(captured);
-
-                    PushUpload("2026-12-13_00", "2026-12-13_24");
-                    EngineLoop.RunUntil(() => captured.ToString().Contains("127.0.0.1:" + port), 150);
+                    uploads = UploadTo(env, "/logcollector/no-such-page.html", dir => captured.ToString().Contains("404"));
                 }
                 finally
                 {
                     Console.SetError(console);
-                    Environment.SetEnvironmentVariable("GAME_LOG_UPLOAD_URL", null);
                 }
                 Assert.Contains("[Error]", captured.ToString());
-                Assert.Contains("127.0.0.1:" + port, captured.ToString());
-                Assert.Equal("in range", File.ReadAllText(Path.Combine(env.root, "unity.log.2026-12-13_10")));
+                Assert.Contains("404", captured.ToString());
+                Assert.Empty(Directory.GetFiles(uploads));
             }
         }
     }
