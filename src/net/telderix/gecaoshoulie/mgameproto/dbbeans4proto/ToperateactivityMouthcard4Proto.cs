@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using ProtoBuf;
 
-using net.telderix.common.bean;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 	/// <summary>
@@ -24,6 +23,7 @@ public class ToperateactivityMouthcard4Proto : global::ProtoBuf.IExtensible
 			public ToperateactivityMouthcard4Proto() {}
 	
 	
+	[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"cardType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 	public int cardType {
 		get {
 			return _cardType;

@@ -12,6 +12,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// fallback row.
     /// </summary>
     private int _copyTypeId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"copyTypeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int copyTypeId
     {
       get { return _copyTypeId; }
@@ -169,6 +170,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// modify this instance.
     /// </summary>
     private readonly global::System.Collections.Generic.List<TteamraidTteamcopytype4Proto> _tteamraidTteamcopytypeItems = new global::System.Collections.Generic.List<TteamraidTteamcopytype4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"tteamraidTteamcopytypeItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TteamraidTteamcopytype4Proto> tteamraidTteamcopytypeItems
     {
       get { return _tteamraidTteamcopytypeItems; }
