@@ -19,7 +19,7 @@ namespace UnityEngine.EventSystems
 
     public class UIBehaviour : MonoBehaviour { }
 
-    public class EventTrigger : MonoBehaviour, IPointerUpHandler
+    public class EventTrigger : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
     {
         public virtual void OnPointerDown(PointerEventData eventData) { }
         public virtual void OnDrag(PointerEventData eventData) { }

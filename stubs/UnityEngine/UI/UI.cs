@@ -47,6 +47,14 @@ namespace UnityEngine.UI
         public bool horizontal { get; set; } = true;
         public bool vertical { get; set; } = true;
         public ScrollRectEvent onValueChanged { get; set; } = new ScrollRectEvent();
+        Vector2 normalizedPosition;
+
+        // Scrolling there raises onValueChanged with the new position, as Unity does.
+        public float horizontalNormalizedPosition
+        {
+            get { return normalizedPosition.x; }
+            set { normalizedPosition.x = value; onValueChanged.Invoke(normalizedPosition); }
+        }
     }
 
     public abstract class LayoutGroup : UIBehaviour { }
@@ -66,4 +74,9 @@ namespace UnityEngine.UI
     public class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
 
     public class RectMask2D : UIBehaviour { }
+
+    public class Toggle : Selectable
+    {
+        public bool isOn { get; set; }
+    }
 }

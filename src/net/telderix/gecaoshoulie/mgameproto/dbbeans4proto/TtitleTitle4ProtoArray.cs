@@ -64,6 +64,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
 
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"titleId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int titleId { get { return _titleId; } set { _titleId = value; } }
 
         /// <summary>
@@ -236,6 +237,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         public long lastUpdateTime { get { return _lastUpdateTime; } set { _lastUpdateTime = value; } }
 
 
+        [global::ProtoBuf.ProtoMember(2, Name=@"ttitleTitleItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::System.Collections.Generic.List<TtitleTitle4Proto> ttitleTitleItems { get { return _ttitleTitleItems; } }
 
         [global::System.ComponentModel.DefaultValue(default(long))]
