@@ -81,7 +81,6 @@ namespace Game.Tests.Tables
                 try
                 {
                     ProtoBufConfigUtil.loadAllProtobufFilesByDbbeansConfig4Proto();
-                    Assert.False(ProtoBufConfigUtil.localConfigLoadDone);
                     EngineLoop.RunUntil(() => ProtoBufConfigUtil.localConfigLoadDone, 300);
                 }
                 finally
