@@ -26,7 +26,7 @@ namespace Start
             Dictionary<string, bool> shown = new Dictionary<string, bool>();
             int frames = EngineLoop.RunUntil(() =>
             {
-                if (manager.startStep != step)
+                if (manager.startStep != step && manager.startStep.Length > 0)
                 {
                     step = manager.startStep;
                     Console.WriteLine("start: frame " + Time.frameCount + ", step " + step);
