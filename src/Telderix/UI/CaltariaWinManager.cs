@@ -244,6 +244,11 @@ namespace Telderix.UI
 			{ "Toast", new[] {
 				Node("Template", typeof(CanvasGroup), typeof(UiAudioTip), typeof(ToastTipItem)),
 				Node("Template/TipText", typeof(CaltariaTextExt)) } },
+			{ "BLFightWindow", new[] {
+				Node("Joystick", typeof(Telderix.NewPk.View.BLJoystickController)),
+				Node("Joystick/Touch", typeof(Image)),
+				Set("Joystick/Touch", "sizeDelta", new Vector2(200, 200)),
+				Node("Joystick/Touch/Thumb", typeof(Image)) } },
 			{ "ItemTipsWindow", new[] {
 				Node("Tips"),
 				Node("Tips/Name", typeof(Text)),

@@ -1,4 +1,5 @@
 using net.telderix.common;
+using Telderix.UI;
 using Telderix.NewPk.View;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -61,6 +62,21 @@ namespace Game.Tests.View
         }
 
         [Fact]
+        public void FightWindowHoldsTheJoystickThatGetInstanceHandsOut()
+        {
+            EngineLoop.Reset();
+            GecaoshoulieGameManager.joystickMode = 3;
+            CaltariaWinManager.Show<BLFightWindow>(null);
+            EngineLoop.Step();
+            BLJoystickController joystick = BLJoystickController.GetInstance();
+            Assert.Same(joystick, PkUIManager.GetInstance().pkWindow.GetComponentInChildren<BLJoystickController>());
+            joystick.OnPointerDown(null);
+            Assert.True(joystick.activated);
+            Assert.Equal(new Vector3(250, 250, 0), joystick.transform.GetChild(0).localPosition);
+            GecaoshoulieGameManager.joystickMode = 0;
+        }
+
+        [Fact]
         public void ModeOneDragsTheRingWithinTheRectAndModeThreeFixesIt()
         {
             Build(1);
@@ -74,6 +90,7 @@ namespace Game.Tests.View
             stick.OnPointerDown(new PointerEventData { position = new Vector2(350, 100) });
             Assert.Equal(new Vector3(250, 250, 0), ring.localPosition);
             Screen.width = 1280;
+            GecaoshoulieGameManager.joystickMode = 0;
         }
     }
 }
