@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (UnityEngine.Color, Rect, Bounds, LayerMask, Mathf): value types with real math.
+// Stand-in for the Unity engine (UnityEngine.Color, Rect, Bounds, LayerMask, Mathf, Random, Screen, SystemInfo): value types with real math and the screen and system settings.
 using System;
 using System.Collections.Generic;
 
