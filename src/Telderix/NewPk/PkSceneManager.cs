@@ -5,7 +5,7 @@ using Telderix.NewPk.Core;
 namespace Telderix.NewPk
 {
     /// <summary>
-    /// The fight scene's object: StartFight creates the fight's PkLogicManager, Update ticks it every frame, and
+    /// The fight scene's object: StartFight creates the fight's PkLogicManager (and makes sure the fight's view is up), Update ticks it every frame, and
     /// QuitFight ends it and goes back to the main scene.
     /// </summary>
     public class PkSceneManager : GecaoMonoBehaviourSingleton4UnityScene<PkSceneManager>
@@ -24,6 +24,7 @@ namespace Telderix.NewPk
         public PkLogicManager StartFight(FightClass fightClass)
         {
             pkLogicManager = new PkLogicManager(fightClass);
+            Telderix.NewPk.View.PkViewManager.GetInstance();
             return pkLogicManager;
         }
 
