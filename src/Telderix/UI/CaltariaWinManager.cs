@@ -246,6 +246,11 @@ namespace Telderix.UI
 				Node("Template/TipText", typeof(CaltariaTextExt)) } },
 			{ "UpdateVersionDialog", new[] { Node("ConfirmButton", typeof(Button)) } },
 			{ "UpdateFailDialog", new[] { Node("RetryButton", typeof(Button)) } },
+			{ "BLFightWindow", new[] {
+				Node("Joystick", typeof(Telderix.NewPk.View.BLJoystickController)),
+				Node("Joystick/Touch", typeof(Image)),
+				Set("Joystick/Touch", "sizeDelta", new Vector2(200, 200)),
+				Node("Joystick/Touch/Thumb", typeof(Image)) } },
 			{ "ItemTipsWindow", new[] {
 				Node("Tips"),
 				Node("Tips/Name", typeof(Text)),
