@@ -246,6 +246,11 @@ namespace Telderix.UI
 				Node("Template/TipText", typeof(CaltariaTextExt)) } },
 			{ "UpdateVersionDialog", new[] { Node("ConfirmButton", typeof(Button)) } },
 			{ "UpdateFailDialog", new[] { Node("RetryButton", typeof(Button)) } },
+			{ "PanelDialog", new[] {
+				Node("Content/Text", typeof(Text)),
+				Node("YesBtn", typeof(Button)),
+				Node("NoBtn", typeof(Button)) } },
+			{ "GuideWindow", new[] { Node("Cursor") } },
 			{ "ItemTipsWindow", new[] {
 				Node("Tips"),
 				Node("Tips/Name", typeof(Text)),
