@@ -86,7 +86,7 @@ namespace DG.Tweening
     }
 
     // Runs the tweens every frame.
-    public class DOTweenComponent : MonoBehaviour
+    internal class DOTweenComponent : MonoBehaviour
     {
         static DOTweenComponent instance;
         readonly List<Tween> tweens = new List<Tween>();

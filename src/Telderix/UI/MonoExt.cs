@@ -73,7 +73,6 @@ namespace Telderix.UI
 			rect.localPosition = Vector3.zero;
 			rect.localRotation = Quaternion.identity;
 			rect.localScale = Vector3.one;
-			rect.anchoredPosition = Vector2.zero;
 		}
 
 		public static void AppendClick(this Button button, UnityAction action)
