@@ -108,6 +108,17 @@ namespace Telderix.UI
 			UnregisterEvent();
 		}
 
+		/// <summary>
+		/// 打开着被销毁（如切换场景）时也注销事件
+		/// </summary>
+		private void OnDestroy()
+		{
+			if (gameObject.activeSelf)
+			{
+				UnregisterEvent();
+			}
+		}
+
 		protected virtual void RegisterEvent() { }
 
 		protected virtual void UnregisterEvent() { }
