@@ -19,6 +19,30 @@ namespace Game.Tests.GameGuide
     public class GuideTests
     {
         [Fact]
+        public void EnteringTheMainSceneStartsTheGuidesAndCreatesTheNpcsOfTheTables()
+        {
+            Reset(new TguideinfoGuideinfo4Proto[0]);
+            TguideinfoGuideinfo4ProtoArray guides = new TguideinfoGuideinfo4ProtoArray();
+            guides.tguideinfoGuideinfoItems.Add(Guide(1, "1;1", "101"));
+            TguideinfoGuideinfo4ProtoArrayCsvHelper.syncServerConfig(guides);
+            TbasetaskNpc4ProtoArray npcs = new TbasetaskNpc4ProtoArray();
+            TbasetaskNpc4Proto npc = new TbasetaskNpc4Proto();
+            npc.npcId = 1;
+            npc.npcCoordinate = "3,0,4";
+            npcs.tbasetaskNpcItems.Add(npc);
+            TbasetaskNpc4ProtoArrayCsvHelper.syncServerConfig(npcs);
+            UserInfoManager.Instance.SyncPlayLevel(1);
+
+            net.telderix.common.GecaoshoulieGameManager.Instance.EnterMainScene();
+            Control<GuideCommonTrigger>(null, "Btn", 101).CheckTrigger();
+            Assert.True(GuideShown());
+            Telderix.MainScene.MainSceneNpcController[] controllers =
+                Resources.FindObjectsOfTypeAll<Telderix.MainScene.MainSceneNpcController>();
+            Assert.Single(controllers);
+            Assert.Equal(new Vector3(3, 0, 4), controllers[0].transform.position);
+        }
+
+        [Fact]
         public void LevelGuideStartsOnceThePlayerReachesItsLevel()
         {
             Reset(new[] { Guide(1, "1;10", "101") });
