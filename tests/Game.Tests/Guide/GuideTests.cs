@@ -66,14 +66,18 @@ namespace Game.Tests.GameGuide
             int clicks = 0;
             Control<GuideCommonTrigger>(null, "Btn1", 101, () => clicks++);
             GuideCommonTrigger second = Control<GuideCommonTrigger>(null, "Btn2", 102);
+            second.transform.parent.position = new Vector3(50, 20, 0);
             RunFrames();
+            Transform cursor = CaltariaWinManager.GetWindow<GuideWindow>().transform.Find("Cursor");
             Assert.True(GuideShown());
+            Assert.Equal(Vector3.zero, cursor.position);
 
             ClickGuide();
             GuideProcessEntity progress = GameGuideManager.Instance.GetGuideProceesEntity(1);
             Assert.Equal(1, clicks);
             Assert.Equal(new List<int> { 0 }, progress.stepIds);
             Assert.True(GuideShown());
+            Assert.Equal(new Vector3(50, 20, 0), cursor.position);
 
             ClickGuide();
             Assert.Equal(new List<int> { 0, 1 }, progress.stepIds);
