@@ -183,6 +183,22 @@ namespace Game.Tests.GameGuide
         }
 
         [Fact]
+        public void TaskTriggerChecksTheTaskOfItsOwnCell()
+        {
+            Reset(new[] { Guide(1, "2;101|102", "101") });
+            TaskManager.Instance.SyncTaskProgress(TaskProgress(102, false));
+            Transform otherCell = Cell("Task103");
+            otherCell.GetComponent<UICell>().data = TaskProgress(103, false).taskInProgress[0];
+            Control<GuideTaskTrigger>(otherCell, "Go", 101).CheckTrigger();
+            Assert.False(GuideShown());
+
+            Transform cell = Cell("Task102");
+            cell.GetComponent<UICell>().data = TaskProgress(102, false).taskInProgress[0];
+            Control<GuideTaskTrigger>(cell, "Go", 101).CheckTrigger();
+            Assert.True(GuideShown());
+        }
+
+        [Fact]
         public void MapLevelGuideStartsInItsPveLevelOnly()
         {
             Reset(new[] { Guide(1, "3;1005", "101") });
