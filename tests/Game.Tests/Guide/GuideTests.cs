@@ -19,6 +19,30 @@ namespace Game.Tests.GameGuide
     public class GuideTests
     {
         [Fact]
+        public void EnteringTheMainSceneStartsTheGuidesAndCreatesTheNpcsOfTheTables()
+        {
+            Reset(new TguideinfoGuideinfo4Proto[0]);
+            TguideinfoGuideinfo4ProtoArray guides = new TguideinfoGuideinfo4ProtoArray();
+            guides.tguideinfoGuideinfoItems.Add(Guide(1, "1;1", "101"));
+            TguideinfoGuideinfo4ProtoArrayCsvHelper.syncServerConfig(guides);
+            TbasetaskNpc4ProtoArray npcs = new TbasetaskNpc4ProtoArray();
+            TbasetaskNpc4Proto npc = new TbasetaskNpc4Proto();
+            npc.npcId = 1;
+            npc.npcCoordinate = "3,0,4";
+            npcs.tbasetaskNpcItems.Add(npc);
+            TbasetaskNpc4ProtoArrayCsvHelper.syncServerConfig(npcs);
+            UserInfoManager.Instance.SyncPlayLevel(1);
+
+            net.telderix.common.GecaoshoulieGameManager.Instance.EnterMainScene();
+            Control<GuideCommonTrigger>(null, "Btn", 101).CheckTrigger();
+            Assert.True(GuideShown());
+            Telderix.MainScene.MainSceneNpcController[] controllers =
+                Resources.FindObjectsOfTypeAll<Telderix.MainScene.MainSceneNpcController>();
+            Assert.Single(controllers);
+            Assert.Equal(new Vector3(3, 0, 4), controllers[0].transform.position);
+        }
+
+        [Fact]
         public void LevelGuideStartsOnceThePlayerReachesItsLevel()
         {
             Reset(new[] { Guide(1, "1;10", "101") });
@@ -42,14 +66,18 @@ namespace Game.Tests.GameGuide
             int clicks = 0;
             Control<GuideCommonTrigger>(null, "Btn1", 101, () => clicks++);
             GuideCommonTrigger second = Control<GuideCommonTrigger>(null, "Btn2", 102);
+            second.transform.parent.position = new Vector3(50, 20, 0);
             RunFrames();
+            Transform cursor = CaltariaWinManager.GetWindow<GuideWindow>().transform.Find("Cursor");
             Assert.True(GuideShown());
+            Assert.Equal(Vector3.zero, cursor.position);
 
             ClickGuide();
             GuideProcessEntity progress = GameGuideManager.Instance.GetGuideProceesEntity(1);
             Assert.Equal(1, clicks);
             Assert.Equal(new List<int> { 0 }, progress.stepIds);
             Assert.True(GuideShown());
+            Assert.Equal(new Vector3(50, 20, 0), cursor.position);
 
             ClickGuide();
             Assert.Equal(new List<int> { 0, 1 }, progress.stepIds);
@@ -151,6 +179,22 @@ namespace Game.Tests.GameGuide
             Assert.False(GuideShown());
 
             TaskManager.Instance.SyncTaskProgress(TaskProgress(102, false));
+            Assert.True(GuideShown());
+        }
+
+        [Fact]
+        public void TaskTriggerChecksTheTaskOfItsOwnCell()
+        {
+            Reset(new[] { Guide(1, "2;101|102", "101") });
+            TaskManager.Instance.SyncTaskProgress(TaskProgress(102, false));
+            Transform otherCell = Cell("Task103");
+            otherCell.GetComponent<UICell>().data = TaskProgress(103, false).taskInProgress[0];
+            Control<GuideTaskTrigger>(otherCell, "Go", 101).CheckTrigger();
+            Assert.False(GuideShown());
+
+            Transform cell = Cell("Task102");
+            cell.GetComponent<UICell>().data = TaskProgress(102, false).taskInProgress[0];
+            Control<GuideTaskTrigger>(cell, "Go", 101).CheckTrigger();
             Assert.True(GuideShown());
         }
 
