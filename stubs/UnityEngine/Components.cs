@@ -9,6 +9,7 @@ namespace UnityEngine
         public Bounds bounds { get { return new Bounds(transform.position, Vector3.Scale(size, transform.localScale)); } }
     }
 
+    // Unity's default box: 1 x 1 x 1.
     public class BoxCollider : Collider
     {
         public BoxCollider() { size = Vector3.one; }

@@ -6,7 +6,7 @@ using Telderix.UI;
 using UnityEngine;
 using UnityEngine.UI;
 
-namespace Game.Tests.Guide
+namespace Game.Tests.GameGuide
 {
     /// <summary>
     /// Guide rows, trigger rows and UI controls carrying triggers, on a fresh engine.
@@ -38,6 +38,15 @@ namespace Game.Tests.Guide
             guide.triggerPoints = triggerPoints;
             guide.triggerRestrictions = triggerRestrictions;
             return guide;
+        }
+
+        public static TguideinfoGuidetrigger4Proto TriggerPoint(int triggerId, string windowName, string controlParams)
+        {
+            TguideinfoGuidetrigger4Proto triggerPoint = new TguideinfoGuidetrigger4Proto();
+            triggerPoint.triggerId = triggerId;
+            triggerPoint.windowName = windowName;
+            triggerPoint.controlParams = controlParams;
+            return triggerPoint;
         }
 
         /// <summary>

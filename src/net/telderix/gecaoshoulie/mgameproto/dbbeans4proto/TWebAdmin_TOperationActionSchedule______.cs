@@ -51,6 +51,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
         
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"actionSeq", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int actionSeq
         {
             get
@@ -268,6 +269,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// Getter-only readonly list. Callers add to it and never assign a new one.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(2, Name=@"twebadminToperationactionscheduleItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TwebadminToperationactionschedule4Proto> twebadminToperationactionscheduleItems
         {
             get

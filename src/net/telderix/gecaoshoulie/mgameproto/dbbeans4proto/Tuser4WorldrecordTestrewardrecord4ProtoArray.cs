@@ -31,6 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"elnolinId", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string elnolinId
         {
             get
@@ -175,6 +176,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// changed in place.
         /// </summary>
         private readonly List<Tuser4WorldrecordTestrewardrecord4Proto> _tuser4WorldrecordTestrewardrecordItems = new List<Tuser4WorldrecordTestrewardrecord4Proto>();
+        [global::ProtoBuf.ProtoMember(2, Name=@"tuser4WorldrecordTestrewardrecordItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<Tuser4WorldrecordTestrewardrecord4Proto> tuser4WorldrecordTestrewardrecordItems
         {
             get { return _tuser4WorldrecordTestrewardrecordItems; }

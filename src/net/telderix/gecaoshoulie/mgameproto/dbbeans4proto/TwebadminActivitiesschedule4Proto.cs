@@ -14,6 +14,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public TwebadminActivitiesschedule4Proto() {}
 		
 		private int _activitySeq;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"activitySeq", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int activitySeq
 		{
 			get { return _activitySeq; }
@@ -167,6 +168,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _lastUpdateTime = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(2, Name=@"twebadminActivitiesscheduleItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminActivitiesschedule4Proto> twebadminActivitiesscheduleItems
 		{
 			get { return _twebadminActivitiesscheduleItems; }

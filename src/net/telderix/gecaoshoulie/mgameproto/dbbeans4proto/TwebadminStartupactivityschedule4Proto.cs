@@ -15,6 +15,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     public TwebadminStartupactivityschedule4Proto() {}
     
     private int _activitySeq;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"activitySeq", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int activitySeq
 		{
 			get { return _activitySeq; }
@@ -144,6 +145,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// place rather than replaced.
     /// </summary>
     private readonly global::System.Collections.Generic.List<TwebadminStartupactivityschedule4Proto> _twebadminStartupactivityscheduleItems = new global::System.Collections.Generic.List<TwebadminStartupactivityschedule4Proto>();
+    [global::ProtoBuf.ProtoMember(2, Name=@"twebadminStartupactivityscheduleItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<TwebadminStartupactivityschedule4Proto> twebadminStartupactivityscheduleItems
     {
       get { return _twebadminStartupactivityscheduleItems; }
