@@ -246,11 +246,6 @@ namespace Telderix.UI
 				Node("Template/TipText", typeof(CaltariaTextExt)) } },
 			{ "UpdateVersionDialog", new[] { Node("ConfirmButton", typeof(Button)) } },
 			{ "UpdateFailDialog", new[] { Node("RetryButton", typeof(Button)) } },
-			{ "BLFightWindow", new[] {
-				Node("Joystick", typeof(Telderix.NewPk.View.BLJoystickController)),
-				Node("Joystick/Touch", typeof(Image)),
-				Set("Joystick/Touch", "sizeDelta", new Vector2(200, 200)),
-				Node("Joystick/Touch/Thumb", typeof(Image)) } },
 			{ "ItemTipsWindow", new[] {
 				Node("Tips"),
 				Node("Tips/Name", typeof(Text)),
@@ -283,6 +278,11 @@ namespace Telderix.UI
 				Node("OkBtn", typeof(Button)) } },
 			{ "CrossServerWarRankingRewardPanel", RewardPanelView(typeof(CrossServerWarRankingRewardPanel)) },
 			{ "CrossServerWarScoreRewardPanel", RewardPanelView(typeof(CrossServerWarScoreRewardPanel)) },
+			{ "BLFightWindow", new[] {
+				Node("Joystick", typeof(Telderix.NewPk.View.BLJoystickController)),
+				Node("Joystick/Touch", typeof(Image)),
+				Set("Joystick/Touch", "sizeDelta", new Vector2(200, 200)),
+				Node("Joystick/Touch/Thumb", typeof(Image)) } },
 			{ "CrossServerWarTeamPanel", new[] {
 				Node("CharactorInfo/IconBg/Avatar", typeof(Image)),
 				Node("CharactorInfo/IconBg/Lv", typeof(CaltariaTextExt)),
