@@ -36,6 +36,8 @@ namespace UnityEngine
         bool waitInEndPhase;
         float resumeAt;
         internal bool done;
+        // Coroutines that yielded this one: they go on as soon as it ends, in the same frame.
+        List<Coroutine> waiters;
 
         internal Coroutine(MonoBehaviour owner, IEnumerator routine)
         {
@@ -56,7 +58,7 @@ namespace UnityEngine
         {
             while (!done)
             {
-                if (stack.Count == 0) { done = true; return; }
+                if (stack.Count == 0) { Finish(); return; }
                 IEnumerator top = stack.Peek();
                 bool more;
                 try { more = top.MoveNext(); }
@@ -64,13 +66,25 @@ namespace UnityEngine
                 if (!more) { stack.Pop(); continue; }
                 object yielded = top.Current;
                 if (yielded is IEnumerator nested) { stack.Push(nested); continue; }
-                if (yielded is Coroutine other && other.done) continue;
+                if (yielded is Coroutine other)
+                {
+                    if (other.done) continue;
+                    (other.waiters ?? (other.waiters = new List<Coroutine>())).Add(this);
+                }
                 waitFor = yielded;
                 waitFrame = Time.frameCount;
                 waitInEndPhase = EngineLoop.endPhase;
                 if (yielded is WaitForSeconds w) resumeAt = Time.time + w.seconds;
                 return;
             }
+        }
+
+        void Finish()
+        {
+            done = true;
+            if (waiters == null) return;
+            foreach (Coroutine waiter in waiters)
+                if (!waiter.done && waiter.waitFor == this) waiter.Advance();
         }
     }
 }
