@@ -56,7 +56,7 @@ namespace UnityEngine
             }
             catch (Exception e)
             {
-                _error = e.InnerException?.Message ?? e.Message;
+                _error = e.Message;
             }
         }
 
