@@ -38,6 +38,8 @@ namespace Start
                 return step == "main scene";
             }, maxFrames);
 
+            // The host quits the game: what the log still holds goes to its file.
+            BLDebug.writeAllToLocal();
             bool done = step == "main scene";
             Console.WriteLine(done ? "start: in the main scene after " + frames + " frames" : "start: stopped at step " + step + " after " + frames + " frames");
             return done ? 0 : 1;
