@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using UnityEngine;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
+using Telderix.NewPk.View;
 
 namespace Telderix.NewPk.Core
 {
@@ -23,6 +24,10 @@ namespace Telderix.NewPk.Core
         private Vector3[] bulletCenters;
         private Vector3[] bulletForwards;
         private bool[] bulletActives;
+        /// <summary>
+        /// The hit zone as the warning view draws it, facing +z: radius banjing, hudu degrees (a full ring as in IsInZone).
+        /// </summary>
+        public LogicArea logicArea = new LogicArea();
 
         public DamageArea(Role owner, TblskillAttackarea4Proto cfg, List<int> frameGroups)
         {
@@ -32,6 +37,7 @@ namespace Telderix.NewPk.Core
             scanningType = (DamageAreaType) cfg.weizhileixing;
             yujingshiji = cfg.yujingshiji;
             jiancetexiaoshiji = cfg.jiancetexiaoshiji;
+            logicArea.allAreas.Add(new AnnularArea { forward = new Vector2(0, 1), outerRadius = cfg.banjing, halfAngle = 0 < cfg.hudu && cfg.hudu < 360 ? cfg.hudu * 0.5f : 180 });
         }
 
         public void SetCenter(Vector3 center, Vector3 forward)

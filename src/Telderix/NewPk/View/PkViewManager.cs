@@ -8,17 +8,45 @@ namespace Telderix.NewPk.View
 	/// <summary>
 	/// The fight's view: when a new fight (PkLogicManager) is running it builds a RoleCollectionViewer per side and a
 	/// character per role, and the ring under the player; every frame the characters follow their roles and the ring
-	/// is ticked. The first side of the fight is the player's; its first role is the current role.
+	/// is ticked. The first side of the fight is the player's; its first role is the current role. A skill's warning
+	/// shows its damage area's zone with an area view until the view fades out.
 	/// </summary>
 	public class PkViewManager : GecaoMonoBehaviourSingleton4UnityScene<PkViewManager>
 	{
 		private PkLogicManager pkLogicManager;
 		private List<RoleCollectionViewer> roleCollectionViewers = new List<RoleCollectionViewer>();
 		private BLJiaoxiaguangquan jiaoxiaguangquan;
+		private List<BLAreaView> areaViews = new List<BLAreaView>();
 
 		public static PkViewManager GetInstance()
 		{
 			return Instance;
+		}
+
+		protected override void Init()
+		{
+			PKViewEventManager.AddListener<WarnningViewEvent>(OnWarnning);
+		}
+
+		/// <summary>
+		/// The zone stands where the area hits: on the target a Nearest area was moved to, else on the caster.
+		/// </summary>
+		private void OnWarnning(WarnningViewEvent viewEvent)
+		{
+			// A manager destroyed with its scene keeps its listener.
+			if (this == null)
+			{
+				return;
+			}
+			DamageArea damageArea = viewEvent.damageArea;
+			bool nearest = damageArea.scanningType == DamageAreaType.Nearest;
+			BLAreaView areaView = areaViews.Find(v => !v.isShowTime);
+			if (areaView == null)
+			{
+				areaView = BLAreaView.NewAreaView();
+				areaViews.Add(areaView);
+			}
+			areaView.Show(nearest ? damageArea.center : viewEvent.sender.GetPosition(), nearest ? damageArea.forward : viewEvent.sender.GetForward(), damageArea.logicArea);
 		}
 
 		public RoleCollectionViewer GetCrtRoleCollectionViewer()
@@ -97,6 +125,10 @@ namespace Telderix.NewPk.View
 				}
 			}
 			jiaoxiaguangquan.OnUpdate(deltaTime);
+			for (int i = 0; i < areaViews.Count; i++)
+			{
+				areaViews[i].OnUpdate(deltaTime);
+			}
 		}
 	}
 }
