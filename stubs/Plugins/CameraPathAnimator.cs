@@ -17,17 +17,6 @@ public class CameraPath : MonoBehaviour
     public int realNumberOfPoints { get { return _points.Count; } }
 
     public CameraPathControlPoint GetPoint(int index) { return _points[index]; }
-
-    // How a path gets its points (what the prefab holds): a control point on a child object.
-    public CameraPathControlPoint AddPoint(Vector3 localPosition)
-    {
-        var go = new GameObject("Point " + _points.Count);
-        go.transform.SetParent(transform, false);
-        CameraPathControlPoint point = go.AddComponent<CameraPathControlPoint>();
-        point.localPosition = localPosition;
-        _points.Add(point);
-        return point;
-    }
 }
 
 public class CameraPathControlPoint : MonoBehaviour

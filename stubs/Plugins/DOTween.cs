@@ -7,11 +7,11 @@ using UnityEngine;
 
 namespace DG.Tweening
 {
-    public enum Ease { Linear, OutQuad, OutExpo, InOutSine }
+    public enum Ease { OutQuad, OutExpo, InOutSine }
 
     public delegate void TweenCallback();
 
-    public class Tween
+    public class Tweener
     {
         internal float duration;
         internal float elapsed;
@@ -37,7 +37,6 @@ namespace DG.Tweening
         {
             switch (ease)
             {
-                case Ease.Linear: return t;
                 case Ease.OutExpo: return t >= 1f ? 1f : 1f - (float)Math.Pow(2, -10 * t);
                 case Ease.InOutSine: return -((float)Math.Cos(Math.PI * t) - 1f) / 2f;
                 default: return 1f - (1f - t) * (1f - t);
@@ -45,25 +44,21 @@ namespace DG.Tweening
         }
     }
 
-    public class Tweener : Tween
-    {
-    }
-
     public static class TweenSettingsExtensions
     {
-        public static T SetEase<T>(this T t, Ease ease) where T : Tween
+        public static Tweener SetEase(this Tweener t, Ease ease)
         {
             t.ease = ease;
             return t;
         }
 
-        public static T SetUpdate<T>(this T t, bool isIndependentUpdate) where T : Tween
+        public static Tweener SetUpdate(this Tweener t, bool isIndependentUpdate)
         {
             t.isIndependentUpdate = isIndependentUpdate;
             return t;
         }
 
-        public static T OnComplete<T>(this T t, TweenCallback action) where T : Tween
+        public static Tweener OnComplete(this Tweener t, TweenCallback action)
         {
             t.onComplete = action;
             return t;
@@ -89,7 +84,7 @@ namespace DG.Tweening
     internal class DOTweenComponent : MonoBehaviour
     {
         static DOTweenComponent instance;
-        readonly List<Tween> tweens = new List<Tween>();
+        readonly List<Tweener> tweens = new List<Tweener>();
         float lastUnscaledTime;
 
         internal static Tweener Add(UnityEngine.Object target, float duration, Action<float> apply)
@@ -108,7 +103,7 @@ namespace DG.Tweening
         {
             float unscaledDelta = Time.unscaledTime - lastUnscaledTime;
             lastUnscaledTime = Time.unscaledTime;
-            foreach (Tween tween in tweens.ToArray())
+            foreach (Tweener tween in tweens.ToArray())
             {
                 if (!tween.Step(tween.isIndependentUpdate ? unscaledDelta : Time.deltaTime))
                 {

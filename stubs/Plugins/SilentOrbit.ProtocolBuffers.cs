@@ -8,7 +8,7 @@ using System.Text;
 
 namespace SilentOrbit.ProtocolBuffers
 {
-    public enum Wire
+    internal enum Wire
     {
         Varint = 0,
         Fixed64 = 1,
@@ -19,10 +19,10 @@ namespace SilentOrbit.ProtocolBuffers
     /// <summary>A field key: field number and wire type.</summary>
     public class Key
     {
-        public uint Field { get; set; }
-        public Wire WireType { get; set; }
+        public uint Field { get; private set; }
+        internal Wire WireType { get; private set; }
 
-        public Key(uint field, Wire wireType)
+        internal Key(uint field, Wire wireType)
         {
             Field = field;
             WireType = wireType;

@@ -9,11 +9,7 @@ using System.Text;
 
 namespace UnityEngine
 {
-    public class ScriptableObject : Object { }
-
-    public class Motion : Object { }
-
-    public class AnimationClip : Motion
+    public class AnimationClip : Object
     {
         public float length { get; set; }
     }
@@ -119,7 +115,7 @@ namespace UnityEngine
         }
     }
 
-    public class StateMachineBehaviour : ScriptableObject
+    public class StateMachineBehaviour : Object
     {
         public virtual void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
         public virtual void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex) { }
@@ -127,7 +123,7 @@ namespace UnityEngine
 
     public struct Keyframe
     {
-        public float time, value;
+        internal float time, value;
         public Keyframe(float time, float value) { this.time = time; this.value = value; }
     }
 

@@ -6,11 +6,11 @@ namespace UnityEngine
 {
     public enum RuntimePlatform
     {
-        OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, OSXWebPlayer = 3, WindowsWebPlayer = 5, WindowsEditor = 7,
+        OSXEditor = 0, WindowsPlayer = 2, OSXWebPlayer = 3, WindowsWebPlayer = 5, WindowsEditor = 7,
         IPhonePlayer = 8, Android = 11, LinuxPlayer = 13, WebGLPlayer = 17
     }
 
-    public enum StackTraceLogType { None, ScriptOnly, Full }
+    public enum StackTraceLogType { None, ScriptOnly }
 
     public static class Application
     {

@@ -4,13 +4,14 @@ using System;
 
 namespace UnityEngine
 {
-    public enum CameraClearFlags { Skybox = 1, Color = 2, SolidColor = 2, Depth = 3, Nothing = 4 }
+    public enum CameraClearFlags { Skybox = 1, Color = 2, Depth = 3 }
 
     public class Camera : Behaviour
     {
         public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
         public int cullingMask { get; set; } = -1;
-        public float fieldOfView { get; set; } = 60f;
+        // Unity's default vertical field of view, in degrees.
+        const float fieldOfView = 60f;
 
         // The first enabled, active camera tagged MainCamera, else the first enabled, active camera.
         public static Camera main
@@ -33,12 +34,11 @@ namespace UnityEngine
         {
             clearFlags = other.clearFlags;
             cullingMask = other.cullingMask;
-            fieldOfView = other.fieldOfView;
             transform.position = other.transform.position;
             transform.rotation = other.transform.rotation;
         }
 
-        float TanHalf { get { return (float)Math.Tan(fieldOfView * Mathf.Deg2Rad * 0.5f); } }
+        static float TanHalf { get { return (float)Math.Tan(fieldOfView * Mathf.Deg2Rad * 0.5f); } }
         static float Aspect { get { return Screen.height == 0 ? 1f : (float)Screen.width / Screen.height; } }
 
         public Vector3 WorldToViewportPoint(Vector3 position)

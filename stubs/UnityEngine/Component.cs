@@ -49,7 +49,7 @@ namespace UnityEngine
             }
         }
 
-        public bool isActiveAndEnabled { get { return _enabled && go != null && go.activeInHierarchy; } }
+        internal bool isActiveAndEnabled { get { return _enabled && go != null && go.activeInHierarchy; } }
     }
 
     public class MonoBehaviour : Behaviour

@@ -32,17 +32,9 @@ namespace UnityEngine
     {
         public float duration { get; set; } = 5f;
         public float playbackSpeed { get; set; } = 1f;
-        public bool isPlaying { get; private set; }
-        public bool isPaused { get; private set; }
 
-        public void Play() { isPlaying = true; isPaused = false; }
-        public void Pause(bool withChildren)
-        {
-            isPlaying = false;
-            isPaused = true;
-            if (withChildren)
-                foreach (ParticleSystem ps in GetComponentsInChildren<ParticleSystem>(true)) if (ps != this) ps.Pause(false);
-        }
+        public void Play() { }
+        public void Pause(bool withChildren) { }
     }
 
     public class Canvas : Behaviour { }

@@ -7,16 +7,14 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class YieldInstruction { }
-
-    public sealed class WaitForSeconds : YieldInstruction
+    public sealed class WaitForSeconds
     {
         internal readonly float seconds;
         public WaitForSeconds(float seconds) { this.seconds = seconds; }
     }
 
-    public sealed class WaitForEndOfFrame : YieldInstruction { }
-    public sealed class WaitForFixedUpdate : YieldInstruction { }
+    public sealed class WaitForEndOfFrame { }
+    public sealed class WaitForFixedUpdate { }
 
     // Waits while keepWaiting is true (it is an IEnumerator, so it runs like a nested routine).
     public abstract class CustomYieldInstruction : IEnumerator
@@ -24,10 +22,10 @@ namespace UnityEngine
         public abstract bool keepWaiting { get; }
         public object Current { get { return null; } }
         public bool MoveNext() { return keepWaiting; }
-        public virtual void Reset() { }
+        public void Reset() { }
     }
 
-    public sealed class Coroutine : YieldInstruction
+    public sealed class Coroutine
     {
         internal readonly MonoBehaviour owner;
         readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();

@@ -3,14 +3,9 @@ using System;
 
 namespace UnityEngine
 {
-    public enum LogType { Error = 0, Assert = 1, Warning = 2, Log = 3, Exception = 4 }
+    public enum LogType { Error = 0, Warning = 2, Log = 3, Exception = 4 }
 
-    public interface ILogger
-    {
-        LogType filterLogType { get; set; }
-    }
-
-    public class Logger : ILogger
+    public class Logger
     {
         public LogType filterLogType { get; set; } = LogType.Log;
 
@@ -25,9 +20,9 @@ namespace UnityEngine
 
     public static class Debug
     {
-        public static ILogger logger = new Logger();
+        public static Logger logger = new Logger();
 
-        static void Write(LogType type, object message) { ((Logger)logger).Write(type, message); }
+        static void Write(LogType type, object message) { logger.Write(type, message); }
 
         public static void Log(object message) { Write(LogType.Log, message); }
         public static void Log(object message, Object context) { Write(LogType.Log, message); }

@@ -13,7 +13,7 @@ namespace UnityEngine
         public Shader shader { get; set; }
 
         public Material(Shader shader) { this.shader = shader; name = shader ? shader.name : ""; }
-        public Material(Material source)
+        internal Material(Material source)
         {
             shader = source.shader;
             name = source.name;

@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine (UnityEngine.Texture, Texture2D, RenderTexture, Sprite): hold their sizes and settings; no pixels.
 namespace UnityEngine
 {
-    public enum FilterMode { Point = 0, Bilinear = 1, Trilinear = 2 }
+    public enum FilterMode { Bilinear = 1 }
 
     public class Texture : Object
     {
@@ -14,9 +14,8 @@ namespace UnityEngine
     {
         public int width { get; private set; }
         public int height { get; private set; }
-        public int depth { get; private set; }
 
-        public RenderTexture(int width, int height, int depth) { this.width = width; this.height = height; this.depth = depth; }
+        public RenderTexture(int width, int height, int depth) { this.width = width; this.height = height; }
 
         public static RenderTexture GetTemporary(int width, int height, int depth) { return new RenderTexture(width, height, depth); }
         public static void ReleaseTemporary(RenderTexture temp) { if (temp) temp.destroyed = true; }

@@ -6,7 +6,7 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime { get; private set; }
-        public static float time { get; private set; }
+        internal static float time { get; private set; }
         public static float unscaledTime { get; private set; }
         public static int frameCount { get; private set; }
         static readonly Stopwatch clock = Stopwatch.StartNew();

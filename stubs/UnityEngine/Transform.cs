@@ -16,8 +16,8 @@ namespace UnityEngine
 
         public Transform parent { get { return parentT; } set { SetParent(value); } }
 
-        public void SetParent(Transform newParent) { SetParent(newParent, true); }
-        public void SetParent(Transform newParent, bool worldPositionStays)
+        // The world position and rotation stay.
+        public void SetParent(Transform newParent)
         {
             if (newParent == parentT) return;
             Vector3 pos = position; Quaternion rot = rotation;
@@ -25,7 +25,7 @@ namespace UnityEngine
             if (parentT != null) parentT.children.Remove(this);
             parentT = newParent;
             if (newParent != null) newParent.children.Add(this);
-            if (worldPositionStays) { position = pos; rotation = rot; }
+            position = pos; rotation = rot;
             if (was != go.activeInHierarchy) go.Propagate(!was);
         }
 
@@ -41,7 +41,7 @@ namespace UnityEngine
             set { localRotation = parentT == null ? value : Quaternion.Inverse(parentT.rotation) * value; }
         }
 
-        public Vector3 localEulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler(value); } }
+        public Vector3 localEulerAngles { get { return localRotation.eulerAngles; } set { localRotation = Quaternion.Euler(value.x, value.y, value.z); } }
         public Vector3 forward { get { return rotation * Vector3.forward; } set { rotation = Quaternion.LookRotation(value); } }
         public Vector3 right { get { return rotation * Vector3.right; } }
         public Vector3 up { get { return rotation * Vector3.up; } }
@@ -70,11 +70,10 @@ namespace UnityEngine
 
         static float Div(float a, float b) { return b == 0f ? 0f : a / b; }
 
-        public void LookAt(Vector3 worldPosition) { LookAt(worldPosition, Vector3.up); }
-        public void LookAt(Vector3 worldPosition, Vector3 worldUp)
+        public void LookAt(Vector3 worldPosition)
         {
             Vector3 dir = worldPosition - position;
-            if (dir != Vector3.zero) rotation = Quaternion.LookRotation(dir, worldUp);
+            if (dir != Vector3.zero) rotation = Quaternion.LookRotation(dir, Vector3.up);
         }
 
         public Transform GetChild(int index) { return children[index]; }

@@ -17,7 +17,7 @@ namespace UnityEngine
         byte[] _bytes;
         string _error;
 
-        public string url { get; private set; }
+        readonly string url;
 
         public WWW(string url) : this(url, (WWWForm)null) { }
         public WWW(string url, WWWForm form)
@@ -60,7 +60,7 @@ namespace UnityEngine
             }
         }
 
-        public bool isDone { get { return task.IsCompleted; } }
+        bool isDone { get { return task.IsCompleted; } }
         public override bool keepWaiting { get { return !isDone; } }
         public string error { get { return isDone ? _error : null; } }
         public byte[] bytes { get { return isDone && _bytes != null ? _bytes : new byte[0]; } }
@@ -83,8 +83,7 @@ namespace UnityEngine
         readonly List<KeyValuePair<string, string>> fields = new List<KeyValuePair<string, string>>();
         readonly List<Tuple<string, byte[], string, string>> files = new List<Tuple<string, byte[], string, string>>();
 
-        public void AddField(string fieldName, string value) { fields.Add(new KeyValuePair<string, string>(fieldName, value)); }
-        public void AddField(string fieldName, int i) { AddField(fieldName, i.ToString()); }
+        public void AddField(string fieldName, int i) { fields.Add(new KeyValuePair<string, string>(fieldName, i.ToString())); }
 
         public void AddBinaryData(string fieldName, byte[] contents, string fileName, string mimeType)
         {

@@ -2,22 +2,16 @@
 // no input module, so the host or a test hands the events to the handlers.
 namespace UnityEngine.EventSystems
 {
-    public abstract class AbstractEventData { }
-    public class BaseEventData : AbstractEventData { }
-
-    public class PointerEventData : BaseEventData
+    public class PointerEventData
     {
         public Vector2 position { get; set; }
         public Vector2 delta { get; set; }
     }
 
-    public interface IEventSystemHandler { }
-    public interface IBeginDragHandler : IEventSystemHandler { void OnBeginDrag(PointerEventData eventData); }
-    public interface IEndDragHandler : IEventSystemHandler { void OnEndDrag(PointerEventData eventData); }
-    public interface IPointerUpHandler : IEventSystemHandler { void OnPointerUp(PointerEventData eventData); }
-    public interface IPointerDownHandler : IEventSystemHandler { void OnPointerDown(PointerEventData eventData); }
-
-    public class UIBehaviour : MonoBehaviour { }
+    public interface IBeginDragHandler { void OnBeginDrag(PointerEventData eventData); }
+    public interface IEndDragHandler { void OnEndDrag(PointerEventData eventData); }
+    public interface IPointerUpHandler { void OnPointerUp(PointerEventData eventData); }
+    public interface IPointerDownHandler { void OnPointerDown(PointerEventData eventData); }
 
     public class EventTrigger : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
     {

@@ -1,25 +1,22 @@
 // Stand-in for the Unity engine (UnityEngine.UI): components hold their state and raise their events when invoked;
 // nothing is drawn or laid out.
 using UnityEngine.Events;
-using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public class Graphic : UIBehaviour
+    public class Graphic : MonoBehaviour
     {
         public Color color { get; set; } = Color.white;
         public bool raycastTarget { get; set; } = true;
     }
 
-    public class MaskableGraphic : Graphic { }
-
-    public class Image : MaskableGraphic
+    public class Image : Graphic
     {
         public Sprite sprite { get; set; }
         public float fillAmount { get; set; } = 1f;
     }
 
-    public class Text : MaskableGraphic
+    public class Text : Graphic
     {
         public string text { get; set; } = "";
         public int fontSize { get; set; } = 14;
@@ -27,19 +24,15 @@ namespace UnityEngine.UI
         public VerticalWrapMode verticalOverflow { get; set; }
     }
 
-    public class Selectable : UIBehaviour
-    {
-        public bool interactable { get; set; } = true;
-    }
-
-    public class Button : Selectable
+    public class Button : MonoBehaviour
     {
         public class ButtonClickedEvent : UnityEvent { }
 
+        public bool interactable { get; set; } = true;
         public ButtonClickedEvent onClick { get; set; } = new ButtonClickedEvent();
     }
 
-    public class ScrollRect : UIBehaviour
+    public class ScrollRect : MonoBehaviour
     {
         public class ScrollRectEvent : UnityEvent<Vector2> { }
 
@@ -47,17 +40,9 @@ namespace UnityEngine.UI
         public bool horizontal { get; set; } = true;
         public bool vertical { get; set; } = true;
         public ScrollRectEvent onValueChanged { get; set; } = new ScrollRectEvent();
-        Vector2 normalizedPosition;
-
-        // Scrolling there raises onValueChanged with the new position, as Unity does.
-        public float horizontalNormalizedPosition
-        {
-            get { return normalizedPosition.x; }
-            set { normalizedPosition.x = value; onValueChanged.Invoke(normalizedPosition); }
-        }
     }
 
-    public abstract class LayoutGroup : UIBehaviour { }
+    public abstract class LayoutGroup : MonoBehaviour { }
 
     public class GridLayoutGroup : LayoutGroup
     {
@@ -71,12 +56,6 @@ namespace UnityEngine.UI
     }
 
     public class HorizontalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
-    public class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup { }
 
-    public class RectMask2D : UIBehaviour { }
-
-    public class Toggle : Selectable
-    {
-        public bool isOn { get; set; }
-    }
+    public class RectMask2D : MonoBehaviour { }
 }
