@@ -27,27 +27,17 @@ namespace Game.Tests.Protocol
                 Assert.Equal(cmd, ProtoRpcCmdHelperUtil.getCmdFromRequest(request));
                 Assert.Equal(cmd, ProtoRpcCmdHelperUtil.getCmdFromRequest(response));
 
-                IExtensible decodedRequest = ProtoRpcCmdHelperUtil.getProtoBufRequestFrom(cmd, WireFill.Bytes(request));
-                IExtensible decodedResponse = ProtoRpcCmdHelperUtil.getProtoBufResponseFrom(cmd, WireFill.Bytes(response));
+                // Decoded by command, a filled message keeps its fields.
+                byte[] requestBytes = WireFill.Bytes(WireFill.Filled(request.GetType()));
+                byte[] responseBytes = WireFill.Bytes(WireFill.Filled(response.GetType()));
+                IExtensible decodedRequest = ProtoRpcCmdHelperUtil.getProtoBufRequestFrom(cmd, requestBytes);
+                IExtensible decodedResponse = ProtoRpcCmdHelperUtil.getProtoBufResponseFrom(cmd, responseBytes);
                 Assert.True(decodedRequest != null && decodedResponse != null, cmd + " does not decode");
                 Assert.IsType(request.GetType(), decodedRequest);
                 Assert.IsType(response.GetType(), decodedResponse);
+                Assert.Equal(requestBytes, WireFill.Bytes(decodedRequest));
+                Assert.Equal(responseBytes, WireFill.Bytes(decodedResponse));
             }
-        }
-
-        [Fact]
-        public void DecodedRequestKeepsItsFields()
-        {
-            var request = new net.telderix.gecaoshoulie.mgameproto.trial.TrialSubmitTrialResultProtoBufRequest { damage = 77, validateCode = "v", fightTime = 12 };
-            request.mechaHpMap.Add(new IntIntMapEntry { key = 1, value = 500 });
-
-            var back = (net.telderix.gecaoshoulie.mgameproto.trial.TrialSubmitTrialResultProtoBufRequest)
-                ProtoRpcCmdHelperUtil.getProtoBufRequestFrom(TProto_Cmd.TRIAL_SUBMITTRIALRESULT, WireFill.Bytes(request));
-
-            Assert.Equal(77, back.damage);
-            Assert.Equal("v", back.validateCode);
-            Assert.Equal(12, back.fightTime);
-            Assert.Equal(500, Assert.Single(back.mechaHpMap).value);
         }
 
         [Fact]

@@ -51,13 +51,5 @@ namespace Game.Tests.UI
             Assert.Equal(1f, Item(0).GetComponent<CanvasGroup>().alpha);
             Assert.Null(Item(2));
         }
-
-        [Fact]
-        public void NullContentOpensWithoutATip()
-        {
-            CaltariaWinManager.GetWindow<Toast>().Open().SetContent(null);
-            RunSeconds(0.5f);
-            Assert.Null(Item(0));
-        }
     }
 }

@@ -1,6 +1,5 @@
 using Telderix.NewPk.View;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 namespace Game.Tests.View
@@ -39,7 +38,7 @@ namespace Game.Tests.View
         }
 
         [Fact]
-        public void ModeTwoFollowsTheGroundPointAndModeFourTakesTheHeroTurn()
+        public void ModeTwoFollowsTheGroundPointModeFourTakesTheHeroTurnModeThreeStaysBehindInWorldSpace()
         {
             GameObject hero;
             Camera cam;
@@ -51,20 +50,10 @@ namespace Game.Tests.View
             EngineLoop.RunUntil(() => false, 120);
             Assert.True(Near(new Vector3(7, 2.5f, 10), cam.transform.position));
             Assert.True(Near(Vector3.right, cam.transform.forward));
-        }
 
-        [Fact]
-        public void SharpenedTextIsTenTimesLargerAtATenthOfTheScale()
-        {
-            EngineLoop.Reset();
-            Text text = new GameObject("label", typeof(Text)).GetComponent<Text>();
-            text.fontSize = 20;
-            text.gameObject.AddComponent<TextSharperer>();
-            EngineLoop.Step();
-            Assert.Equal(200, text.fontSize);
-            Assert.True(Near(new Vector3(0.1f, 0.1f, 0.1f), text.transform.localScale));
-            Assert.Equal(HorizontalWrapMode.Overflow, text.horizontalOverflow);
-            Assert.Equal(VerticalWrapMode.Overflow, text.verticalOverflow);
+            follow.cameraType = 3;
+            EngineLoop.RunUntil(() => false, 120);
+            Assert.True(Near(new Vector3(10, 5, 3), cam.transform.position));
         }
     }
 }

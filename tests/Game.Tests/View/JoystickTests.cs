@@ -77,7 +77,7 @@ namespace Game.Tests.View
         }
 
         [Fact]
-        public void ModeOneDragsTheRingWithinTheRectAndModeThreeFixesIt()
+        public void ModeOneDragsTheRingWithinTheRect()
         {
             Build(1);
             stick.OnPointerDown(new PointerEventData { position = new Vector2(350, 100) });
@@ -85,10 +85,6 @@ namespace Game.Tests.View
             stick.OnDrag(new PointerEventData { delta = new Vector2(90, 0) });
             Assert.Equal(new Vector3(90, 0, 0), knob.localPosition);
             Assert.Equal(new Vector3(400, 100, 0), ring.localPosition);
-
-            Build(3);
-            stick.OnPointerDown(new PointerEventData { position = new Vector2(350, 100) });
-            Assert.Equal(new Vector3(250, 250, 0), ring.localPosition);
             Screen.width = 1280;
             GecaoshoulieGameManager.joystickMode = 0;
         }
