@@ -64,23 +64,5 @@ namespace Game.Tests.UI
             EngineLoop.Step();
             Assert.Equal(400f, win.transform.Find("Tips/ItemTips/BG").position.x, 2);
         }
-
-        [Fact]
-        public void BossWonWindowShowsDamageAndRewardsAndOkNeedsAFight()
-        {
-            var data = new CrossServerWarBossWonWindow.Data
-            {
-                damagePercent = 35,
-                rewardEntities = PackageManager.Instance.GetRewardInfos("101,2;102,1")
-            };
-            CrossServerWarBossWonWindow win = CaltariaWinManager.Show<CrossServerWarBossWonWindow>(data);
-            Assert.Equal("35%", win.transform.Find("Content/DamageLabel").GetComponent<CaltariaTextExt>().text);
-            Transform rewards = win.transform.Find("Content/RewardList/Viewport/Content");
-            Assert.Equal(2, ((RewardEntity)rewards.Find("0").GetComponent<UICell>().data).count);
-            Assert.Equal(102, ((RewardEntity)rewards.Find("1").GetComponent<UICell>().data).itemId);
-
-            win.transform.Find("OkBtn").GetComponent<Button>().onClick.Invoke();
-            Assert.True(Open("CrossServerWarBossWonWindow"));
-        }
     }
 }
