@@ -32,7 +32,6 @@ namespace UnityEngine
     {
         public float duration { get; set; } = 5f;
         public float playbackSpeed { get; set; } = 1f;
-
         public void Play() { }
         public void Pause(bool withChildren) { }
     }
