@@ -49,6 +49,7 @@ namespace Game.Tests.Sync
             string uploads = Path.Combine(env.root, "uploads");
             WebApplication collector = AssetServer.Program.Create(Path.Combine(env.root, "www"), uploads, port);
             collector.StartAsync().Wait();
+            string setting = Environment.GetEnvironmentVariable("GAME_LOG_UPLOAD_URL");
             try
             {
                 Environment.SetEnvironmentVariable("GAME_LOG_UPLOAD_URL", "http://127.0.0.1:" + port + uploadPath);
@@ -62,7 +63,7 @@ namespace Game.Tests.Sync
             }
             finally
             {
-                Environment.SetEnvironmentVariable("GAME_LOG_UPLOAD_URL", null);
+                Environment.SetEnvironmentVariable("GAME_LOG_UPLOAD_URL", setting);
                 collector.StopAsync().Wait();
             }
             return uploads;
