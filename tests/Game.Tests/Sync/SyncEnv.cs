@@ -24,14 +24,11 @@ namespace Game.Tests.Sync
         readonly RuntimePlatform platform = Application.platform;
         readonly LogType filterLogType = Debug.logger.filterLogType;
         readonly string persistentSetting = Environment.GetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH");
-        readonly string assetServerSetting = Environment.GetEnvironmentVariable("GAME_ASSET_SERVER_URI");
 
         public SyncEnv()
         {
             Directory.CreateDirectory(root);
             Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", root);
-            // The start-up that the game manager runs once it exists asks this machine, not the fixed address.
-            Environment.SetEnvironmentVariable("GAME_ASSET_SERVER_URI", "http://127.0.0.1:" + FreePort() + "/");
             // Entries queued before the test go to the console, not to this test's folder.
             BLDebug.unityPersistentDataPath = string.Empty;
             BLDebug.writeAllToLocal();
@@ -61,7 +58,6 @@ namespace Game.Tests.Sync
             Application.platform = platform;
             Debug.logger.filterLogType = filterLogType;
             Environment.SetEnvironmentVariable("GAME_PERSISTENT_DATA_PATH", persistentSetting);
-            Environment.SetEnvironmentVariable("GAME_ASSET_SERVER_URI", assetServerSetting);
             try { Directory.Delete(root, true); } catch (IOException) { }
         }
     }
