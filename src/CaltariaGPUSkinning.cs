@@ -22,16 +22,14 @@ public class CaltariaGPUSkinning : MonoBehaviour
 	/// The model's actions that have a baked clip, with the clip's index.
 	/// </summary>
 	public Dictionary<string, int> nameIds = new Dictionary<string, int>();
-	public string modelName;
 	public float time;
 	private CaltariaAnimation currentAnim;
 
 	/// <summary>
-	/// Takes the clips of the given actions; bakedData, when given, is the model's baked asset and brings its clips.
+	/// Takes the clips of the given actions from animations; bakedData and modelName are not read.
 	/// </summary>
 	public void Init(Object bakedData, string modelName, string[] actionNames)
 	{
-		this.modelName = modelName;
 		nameIds.Clear();
 		for (int i = 0; i < actionNames.Length; i++)
 		{
