@@ -42,7 +42,6 @@ namespace Game.Tests.Battle
             Assert.True(SkillStatusUtil.tryForwardState(ssm));
             Assert.Equal(SkillStatus.SS_SKILL, ssm.CurrentState);
             Assert.Equal(new[] { "exit idle", "enter skill" }, action.calls);
-            Assert.False(new SkillStateMachine(SkillStatus.SS_DEAD).needFroward(SkillStatus.SS_IDLE));
         }
 
         [Fact]

@@ -9,15 +9,10 @@ namespace net.telderix.gecaoshoulie.skills
     /// </summary>
     public class SkillStateMachine
     {
-        private SkillStatus currentState;
+        private SkillStatus currentState = SkillStatus.SS_IDLE;
         private Dictionary<string, Action> onExitActions = new Dictionary<string, Action>();
         private Dictionary<string, Action> onEnterActions = new Dictionary<string, Action>();
         private Dictionary<string, Func<bool>> checkStateActions = new Dictionary<string, Func<bool>>();
-
-        public SkillStateMachine(SkillStatus initState = SkillStatus.SS_IDLE)
-        {
-            currentState = initState;
-        }
 
         public SkillStatus CurrentState
         {
