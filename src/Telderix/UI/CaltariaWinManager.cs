@@ -85,6 +85,19 @@ namespace Telderix.UI
 		}
 
 		/// <summary>
+		/// 按界面表搭建一个独立的界面（面板、控件），搭好后激活
+		/// </summary>
+		public static GameObject CreateView(string viewName, Transform parent)
+		{
+			GameObject go = new GameObject(viewName, typeof(RectTransform));
+			go.SetActive(false);
+			go.transform.SetParent(parent);
+			BuildView(viewName, go.transform);
+			go.SetActive(true);
+			return go;
+		}
+
+		/// <summary>
 		/// 按界面表在（未激活的）root 下建节点、加组件、设字段，组件在 root 激活时才 Awake，
 		/// 和预制体实例化一样能找到所有子节点和引用
 		/// </summary>
@@ -224,7 +237,7 @@ namespace Telderix.UI
 		}
 
 		/// <summary>
-		/// 各窗口的界面（没有预制体）：节点路径、组件、字段，父节点写在子节点之前
+		/// 各窗口、面板、控件的界面（没有预制体）：节点路径、组件、字段，父节点写在子节点之前
 		/// </summary>
 		private static readonly Dictionary<string, ViewNode[]> views = new Dictionary<string, ViewNode[]>
 		{
@@ -273,6 +286,85 @@ namespace Telderix.UI
 				Link("Content/RewardList", "content", "Content/RewardList/Viewport/Content"),
 				Node("Content/RewardList", typeof(UIListHorizontalByAutoLayout)),
 				Node("OkBtn", typeof(Button)) } },
+			{ "CrossServerWarRankingRewardPanel", RewardPanelView(typeof(CrossServerWarRankingRewardPanel)) },
+			{ "CrossServerWarScoreRewardPanel", RewardPanelView(typeof(CrossServerWarScoreRewardPanel)) },
+			{ "CrossServerWarTeamPanel", new[] {
+				Node("CharactorInfo/IconBg/Avatar", typeof(Image)),
+				Node("CharactorInfo/IconBg/Lv", typeof(CaltariaTextExt)),
+				Node("CharactorInfo/Lineup/Layout/FightValue", typeof(CaltariaTextExt)),
+				Node("CharactorInfo/PlayerName", typeof(CaltariaTextExt)),
+				Node("LineUp/0", typeof(CrossServerWarTeamMechaCardCell)),
+				Node("LineUp/0/Avatar", typeof(Image)),
+				Node("LineUp/1", typeof(CrossServerWarTeamMechaCardCell)),
+				Node("LineUp/1/Avatar", typeof(Image)),
+				Node("LineUp/2", typeof(CrossServerWarTeamMechaCardCell)),
+				Node("LineUp/2/Avatar", typeof(Image)),
+				Node("", typeof(CrossServerWarTeamPanel)) } },
+			{ "HUDBar", new[] {
+				Node("Front", typeof(Image)),
+				Node("Count", typeof(Text)),
+				Node("", typeof(HUDBar)),
+				Set("", "fronts", new[] { new Sprite(), new Sprite(), new Sprite(), new Sprite() }) } },
+			{ "UIGridWithPage", new[] {
+				Node("", typeof(ScrollRect)),
+				Node("Viewport/Content", typeof(GridLayoutGroup)),
+				Node("Viewport/Content/Cell", typeof(UICell)),
+				Link("", "content", "Viewport/Content"),
+				Node("LeftArrow", typeof(Button)),
+				Node("RightArrow", typeof(Button)),
+				Node("", typeof(UIGridWithPage)),
+				Link("", "leftArrow", "LeftArrow"),
+				Link("", "rightArrow", "RightArrow") } },
+			{ "UIGridView", new[] {
+				Node("Scroll", typeof(ScrollRect)),
+				Node("Scroll/Viewport/Content", typeof(GridLayoutGroup)),
+				Node("Scroll/Viewport/Content/Cell", typeof(UICell)),
+				Link("Scroll", "content", "Scroll/Viewport/Content"),
+				Node("Navigator", typeof(UIPageNavigator)),
+				Node("Navigator/Text", typeof(Text)),
+				Node("", typeof(UIGridView)) } },
+			{ "UIGridByAutoLayout", new[] {
+				Node("", typeof(ScrollRect)),
+				Node("Viewport/Content", typeof(GridLayoutGroup)),
+				Set("Viewport/Content", "cellSize", Vector2.zero),
+				Node("Viewport/Content/Cell", typeof(UICell)),
+				Set("Viewport/Content/Cell", "sizeDelta", new Vector2(80, 80)),
+				Link("", "content", "Viewport/Content"),
+				Node("", typeof(UIGridByAutoLayout)) } },
+			{ "UIListCircular", new[] {
+				Node("", typeof(ScrollRect), typeof(UIListBase)),
+				Set("", "space", 10f),
+				Node("Viewport/Content/Cell/Inner"),
+				Node("Viewport/Content/Cell", typeof(UICell)),
+				Set("Viewport/Content/Cell", "sizeDelta", new Vector2(200, 100)),
+				Node("Viewport/Center"),
+				Node("UpButton", typeof(Button), typeof(net.telderix.common.uihelpers.LongPressButton)),
+				Node("DownButton", typeof(Button), typeof(net.telderix.common.uihelpers.LongPressButton)),
+				Node("Scrollbar", typeof(CaltariaScrollbar)),
+				Node("", typeof(UIListCircular)),
+				Set("", "radius", 300f),
+				Link("", "content", "Viewport/Content"),
+				Link("", "viewport", "Viewport"),
+				Link("", "elements", ""),
+				Link("", "center", "Viewport/Center"),
+				Link("", "upButton", "UpButton"),
+				Link("", "downButton", "DownButton"),
+				Link("", "scrollbar", "Scrollbar") } },
 		};
+
+		private static ViewNode[] RewardPanelView(Type panelType)
+		{
+			return new[] {
+				Node("AllRewardList", typeof(ScrollRect), typeof(UIRecycleList)),
+				Node("AllRewardList/Viewport/Content/Cell", typeof(UICell)),
+				Link("AllRewardList", "content", "AllRewardList/Viewport/Content"),
+				Node("RewardInfo/RewardList", typeof(ScrollRect)),
+				Node("RewardInfo/RewardList/Viewport/Content/Cell", typeof(UICell)),
+				Link("RewardInfo/RewardList", "content", "RewardInfo/RewardList/Viewport/Content"),
+				Node("RewardInfo/RewardList", typeof(UIListBaseByAutoLauout)),
+				Node("RewardInfo/PickUpInfo/PickUpButton", typeof(Button)),
+				Node("RewardInfo/PickUpInfo/Reached"),
+				Node("", panelType) };
+		}
 	}
 }

@@ -33,7 +33,7 @@ namespace Game.Tests.UI
         public void RankingPanelShowsAllTiersAndItsOwnAndFollowsTheClaimState()
         {
             Push(2, 0);
-            GameObject go = TestViews.Create("CrossServerWarRankingRewardPanel");
+            GameObject go = CaltariaWinManager.CreateView("CrossServerWarRankingRewardPanel", null);
             go.GetComponent<CrossServerWarRankingRewardPanel>().SetContent(null);
             Assert.Equal(2, go.transform.Find("AllRewardList").GetComponent<UIRecycleList>().Length);
             Transform own = go.transform.Find("RewardInfo/RewardList/Viewport/Content");
@@ -66,7 +66,7 @@ namespace Game.Tests.UI
             {
                 crossServerWarPlayerInfo = new CrossServerWarPlayerInfo { getPoint = 350 }
             });
-            GameObject go = TestViews.Create("CrossServerWarScoreRewardPanel");
+            GameObject go = CaltariaWinManager.CreateView("CrossServerWarScoreRewardPanel", null);
             go.GetComponent<CrossServerWarScoreRewardPanel>().SetContent(null);
             Transform own = go.transform.Find("RewardInfo/RewardList/Viewport/Content");
             Assert.Equal(202, ((RewardEntity)own.Find("0").GetComponent<UICell>().data).itemId);
@@ -93,7 +93,7 @@ namespace Game.Tests.UI
                 EngineLoop.realTime = true;
                 CrossServerWarManager.Instance.SyncSeasonInfo(new CrossServerWarSeasonInfo { canPickUpRewardTime = 0 });
                 Push(2, 0);
-                GameObject go = TestViews.Create("CrossServerWarRankingRewardPanel");
+                GameObject go = CaltariaWinManager.CreateView("CrossServerWarRankingRewardPanel", null);
                 go.GetComponent<CrossServerWarRankingRewardPanel>().SetContent(null);
 
                 go.transform.Find("RewardInfo/PickUpInfo/PickUpButton").GetComponent<Button>().onClick.Invoke();
@@ -112,7 +112,7 @@ namespace Game.Tests.UI
         [Fact]
         public void TeamPanelShowsTheHeaderAndACardPerSlot()
         {
-            GameObject go = TestViews.Create("CrossServerWarTeamPanel");
+            GameObject go = CaltariaWinManager.CreateView("CrossServerWarTeamPanel", null);
             var team = new TeamCaptureInfo();
             team.mechaInfo.Add(new MechaInfo { mechaId = 11 });
             team.mechaInfo.Add(new MechaInfo { mechaId = 12 });

@@ -24,7 +24,7 @@ namespace Game.Tests.UI
         [Fact]
         public void HUDBarShowsItsValueUpToFull()
         {
-            GameObject go = TestViews.Create("HUDBar");
+            GameObject go = CaltariaWinManager.CreateView("HUDBar", null);
             HUDBar bar = go.GetComponent<HUDBar>();
             bar.Init(100, 100);
             Image front = go.transform.Find("Front").GetComponent<Image>();
@@ -41,7 +41,7 @@ namespace Game.Tests.UI
         [Fact]
         public void GridWithPagePagesByArrowsAndHidesThemAtTheEnds()
         {
-            GameObject go = TestViews.Create("UIGridWithPage");
+            GameObject go = CaltariaWinManager.CreateView("UIGridWithPage", null);
             UIGridWithPage grid = go.GetComponent<UIGridWithPage>();
             object[] data = new object[13];
             for (int i = 0; i < data.Length; i++) data[i] = i;
@@ -73,7 +73,7 @@ namespace Game.Tests.UI
         [Fact]
         public void GridViewPagesBySwipeAndStopsAtTheLastPage()
         {
-            GameObject go = TestViews.Create("UIGridView");
+            GameObject go = CaltariaWinManager.CreateView("UIGridView", null);
             UIGridView grid = go.GetComponent<UIGridView>();
             var data = new System.Collections.Generic.List<int>();
             for (int i = 0; i < 45; i++) data.Add(i);
@@ -100,7 +100,7 @@ namespace Game.Tests.UI
         [Fact]
         public void GridByAutoLayoutLaysOutAndCachesItsCells()
         {
-            GameObject go = TestViews.Create("UIGridByAutoLayout");
+            GameObject go = CaltariaWinManager.CreateView("UIGridByAutoLayout", null);
             UIGridByAutoLayout grid = go.GetComponent<UIGridByAutoLayout>();
             Transform root = go.transform.Find("Viewport/Content");
             Assert.Equal(new Vector2(80, 80), root.GetComponent<GridLayoutGroup>().cellSize);
@@ -115,7 +115,7 @@ namespace Game.Tests.UI
         [Fact]
         public void CircularListPlacesItemsOnTheArcAndSlidesOneCellPerPress()
         {
-            GameObject go = TestViews.Create("UIListCircular");
+            GameObject go = CaltariaWinManager.CreateView("UIListCircular", null);
             UIListBase list = go.GetComponent<UIListBase>();
             list.SetContent(new object[] { 0, 1, 2, 3, 4, 5, 6, 7, 8 });
             EngineLoop.Step();
