@@ -16,7 +16,7 @@ namespace Game.Tests.Sync
         {
             using (new SyncEnv())
             {
-                int port = SyncEnv.FreePort();
+                int port = Startup.StartupEnv.FreePort();
                 HttpListener server = GameServer.Program.Start(port);
                 TeamRaidGetAvailableFellowsProtoBufResponse received = null;
                 Action<TeamRaidGetAvailableFellowsProtoBufResponse> listener = resp => received = resp;

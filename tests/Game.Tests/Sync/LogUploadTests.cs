@@ -45,7 +45,7 @@ namespace Game.Tests.Sync
         /// </summary>
         static string UploadTo(SyncEnv env, string uploadPath, Func<string, bool> done)
         {
-            int port = SyncEnv.FreePort();
+            int port = Startup.StartupEnv.FreePort();
             string uploads = Path.Combine(env.root, "uploads");
             WebApplication collector = AssetServer.Program.Create(Path.Combine(env.root, "www"), uploads, port);
             collector.StartAsync().Wait();

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Reflection.Emit;
 using System.Collections.Generic;
@@ -34,15 +32,6 @@ namespace Game.Tests.Sync
             BLDebug.writeAllToLocal();
             BLDebug.unityPersistentDataPath = root;
             EngineLoop.Reset();
-        }
-
-        public static int FreePort()
-        {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
         }
 
         public void Dispose()

@@ -84,7 +84,7 @@ namespace Game.Tests.UI
         [Fact]
         public void ClaimSendsItsRequestAndTheAnswerComesBack()
         {
-            int port = Game.Tests.Sync.SyncEnv.FreePort();
+            int port = Game.Tests.Startup.StartupEnv.FreePort();
             System.Net.HttpListener server = GameServer.Program.Start(port);
             try
             {
