@@ -1,3 +1,4 @@
+using ICSharpCode.SharpZipLib.GZip;
 using net.telderix.common.uihelpers;
 using proto = net.telderix.gecaoshoulie.mgameproto;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
