@@ -23,17 +23,7 @@ public class BLDebug
 {
 
     #region---------日志上传---------------
-    /// <summary>
-    /// The setting GAME_LOG_UPLOAD_URL (e.g. http://127.0.0.1:8090/logcollector/upload.html) replaces the fixed address.
-    /// </summary>
-    private static String url
-    {
-        get
-        {
-            String setting = System.Environment.GetEnvironmentVariable("GAME_LOG_UPLOAD_URL");
-            return string.IsNullOrEmpty(setting) ? "http://203.0.113.10:8090/logcollector/upload.html" : setting;
-        }
-    }
+    private static String url { get { return System.Environment.GetEnvironmentVariable("GAME_LOG_UPLOAD_URL") ?? "http://203.0.113.10:8090/logcollector/upload.html"; } }
     #endregion---------日志上传---------------
 
     #region --------本地控制台日志级别控制---------------
