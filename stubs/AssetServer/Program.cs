@@ -16,7 +16,7 @@ namespace AssetServer
 {
     public static class Program
     {
-        public const string UploadPath = "/logcollector/upload.html";
+        const string UploadPath = "/logcollector/upload.html";
 
         public static void Main(string[] args)
         {

@@ -62,7 +62,7 @@ namespace GameServer
             context.Response.Close();
         }
 
-        public static byte[] Answer(TProto_Cmd cmd, byte[] requestBytes)
+        static byte[] Answer(TProto_Cmd cmd, byte[] requestBytes)
         {
             IExtensible request = ProtoRpcCmdHelperUtil.getProtoBufRequestFrom(cmd, requestBytes);
             IExtensible response = ProtoRpcCmdHelperUtil.newProtoBufRPCResponse(cmd);
