@@ -4,7 +4,6 @@
 // Arguments: --root <folder to serve> --uploads <folder for log files> --port <port> (default 8090).
 using System;
 using System.IO;
-using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;

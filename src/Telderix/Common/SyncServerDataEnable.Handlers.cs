@@ -1,4 +1,3 @@
-using ProtoBuf;
 using net.telderix.gecaoshoulie.mgameproto.task;
 using net.telderix.gecaoshoulie.mgameproto.backpack;
 using net.telderix.gecaoshoulie.mgameproto.teamraid;
