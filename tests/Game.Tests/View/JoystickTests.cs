@@ -9,8 +9,9 @@ using Xunit;
 namespace Game.Tests.View
 {
     [Collection("View")]
-    public class JoystickTests
+    public class JoystickTests : System.IDisposable
     {
+        private readonly int screenWidth = Screen.width;
         private BLJoystickController stick;
         private RectTransform ring;
         private RectTransform knob;
@@ -29,6 +30,12 @@ namespace Game.Tests.View
             knob.SetParent(ring);
             stick = root.AddComponent<BLJoystickController>();
             EngineLoop.Step();
+        }
+
+        public void Dispose()
+        {
+            GecaoshoulieGameManager.joystickMode = 0;
+            Screen.width = screenWidth;
         }
 
         [Fact]
