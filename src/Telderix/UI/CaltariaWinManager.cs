@@ -256,6 +256,11 @@ namespace Telderix.UI
 				Node("YesBtn", typeof(Button)),
 				Node("NoBtn", typeof(Button)) } },
 			{ "GuideWindow", new[] { Node("Cursor") } },
+			{ "PVEMapWindow", new[] {
+				Node("Map", typeof(ScrollRect)),
+				Node("Map/Viewport/Content"),
+				Link("Map", "content", "Map/Viewport/Content") } },
+			{ "TeamWindow", new[] { Node("RaidTabs") } },
 			{ "ItemTipsWindow", new[] {
 				Node("Tips"),
 				Node("Tips/Name", typeof(Text)),

@@ -132,7 +132,7 @@ namespace Game.Tests.GameGuide
                 new[] { TriggerPoint(101, "TeamWindow", ""), TriggerPoint(102, "PVEMapWindow", "") });
             UserInfoManager.Instance.SyncPlayLevel(1);
             GameGuideManager.Instance.GetGuideProceesEntity(1).stepIds.Add(0);
-            CaltariaWinManager.Show<OtherWindow>(null);
+            CaltariaWinManager.Show<ChapterWindow>(null);
             PVEMapWindow map = CaltariaWinManager.Show<PVEMapWindow>(null);
             Control<GuideCommonTrigger>(map.transform, "Btn", 102);
             RunFrames();
@@ -143,10 +143,6 @@ namespace Game.Tests.GameGuide
             CaltariaWinManager.Show<PVEMapWindow>(null);
             RunFrames();
             Assert.True(GuideShown());
-        }
-
-        public class OtherWindow : UIWindow
-        {
         }
 
         [Fact]
@@ -287,8 +283,7 @@ namespace Game.Tests.GameGuide
             Reset(new[] { Guide(1, "1;1", "101") });
             UserInfoManager.Instance.SyncPlayLevel(1);
             TeamWindow window = CaltariaWinManager.Show<TeamWindow>(null);
-            Transform raidTabs = new GameObject("RaidTabs", typeof(RectTransform)).transform;
-            raidTabs.SetParent(window.transform);
+            Transform raidTabs = window.transform.Find("RaidTabs");
             List<string> switchedTo = new List<string>();
             Control<GuideCommonTrigger>(raidTabs, "LockedRaid", 0).transform.parent.GetComponent<UnityEngine.UI.Button>().interactable = false;
             Control<GuideCommonTrigger>(raidTabs, "Raid2", 0, () => switchedTo.Add("Raid2"));
@@ -305,11 +300,7 @@ namespace Game.Tests.GameGuide
             Reset(new[] { Guide(1, "1;1", "101") });
             UserInfoManager.Instance.SyncPlayLevel(1);
             PVEMapWindow window = CaltariaWinManager.Show<PVEMapWindow>(null);
-            GameObject scroll = new GameObject("Map", typeof(RectTransform), typeof(UnityEngine.UI.ScrollRect));
-            scroll.transform.SetParent(window.transform);
-            RectTransform content = (RectTransform)new GameObject("Content", typeof(RectTransform)).transform;
-            content.SetParent(scroll.transform);
-            scroll.GetComponent<UnityEngine.UI.ScrollRect>().content = content;
+            RectTransform content = window.GetComponentInChildren<UnityEngine.UI.ScrollRect>().content;
             int[] stars = { 3, 3, 1 };
             for (int i = 0; i < stars.Length; i++)
             {
