@@ -21,15 +21,10 @@ namespace Game.Tests.View
             EngineLoop.Reset();
             GecaoshoulieGameManager.joystickMode = mode;
             Screen.width = 1136;
-            GameObject root = new GameObject("joystick", typeof(RectTransform));
-            ((RectTransform) root.transform).sizeDelta = new Vector2(400, 300);
-            ring = (RectTransform) new GameObject("touch", typeof(RectTransform), typeof(Image)).transform;
-            ring.sizeDelta = new Vector2(200, 200);
-            ring.SetParent(root.transform);
-            knob = (RectTransform) new GameObject("thumb", typeof(RectTransform), typeof(Image)).transform;
-            knob.SetParent(ring);
-            stick = root.AddComponent<BLJoystickController>();
+            stick = CaltariaWinManager.Show<BLFightWindow>(null).joystick;
             EngineLoop.Step();
+            ring = (RectTransform) stick.transform.GetChild(0);
+            knob = (RectTransform) ring.GetChild(0);
         }
 
         public void Dispose()
@@ -87,11 +82,12 @@ namespace Game.Tests.View
         public void ModeOneDragsTheRingWithinTheRect()
         {
             Build(1);
-            stick.OnPointerDown(new PointerEventData { position = new Vector2(350, 100) });
+            stick.OnPointerDown(new PointerEventData { position = new Vector2(50, 30) });
             stick.OnDrag(new PointerEventData { delta = new Vector2(90, 0) });
             stick.OnDrag(new PointerEventData { delta = new Vector2(90, 0) });
             Assert.Equal(new Vector3(90, 0, 0), knob.localPosition);
-            Assert.Equal(new Vector3(400, 100, 0), ring.localPosition);
+            // The fight window's joystick rect is 100 wide.
+            Assert.Equal(new Vector3(100, 30, 0), ring.localPosition);
             Screen.width = 1280;
             GecaoshoulieGameManager.joystickMode = 0;
         }
