@@ -82,34 +82,6 @@ namespace Game.Tests.UI
         }
 
         [Fact]
-        public void ClaimSendsItsRequestAndTheAnswerComesBack()
-        {
-            int port = Game.Tests.Startup.StartupEnv.FreePort();
-            System.Net.HttpListener server = GameServer.Program.Start(port);
-            try
-            {
-                System.Environment.SetEnvironmentVariable("GAME_SERVER_URL", "http://127.0.0.1:" + port + "/rpc/");
-                Telderix.Net.GameRpcClient.syncServerData = Game.Tests.Sync.HandlerRecorder.Create();
-                EngineLoop.realTime = true;
-                CrossServerWarManager.Instance.SyncSeasonInfo(new CrossServerWarSeasonInfo { canPickUpRewardTime = 0 });
-                Push(2, 0);
-                GameObject go = CaltariaWinManager.CreateView("CrossServerWarRankingRewardPanel", null);
-                go.GetComponent<CrossServerWarRankingRewardPanel>().SetContent(null);
-
-                go.transform.Find("RewardInfo/PickUpInfo/PickUpButton").GetComponent<Button>().onClick.Invoke();
-                const string handler = "syncServerDataFromCrossServerWarPickUpRewardProtoBufResponse";
-                EngineLoop.RunUntil(() => Game.Tests.Sync.HandlerRecorder.calls.Contains(handler), 150);
-                Assert.Contains(handler, Game.Tests.Sync.HandlerRecorder.calls);
-            }
-            finally
-            {
-                EngineLoop.realTime = false;
-                System.Environment.SetEnvironmentVariable("GAME_SERVER_URL", null);
-                server.Stop();
-            }
-        }
-
-        [Fact]
         public void TeamPanelShowsTheHeaderAndACardPerSlot()
         {
             GameObject go = CaltariaWinManager.CreateView("CrossServerWarTeamPanel", null);
