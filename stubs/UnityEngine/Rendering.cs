@@ -34,8 +34,10 @@ namespace UnityEngine
     {
         Vector3[] _vertices = new Vector3[0];
         public Vector3[] vertices { get { return (Vector3[])_vertices.Clone(); } set { _vertices = value == null ? new Vector3[0] : (Vector3[])value.Clone(); } }
+        int[] _triangles = new int[0];
+        public int[] triangles { get { return (int[])_triangles.Clone(); } set { _triangles = value == null ? new int[0] : (int[])value.Clone(); } }
 
-        internal override Object CloneObject() { return new Mesh { vertices = _vertices }; }
+        internal override Object CloneObject() { return new Mesh { vertices = _vertices, triangles = _triangles }; }
 
         // One mesh of the instances' vertices, each moved by its matrix.
         public void CombineMeshes(CombineInstance[] combine)

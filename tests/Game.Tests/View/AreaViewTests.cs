@@ -23,6 +23,7 @@ namespace Game.Tests.View
             view.Show(new Vector3(5, 0, 5), Vector3.forward, area);
             Mesh mesh = view.meshFilter.mesh;
             Assert.Equal(new[] { new Vector3(1, 0, 1), new Vector3(1, 0, 5), new Vector3(-1, 0, 5), new Vector3(-1, 0, 1) }, mesh.vertices);
+            Assert.Equal(new[] { 0, 1, 2, 0, 2, 3 }, mesh.triangles);
             Assert.Equal(new Vector3(5, 0, 5), view.transform.position);
             view.Show(Vector3.zero, Vector3.forward, area);
             Assert.Same(mesh, view.meshFilter.mesh);

@@ -13,19 +13,20 @@ namespace Telderix.NewPk.View
 		private const float segmentAngle = 10f;
 
 		/// <summary>
-		/// A quad of the four corners, in order.
+		/// A quad of the four corners, in order: two triangles sharing the diagonal 0-2.
 		/// </summary>
 		public Mesh GenerateRectangle(Vector3[] points)
 		{
 			Mesh mesh = new Mesh();
 			mesh.vertices = new Vector3[] { points[0], points[1], points[2], points[3] };
+			mesh.triangles = new int[] { 0, 1, 2, 0, 2, 3 };
 			return mesh;
 		}
 
 		/// <summary>
 		/// A ring sector from the edge (inner1, outer1) turning clockwise to the edge (inner2, outer2), given as
 		/// {inner1, outer1, outer2, inner2}; an inner/outer pair of vertices every segmentAngle degrees. Edges in the
-		/// same direction give a full ring.
+		/// same direction give a full ring. Each segment is two triangles, clockwise seen from above.
 		/// </summary>
 		public Mesh GenerateAnnular(Vector3[] points)
 		{
@@ -40,15 +41,22 @@ namespace Telderix.NewPk.View
 			}
 			int segments = Mathf.Max(1, Mathf.CeilToInt(sweep / segmentAngle));
 			Vector3[] vertices = new Vector3[(segments + 1) * 2];
+			int[] triangles = new int[segments * 6];
 			for (int i = 0; i <= segments; i++)
 			{
 				float angle = (startAngle - sweep * i / segments) * Mathf.Deg2Rad;
 				Vector3 dir = new Vector3(Mathf.Cos(angle), 0, Mathf.Sin(angle));
 				vertices[i * 2] = dir * innerRadius;
 				vertices[i * 2 + 1] = dir * outerRadius;
+				if (i < segments)
+				{
+					int[] segment = { i * 2, i * 2 + 1, i * 2 + 3, i * 2, i * 2 + 3, i * 2 + 2 };
+					segment.CopyTo(triangles, i * 6);
+				}
 			}
 			Mesh mesh = new Mesh();
 			mesh.vertices = vertices;
+			mesh.triangles = triangles;
 			return mesh;
 		}
 	}
