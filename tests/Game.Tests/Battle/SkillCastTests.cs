@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 using Telderix.NewPk;
 using Telderix.NewPk.Core;
 using UnityEngine;
@@ -117,6 +118,33 @@ namespace Game.Tests.Battle
             Assert.Equal(0, skill.damageRoleCount);
             Assert.Equal(70f, hero.GetMPValue().crtValue);
             Assert.Equal(0f, hero.statisticsFightData.damagedMeters.totalVsTime, 3);
+        }
+
+        [Fact]
+        public void RectangleAreaHitsAheadWithinItsWidthAndNotElsewhereInItsRadius()
+        {
+            TblskillAttackarea4Proto rectangle = Area(3, DamageAreaType.Sender, 0f, 8f, 5f);
+            rectangle.width = 2f;
+            rectangle.length = 6f;
+            rectangle.lengthOffset = 0.5f;
+            Areas(rectangle);
+            Triggers(Trigger(13, BLSkillEffectType.EFFECTTYPE_SHANG_HAI, BLSkillTargetSelectType.SELECTTYPE_OTHER_SIDE_PRESENTED_ROLES, 3, new long[] { 10000 }));
+            Skills(Skill(33, SkillType.Jineng, 0, 0, 0, 13));
+            Anims(Anim(33, 0.5f));
+            RoleInfos(RoleInfo(42, 0, 33));
+            Npcs(Npc(2, RoleType.Monster, 1000), Npc(3, RoleType.Mecha, 1000, 100, 42));
+            Role caster = fight.AddRole(ours, 3, Vector3.zero);
+            caster.aiBrain = null;
+            Role ahead = AddEnemy(6.2f);
+            Role beside = fight.AddRole(theirs, 2, new Vector3(3.5f, 0f, 0.5f));
+            beside.aiBrain = null;
+
+            SyncEventSender.SendPlaySkillCmd(caster, caster.GetPosition(), Vector3.forward, 33);
+            Tick(fight, 11);
+
+            // The rectangle spans z 0.5..6.5 and x -1..1: the target beside is within radius 5, the one ahead is not.
+            Assert.Equal(900f, ahead.hpValue.crtValue);
+            Assert.Equal(1000f, beside.hpValue.crtValue);
         }
 
         [Fact]

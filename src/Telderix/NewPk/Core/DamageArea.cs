@@ -7,7 +7,9 @@ namespace Telderix.NewPk.Core
 {
     /// <summary>
     /// Where a trigger acts, from its attack area row: the trigger range [chufaneijing, chufabanjing] around the
-    /// caster, and the hit zone of radius banjing (a sector of hudu degrees when hudu is below 360) around its centre.
+    /// caster, and the hit zone around its centre: where the row gives a width and a length, the rectangle width
+    /// across and length ahead, pushed ahead by lengthOffset; else radius banjing (a sector of hudu degrees when hudu
+    /// is below 360).
     /// </summary>
     public class DamageArea
     {
@@ -25,7 +27,8 @@ namespace Telderix.NewPk.Core
         private Vector3[] bulletForwards;
         private bool[] bulletActives;
         /// <summary>
-        /// The hit zone as the warning view draws it, facing +z: radius banjing, hudu degrees (a full ring as in IsInZone).
+        /// The hit zone as the warning view draws it and IsInZone tests it, facing +z: the rectangle, else radius
+        /// banjing, hudu degrees (a full ring as in IsInZone).
         /// </summary>
         public LogicArea logicArea = new LogicArea();
 
@@ -37,7 +40,14 @@ namespace Telderix.NewPk.Core
             scanningType = (DamageAreaType) cfg.weizhileixing;
             yujingshiji = cfg.yujingshiji;
             jiancetexiaoshiji = cfg.jiancetexiaoshiji;
-            logicArea.allAreas.Add(new AnnularArea { forward = new Vector2(0, 1), outerRadius = cfg.banjing, halfAngle = 0 < cfg.hudu && cfg.hudu < 360 ? cfg.hudu * 0.5f : 180 });
+            if (0 < cfg.width && 0 < cfg.length)
+            {
+                logicArea.allAreas.Add(new RectangleArea { forward = new Vector2(0, 1), halfWidth = cfg.width * 0.5f, haltHeight = cfg.length * 0.5f, offset = cfg.length * 0.5f + cfg.lengthOffset });
+            }
+            else
+            {
+                logicArea.allAreas.Add(new AnnularArea { forward = new Vector2(0, 1), outerRadius = cfg.banjing, halfAngle = 0 < cfg.hudu && cfg.hudu < 360 ? cfg.hudu * 0.5f : 180 });
+            }
         }
 
         public void SetCenter(Vector3 center, Vector3 forward)
@@ -108,6 +118,14 @@ namespace Telderix.NewPk.Core
         private bool IsInZone(Role target, Vector3 zoneCenter, Vector3 zoneForward)
         {
             Vector3 toTarget = (target.GetPosition() - zoneCenter).ZeroY();
+            RectangleArea rectangle = logicArea.allAreas[0] as RectangleArea;
+            if (rectangle != null)
+            {
+                Vector3 ahead = zoneForward.ZeroYNormal();
+                float along = Vector3.Dot(ahead, toTarget) - rectangle.offset;
+                float across = Vector3.Dot(Vector3.Cross(ahead, Vector3.up), toTarget);
+                return Mathf.Abs(along) - target.GetRadius() <= rectangle.haltHeight && Mathf.Abs(across) - target.GetRadius() <= rectangle.halfWidth;
+            }
             if (cfg.banjing < toTarget.magnitude - target.GetRadius())
             {
                 return false;
