@@ -39,11 +39,19 @@ namespace UnityEngine
 
         internal override Object CloneObject() { return new Mesh { vertices = _vertices, triangles = _triangles }; }
 
-        // One mesh of the instances' vertices, each moved by its matrix.
+        // One mesh of the instances' vertices, each moved by its matrix, and their triangles, indices shifted past the meshes before.
         public void CombineMeshes(CombineInstance[] combine)
         {
-            _vertices = combine.Where(c => c.mesh != null)
-                .SelectMany(c => c.mesh._vertices.Select(v => c.transform.MultiplyPoint(v))).ToArray();
+            CombineInstance[] meshes = combine.Where(c => c.mesh != null).ToArray();
+            _vertices = meshes.SelectMany(c => c.mesh._vertices.Select(v => c.transform.MultiplyPoint(v))).ToArray();
+            var triangles = new List<int>();
+            int start = 0;
+            foreach (CombineInstance c in meshes)
+            {
+                triangles.AddRange(c.mesh._triangles.Select(t => t + start));
+                start += c.mesh._vertices.Length;
+            }
+            _triangles = triangles.ToArray();
         }
     }
 

@@ -60,6 +60,9 @@ namespace Game.Tests.View
             {
                 Assert.Equal(i % 2 == 0 ? 1f : 2f, (vertices[i] - Vector3.forward).magnitude, 3);
             }
+            int[] triangles = view.meshFilter.mesh.triangles;
+            Assert.Equal(36 * 6 + 6, triangles.Length);
+            Assert.Equal(new[] { 74, 75, 76, 74, 76, 77 }, triangles[(36 * 6)..]);
         }
 
         [Fact]
