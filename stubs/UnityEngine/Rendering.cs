@@ -5,7 +5,11 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public class Shader : Object { }
+    public class Shader : Object
+    {
+        // A blank placeholder (Resources.Load) stands for a shader whose source is missing: it declares every property.
+        internal bool blank;
+    }
 
     public class Material : Object
     {
@@ -22,8 +26,9 @@ namespace UnityEngine
 
         internal override Object CloneObject() { return new Material(this); }
 
-        // The stand-in's shaders declare nothing, so a material has the properties that were given to it.
-        public bool HasProperty(string propertyName) { return values.ContainsKey(propertyName); }
+        // The stand-in's shaders declare nothing but the blank placeholder, so a material has the properties that
+        // were given to it, or every one on a blank shader.
+        public bool HasProperty(string propertyName) { return values.ContainsKey(propertyName) || shader && shader.blank; }
         public Color GetColor(string propertyName) { return values.TryGetValue(propertyName, out object v) && v is Color c ? c : new Color(0f, 0f, 0f, 0f); }
         public void SetColor(string propertyName, Color color) { values[propertyName] = color; }
         public void SetFloat(string propertyName, float value) { values[propertyName] = value; }

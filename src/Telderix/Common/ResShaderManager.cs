@@ -16,7 +16,7 @@ namespace Telderix.Common
 			Object shader;
 			if (!shaders.TryGetValue(shaderName, out shader) || shader == null)
 			{
-				shader = Resources.Load(shaderName);
+				shader = Resources.Load<Shader>(shaderName);
 				shaders[shaderName] = shader;
 			}
 			return shader;

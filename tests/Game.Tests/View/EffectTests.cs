@@ -22,8 +22,6 @@ namespace Game.Tests.View
             GameObject hero = new GameObject("hero");
             new GameObject("body", typeof(SkinnedMeshRenderer)).transform.SetParent(hero.transform);
             BLGhostEffect ghost = hero.AddComponent<BLGhostEffect>();
-            ghost._matAfterImage = new Material((Shader) null);
-            ghost._matAfterImage.SetFloat("_AllPower", 1f);
             ghost._duration = 2f;
             ghost._fadeTime = 0.5f;
 
@@ -38,7 +36,7 @@ namespace Game.Tests.View
                 Assert.Equal(i < 9 ? 1 : 2, Images(ghost));
             }
             // The first image is 0.3 s old: still before its fade.
-            Assert.Equal(1f, GetFloat(ghost._matAfterImage, "_AllPower"));
+            Assert.Null(GetFloat(ghost._matAfterImage, "_AllPower"));
             EngineLoop.RunUntil(() => false, 30);
             ghost.OnUpdate(EngineLoop.frameStep);
             Assert.True(GetFloat(ghost._matAfterImage, "_AllPower") < 1f);
@@ -47,18 +45,19 @@ namespace Game.Tests.View
             Assert.Equal(0, Images(ghost));
         }
 
-        private static float GetFloat(Material material, string name)
+        private static float? GetFloat(Material material, string name)
         {
             IDictionary values = (IDictionary) typeof(Material).GetField("values", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(material);
-            return (float) values[name];
+            return (float?) values[name];
         }
 
         [Fact]
-        public void MotionBlurFollowsItsCurveThenEndsAndTurnsItsCameraOff()
+        public void MotionBlurFollowsItsCurveIntoItsMaterialHidesItsCameraWhilePausedThenEnds()
         {
             EngineLoop.Reset();
-            new GameObject("Main Camera", typeof(Camera)).tag = "MainCamera";
-            BLMotionBlurEffect blur = new GameObject("blur").AddComponent<BLMotionBlurEffect>();
+            GameObject main = new GameObject("Main Camera", typeof(Camera));
+            main.tag = "MainCamera";
+            BLMotionBlurEffect blur = main.AddComponent<BLMotionBlurEffect>();
             blur.curve = new AnimationCurve(new Keyframe(0, 0), new Keyframe(1, 1));
             blur.time = 1f;
             blur.excludeLayers = 1 << 5;
@@ -71,6 +70,13 @@ namespace Game.Tests.View
             Assert.Equal(1 << 5, tmp.cullingMask);
             blur.OnUpdate(0.5f);
             Assert.Equal(0.5f, blur.Intensity, 3);
+            EngineLoop.Step();
+            Material material = (Material) typeof(BLMotionBlurEffect).GetField("CurMaterial", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(blur);
+            Assert.Equal(0.5f, GetFloat(material, "_Value").Value, 3);
+            Assert.True(tmp.gameObject.activeSelf);
+            CaltariaWinManager.Show<BLFightPauseWindow>(null);
+            EngineLoop.Step();
+            Assert.False(tmp.gameObject.activeSelf);
             blur.OnUpdate(0.25f);
             Assert.True(blur.Intensity > 0.8f);
             blur.OnUpdate(0.25f);
