@@ -26,9 +26,6 @@ namespace Game.Tests.View
             }
             fight.AddRole(enemies, 3, new Vector3(0, 0, -100));
 
-            BLJiaoxiaguangquan scene = new GameObject("jiaoxiaguangquan").AddComponent<BLJiaoxiaguangquan>();
-            scene.jianTouMaterial = new Material((Shader) null);
-            scene.jianTouColorPropName = "_Color";
             PkViewManager.GetInstance();
             EngineLoop.Step();
 

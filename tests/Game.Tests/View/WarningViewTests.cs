@@ -24,9 +24,6 @@ namespace Game.Tests.View
             Anims(Anim(31, 0.5f), Anim(32, 0.5f));
             RoleInfos(RoleInfo(41, 0, 31, 32));
             Npcs(Npc(1, RoleType.Mecha, 1000, 100, 41), Npc(2, RoleType.Monster, 1000));
-            BLJiaoxiaguangquan ring = new GameObject("jiaoxiaguangquan").AddComponent<BLJiaoxiaguangquan>();
-            ring.jianTouMaterial = new Material((Shader) null);
-            ring.jianTouColorPropName = "_Color";
             PkLogicManager fight = PkSceneManager.Instance.StartFight(new PveFightClass(FightType.NONE, 1));
             hero = fight.AddRole(fight.AddRoleCollection(RoleCollectionType.Camp01, RCType.Batch), 1, Vector3.zero);
             enemy = fight.AddRole(fight.AddRoleCollection(RoleCollectionType.Camp02, RCType.Batch), 2, new Vector3(1f, 0f, 4f));
@@ -51,8 +48,11 @@ namespace Game.Tests.View
             {
                 Assert.Equal(i % 2 == 0 ? 0f : 3f, vertices[i].magnitude, 3);
             }
+            // The tint's alpha is the fractional part of the countdown from 1: just under 1 a frame on.
+            EngineLoop.Step();
+            Assert.InRange(areaView.meshRenderer.material.GetColor("_TintColor").a, 0.9f, 1f);
             int frames = EngineLoop.RunUntil(() => !areaView.meshRenderer.enabled, 60);
-            Assert.InRange(frames, 29, 32);
+            Assert.InRange(frames, 28, 31);
             Assert.False(areaView.isShowTime);
         }
 

@@ -99,9 +99,15 @@ namespace Telderix.NewPk.View
 			}
 			if (jiaoxiaguangquan == null)
 			{
-				// The fight scene's ring (it carries the ring and arrow materials), else a bare one.
+				// The fight scene's ring (it carries the ring and arrow materials), else a bare one with the blank
+				// placeholder arrow material, tinted through _TintColor.
 				BLJiaoxiaguangquan[] rings = Resources.FindObjectsOfTypeAll<BLJiaoxiaguangquan>();
 				jiaoxiaguangquan = rings.Length > 0 ? rings[0] : new GameObject("jiaoxiaguangquan").AddComponent<BLJiaoxiaguangquan>();
+				if (rings.Length == 0)
+				{
+					jiaoxiaguangquan.jianTouMaterial = Resources.Load<Material>("Material/jiantou");
+					jiaoxiaguangquan.jianTouColorPropName = "_TintColor";
+				}
 				jiaoxiaguangquan.Initial();
 			}
 		}
