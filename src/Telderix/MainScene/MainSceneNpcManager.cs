@@ -49,7 +49,8 @@ namespace Telderix.MainScene
                 GameObject npcGo = PrefabUtils.loadPrefabToGameObject(config.npcModel, transform);
                 if (npcGo == null)
                 {
-                    npcGo = new GameObject(config.npcModel);
+                    // No model prefab: a blank placeholder model with the Animator a model carries.
+                    npcGo = new GameObject(config.npcModel, typeof(Animator));
                     npcGo.transform.SetParent(transform);
                 }
                 npcGo.transform.position = ParseCoordinate(config.npcCoordinate);

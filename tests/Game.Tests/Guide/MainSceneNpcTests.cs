@@ -9,9 +9,6 @@ namespace Game.Tests.GameGuide
     [Collection("Engine")]
     public class MainSceneNpcTests
     {
-        /// <summary>
-        /// The NPC row's model has no asset here: the test gives the NPC the Animator its model carries.
-        /// </summary>
         private static MainSceneNpc CreateNpc(string coordinate, out Animator animator)
         {
             EngineLoop.Reset();
@@ -23,8 +20,7 @@ namespace Game.Tests.GameGuide
             row.npcCoordinate = coordinate;
             MainSceneNpcManager.Instance.CreateNpcs(new List<TbasetaskNpc4Proto> { row });
             MainSceneNpc npc = Resources.FindObjectsOfTypeAll<MainSceneNpcController>()[0].npc;
-            animator = npc.npcSceneInfo.npcGameObject.AddComponent<Animator>();
-            npc.npcSceneInfo.animator = animator;
+            animator = npc.npcSceneInfo.animator;
             return npc;
         }
 
