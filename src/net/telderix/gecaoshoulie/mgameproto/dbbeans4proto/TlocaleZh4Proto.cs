@@ -38,6 +38,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 版本：1.0.3 预留
         /// </summary>
+        // The file gives no number for localeKey, label, rtx and cmt, so these were chosen: the
+        // numbers that TlocaleCollect4Proto and TlocalePlot4Proto give the same fields.
+        [ProtoMember(2, IsRequired = false, Name = @"localeKey", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string localeKey
         {
@@ -49,6 +52,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 版本：1.0.3 被引用的文本内容
         /// </summary>
+        [ProtoMember(3, IsRequired = false, Name = @"label", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string label
         {
@@ -60,6 +64,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 版本：1.0.3 引用个数
         /// </summary>
+        [ProtoMember(4, IsRequired = false, Name = @"rtx", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string rtx
         {
@@ -71,6 +76,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 版本：1.0.3 注释
         /// </summary>
+        [ProtoMember(5, IsRequired = false, Name = @"cmt", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string cmt
         {

@@ -47,9 +47,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		/// <summary>
-		/// effectTitle, effectPrefabName, loadPoint and needFollowModel carry no ProtoMember
-		/// attribute, so protobuf-net neither writes nor reads them. Values set on them are not
-		/// kept in the saved bytes.
+		/// effectTitle, loadPoint and needFollowModel carry no ProtoMember attribute, so
+		/// protobuf-net neither writes nor reads them. Values set on them are not kept in the
+		/// saved bytes.
 		/// </summary>
 		private string _effectTitle = string.Empty;
 		[global::System.ComponentModel.DefaultValue("")]
@@ -60,6 +60,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _effectPrefabName = string.Empty;
+		// The file gives no number for effectPrefabName, so this one was chosen: 4, the next
+		// after actionName 3.
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name="effectPrefabName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string effectPrefabName
 		{

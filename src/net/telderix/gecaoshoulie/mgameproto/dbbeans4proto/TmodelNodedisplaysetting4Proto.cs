@@ -51,7 +51,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { this._modelName = value; }
     }
 
+    // The file gives no number for animationName and the node and hide-time fields, so these
+    // were chosen: 3 to 12 in declaration order, after modelName 2.
     [DefaultValue("")]
+    [ProtoMember(3, IsRequired = false, Name = @"animationName", DataFormat = DataFormat.Default)]
     public string animationName
     {
       get { return this._animationName; }
@@ -59,6 +62,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     [DefaultValue("")]
+    [ProtoMember(4, IsRequired = false, Name = @"node1", DataFormat = DataFormat.Default)]
     public string node1
     {
       get { return this._node1; }
@@ -66,6 +70,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     [DefaultValue(0f)]
+    [ProtoMember(5, IsRequired = false, Name = @"hideFromTime1", DataFormat = DataFormat.FixedSize)]
     public float hideFromTime1
     {
       get { return this._hideFromTime1; }
@@ -73,6 +78,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     [DefaultValue(0f)]
+    [ProtoMember(6, IsRequired = false, Name = @"hideToTime1", DataFormat = DataFormat.FixedSize)]
     public float hideToTime1
     {
       get { return this._hideToTime1; }
@@ -80,6 +86,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     [DefaultValue("")]
+    [ProtoMember(7, IsRequired = false, Name = @"node2", DataFormat = DataFormat.Default)]
     public string node2
     {
       get { return this._node2; }
@@ -87,6 +94,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     [DefaultValue(0f)]
+    [ProtoMember(8, IsRequired = false, Name = @"hideFromTime2", DataFormat = DataFormat.FixedSize)]
     public float hideFromTime2
     {
       get { return this._hideFromTime2; }
@@ -94,6 +102,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     [DefaultValue(0f)]
+    [ProtoMember(9, IsRequired = false, Name = @"hideToTime2", DataFormat = DataFormat.FixedSize)]
     public float hideToTime2
     {
       get { return this._hideToTime2; }
@@ -101,6 +110,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     [DefaultValue("")]
+    [ProtoMember(10, IsRequired = false, Name = @"node3", DataFormat = DataFormat.Default)]
     public string node3
     {
       get { return this._node3; }
@@ -108,6 +118,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     [DefaultValue(0f)]
+    [ProtoMember(11, IsRequired = false, Name = @"hideFromTime3", DataFormat = DataFormat.FixedSize)]
     public float hideFromTime3
     {
       get { return this._hideFromTime3; }
@@ -115,6 +126,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     [DefaultValue(0f)]
+    [ProtoMember(12, IsRequired = false, Name = @"hideToTime3", DataFormat = DataFormat.FixedSize)]
     public float hideToTime3
     {
       get { return this._hideToTime3; }

@@ -90,6 +90,9 @@ public partial class TpetPetproinfo4Proto : global::ProtoBuf.IExtensible {
     set { _attrBaojishanghai = value; }
   }
   private int _aileixing;
+  // The file gives no number for aileixing, so this one was chosen: 6, the next after
+  // attrNenglianggongji 5.
+  [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"aileixing", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   [global::System.ComponentModel.DefaultValue(default(int))]
   public int aileixing
   {

@@ -23,6 +23,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// Starts as "" to match DefaultValue, so a fresh object never reads null here.
     /// </summary>
     private string _copyTypeName = "";
+    // The file gives no number for the fields from copyTypeName to intervalTime, so these were
+    // chosen: 2 to 12 in declaration order, after copyTypeId 1.
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"copyTypeName", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string copyTypeName
     {
@@ -31,6 +34,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     private int _dekaronFrequency;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"dekaronFrequency", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int dekaronFrequency
     {
@@ -39,6 +43,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     private int _friendPlus;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"friendPlus", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int friendPlus
     {
@@ -47,6 +52,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     private int _factionPlus;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"factionPlus", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int factionPlus
     {
@@ -55,6 +61,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     private int _strangerPlus;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"strangerPlus", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int strangerPlus
     {
@@ -63,6 +70,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     private int _robotPlus;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"robotPlus", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int robotPlus
     {
@@ -71,6 +79,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     private int _screenMonsterUpperLimit;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"screenMonsterUpperLimit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int screenMonsterUpperLimit
     {
@@ -79,6 +88,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     private int _currencyType;
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"currencyType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int currencyType
     {
@@ -87,6 +97,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     private int _currencyNum;
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"currencyNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int currencyNum
     {
@@ -95,6 +106,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     private int _startTime;
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"startTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int startTime
     {
@@ -103,6 +115,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     private int _intervalTime;
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"intervalTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int intervalTime
     {

@@ -16,11 +16,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
         }
         /// <summary>
-        /// recordId has no ProtoMember attribute, so protobuf-net neither writes nor reads it, and
-        /// rows deserialized from bytes keep 0 here. syncServerConfig and every id lookup key on
-        /// this value.
+        /// syncServerConfig and every id lookup key on this value.
         /// </summary>
         private int _recordId;
+        // The file gives no number for recordId, so this one was chosen: 4, the next after
+        // endTime 3.
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = "recordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int recordId
         {
             get { return _recordId; }

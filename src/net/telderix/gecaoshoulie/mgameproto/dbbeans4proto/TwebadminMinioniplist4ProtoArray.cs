@@ -25,7 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		/// <summary>
 		/// The list is readonly and exposed without a setter, so callers fill or clear it in place
-		/// and never replace it. It carries no ProtoMember attribute in this file.
+		/// and never replace it.
 		/// </summary>
 		private readonly List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminMinioniplist4Proto> _twebadminMinioniplistItems = new List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminMinioniplist4Proto> { };
 		[global::ProtoBuf.ProtoMember(2, Name=@"twebadminMinioniplistItems", DataFormat = global::ProtoBuf.DataFormat.Default)]

@@ -24,8 +24,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _lastUpdateTime = value; }
 		}
 		/// <summary>
-		/// This is a readonly list with a getter only, so mutate it in place. It has no ProtoMember
-		/// attribute in this file.
+		/// This is a readonly list with a getter only, so mutate it in place.
 		/// </summary>
 		private readonly List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminMinionlist4Proto> _twebadminMinionlistItems = new List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminMinionlist4Proto> { };
 		[global::ProtoBuf.ProtoMember(2, Name=@"twebadminMinionlistItems", DataFormat = global::ProtoBuf.DataFormat.Default)]

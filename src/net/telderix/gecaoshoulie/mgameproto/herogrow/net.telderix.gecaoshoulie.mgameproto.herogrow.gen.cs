@@ -361,6 +361,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.herogrow
     
 
     private int _playerId = default(int);
+    // The file gives no number for playerId, so this one was chosen: 27, the next after the
+    // highest tag below 189 (palyerTotalFightValue 26).
+    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"playerId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int playerId
     {

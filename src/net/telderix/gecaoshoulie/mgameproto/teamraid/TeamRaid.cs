@@ -99,6 +99,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.teamraid
         private TeamRaidGetAvailableFellowsProtoBufRequest _orgReqObj;
         private IExtension extensionObject;
 
+        // The file gives no number for relative, so this one was chosen: 1, as the class tags no
+        // other field below 189 (orgReqObj is 199).
+        [ProtoBuf.ProtoMember(1, Name = "relative", DataFormat = DataFormat.Default)]
         public List<TeamInfo4ClientV2> relative
         {
             get { return this._relative; }
@@ -225,6 +228,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.teamraid
         private TeamRaidGetPlayerNearByProtoBufRequest _orgReqObj;
         private IExtension extensionObject;
 
+        // The file gives no number for playerNearBy, so this one was chosen: 1, as the class tags no
+        // other field below 189 (orgReqObj is 199).
+        [ProtoBuf.ProtoMember(1, Name = "playerNearBy", DataFormat = DataFormat.Default)]
         public List<TeamInfo4ClientV2> playerNearBy
         {
             get { return this._playerNearBy; }
@@ -322,6 +328,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.teamraid
         private TeamRaidGetRobotListProtoBufRequest _orgReqObj;
         private IExtension extensionObject;
 
+        // The file gives no number for robot, so this one was chosen: 1, as the class tags no
+        // other field below 189 (orgReqObj is 199).
+        [ProtoBuf.ProtoMember(1, Name = "robot", DataFormat = DataFormat.Default)]
         public List<TeamInfo4ClientV2> robot
         {
             get { return this._robot; }
