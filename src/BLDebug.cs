@@ -23,7 +23,7 @@ public class BLDebug
 {
 
     #region---------日志上传---------------
-    private static String url { get { return System.Environment.GetEnvironmentVariable("GAME_LOG_UPLOAD_URL") ?? "http://203.0.113.10:8090/logcollector/upload.html"; } }
+    private static String url { get { String setting = System.Environment.GetEnvironmentVariable("GAME_LOG_UPLOAD_URL"); return string.IsNullOrEmpty(setting) ? "http://203.0.113.10:8090/logcollector/upload.html" : setting; } }
     #endregion---------日志上传---------------
 
     #region --------本地控制台日志级别控制---------------
