@@ -6,7 +6,9 @@ using Microsoft.AspNetCore.Builder;
 using net.telderix.common;
 using net.telderix.common.util;
 using net.telderix.gecaoshoulie.mgameproto.common;
+using net.telderix.gecaoshoulie.mgameproto.herogrow;
 using Telderix.Common;
+using Telderix.UI;
 using UnityEngine;
 using Xunit;
 
@@ -70,11 +72,14 @@ namespace Game.Tests.Sync
         }
 
         [Fact]
-        public void UploadPushPostsTheMatchingLogFilesGzippedToTheCollector()
+        public void UploadPushPostsTheMatchingLogFilesGzippedToTheCollectorUnderTheLeadersPlayerId()
         {
             using (SyncEnv env = new SyncEnv())
             {
-                string stored = Path.Combine(env.root, "uploads", "5_0_unity.log.2026-12-13_10.gz");
+                DataNotifyMechaLeaderInfoChanged leader = new DataNotifyMechaLeaderInfoChanged { mechaLeaderInfo = new MechaLeaderInfo { playerId = 42 } };
+                new SyncServerData().syncServerDataNotify(ProtoBufUtil.ProtoBufFromBytes<DataNotifyMechaLeaderInfoChanged>(ProtoBufUtil.ProtoBufToBytes(leader)));
+                Assert.Equal(42, UserInfoManager.Instance.GetPlayerId());
+                string stored = Path.Combine(env.root, "uploads", "5_42_unity.log.2026-12-13_10.gz");
                 string uploads = UploadTo(env, "/logcollector/upload.html", dir => File.Exists(stored) && Gunzip(stored) == "in range");
 
                 Assert.Equal("in range", Gunzip(stored));

@@ -4,6 +4,7 @@ using net.telderix.common;
 using net.telderix.common.util;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 using Telderix.Common;
+using Telderix.UI;
 using UnityEngine;
 using Xunit;
 
@@ -52,6 +53,30 @@ namespace Game.Tests.Tables
                 Assert.Equal(2, TaiAiparameter4ProtoArrayCsvHelper.GetList().Count);
                 Assert.Equal(6, TaiAiparameter4ProtoArrayCsvHelper.GetBy(a => a.xunluobanjin == 60).aileixingid);
                 Assert.Equal(1, TcommCommconf4ProtoArrayCsvHelper.GetBy(c => c.keyName == "max_text_length").id);
+            }
+        }
+
+        [Fact]
+        public void TablesFromBytesKeepTheFieldsTheProgramReads()
+        {
+            using (StartupEnv env = new StartupEnv(withServer: false))
+            {
+                DbbeansConfig4Proto config = new DbbeansConfig4Proto { tlocaleZhArray = new TlocaleZh4ProtoArray(), tmodelNodedisplaysettingArray = new TmodelNodedisplaysetting4ProtoArray() };
+                config.tlocaleZhArray.tlocaleZhItems.Add(new TlocaleZh4Proto { id = 1, localeKey = "btn_ok", label = "OK" });
+                config.tmodelNodedisplaysettingArray.tmodelNodedisplaysettingItems.Add(new TmodelNodedisplaysetting4Proto { id = 1, modelName = "hero", animationName = "attack01", node1 = "sword", hideFromTime1 = 0.25f, hideToTime1 = 0.5f });
+                WriteStreamingBytes(env, config);
+
+                ProtoBufConfigUtil.loadAllProtobufFilesByDbbeansConfig4Proto();
+
+                Assert.Equal("OK", Localization.GetTextByKey("btn_ok"));
+                GameObject model = new GameObject("hero");
+                GameObject sword = new GameObject("sword", typeof(MeshRenderer));
+                sword.transform.SetParent(model.transform);
+                BLHideWeapon hide = new BLHideWeapon();
+                hide.InitInfo("hero", model);
+                hide.SetTask("attack01", 2f);
+                hide.OnUpdate(0.6f);
+                Assert.False(sword.activeSelf);
             }
         }
 

@@ -1,6 +1,11 @@
 using net.telderix.common;
+using net.telderix.common.util;
+using net.telderix.gecaoshoulie.mgameproto;
+using net.telderix.gecaoshoulie.mgameproto.common;
 using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 using net.telderix.gecaoshoulie.mgameproto.teamraid;
+using ProtoBuf;
+using Telderix.Common;
 using Telderix.UI;
 using UnityEngine;
 using UnityEngine.UI;
@@ -34,6 +39,12 @@ namespace Game.Tests.UI
 
         static TeamInfo4ClientV2 Player(int id, int zone) { return new TeamInfo4ClientV2 { fellowId = id, zoneId = zone }; }
 
+        /// <summary>A server's reply as the program takes it: its bytes decoded under the command, handed to the sync.</summary>
+        static void Reply(TProto_Cmd cmd, IExtensible resp)
+        {
+            new SyncServerData().syncServerDataFromProtoBufResponse(ProtoRpcCmdHelperUtil.getProtoBufResponseFrom(cmd, ProtoBufUtil.ProtoBufToBytes(resp)));
+        }
+
         UIRecycleList List { get { return dialog.transform.Find("Root/Content/List").GetComponent<UIRecycleList>(); } }
 
         [Fact]
@@ -44,13 +55,13 @@ namespace Game.Tests.UI
             resp.relative.Add(Player(7, 1));
             resp.relative.Add(Player(8, 1));
             resp.relative.Add(Player(7, 2));
-            TeamRaidManager.Instance.SyncAvailableFellows(resp);
+            Reply(TProto_Cmd.TEAMRAID_GETAVAILABLEFELLOWS, resp);
             Assert.Equal(2, List.Length);
             Assert.Equal(8, ((TeammateInvitationDialog.FriendPlayer)List[0].data).info.fellowId);
 
             // An army-group reply does not replace the friends tab.
             resp.orgReqObj.queryType = (int)GetAvailableFellowsType.ArmyGroup;
-            TeamRaidManager.Instance.SyncAvailableFellows(resp);
+            Reply(TProto_Cmd.TEAMRAID_GETAVAILABLEFELLOWS, resp);
             Assert.Equal(2, List.Length);
         }
 
@@ -60,7 +71,7 @@ namespace Game.Tests.UI
             dialog.transform.Find("Root/Content/TypeBar/Root").GetChild(3).GetComponent<Button>().onClick.Invoke();
             var robots = new TeamRaidGetRobotListProtoBufResponse();
             robots.robot.Add(Player(9, 1));
-            TeamRaidManager.Instance.SyncRobotList(robots);
+            Reply(TProto_Cmd.TEAMRAID_GETROBOTLIST, robots);
             Assert.Equal(1, List.Length);
 
             TeamRaidManager.Instance.RefreshRobotListCd = 3;
@@ -77,7 +88,7 @@ namespace Game.Tests.UI
             TeamInfo full = new TeamInfo { raidUnionId = 5 };
             full.teamInfo4Client.AddRange(new[] { Player(7, 1), Player(8, 1), Player(9, 1) });
             TeamRaidManager.Instance.SyncTeamInfo(full);
-            TeamRaidManager.Instance.SyncRobotList(robots);
+            Reply(TProto_Cmd.TEAMRAID_GETROBOTLIST, robots);
             Assert.False(CaltariaWinManager.Instance.IsWindowOpend("TeammateInvitationDialog"));
         }
     }
