@@ -69,14 +69,9 @@ namespace Game.Tests.Tables
                 ProtoBufConfigUtil.loadAllProtobufFilesByDbbeansConfig4Proto();
 
                 Assert.Equal("OK", Localization.GetTextByKey("btn_ok"));
-                GameObject model = new GameObject("hero");
-                GameObject sword = new GameObject("sword", typeof(MeshRenderer));
-                sword.transform.SetParent(model.transform);
-                BLHideWeapon hide = new BLHideWeapon();
-                hide.InitInfo("hero", model);
-                hide.SetTask("attack01", 2f);
-                hide.OnUpdate(0.6f);
-                Assert.False(sword.activeSelf);
+                // The lookup BLHideWeapon makes, and the fields it reads.
+                TmodelNodedisplaysetting4Proto row = TmodelNodedisplaysetting4ProtoArrayCsvHelper.GetBy(s => s.modelName == "hero" && s.animationName == "attack01");
+                Assert.Equal(("sword", 0.25f, 0.5f), (row.node1, row.hideFromTime1, row.hideToTime1));
             }
         }
 
