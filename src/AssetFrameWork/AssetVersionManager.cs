@@ -463,8 +463,8 @@ namespace AssetFrameWork
         /// <summary>
         /// Starts from md5.txt in the folder and overlays every other .txt file below it, skipping
         /// any file named md5.txt or version.txt at any depth. A later file overwrites the same
-        /// key, so the order from Directory.GetFiles decides which value wins. The merged result is
-        /// written back to md5.txt.
+        /// key, and files are applied in order of last write time, so the newest value wins. The
+        /// merged result is written back to md5.txt.
         /// </summary>
         private Dictionary<string, string> UpGradeMd5(string floder, List<VersionInfo> updateVersions)
         {
@@ -472,6 +472,7 @@ namespace AssetFrameWork
             Dictionary<string, string> streamingMd5Dict = GetMD5ListFromFile(md5FilePath);
 
             string[] txtFiles = Directory.GetFiles(floder, "*.txt", SearchOption.AllDirectories);
+            Array.Sort(txtFiles, (a, b) => File.GetLastWriteTimeUtc(a).CompareTo(File.GetLastWriteTimeUtc(b)));
             //遍历所有txt文件，将除去md5和version文件中的md5文件与stream的进行合并
             for (int i = 0; i < txtFiles.Length; i++)
             {
