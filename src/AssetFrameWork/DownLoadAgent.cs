@@ -115,7 +115,7 @@ namespace AssetFrameWork
                                     {
                                         byte[] bytes = new byte[0x2000];
                                         int size = responseStream.Read(bytes, 0, bytes.Length);
-                                        if (File.Exists(savePath))
+                                        if (File.Exists(savePath) && responce.StatusCode == HttpStatusCode.PartialContent)
                                         {
                                             fileStream = File.OpenWrite(savePath);
                                             // Seeks to the end so an existing partial file is
@@ -125,6 +125,7 @@ namespace AssetFrameWork
                                         else
                                         {
                                             fileStream = new FileStream(savePath, FileMode.Create, FileAccess.Write);
+                                            this.saveLength = 0L;
                                         }
                                         while (size > 0)
                                         {
@@ -166,6 +167,11 @@ namespace AssetFrameWork
                             {
                                 // On an exception isDone stays false, and the caller's loop ends
                                 // because error is no longer empty.
+                                if (fileStream != null)
+                                {
+                                    fileStream.Close();
+                                    fileStream.Dispose();
+                                }
                                 this.error = exception.StackTrace;
                                 if (BLDebug.isLogExceptionEnabled)
                                 {
@@ -180,9 +186,9 @@ namespace AssetFrameWork
             }
             catch (Exception exception2)
             {
+                this.error = exception2.StackTrace;
                 if (BLDebug.isLogErrorEnabled)
                 {
-                    this.error = exception2.StackTrace;
                     if (BLDebug.isLogErrorEnabled)
                     {
                         BLDebug.LogError(this.error);
