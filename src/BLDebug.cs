@@ -341,7 +341,7 @@ public class BLDebug
             // native log only.
             if ("Log2File".Equals(item.logLevel))
             {
-                logQueue.Add(item);
+                lock (fileLock) { logQueue.Add(item); }
             }
             else if ("Exception".Equals(item.logLevel))
             {
@@ -356,7 +356,7 @@ public class BLDebug
         else if (Application.platform == RuntimePlatform.Android)
         {
             // On Android every entry is both queued and printed natively.
-            logQueue.Add(item);
+            lock (fileLock) { logQueue.Add(item); }
             UnityNativeProxy.printLog(item.ToString());
         }
         else//其他平台：mac os,windows,web,
@@ -381,7 +381,7 @@ public class BLDebug
                     return;
 
                 default:
-                    logQueue.Add(item);
+                    lock (fileLock) { logQueue.Add(item); }
                     break;
             }
         }
