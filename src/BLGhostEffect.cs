@@ -61,7 +61,7 @@ public class BLGhostEffect : MonoBehaviour
         for (int i = 0; i < smrList.Length; i++)
         {
             SkinnedMeshRenderer smr = smrList[i];
-            mxl = mxl * smr.transform.localToWorldMatrix;
+            mxl = smr.transform.localToWorldMatrix;
             Mesh mesh = new Mesh();
             // BakeMesh snapshots the current pose into a new Mesh for each skinned renderer.
             smr.BakeMesh(mesh);
@@ -69,7 +69,7 @@ public class BLGhostEffect : MonoBehaviour
             _imageList.Add(new AfterImage
             {
                 mesh = mesh,
-                material = mat,
+                material = new Material(mat),
                 matrix = mxl,
                 showStartTime = Time.realtimeSinceStartup,
                 duration = _duration,
@@ -93,6 +93,7 @@ public class BLGhostEffect : MonoBehaviour
             // Sums the path travelled per frame, not straight-line distance. At 0.5 units per
             // frame with _showDist 20, a new image appears after 41 frames.
             _binkDist += (this.transform.position - _prePosition).magnitude;
+            _prePosition = this.transform.position;
             if (_binkDist > _showDist)
             {
                 CreateImage();
@@ -112,6 +113,8 @@ public class BLGhostEffect : MonoBehaviour
             {
                 item.needRemove = true;
                 checkRemove = true;
+                Destroy(item.mesh);
+                Destroy(item.material);
                 continue;
             }
             else if (showDuration > item.fadeTime)

@@ -17,7 +17,7 @@ namespace UnityEngine
         public Shader shader { get; set; }
 
         public Material(Shader shader) { this.shader = shader; name = shader ? shader.name : ""; }
-        internal Material(Material source)
+        public Material(Material source)
         {
             shader = source.shader;
             name = source.name;

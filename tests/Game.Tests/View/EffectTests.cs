@@ -10,9 +10,20 @@ namespace Game.Tests.View
     [Collection("View")]
     public class EffectTests
     {
+        private static IList ImageList(BLGhostEffect ghost)
+        {
+            return (IList) typeof(BLGhostEffect).GetField("_imageList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ghost);
+        }
+
         private static int Images(BLGhostEffect ghost)
         {
-            return ((IList) typeof(BLGhostEffect).GetField("_imageList", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ghost)).Count;
+            return ImageList(ghost).Count;
+        }
+
+        private static T Image<T>(BLGhostEffect ghost, int index, string field)
+        {
+            object image = ImageList(ghost)[index];
+            return (T) image.GetType().GetField(field).GetValue(image);
         }
 
         [Fact]
@@ -27,22 +38,39 @@ namespace Game.Tests.View
 
             ghost.Play();
             Assert.Equal(1, Images(ghost));
-            // 0.5 a tick, summed as the distance from the last image: 0.5 + 1 + ... passes 20 at the 9th tick.
-            for (int i = 1; i <= 9; i++)
+            // 0.5 a tick, summed along the path since the last image: passes 20 at the 41st tick.
+            for (int i = 1; i <= 41; i++)
             {
                 hero.transform.position = new Vector3(0, 0, 0.5f * i);
                 EngineLoop.Step();
                 ghost.OnUpdate(EngineLoop.frameStep);
-                Assert.Equal(i < 9 ? 1 : 2, Images(ghost));
+                Assert.Equal(i < 41 ? 1 : 2, Images(ghost));
             }
-            // The first image is 0.3 s old: still before its fade.
-            Assert.Null(GetFloat(ghost._matAfterImage, "_AllPower"));
+            // The first image is 1.37 s old and fading; the new one, with its own material, is still before its fade.
+            Assert.True(GetFloat(Image<Material>(ghost, 0, "material"), "_AllPower") < 1f);
+            Assert.Null(GetFloat(Image<Material>(ghost, 1, "material"), "_AllPower"));
             EngineLoop.RunUntil(() => false, 30);
             ghost.OnUpdate(EngineLoop.frameStep);
-            Assert.True(GetFloat(ghost._matAfterImage, "_AllPower") < 1f);
+            Assert.True(GetFloat(Image<Material>(ghost, 0, "material"), "_AllPower") < 1f);
             EngineLoop.RunUntil(() => false, 60);
             ghost.OnUpdate(EngineLoop.frameStep);
             Assert.Equal(0, Images(ghost));
+        }
+
+        [Fact]
+        public void GhostDrawsEachImageWhereItsOwnRendererIs()
+        {
+            EngineLoop.Reset();
+            GameObject hero = new GameObject("hero");
+            new GameObject("body", typeof(SkinnedMeshRenderer)).transform.SetParent(hero.transform);
+            GameObject weapon = new GameObject("weapon", typeof(SkinnedMeshRenderer));
+            weapon.transform.SetParent(hero.transform);
+            weapon.transform.localPosition = new Vector3(1, 0, 0);
+            hero.transform.position = new Vector3(0, 0, 2);
+            BLGhostEffect ghost = hero.AddComponent<BLGhostEffect>();
+
+            ghost.Play();
+            Assert.Equal(weapon.transform.localToWorldMatrix, Image<Matrix4x4>(ghost, 1, "matrix"));
         }
 
         private static float? GetFloat(Material material, string name)
