@@ -62,7 +62,7 @@ public class BLGpuAnimator : BLViewAnimator
 					}else{
 						// Update callbacks fire only while no switch is queued and the clip has
 						// not reached its end.
-						_blGpuStateMachine.OnCaltariaStateUpdate(animatorName,deltaTime,_time/length,_time);
+						_blGpuStateMachine.OnCaltariaStateUpdate(curStateName,deltaTime,_time/length,_time);
 					}
 				}
 				
