@@ -137,7 +137,10 @@ public class BLMotionBlurEffect : MonoBehaviour
         int rtH = sourceTexture.height >> DownSampleNum;
         RenderTexture rt = RenderTexture.GetTemporary(rtW, rtH, 0);
         rt.filterMode = FilterMode.Bilinear;
-        Graphics.Blit(sourceTexture, rt, material, 0);
+        if (CurShader != null)
+            Graphics.Blit(sourceTexture, rt, material, 0);
+        else
+            Graphics.Blit(sourceTexture, rt);
 
         if (CurShader != null)
         {
