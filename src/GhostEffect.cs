@@ -61,7 +61,7 @@ public class GhostEffect : MonoBehaviour
 		{
 			SkinnedMeshRenderer smr = meshRenderer [i];
 
-			finalMatrix *= smr.transform.localToWorldMatrix;
+			finalMatrix = smr.transform.localToWorldMatrix;
 
 			Mesh staticMesh = new Mesh();
 
@@ -138,7 +138,7 @@ public class GhostEffect : MonoBehaviour
 		// throws.
 		if (isRemove)
 		{
-			_imageList.RemoveAll((x) => x.needRemove);
+			_imageList.RemoveAll((x) => { if (x.needRemove) Destroy(x.mesh); return x.needRemove; });
 		}
 	}
 	#endregion
