@@ -36,13 +36,17 @@ public class MotionBlurNew : PostEffectsBase
         {
             c.cullingMask = excludeLayers;
         }
-        c.enabled = true;
+        c.enabled = excludeLayers.value != 0;
     }
 
     void OnDisable()
     {
         // Freeing it here means re-enabling starts again from a freshly seeded frame.
         DestroyImmediate(accumulationTexture);
+        if (tmpCam)
+        {
+            tmpCam.GetComponent<Camera>().enabled = false;
+        }
     }
 
     void OnRenderImage(RenderTexture src, RenderTexture dest)

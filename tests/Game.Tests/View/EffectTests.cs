@@ -144,5 +144,23 @@ namespace Game.Tests.View
             main.SetActive(false);
             Assert.True(accumulation == null);
         }
+
+        [Fact]
+        public void AccumulationBlurRunsItsCameraOnlyWhileEnabledAndOnlyForLayersToKeep()
+        {
+            EngineLoop.Reset();
+            GameObject main = new GameObject("Main Camera", typeof(Camera));
+            main.tag = "MainCamera";
+            MotionBlurNew blur = main.AddComponent<MotionBlurNew>();
+            Camera tmp = GameObject.Find("_MotionBlurTmpCam").GetComponent<Camera>();
+            Assert.False(tmp.enabled);
+
+            blur.excludeLayers = 1 << 5;
+            blur.enabled = false;
+            blur.enabled = true;
+            Assert.True(tmp.enabled);
+            blur.enabled = false;
+            Assert.False(tmp.enabled);
+        }
     }
 }
