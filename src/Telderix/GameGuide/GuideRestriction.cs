@@ -64,6 +64,10 @@ namespace Telderix.GameGuide
 
         public override bool Verify(int stepId, GuideTrigger trigger)
         {
+            if (GamePlayerInfoManager.Instance.redPointInfo == null || GamePlayerInfoManager.Instance.redPointInfo.rewardSystemRedPoint == null)
+            {
+                return false;
+            }
             List<RewardSystemRedPointEnum> pointList = GamePlayerInfoManager.Instance.redPointInfo.rewardSystemRedPoint.pointType;
             for (int i = 0; i < pointList.Count; i++)
             {
