@@ -10,7 +10,7 @@ namespace Telderix.Net
         public const string OnReciveDataResponse = "OnReciveDataResponse";
         public const string OnModifyPorp = "OnModifyPorp";
         public const string OnConversionSuccess = "OnConversionSuccess";
-        public const string OnAnyBuySuccess = "OnConversionSuccess";
+        public const string OnAnyBuySuccess = "OnAnyBuySuccess";
         public const string OnDecomposeResult = "OnDecomposeResult";
     }
 }
