@@ -246,8 +246,8 @@ namespace Telderix.NewPk.View{
 				Vector3[] verts = mesh.vertices;
 				for (int i = 0; i < verts.Length; i++)
 				{
-					// The offset moves vertices along the mesh's +z, not along area.forward.
-					verts[i] += area.offset * Vector3.forward;
+					// The offset moves vertices along area.forward, as for rectangles.
+					verts[i] += area.offset * forward3;
 				}
 				mesh.vertices = verts;
 			}
