@@ -339,12 +339,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		//判断指定主键值的对象是否存在 false 不存在
 		public static bool ExistsToperateactivityActivitycondition4ProtoById(  ToperateactivityActivitycondition4ProtoArray tcpa, int conditionIdTmp) {
 			ToperateactivityActivitycondition4Proto toc =getToperateactivityActivitycondition4Proto(tcpa, tcp => null!=tcp && tcp.conditionId.Equals(conditionIdTmp));
-			// This fallback makes the result true for any id whenever a -1000 entry exists, so it
-			// does not tell whether conditionIdTmp itself is present.
+			// This fallback may find the -1000 entry, so the result also requires the found id to
+			// equal conditionIdTmp.
 			if (null == toc) {
 				toc = getToperateactivityActivitycondition4Proto(tcpa, tcp => null!=tcp && tcp.conditionId.Equals(-1000));
 			}
-			return null != toc;
+			return null != toc && toc.conditionId.Equals(conditionIdTmp);
 		}
 
 
