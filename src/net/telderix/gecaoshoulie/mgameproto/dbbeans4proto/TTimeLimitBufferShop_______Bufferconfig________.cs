@@ -57,6 +57,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TtimelimitbuffershopBufferconfig4ProtoDataPage")]
   public class TtimelimitbuffershopBufferconfig4ProtoDataPage : global::ProtoBuf.IExtensible {
     private TtimelimitbuffershopBufferconfig4ProtoArray _ttimelimitbuffershopBufferconfigArray = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ttimelimitbuffershopBufferconfigArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
     public TtimelimitbuffershopBufferconfig4ProtoArray ttimelimitbuffershopBufferconfigArray
     {
       get { return _ttimelimitbuffershopBufferconfigArray; }
