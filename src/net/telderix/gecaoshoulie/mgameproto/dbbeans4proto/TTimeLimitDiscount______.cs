@@ -151,6 +151,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TtimelimitdiscountTimelimitdiscount4ProtoDataPage")]
   public class TtimelimitdiscountTimelimitdiscount4ProtoDataPage : global::ProtoBuf.IExtensible {
     private TtimelimitdiscountTimelimitdiscount4ProtoArray _ttimelimitdiscountTimelimitdiscountArray = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ttimelimitdiscountTimelimitdiscountArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public TtimelimitdiscountTimelimitdiscount4ProtoArray ttimelimitdiscountTimelimitdiscountArray
     {
       get { return _ttimelimitdiscountTimelimitdiscountArray; }
