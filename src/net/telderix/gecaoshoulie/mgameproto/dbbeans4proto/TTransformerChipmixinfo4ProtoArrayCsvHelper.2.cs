@@ -24,8 +24,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         /// <summary>
         /// localArray is the current table. localDic indexes it by id, but only syncServerConfig
-        /// fills it. After loadBytesOnAndroidOrIOS or ...2Memory, localDic stays null or still
-        /// points at the earlier table's rows.
+        /// fills it. After loadBytesOnAndroidOrIOS or ...2Memory alone, localDic stays null.
         /// </summary>
         private static TtransformerChipmixinfo4ProtoArray localArray = null;
         private static Dictionary<int, TtransformerChipmixinfo4Proto> localDic = null;
@@ -33,13 +32,16 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         /// <summary>
         /// On Android and iOS the read finishes later, so localArray stays unset until then. A read
-        /// that completes after syncServerConfig replaces the server table.
+        /// that completes after syncServerConfig has filled localDic keeps the server table.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             loadProtobufBytes(delegate (TtransformerChipmixinfo4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null)
+                {
+                    localArray = obj;
+                }
             }, delegate (string msg)
             {
                 BLDebug.LogError("TtransformerChipmixinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
