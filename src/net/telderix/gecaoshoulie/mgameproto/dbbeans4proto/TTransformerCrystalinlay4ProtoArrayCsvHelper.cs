@@ -25,8 +25,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         /// <summary>
         /// localArray is the current table. localDic indexes it by crystalClass, but only
-        /// syncServerConfig fills it. After loadBytesOnAndroidOrIOS or ...2Memory, lookups use a
-        /// linear scan or still see the earlier table's rows.
+        /// syncServerConfig fills it. After loadBytesOnAndroidOrIOS or ...2Memory alone, lookups use
+        /// a linear scan.
         /// </summary>
         private static TtransformerCrystalinlay4ProtoArray localArray = null;
         private static Dictionary<int, TtransformerCrystalinlay4Proto> localDic = null;
@@ -34,13 +34,16 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         /// <summary>
         /// On Android and iOS localArray is set only when the read finishes. A read that ends after
-        /// syncServerConfig replaces the server table.
+        /// syncServerConfig leaves the server table in place.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             loadProtobufBytes(delegate (TtransformerCrystalinlay4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null)
+                {
+                    localArray = obj;
+                }
             }, delegate (string msg)
             {
                 BLDebug.LogError("TtransformerCrystalinlay4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
