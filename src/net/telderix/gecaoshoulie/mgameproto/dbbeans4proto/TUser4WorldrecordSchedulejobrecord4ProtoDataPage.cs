@@ -15,6 +15,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// This starts as null, so callers must check it before reading any items.
 		/// </summary>
 		private Tuser4WorldrecordSchedulejobrecord4ProtoArray _tuser4WorldrecordSchedulejobrecordArray = null;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tuser4WorldrecordSchedulejobrecordArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public Tuser4WorldrecordSchedulejobrecord4ProtoArray tuser4WorldrecordSchedulejobrecordArray {
 			get { return _tuser4WorldrecordSchedulejobrecordArray; }
 			set { _tuser4WorldrecordSchedulejobrecordArray = value; }
