@@ -32,6 +32,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
         
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"twebadminTbannedrecordArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public TwebadminTbannedrecord4ProtoArray twebadminTbannedrecordArray
         {
             get
