@@ -83,6 +83,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"actionSubId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long actionSubId
         {
@@ -96,6 +97,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"creator", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string creator
         {
@@ -109,6 +111,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"createTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long createTime
         {
@@ -139,6 +142,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [global::ProtoBuf.ProtoMember(7, Name = @"targetPlayerid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<int> targetPlayerid
         {
             get
@@ -147,6 +151,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"timeGap", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int timeGap
         {
@@ -318,6 +323,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
         
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"twebadminToperationactionscheduleArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public TwebadminToperationactionschedule4ProtoArray twebadminToperationactionscheduleArray
         {
             get
