@@ -31,9 +31,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // and localArray keeps its previous value.
             loadProtobufBytes(delegate (TbasetaskBasetaskpoints4ProtoArray tbasetaskBasetaskpoints4ProtoArray)
             {
-                // Only localArray is replaced here; localDic keeps whatever the last
-                // syncServerConfig put in it.
-                TbasetaskBasetaskpoints4ProtoArrayCsvHelper.localArray = tbasetaskBasetaskpoints4ProtoArray;
+                // Once syncServerConfig has filled localDic, the server table is newer and is
+                // kept; otherwise localArray is replaced here.
+                if (localDic == null)
+                {
+                    TbasetaskBasetaskpoints4ProtoArrayCsvHelper.localArray = tbasetaskBasetaskpoints4ProtoArray;
+                }
             }, delegate (string msg)
             {
                 BLDebug.LogError("TbasetaskBasetaskpoints4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
