@@ -252,8 +252,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		/// <summary>
-		/// Returns true for any id once a row with emotionId -1000 exists, because the check uses
-		/// the same default fallback.
+		/// Returns true only when a row with the requested emotionId exists; the -1000 default row
+		/// does not count for other ids.
 		/// </summary>
 		public static bool ExistsById(int emotionIdTmp)
 		{
@@ -343,7 +343,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return false;
 				});
 			}
-			return (returnTchatChatsmallemotion4Proto == null) ? false : true;
+			return (returnTchatChatsmallemotion4Proto == null || returnTchatChatsmallemotion4Proto.emotionId != emotionIdTmp) ? false : true;
 		}
 		//根据比较方法返回符合条件的对象
 		public static TchatChatsmallemotion4Proto getTchatChatsmallemotion4Proto(TchatChatsmallemotion4ProtoArray tcpa, Func<TchatChatsmallemotion4Proto, bool> compareFunc)
