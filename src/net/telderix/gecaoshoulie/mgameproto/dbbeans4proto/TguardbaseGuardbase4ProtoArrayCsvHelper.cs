@@ -127,7 +127,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 					return tcpInner != null && tcpInner.chapterId == -1000;
 				});
 			}
-			return tcp!=null;
+			return tcp!=null && tcp.chapterId == chapterIdTmp;
 		}
 
 		//根据条件获取
