@@ -224,14 +224,18 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static System.Collections.Generic.HashSet<int> notExistIdList = new System.Collections.Generic.HashSet<int>();
 
         /// <summary>
-        /// Only localArray is replaced on success, and localDic keeps whatever it held. A failure
-        /// is only logged, and the previous localArray stays.
+        /// On success localArray is replaced, unless syncServerConfig has already filled localDic:
+        /// the server table is newer and stays. A failure is only logged, and the previous
+        /// localArray stays.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             loadProtobufBytes(obj =>
             {
-                localArray = obj;
+                if (localDic == null)
+                {
+                    localArray = obj;
+                }
             },
             msg =>
             {
