@@ -209,8 +209,7 @@ public class TlegionArmygrouprankreward4ProtoArrayCsvHelper
         {
             return tcp != null && tcp.id == idTmp;
         });
-        // This uses the same fallback, so it returns true for any id while a row with id -1000
-        // exists.
+        // This uses the same fallback, but only a row whose id matches counts as existing.
         if (retObj == null)
         {
             retObj = getTlegionArmygrouprankreward4Proto(tcpa
@@ -219,7 +218,7 @@ public class TlegionArmygrouprankreward4ProtoArrayCsvHelper
                 return tcp != null && tcp.id == -1000;
             });
         }
-        return retObj != null;
+        return retObj != null && retObj.id == idTmp;
     }
 
     /// <summary>
