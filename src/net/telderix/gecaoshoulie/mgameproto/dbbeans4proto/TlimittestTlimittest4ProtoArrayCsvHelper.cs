@@ -184,8 +184,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		public static bool ExistsTlimittestTlimittest4ProtoById(TlimittestTlimittest4ProtoArray tcpa, int challengeTypeIdTmp)
 		{
-			// Because of the -1000 fallback, this returns true for any id once the table holds a
-			// -1000 row. It returns false only when neither row is present.
+			// Returns true only when a row with the requested id is present. The -1000 row found
+			// by the fallback counts only when -1000 itself was requested.
 			TlimittestTlimittest4Proto ret = getTlimittestTlimittest4Proto(tcpa, (TlimittestTlimittest4Proto tcp) => {
 				bool ret1 = false;
 				if (tcp != null && tcp.challengeTypeId == challengeTypeIdTmp)
@@ -206,7 +206,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return ret1;
 				});
 			}
-			return ret != null;
+			return ret != null && ret.challengeTypeId == challengeTypeIdTmp;
 		}
 		/// <summary>
 		/// 查找获得第一个匹配项，未查到返回null
