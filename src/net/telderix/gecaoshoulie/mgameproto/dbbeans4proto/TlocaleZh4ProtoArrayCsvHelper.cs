@@ -84,7 +84,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			return getTlocaleZh4Proto(tcpa,compareFunc);
 		}
 		/// <summary>
-		/// Also true whenever an entry with id -1000 exists, even if idTmp itself is absent.
+		/// True only when an entry with idTmp itself exists.
 		/// </summary>
 		public static bool ExistsById(int idTmp){
 			TlocaleZh4ProtoArray tcpa = loadTlocaleZh4ProtoArrayFromCsvFile();
@@ -163,7 +163,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return false;
 				});
 			}
-			return tcp != null;
+			return tcp != null && tcp.id == idTmp;
 		}
 		//根据条件，获取一个TlocaleZh4Proto
 		public static TlocaleZh4Proto getTlocaleZh4Proto(TlocaleZh4ProtoArray tcpa,Func<TlocaleZh4Proto, bool> compareFunc){
