@@ -22,6 +22,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 数据列表
         /// </summary>
+        [ProtoMember(1, IsRequired = false, Name = @"tlocaleZhArray", DataFormat = DataFormat.Default)]
         public TlocaleZh4ProtoArray tlocaleZhArray
         {
             get { return _tlocaleZhArray; }
