@@ -17,6 +17,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private int _pageNo;
 		private global::ProtoBuf.IExtension extensionObject;
 		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"tlotteryRecruitArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TlotteryRecruit4ProtoArray tlotteryRecruitArray
 		{
 			get { return _tlotteryRecruitArray; }
