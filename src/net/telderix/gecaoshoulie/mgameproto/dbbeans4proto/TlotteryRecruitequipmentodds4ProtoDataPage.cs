@@ -17,6 +17,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private int _pageNo;
 		private global::ProtoBuf.IExtension extensionObject;
 		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"tlotteryRecruitequipmentoddsArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TlotteryRecruitequipmentodds4ProtoArray tlotteryRecruitequipmentoddsArray
 		{
 			get { return _tlotteryRecruitequipmentoddsArray; }
