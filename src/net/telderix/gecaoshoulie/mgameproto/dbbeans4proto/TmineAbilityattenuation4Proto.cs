@@ -29,6 +29,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// to its default be left out.
     /// </summary>
     [global::System.ComponentModel.DefaultValue(default(int))]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"attenuationTimeLowerLimit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int attenuationTimeLowerLimit
     {
       get { return _attenuationTimeLowerLimit; }
@@ -36,6 +37,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
     private int _attenuationTimeUpperLimit = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"attenuationTimeUpperLimit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int attenuationTimeUpperLimit
     {
       get { return _attenuationTimeUpperLimit; }
@@ -43,6 +45,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
     private int _combatAttenuationUpperLimit = default(int);
     [global::System.ComponentModel.DefaultValue(default(int))]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"combatAttenuationUpperLimit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int combatAttenuationUpperLimit
     {
       get { return _combatAttenuationUpperLimit; }
