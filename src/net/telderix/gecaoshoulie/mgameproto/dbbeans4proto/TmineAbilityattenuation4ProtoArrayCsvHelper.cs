@@ -188,6 +188,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
 
+        [ProtoMember(1, IsRequired = false, Name = @"tmineAttrattenuationArray", DataFormat = DataFormat.Default)]
         public TmineAttrattenuation4ProtoArray tmineAttrattenuationArray
         {
             get { return _tmineAttrattenuationArray; }
