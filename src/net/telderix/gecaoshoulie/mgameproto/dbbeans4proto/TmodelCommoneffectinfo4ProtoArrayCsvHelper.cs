@@ -133,6 +133,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		private int _pageSize;
 		private int _pageNo;
 
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tmodelCommoneffectinfoArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TmodelCommoneffectinfo4ProtoArray tmodelCommoneffectinfoArray {
 			get { return _tmodelCommoneffectinfoArray; }
 			set { _tmodelCommoneffectinfoArray = value; }
