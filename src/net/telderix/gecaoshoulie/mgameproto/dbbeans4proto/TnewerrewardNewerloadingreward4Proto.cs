@@ -252,6 +252,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private global::ProtoBuf.IExtension extensionObject;
         public TnewerrewardNewerloadingreward4ProtoDataPage() {}
 
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tnewerrewardNewerloadingrewardArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public TnewerrewardNewerloadingreward4ProtoArray tnewerrewardNewerloadingrewardArray
         {
             get
