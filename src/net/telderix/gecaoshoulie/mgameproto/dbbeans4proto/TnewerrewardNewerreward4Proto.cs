@@ -216,6 +216,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private global::ProtoBuf.IExtension extensionObject;
         public TnewerrewardNewerreward4ProtoDataPage() {}
 
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tnewerrewardNewerrewardArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public TnewerrewardNewerreward4ProtoArray tnewerrewardNewerrewardArray
         {
             get
