@@ -188,7 +188,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tmp != null && tmp.id == -1000;
 				});
 			}
-			return tnewerrewardNewerreward4 != null;
+			return tnewerrewardNewerreward4 != null && tnewerrewardNewerreward4.id == idTmp;
 		}
 
 		/// <summary>
