@@ -56,6 +56,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		private int _totalCount;
 		private int _pageSize;
 		private int _pageNo;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"tnewerrewardNewerrewardopenArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TnewerrewardNewerrewardopen4ProtoArray tnewerrewardNewerrewardopenArray {
 			get { return _tnewerrewardNewerrewardopenArray; }
 			set { _tnewerrewardNewerrewardopenArray = value; }
