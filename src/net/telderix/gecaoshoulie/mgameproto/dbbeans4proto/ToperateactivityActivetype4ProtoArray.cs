@@ -154,6 +154,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		private int _totalCount;
 		private int _pageSize;
 		private int _pageNo;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"toperateactivityActivetypeArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public ToperateactivityActivetype4ProtoArray toperateactivityActivetypeArray {
 			get { return _toperateactivityActivetypeArray; }
 			set { _toperateactivityActivetypeArray = value; }
