@@ -26,6 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _level = value; }
 		}
 		private string _itemReward = string.Empty;
+		[ProtoMember(2, IsRequired = false, Name=@"itemReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string itemReward
 		{
