@@ -21,6 +21,7 @@ public class ToperateactivityItemsendlimit4ProtoDataPage : global::ProtoBuf.IExt
 			public ToperateactivityItemsendlimit4ProtoDataPage() {}
 	
 	
+	[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"toperateactivityItemsendlimitArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	public ToperateactivityItemsendlimit4ProtoArray toperateactivityItemsendlimitArray {
 		get {
 			return _toperateactivityItemsendlimitArray;
