@@ -16,6 +16,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     private int _pageNo;
     private global::ProtoBuf.IExtension extensionObject;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"toperateactivityNewserveractivityArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public ToperateactivityNewserveractivity4ProtoArray toperateactivityNewserveractivityArray
     {
