@@ -30,6 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     [global::System.ComponentModel.DefaultValue(default(int))]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"active", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int active
     {
       get { return _active; }
