@@ -14,6 +14,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private int _pageNo;
         private global::ProtoBuf.IExtension extensionObject;
 
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"toperateactivityUpdatenoticeArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public ToperateactivityUpdatenotice4ProtoArray toperateactivityUpdatenoticeArray
         {
             get => _toperateactivityUpdatenoticeArray;
