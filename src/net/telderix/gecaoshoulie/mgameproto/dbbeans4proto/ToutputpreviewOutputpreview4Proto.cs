@@ -30,6 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set => _id = value;
         }
 
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"functionName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue("")]
         public string functionName
         {
@@ -37,6 +38,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set => _functionName = value;
         }
 
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"functionTxt", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue("")]
         public string functionTxt
         {
@@ -44,6 +46,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set => _functionTxt = value;
         }
 
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"outputItem", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue("")]
         public string outputItem
         {
@@ -54,6 +57,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// Defaults to 0.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int rank
         {
