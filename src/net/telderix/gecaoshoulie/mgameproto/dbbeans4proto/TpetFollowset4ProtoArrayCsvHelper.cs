@@ -203,12 +203,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         public static bool ExistsTpetFollowset4ProtoById(TpetFollowset4ProtoArray tcpa, int idTmp)
         {
             TpetFollowset4Proto tcp = getTpetFollowset4Proto(tcpa, (item) => item != null && item.id == idTmp);
-            // Returns true for any id while a -1000 record is present.
+            // A -1000 record found by the fallback counts only when -1000 is the id asked for.
             if (tcp == null)
             {
                 tcp = getTpetFollowset4Proto(tcpa, (item) => item != null && item.id == -1000);
             }
-            return (tcp != null);
+            return (tcp != null && tcp.id == idTmp);
         }
 
         /// <summary>
