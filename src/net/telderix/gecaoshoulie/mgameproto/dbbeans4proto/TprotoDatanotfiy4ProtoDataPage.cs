@@ -10,8 +10,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     public class TprotoDatanotfiy4ProtoDataPage : IExtensible
     {
         /// <summary>
-        /// Untagged and uninitialized: this is null until set, and it is not included when
-        /// protobuf-net serializes the page.
+        /// Uninitialized: this is null until set. protobuf-net serializes it as tag 1 of the page.
         /// </summary>
         private TprotoDatanotfiy4ProtoArray _tprotoDatanotfiyArray;
 
@@ -34,6 +33,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
         #endregion
 
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"tprotoDatanotfiyArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public TprotoDatanotfiy4ProtoArray tprotoDatanotfiyArray
         {
             get { return this._tprotoDatanotfiyArray; }
