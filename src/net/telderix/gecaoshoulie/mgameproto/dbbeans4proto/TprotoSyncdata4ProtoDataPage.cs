@@ -11,6 +11,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	{
 		public TprotoSyncdata4ProtoDataPage(){}	
 		private net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TprotoSyncdata4ProtoArray _tprotoSyncdataArray;
+		[ProtoMember(1, IsRequired = false, Name=@"tprotoSyncdataArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TprotoSyncdata4ProtoArray tprotoSyncdataArray
 		{
 			get { return _tprotoSyncdataArray; }
