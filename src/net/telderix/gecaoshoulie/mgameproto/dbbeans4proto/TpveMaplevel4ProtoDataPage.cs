@@ -15,6 +15,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		private int _pageSize;
 		private int _pageNo;
 		private IExtension extensionObject;
+		[ProtoMember(1, IsRequired = false, Name = @"tpveMaplevelArray", DataFormat = DataFormat.Default)]
 		public TpveMaplevel4ProtoArray tpveMaplevelArray {
 			get { return _tpveMaplevelArray; }
 			set { _tpveMaplevelArray = value; }
