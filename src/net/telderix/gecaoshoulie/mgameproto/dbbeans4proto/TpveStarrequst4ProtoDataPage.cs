@@ -15,6 +15,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		private int _pageSize;
 		private int _pageNo;
 		private IExtension extensionObject;
+		[ProtoMember(1, IsRequired = false, Name = @"tpveStarrequstArray", DataFormat = DataFormat.Default)]
 		public TpveStarrequst4ProtoArray tpveStarrequstArray {
 			get { return _tpveStarrequstArray; }
 			set { _tpveStarrequstArray = value; }
