@@ -19,6 +19,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private int _pageSize;
         private int _pageNo;
 
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"tpveStationArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public TpveStation4ProtoArray tpveStationArray
         {
             get { return _tpveStationArray; }
