@@ -29,6 +29,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// Get-only over a readonly list, so it is never null; fill it in place.
         /// </summary>
+        [global::ProtoBuf.ProtoMember(2, Name = @"tpveStationbackgroundItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TpveStationbackground4Proto> tpveStationbackgroundItems
         {
             get { return _tpveStationbackgroundItems; }
