@@ -86,9 +86,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
             set { _trapeffectscale = value; }
         }
 
+        [ProtoMember(6, IsRequired = false, Name = @"areaPosition", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<long> areaPosition { get { return _areaPosition; } }
         
 
+        [ProtoMember(7, IsRequired = false, Name = @"areaForward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<long> areaForward { get { return _areaForward; } }
         [ProtoMember(8, IsRequired = false, Name = @"areaRadius", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(float))]
@@ -116,18 +118,23 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
         
 
+        [ProtoMember(12, IsRequired = false, Name = @"param01", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<long> param01 { get { return _param01; } }
         
 
+        [ProtoMember(13, IsRequired = false, Name = @"param02", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<long> param02 { get { return _param02; } }
         
 
+        [ProtoMember(14, IsRequired = false, Name = @"param03", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<long> param03 { get { return _param03; } }
         
 
+        [ProtoMember(15, IsRequired = false, Name = @"param04", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<long> param04 { get { return _param04; } }
         
 
+        [ProtoMember(16, IsRequired = false, Name = @"param05", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<long> param05 { get { return _param05; } }
         /// <summary>
         /// Tags 189 to 191 carry row metadata, so new content fields must avoid these numbers.
