@@ -11,6 +11,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     {
 
         private TrankinggameActivereward4ProtoArray _trankinggameActiverewardArray = default(TrankinggameActivereward4ProtoArray);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"trankinggameActiverewardArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public TrankinggameActivereward4ProtoArray trankinggameActiverewardArray
         {
             get { return _trankinggameActiverewardArray; }
