@@ -11,6 +11,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     {
 
         private TrankinggameDanreward4ProtoArray _trankinggameDanrewardArray = default(TrankinggameDanreward4ProtoArray);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"trankinggameDanrewardArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public TrankinggameDanreward4ProtoArray trankinggameDanrewardArray
         {
             get { return _trankinggameDanrewardArray; }
