@@ -25,6 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
     }
 
+    [ProtoMember(1, IsRequired=false, Name="tranklistRanklistArray", DataFormat=DataFormat.Default)]
     public TranklistRanklist4ProtoArray tranklistRanklistArray
     {
       get
