@@ -68,6 +68,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	{
 		
 		private TranklistWorshipreward4ProtoArray _tranklistWorshiprewardArray = null;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tranklistWorshiprewardArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
 		public TranklistWorshipreward4ProtoArray tranklistWorshiprewardArray
 		{
 			get { return _tranklistWorshiprewardArray; }
