@@ -39,6 +39,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 this._pageSize = value;
         }
 
+        [ProtoMember(1, IsRequired=false, Name="tresLevelinfoArray", DataFormat=DataFormat.Default)]
         public TresLevelinfo4ProtoArray tresLevelinfoArray
         {
             get => 
