@@ -246,7 +246,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         {
             // On Android and iOS the load finishes later through a callback, so localArray stays
             // null until then. A failure is only logged and leaves the cache as it was.
-            loadProtobufBytes((obj) => { localArray = obj; }, (msg) => { BLDebug.LogError("TrewardbackIntrusioncarrier4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
+            loadProtobufBytes((obj) => { if (localDic == null) localArray = obj; }, (msg) => { BLDebug.LogError("TrewardbackIntrusioncarrier4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
         }
         /// <summary>
         /// 接受数据下发
