@@ -15,11 +15,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         public TrewardsystemEnergydiamonds4ProtoDataPage() { }
 
         /// <summary>
-        /// This property has no ProtoMember attribute, so it is not serialized; after
-        /// deserialization it is null. Only tags 2 to 4 carry data, and tag 1 is not used.
+        /// This property is serialized as tag 1; tags 2 to 4 carry the paging numbers.
         /// </summary>
         private net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TrewardsystemEnergydiamonds4ProtoArray _trewardsystemEnergydiamondsArray = null;
 
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"trewardsystemEnergydiamondsArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TrewardsystemEnergydiamonds4ProtoArray trewardsystemEnergydiamondsArray
         {
             get { return _trewardsystemEnergydiamondsArray; }
