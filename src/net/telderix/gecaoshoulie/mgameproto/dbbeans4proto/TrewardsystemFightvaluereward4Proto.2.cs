@@ -48,6 +48,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		private global::ProtoBuf.IExtension extensionObject;
 
 		private TrewardsystemFightvaluereward4ProtoArray _trewardsystemFightvaluerewardArray = default(TrewardsystemFightvaluereward4ProtoArray);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"trewardsystemFightvaluerewardArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
 		public TrewardsystemFightvaluereward4ProtoArray trewardsystemFightvaluerewardArray
 		{
 			get { return _trewardsystemFightvaluerewardArray; }
