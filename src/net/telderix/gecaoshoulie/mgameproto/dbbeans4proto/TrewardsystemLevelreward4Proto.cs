@@ -113,6 +113,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		private global::ProtoBuf.IExtension extensionObject;
 
 		private TrewardsystemLevelreward4ProtoArray _trewardsystemLevelrewardArray = default(TrewardsystemLevelreward4ProtoArray);
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"trewardsystemLevelrewardArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TrewardsystemLevelreward4ProtoArray trewardsystemLevelrewardArray
 		{
 			get { return _trewardsystemLevelrewardArray; }
