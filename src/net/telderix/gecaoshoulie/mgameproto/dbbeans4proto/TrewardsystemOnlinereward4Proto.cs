@@ -26,6 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _id = value; }
     }
     private int _time = default(int);
+    [ProtoMember(2, IsRequired = false, Name=@"time", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int time
     {
@@ -33,6 +34,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _time = value; }
     }
     private int _rewardId = default(int);
+    [ProtoMember(3, IsRequired = false, Name=@"rewardId", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int rewardId
     {
@@ -126,7 +128,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     public TrewardsystemOnlinereward4ProtoDataPage() {}
     
     private TrewardsystemOnlinereward4ProtoArray _trewardsystemOnlinerewardArray = null;
-    
+    [ProtoMember(1, IsRequired = false, Name=@"trewardsystemOnlinerewardArray", DataFormat = DataFormat.Default)]
+    [DefaultValue(null)]
     public TrewardsystemOnlinereward4ProtoArray trewardsystemOnlinerewardArray
     {
       get { return _trewardsystemOnlinerewardArray; }
