@@ -48,6 +48,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _overTime = value; }
     }
     private int _tiliNum = default(int);
+    [ProtoMember(4, IsRequired = false, Name=@"tiliNum", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int tiliNum
     {
@@ -139,6 +140,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     public TrewardsystemPhysicalpowerreward4ProtoDataPage() {}
     
     private TrewardsystemPhysicalpowerreward4ProtoArray _trewardsystemPhysicalpowerrewardArray = null;
+    [ProtoMember(1, IsRequired = false, Name=@"trewardsystemPhysicalpowerrewardArray", DataFormat = DataFormat.Default)]
+    [DefaultValue(null)]
     
     public TrewardsystemPhysicalpowerreward4ProtoArray trewardsystemPhysicalpowerrewardArray
     {
