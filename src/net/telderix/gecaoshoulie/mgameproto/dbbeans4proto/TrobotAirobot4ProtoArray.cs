@@ -52,6 +52,7 @@ public class TrobotAirobot4Proto : global::ProtoBuf.IExtensible
 				set { _id = value; }
 			}
 
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"robName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 			public string robName
 			{
@@ -59,6 +60,7 @@ public class TrobotAirobot4Proto : global::ProtoBuf.IExtensible
 				set { _robName = value; }
 			}
 
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"chassisId", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 			public string chassisId
 			{
@@ -66,6 +68,7 @@ public class TrobotAirobot4Proto : global::ProtoBuf.IExtensible
 				set { _chassisId = value; }
 			}
 
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"mWeaponId", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 			public string mWeaponId
 			{
@@ -73,6 +76,7 @@ public class TrobotAirobot4Proto : global::ProtoBuf.IExtensible
 				set { _mWeaponId = value; }
 			}
 
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"sWeaponId", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 			public string sWeaponId
 			{
@@ -80,6 +84,7 @@ public class TrobotAirobot4Proto : global::ProtoBuf.IExtensible
 				set { _sWeaponId = value; }
 			}
 
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"armorId", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 			public string armorId
 			{
@@ -87,6 +92,7 @@ public class TrobotAirobot4Proto : global::ProtoBuf.IExtensible
 				set { _armorId = value; }
 			}
 
+		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"wteelId", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 			public string wteelId
 			{
@@ -94,6 +100,7 @@ public class TrobotAirobot4Proto : global::ProtoBuf.IExtensible
 				set { _wteelId = value; }
 			}
 
+		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"resetId", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 			public string resetId
 			{
@@ -101,6 +108,7 @@ public class TrobotAirobot4Proto : global::ProtoBuf.IExtensible
 				set { _resetId = value; }
 			}
 
+		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"acceleratorId", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 			public string acceleratorId
 			{
@@ -108,6 +116,7 @@ public class TrobotAirobot4Proto : global::ProtoBuf.IExtensible
 				set { _acceleratorId = value; }
 			}
 
+		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"partLv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue((int) 0)]
 			public int partLv
 			{
@@ -115,6 +124,7 @@ public class TrobotAirobot4Proto : global::ProtoBuf.IExtensible
 				set { _partLv = value; }
 			}
 
+		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"partStar", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue((int) 0)]
 			public int partStar
 			{
@@ -225,6 +235,7 @@ public class TrobotAirobot4ProtoDataPage : global::ProtoBuf.IExtensible
 	private int _pageSize = default(int);
 	private int _pageNo = default(int);
 	private global::ProtoBuf.IExtension extensionObject;
+	[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"trobotAirobotArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public TrobotAirobot4ProtoArray trobotAirobotArray {
         get { return _trobotAirobotArray; }
         set { _trobotAirobotArray = value; }
