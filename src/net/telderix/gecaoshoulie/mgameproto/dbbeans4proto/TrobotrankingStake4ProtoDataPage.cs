@@ -20,6 +20,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
 
+        [ProtoMember(1, IsRequired=false, Name="trobotrankingStakeArray", DataFormat=DataFormat.Default)]
         public TrobotrankingStake4ProtoArray trobotrankingStakeArray
         {
             get
