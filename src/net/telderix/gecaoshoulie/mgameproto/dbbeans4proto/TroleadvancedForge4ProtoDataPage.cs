@@ -18,8 +18,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private int _pageNo;
 		private IExtension extensionObject;
 		/// <summary>
-		/// This property has no ProtoMember attribute, so protobuf-net does not write it.
+		/// The page's rows, written as tag 1.
 		/// </summary>
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"troleadvancedForgeArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TroleadvancedForge4ProtoArray troleadvancedForgeArray
 		{
 			get
