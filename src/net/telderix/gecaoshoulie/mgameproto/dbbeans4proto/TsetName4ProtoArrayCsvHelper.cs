@@ -144,9 +144,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			if (tcp == null) {
 				tcp = getTsetName4Proto (tcpa, (TsetName4Proto tp) => { return tp != null && tp.id == -1000; });
 			}
-			// True for every id once a -1000 row exists. With rows 1, 2 and -1000, id 50 gives
-			// true.
-			return tcp != null;
+			// The -1000 row counts only when -1000 itself is asked for. With rows 1, 2 and -1000,
+			// id 50 gives false.
+			return tcp != null && tcp.id == idTmp;
 		}
 		public static TsetName4Proto getTsetName4Proto (TsetName4ProtoArray tcpa, System.Func<TsetName4Proto, bool> compareFunc)
 		{
