@@ -144,8 +144,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			if (tcp == null) {
 				tcp = getTsetSet4Proto (tcpa, (TsetSet4Proto tp) => { return tp != null && tp.id == -1000; });
 			}
-			// True for every id once a -1000 row exists. With rows 1 and -1000, id 8 gives true.
-			return tcp != null;
+			// True only when a row with this exact id exists. With rows 1 and -1000, id 8 gives false.
+			return tcp != null && tcp.id == idTmp;
 		}
 		public static TsetSet4Proto getTsetSet4Proto (TsetSet4ProtoArray tcpa, System.Func<TsetSet4Proto, bool> compareFunc)
 		{
