@@ -25,6 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			set { _id = value; }
 		}
 		private int _rankingDown;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"rankingDown", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rankingDown
 		{
@@ -32,6 +33,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			set { _rankingDown = value; }
 		}
 		private int _rankingUp;
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"rankingUp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rankingUp
 		{
@@ -134,6 +136,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     public TstarcraftRankingreward4ProtoDataPage() {}
 
     private TstarcraftRankingreward4ProtoArray _tstarcraftRankingrewardArray = default(TstarcraftRankingreward4ProtoArray);
+	[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tstarcraftRankingrewardArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 	public TstarcraftRankingreward4ProtoArray tstarcraftRankingrewardArray
 	{
 	  get { return _tstarcraftRankingrewardArray; }
