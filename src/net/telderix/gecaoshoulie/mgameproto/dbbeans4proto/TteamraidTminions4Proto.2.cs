@@ -57,6 +57,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
   public class TteamraidTminions4ProtoDataPage : global::ProtoBuf.IExtensible
   {
     private TteamraidTminions4ProtoArray _tteamraidTminionsArray;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tteamraidTminionsArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public TteamraidTminions4ProtoArray tteamraidTminionsArray
     {
       get { return _tteamraidTminionsArray; }
