@@ -213,6 +213,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
   public class TteamraidTteamcopytype4ProtoDataPage : global::ProtoBuf.IExtensible
   {
     private TteamraidTteamcopytype4ProtoArray _tteamraidTteamcopytypeArray;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tteamraidTteamcopytypeArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
     public TteamraidTteamcopytype4ProtoArray tteamraidTteamcopytypeArray
     {
       get { return _tteamraidTteamcopytypeArray; }
