@@ -126,6 +126,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	{
 	
 		private TtestcupWorldcup4ProtoArray _ttestcupWorldcupArray;
+		[ProtoMember(1, IsRequired = false, Name=@"ttestcupWorldcupArray", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
 		public TtestcupWorldcup4ProtoArray ttestcupWorldcupArray
 		{
 			get { return _ttestcupWorldcupArray; }
