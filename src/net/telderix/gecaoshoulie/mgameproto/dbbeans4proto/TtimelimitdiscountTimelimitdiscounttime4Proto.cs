@@ -33,6 +33,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _id = value; }
 		}
 
+		[ProtoMember(2, IsRequired = false, Name = "continueTime", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int continueTime
 		{
@@ -40,6 +41,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _continueTime = value; }
 		}
 
+		[ProtoMember(3, IsRequired = false, Name = "guiedId", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int guiedId
 		{
@@ -47,6 +49,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _guiedId = value; }
 		}
 
+		[ProtoMember(4, IsRequired = false, Name = "showTxt", DataFormat = DataFormat.Default)]
 		[DefaultValue("")]
 		public string showTxt
 		{
@@ -54,6 +57,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _showTxt = value; }
 		}
 
+		[ProtoMember(5, IsRequired = false, Name = "showTxt1", DataFormat = DataFormat.Default)]
 		[DefaultValue("")]
 		public string showTxt1
 		{
@@ -61,6 +65,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _showTxt1 = value; }
 		}
 
+		[ProtoMember(6, IsRequired = false, Name = "showTxt2", DataFormat = DataFormat.Default)]
 		[DefaultValue("")]
 		public string showTxt2
 		{
@@ -171,6 +176,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private int _pageNo;
 		private IExtension extensionObject;
 
+		[ProtoMember(1, IsRequired = false, Name = "ttimelimitdiscountTimelimitdiscounttimeArray", DataFormat = DataFormat.Default)]
+		[DefaultValue(null)]
 		public TtimelimitdiscountTimelimitdiscounttime4ProtoArray ttimelimitdiscountTimelimitdiscounttimeArray
 		{
 			get { return _ttimelimitdiscountTimelimitdiscounttimeArray; }
