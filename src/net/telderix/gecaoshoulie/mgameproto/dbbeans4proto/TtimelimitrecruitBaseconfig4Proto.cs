@@ -241,6 +241,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		public TtimelimitrecruitBaseconfig4ProtoDataPage() {}
 		
 		private global::net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TtimelimitrecruitBaseconfig4ProtoArray _ttimelimitrecruitBaseconfigArray;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ttimelimitrecruitBaseconfigArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TtimelimitrecruitBaseconfig4ProtoArray ttimelimitrecruitBaseconfigArray
 		{
 			get { return _ttimelimitrecruitBaseconfigArray; }
