@@ -61,21 +61,27 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         public int rankDown { get { return _rankDown; } set { _rankDown = value; } }
 
         [global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"zhanliTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int zhanliTitle { get { return _zhanliTitle; } set { _zhanliTitle = value; } }
 
         [global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"levelTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int levelTitle { get { return _levelTitle; } set { _levelTitle = value; } }
 
         [global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"mobaiTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int mobaiTitle { get { return _mobaiTitle; } set { _mobaiTitle = value; } }
 
         [global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"starCraftQuartzTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int starCraftQuartzTitle { get { return _starCraftQuartzTitle; } set { _starCraftQuartzTitle = value; } }
 
         [global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"shilianbangTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int shilianbangTitle { get { return _shilianbangTitle; } set { _shilianbangTitle = value; } }
 
         [global::System.ComponentModel.DefaultValue(default(int))]
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"mineTitle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int mineTitle { get { return _mineTitle; } set { _mineTitle = value; } }
 
         /// <summary>
@@ -149,6 +155,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
+        [global::System.ComponentModel.DefaultValue(null)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"ttitleRanktitleArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public TtitleRanktitle4ProtoArray ttitleRanktitleArray { get { return _ttitleRanktitleArray; } set { _ttitleRanktitleArray = value; } }
 
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"totalCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
