@@ -235,7 +235,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				});
 			}
 			
-			return ret != null;
+			return ret != null && ret.titleId == titleIdTmp;
 		}
 		
         /// <summary>
