@@ -22,10 +22,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         public static void loadBytesOnAndroidOrIOS()
         {
             // On platforms other than Android and iOS this stores the already cached array or a
-            // new empty one. localDic stays as it was, so lookups keep scanning.
+            // new empty one. After syncServerConfig (localDic set) the server table is kept.
             loadProtobufBytes((TtransformBossbossmodel14ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null)
+                {
+                    localArray = obj;
+                }
             }, (string msg) =>
             {
                 BLDebug.LogError("TtransformBossbossmodel14ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
