@@ -16,6 +16,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	{
 		private TtransformHeadview4ProtoArray _ttransformHeadviewArray;
 		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ttransformHeadviewArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TtransformHeadview4ProtoArray ttransformHeadviewArray
 		{
 			get { return _ttransformHeadviewArray; }
