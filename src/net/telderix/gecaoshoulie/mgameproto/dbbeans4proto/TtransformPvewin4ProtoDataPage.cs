@@ -11,6 +11,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	{
 		private TtransformPvewin4ProtoArray _ttransformPvewinArray;
 		
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ttransformPvewinArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TtransformPvewin4ProtoArray ttransformPvewinArray
 		{
 			get { return _ttransformPvewinArray; }
