@@ -155,7 +155,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return (tcp !=null && tcp.id == -1000);
 				});
 			}
-			return (item != null);
+			return (item != null && item.id == idTmp);
 		}
 		
 		public static TtransformStarcraftplunder4Proto getTtransformStarcraftplunder4Proto(TtransformStarcraftplunder4ProtoArray tcpa,System.Func<TtransformStarcraftplunder4Proto, bool> compareFunc)
