@@ -176,12 +176,11 @@ public class TtransformerEnchantinfo4ProtoArrayCsvHelper
         TtransformerEnchantinfo4Proto ret_tcp = getTtransformerEnchantinfo4Proto(tcpa, tcp => tcp != null && tcp.addMagicId == addMagicIdTmp);
         if (ret_tcp == null)
         {
-            // Because of the same fallback, this returns true for every id once a -1000 row
-            // exists.
+            // The -1000 fallback row counts as existing only when -1000 is the id asked for.
             ret_tcp = getTtransformerEnchantinfo4Proto(tcpa, tcp => tcp != null && tcp.addMagicId == -1000);
         }
 
-        return ret_tcp != null;
+        return ret_tcp != null && ret_tcp.addMagicId == addMagicIdTmp;
     }
 
     /**
