@@ -16,6 +16,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		private int _pageNo;
 		private global::ProtoBuf.IExtension extensionObject;
 			
+		[ProtoMember(1, IsRequired = false, Name = @"ttransformerPropertyinfoArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TtransformerPropertyinfo4ProtoArray ttransformerPropertyinfoArray
 		{
 			get { return _ttransformerPropertyinfoArray; }
