@@ -9,7 +9,7 @@ using System.Collections.Generic;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 
     /// <summary>
-    /// Wire message for the resonance table. Field numbers 1 and 8 are its wire keys, so changing
+    /// Wire message for the resonance table. Field numbers 1, 2 and 8 are its wire keys, so changing
     /// them breaks reading existing .bytes files.
     /// </summary>
     [System.Serializable]
