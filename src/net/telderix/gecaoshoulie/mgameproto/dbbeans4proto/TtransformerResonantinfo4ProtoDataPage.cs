@@ -17,6 +17,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private int _pageNo;
 		private global::ProtoBuf.IExtension extensionObject;
 			
+		[ProtoMember(1, IsRequired = false, Name = @"ttransformerResonantinfoArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TtransformerResonantinfo4ProtoArray ttransformerResonantinfoArray
 		{
 			get { return _ttransformerResonantinfoArray; }
