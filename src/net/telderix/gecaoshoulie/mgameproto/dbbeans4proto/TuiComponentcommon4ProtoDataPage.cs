@@ -10,7 +10,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	{
 		
 		
-		private TuiComponentcommon4ProtoArray _tuiComponentcommonArray;
+		private TuiComponentcommon4ProtoArray _tuiComponentcommonArray;[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name="tuiComponentcommonArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TuiComponentcommon4ProtoArray tuiComponentcommonArray
 		{
 		  get { return _tuiComponentcommonArray; }
