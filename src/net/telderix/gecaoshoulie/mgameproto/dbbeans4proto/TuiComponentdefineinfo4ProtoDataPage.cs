@@ -9,7 +9,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	public class TuiComponentdefineinfo4ProtoDataPage : global::ProtoBuf.IExtensible
 	{
 		
-		private TuiComponentdefineinfo4ProtoArray _tuiComponentdefineinfoArray;
+		private TuiComponentdefineinfo4ProtoArray _tuiComponentdefineinfoArray;[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name="tuiComponentdefineinfoArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TuiComponentdefineinfo4ProtoArray tuiComponentdefineinfoArray
 		{
 		  get { return _tuiComponentdefineinfoArray; }
