@@ -9,6 +9,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     public class TuiComponentdesc4ProtoDataPage : IExtensible
     {
 		private TuiComponentdesc4ProtoArray _tuiComponentdescArray;
+		[ProtoMember(1, IsRequired = false, Name = @"tuiComponentdescArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TuiComponentdesc4ProtoArray tuiComponentdescArray
 		{
 			get { return _tuiComponentdescArray; }
