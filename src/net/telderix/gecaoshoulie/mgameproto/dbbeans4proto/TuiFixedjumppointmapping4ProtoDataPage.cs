@@ -9,6 +9,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     public class TuiFixedjumppointmapping4ProtoDataPage : IExtensible
     {
 		private TuiFixedjumppointmapping4ProtoArray _tuiFixedjumppointmappingArray;
+		[ProtoMember(1, IsRequired = false, Name = @"tuiFixedjumppointmappingArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TuiFixedjumppointmapping4ProtoArray tuiFixedjumppointmappingArray
 		{
 			get { return _tuiFixedjumppointmappingArray; }
