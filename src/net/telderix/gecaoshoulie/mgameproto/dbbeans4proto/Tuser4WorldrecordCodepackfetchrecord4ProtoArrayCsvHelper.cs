@@ -26,7 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _id = value; }
 		}
 		private int _fetcher = default(int);
-		[global::System.ComponentModel.DefaultValue(default(int))]
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"fetcher", DataFormat = global::ProtoBuf.DataFormat.TwosComplement),global::System.ComponentModel.DefaultValue(default(int))]
 		public int fetcher
 		{
 			get { return _fetcher; }
@@ -44,7 +44,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _zoneId = value; }
 		}
 		private int _codePackId = default(int);
-		[global::System.ComponentModel.DefaultValue(default(int))]
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"codePackId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement),global::System.ComponentModel.DefaultValue(default(int))]
 		public int codePackId
 		{
 			get { return _codePackId; }
