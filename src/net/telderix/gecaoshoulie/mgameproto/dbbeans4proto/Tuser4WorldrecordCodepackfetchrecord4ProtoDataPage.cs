@@ -13,6 +13,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public Tuser4WorldrecordCodepackfetchrecord4ProtoDataPage() {}
 
         private Tuser4WorldrecordCodepackfetchrecord4ProtoArray _tuser4WorldrecordCodepackfetchrecordArray;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tuser4WorldrecordCodepackfetchrecordArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public Tuser4WorldrecordCodepackfetchrecord4ProtoArray tuser4WorldrecordCodepackfetchrecordArray
         {
             get { return _tuser4WorldrecordCodepackfetchrecordArray; }
