@@ -15,6 +15,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private int _pageNo;
 		private global::ProtoBuf.IExtension extensionObject;
 
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tuser4WorldrecordIospaylogArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public Tuser4WorldrecordIospaylog4ProtoArray tuser4WorldrecordIospaylogArray
 		{
 			get { return _tuser4WorldrecordIospaylogArray; }
