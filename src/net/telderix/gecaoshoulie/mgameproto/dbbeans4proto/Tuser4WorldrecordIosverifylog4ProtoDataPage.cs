@@ -12,6 +12,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		{
 			private global::ProtoBuf.IExtension extensionObject;	
 			private Tuser4WorldrecordIosverifylog4ProtoArray _tuser4WorldrecordIosverifylogArray;
+			[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tuser4WorldrecordIosverifylogArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 			public Tuser4WorldrecordIosverifylog4ProtoArray tuser4WorldrecordIosverifylogArray
 			{
 				get { return _tuser4WorldrecordIosverifylogArray; }
