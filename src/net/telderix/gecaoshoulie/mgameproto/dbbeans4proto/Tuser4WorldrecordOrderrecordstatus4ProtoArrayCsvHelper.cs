@@ -185,9 +185,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 																return tcp != null && tcp.id == -1000;
                                                             });
 			}
-            // Because of the -1000 fallback, this is true for every id whenever that entry is
-            // present.
-            return t != null;
+            // Only an entry whose id matches counts; the -1000 fallback does not.
+            return t != null && t.id == idTmp;
         }
 
         /// <summary>
