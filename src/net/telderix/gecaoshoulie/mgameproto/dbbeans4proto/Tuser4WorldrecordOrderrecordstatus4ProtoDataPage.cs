@@ -12,6 +12,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		{
 			private global::ProtoBuf.IExtension extensionObject;	
 			private Tuser4WorldrecordOrderrecordstatus4ProtoArray _tuser4WorldrecordOrderrecordstatusArray;
+			[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tuser4WorldrecordOrderrecordstatusArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 			public Tuser4WorldrecordOrderrecordstatus4ProtoArray tuser4WorldrecordOrderrecordstatusArray
 			{
 				get { return _tuser4WorldrecordOrderrecordstatusArray; }
