@@ -14,6 +14,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public Tuser4WorldrecordQuavelororder4ProtoDataPage() {}
 		
 		private Tuser4WorldrecordQuavelororder4ProtoArray _tuser4WorldrecordQuavelororderArray;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tuser4WorldrecordQuavelororderArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public Tuser4WorldrecordQuavelororder4ProtoArray tuser4WorldrecordQuavelororderArray
 		{
 			get { return _tuser4WorldrecordQuavelororderArray; }
