@@ -12,8 +12,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     {
 		
 		/// <summary>
-		/// Without ProtoMember the item array is not part of the serialized page. Only tags 2–4 go
-		/// over the wire, and tag 1 is unused.
+		/// The item array is serialized as tag 1. The counters go over the wire as tags 2–4.
 		/// </summary>
 		private Tuser4WorldrecordQuavelorpaynotify4ProtoArray _tuser4WorldrecordQuavelorpaynotifyArray;
 		private int _totalCount;
@@ -22,6 +21,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private IExtension extensionObject;
 
 
+		[ProtoMember(1, IsRequired = false, Name=@"tuser4WorldrecordQuavelorpaynotifyArray", DataFormat = DataFormat.Default)]
 		public Tuser4WorldrecordQuavelorpaynotify4ProtoArray tuser4WorldrecordQuavelorpaynotifyArray
         {
             get { return _tuser4WorldrecordQuavelorpaynotifyArray; }
