@@ -225,6 +225,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		private Tuser4WorldrecordTaiqiorder4ProtoArray _tuser4WorldrecordTaiqiorderArray;
+		[ProtoMember (1, IsRequired = false, Name = @"tuser4WorldrecordTaiqiorderArray", DataFormat = DataFormat.Default)]
 		public Tuser4WorldrecordTaiqiorder4ProtoArray tuser4WorldrecordTaiqiorderArray {
 			get { return _tuser4WorldrecordTaiqiorderArray; }
 			set { _tuser4WorldrecordTaiqiorderArray = value; }
