@@ -311,6 +311,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		private Tuser4WorldrecordTaiqitransnotify4ProtoArray _tuser4WorldrecordTaiqitransnotifyArray;
+		[DefaultValue (null), ProtoMember (1, IsRequired = false, Name = @"tuser4WorldrecordTaiqitransnotifyArray", DataFormat = DataFormat.Default)]
 		public Tuser4WorldrecordTaiqitransnotify4ProtoArray tuser4WorldrecordTaiqitransnotifyArray {
 			get { return _tuser4WorldrecordTaiqitransnotifyArray; }
 			set { _tuser4WorldrecordTaiqitransnotifyArray = value; }
