@@ -128,8 +128,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// <returns></returns>
 		public static bool ExistsById(int playerIdTmp)
 		{
-			// Uses the same search as getTuser4ZoneserverGameplayer4ProtobyId: the exact id first,
-			// then the -1000 row.
+			// True only when a row with exactly this playerId is present.
 			return ExistsTuser4ZoneserverGameplayer4ProtoById(loadTuser4ZoneserverGameplayer4ProtoArrayFromCsvFile(), playerIdTmp);
 		}
 		/// <summary>
@@ -225,7 +224,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				{
 					return tcp2 != null && tcp2.playerId == -1000;
 				});
-			return !(tcp == null);
+			return !(tcp == null) && tcp.playerId == playerIdTmp;
 		}
 
 		/// <summary>
