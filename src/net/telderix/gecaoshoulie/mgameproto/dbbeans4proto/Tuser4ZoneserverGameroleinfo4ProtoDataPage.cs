@@ -20,6 +20,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// <summary>
 		/// 当前页面的数据内容
 		/// </summary>
+		[ProtoMember(1, IsRequired = false, Name = @"tuser4ZoneserverGameroleinfoArray", DataFormat = DataFormat.Default)]
 		public Tuser4ZoneserverGameroleinfo4ProtoArray tuser4ZoneserverGameroleinfoArray
 		{
 			get { return _tuser4ZoneserverGameroleinfoArray; }
