@@ -16,7 +16,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// </summary>
     private static TuserLogininfo4ProtoArray localArray = null ;
     /// <summary>
-    /// Id index that only syncServerConfig fills. loadBytesOnAndroidOrIOS leaves it untouched.
+    /// Id index that only syncServerConfig fills. Once it is set, loadBytesOnAndroidOrIOS keeps the
+    /// server table.
     /// </summary>
     private static Dictionary<int,TuserLogininfo4Proto> localDic = null ;
     private static HashSet<int> notExistIdList = new HashSet<int>();
@@ -31,7 +32,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         (TuserLogininfo4ProtoArray obj)=>
         {
           //初始化csv文件，放在内存里
-          localArray = obj ;
+          if(localDic == null){ localArray = obj ; }
             return ;
         },
         (string msg)=>
