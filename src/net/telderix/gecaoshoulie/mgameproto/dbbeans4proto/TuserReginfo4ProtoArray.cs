@@ -36,6 +36,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /**
          *  结果集  TuserReginfoItems getter/setter
          */
+        [global::ProtoBuf.ProtoMember(2, Name = @"tuserReginfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public List<TuserReginfo4Proto> tuserReginfoItems
         {
             get { return _tuserReginfoItems; }
