@@ -79,6 +79,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private global::ProtoBuf.IExtension extensionObject;
 
 		//TuserTaiqiuser4Protoの1ページ分のリスト
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"tuserTaiqiuserArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
 		public TuserTaiqiuser4ProtoArray tuserTaiqiuserArray
 		{
 			get { return _tuserTaiqiuserArray; }
