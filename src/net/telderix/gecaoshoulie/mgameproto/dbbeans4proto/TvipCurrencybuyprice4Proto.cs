@@ -223,6 +223,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private global::ProtoBuf.IExtension extensionObject;
 
 		//TvipCurrencybuyprice4Protoの1ページ分のリスト
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"tvipCurrencybuypriceArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TvipCurrencybuyprice4ProtoArray tvipCurrencybuypriceArray
 		{
 			get { return _tvipCurrencybuypriceArray; }
