@@ -120,6 +120,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	{
 		public TwebadminClientversion4ProtoDataPage() {}
 		private net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminClientversion4ProtoArray _twebadminClientversionArray;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"twebadminClientversionArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
 		public net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminClientversion4ProtoArray twebadminClientversionArray
 		{
 			get { return _twebadminClientversionArray; }
