@@ -19,6 +19,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		private int _pageNo;
 		private IExtension extensionObject;
 
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"twebadminFullupdateversioncontrolArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TwebadminFullupdateversioncontrol4ProtoArray twebadminFullupdateversioncontrolArray
 		{
 			get { return _twebadminFullupdateversioncontrolArray; }
