@@ -127,6 +127,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+		[ProtoMember(1, IsRequired = false, Name=@"twebadminPrivilegemanageArray", DataFormat = DataFormat.Default)]
 		public TwebadminPrivilegemanage4ProtoArray twebadminPrivilegemanageArray
 		{
 			get { return _twebadminPrivilegemanageArray; }
