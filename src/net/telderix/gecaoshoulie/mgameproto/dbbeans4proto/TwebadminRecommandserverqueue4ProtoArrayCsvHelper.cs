@@ -81,6 +81,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             get { return _recordId; }
             set { _recordId = value; }
         }
+        [ProtoMember(2, Name = @"serverIdList", DataFormat = DataFormat.TwosComplement)]
         public List<int> serverIdList
         {
             get { return _serverIdList; }
@@ -139,6 +140,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+		[ProtoMember(1, IsRequired = false, Name=@"twebadminRecommandserverqueueArray", DataFormat = DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
 		public TwebadminRecommandserverqueue4ProtoArray twebadminRecommandserverqueueArray
 		{
 			get { return _twebadminRecommandserverqueueArray; }
