@@ -128,7 +128,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     public TwebadminServeronlinestatussnapshot4ProtoDataPage() {}
     
     private TwebadminServeronlinestatussnapshot4ProtoArray _twebadminServeronlinestatussnapshotArray = null;
-
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"twebadminServeronlinestatussnapshotArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public TwebadminServeronlinestatussnapshot4ProtoArray twebadminServeronlinestatussnapshotArray
     {
       get { return _twebadminServeronlinestatussnapshotArray; }
