@@ -30,7 +30,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes(delegate (TwebadminStartupactivityschedule4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null)
+                {
+                    localArray = obj;
+                }
 
             }, delegate (string msg)
             {
