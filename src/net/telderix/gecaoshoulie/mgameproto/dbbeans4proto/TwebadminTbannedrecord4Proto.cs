@@ -49,6 +49,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 被封禁玩家账号
         /// </summary>
+        [ProtoMember(3, IsRequired = false, Name = @"bannedUserId", DataFormat = DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string bannedUserId
         {
@@ -62,6 +63,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 被封禁玩家昵称
         /// </summary>
+        [ProtoMember(4, IsRequired = false, Name = @"bannedPlayerNickName", DataFormat = DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string bannedPlayerNickName
         {
@@ -72,6 +74,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 被封禁玩家id
         /// </summary>
+        [ProtoMember(5, IsRequired = false, Name = @"bannedPlayerId", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int bannedPlayerId
         {
@@ -82,6 +85,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 被封禁主城服id
         /// </summary>
+        [ProtoMember(6, IsRequired = false, Name = @"bannedZoneId", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int bannedZoneId
         {
@@ -92,6 +96,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 封禁方式
         /// </summary>
+        [ProtoMember(7, IsRequired = false, Name = @"bannedType", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int bannedType
         {
@@ -102,6 +107,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 封禁到期时间
         /// </summary>
+        [ProtoMember(8, IsRequired = false, Name = @"bannedEndTime", DataFormat = DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(long))]
         public long bannedEndTime
         {
