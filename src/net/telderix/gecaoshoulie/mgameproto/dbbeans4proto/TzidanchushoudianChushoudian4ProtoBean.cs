@@ -58,6 +58,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 		private global::ProtoBuf.IExtension extensionObject; global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tzidanchushoudianChushoudianArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValueAttribute(null)]
 		public TzidanchushoudianChushoudian4ProtoArray tzidanchushoudianChushoudianArray
 		{
 			get { return _tzidanchushoudianChushoudianArray; }
