@@ -584,6 +584,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
         
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tshopShopArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue(null)]
         public TshopShop4ProtoArray tshopShopArray
         {
             get { return _tshopShopArray; }
