@@ -62,6 +62,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     public class TpveChapterlevel4ProtoDataPage : global::ProtoBuf.IExtensible
     {
         private TpveChapterlevel4ProtoArray _tpveChapterlevelArray;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tpveChapterlevelArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public TpveChapterlevel4ProtoArray tpveChapterlevelArray
         {
             get { return _tpveChapterlevelArray; }
@@ -509,6 +510,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     public class TpveGatelevel4ProtoDataPage : global::ProtoBuf.IExtensible
     {
         private TpveGatelevel4ProtoArray _tpveGatelevelArray;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tpveGatelevelArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public TpveGatelevel4ProtoArray tpveGatelevelArray
         {
             get { return _tpveGatelevelArray; }
