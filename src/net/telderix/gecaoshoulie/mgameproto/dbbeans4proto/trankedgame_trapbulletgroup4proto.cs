@@ -189,6 +189,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     public class TrankedgameTrapbulletgroup4ProtoDataPage : IExtensible
   {
     private TrankedgameTrapbulletgroup4ProtoArray _trankedgameTrapbulletgroupArray = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"trankedgameTrapbulletgroupArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public TrankedgameTrapbulletgroup4ProtoArray trankedgameTrapbulletgroupArray
     {
       get { return _trankedgameTrapbulletgroupArray; }
