@@ -93,6 +93,7 @@ using net.telderix.gecaoshoulie.mgameproto.common;
 			set { _enterFightData = value; }
 		}
 		private readonly List<int> _vsMonsterId = new List<int>();
+		[global::ProtoBuf.ProtoMember(10, Name="vsMonsterId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public List<int> vsMonsterId
 		{
 			get { return _vsMonsterId; }
