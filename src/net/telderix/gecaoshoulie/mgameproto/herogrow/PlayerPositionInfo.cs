@@ -17,6 +17,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.herogrow {
     /// Created empty with the object and has no setter, so it is never null and is filled in place.
     /// </summary>
     private readonly global::System.Collections.Generic.List<PositionData> _positionData = new global::System.Collections.Generic.List<PositionData>();
+    [global::ProtoBuf.ProtoMember(1, Name=@"positionData", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<PositionData> positionData {
       get { return _positionData; }
     }
