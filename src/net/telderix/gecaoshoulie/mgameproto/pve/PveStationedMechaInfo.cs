@@ -37,6 +37,7 @@ using global::ProtoBuf.Meta;
       set { _mechaId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"levelId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int levelId
     {
@@ -44,6 +45,7 @@ using global::ProtoBuf.Meta;
       set { _levelId = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"stationedStartTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long stationedStartTime
     {
@@ -51,6 +53,7 @@ using global::ProtoBuf.Meta;
       set { _stationedStartTime = value; }
     }
 
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"stationFinishTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long stationFinishTime
     {
