@@ -24,6 +24,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.rankingseason
         /// assigning a new list.
         /// </summary>
         private readonly List<int> _mechaIds = new List<int>();
+        [ProtoMember(2, Name=@"mechaIds", DataFormat = DataFormat.TwosComplement)]
         public List<int> mechaIds
         {
             get { return _mechaIds; }
