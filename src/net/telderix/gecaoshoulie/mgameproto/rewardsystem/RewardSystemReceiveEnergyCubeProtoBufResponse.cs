@@ -23,7 +23,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.rewardsystem
 			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
 		}
 
-		[DefaultValue(null)]
+		[ProtoMember(1, IsRequired = false, Name = "rewardSystem", DataFormat = DataFormat.Default), DefaultValue(null)]
 		public RewardSystemInfo rewardSystem
 		{
 			get
