@@ -30,6 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.social
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
 
+        [ProtoMember(1, Name="friendShipInfo", DataFormat=DataFormat.Default)]
         public List<FriendShipInfo> friendShipInfo
         {
             get
