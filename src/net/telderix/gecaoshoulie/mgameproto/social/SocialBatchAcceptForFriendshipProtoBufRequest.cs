@@ -23,6 +23,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.social
             return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
         }
 
+        [ProtoMember(1, Name="targetFriends", DataFormat=DataFormat.TwosComplement)]
         public List<int> targetFriends
         {
             get
