@@ -95,6 +95,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.startup
 		/// null.
 		/// </summary>
 		private string _activityName = string.Empty;
+		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"activityName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string activityName
 		{
@@ -106,12 +107,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.startup
 		/// <summary>
 		/// Read-only list, never null. Items are added to this instance.
 		/// </summary>
+		[global::ProtoBuf.ProtoMember(10, Name=@"openDayConfigs", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.ToperateactivityActivityopen4Proto> openDayConfigs
 		{
 			get { return _openDayConfigs; }
 		}
 
 		private readonly global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.ToperateactivityActivitycondition4Proto> _ActivityConditionConfig = new global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.ToperateactivityActivitycondition4Proto>();
+		[global::ProtoBuf.ProtoMember(11, Name=@"ActivityConditionConfig", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.ToperateactivityActivitycondition4Proto> ActivityConditionConfig
 		{
 			get { return _ActivityConditionConfig; }
