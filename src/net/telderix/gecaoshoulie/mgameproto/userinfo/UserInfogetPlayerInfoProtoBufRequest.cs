@@ -41,6 +41,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.userinfo {
         /// Getter only: the list is created with the object and is never null. Callers fill the
         /// existing list rather than replace it.
         /// </summary>
+        [global::ProtoBuf.ProtoMemberAttribute(2, Name="targetPlayerIds", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         public System.Collections.Generic.List<int> targetPlayerIds {
             get {
                 return this._targetPlayerIds;
