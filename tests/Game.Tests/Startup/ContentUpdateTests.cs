@@ -152,5 +152,42 @@ namespace Game.Tests.Startup
                 Assert.Equal(1000, new FileInfo(env.assetDir + "7.zip").Length);
             }
         }
+
+        [Fact]
+        public void ResumeFromServerThatIgnoresTheRangeRewritesTheArchive()
+        {
+            using (StartupEnv env = new StartupEnv(withServer: false))
+            {
+                env.Archive(8, ("d.txt", "bundleD,ddd"), ("ddd", "D"));
+                byte[] zip = File.ReadAllBytes(Path.Combine(env.served, "update/8.zip"));
+                File.WriteAllBytes(env.assetDir + "8.zip", zip.Take(20).ToArray());
+                TcpListener listener = new TcpListener(IPAddress.Loopback, env.port);
+                listener.Start();
+                // Answers the Range request with the whole archive and 200 OK.
+                Task serve = Task.Run(() =>
+                {
+                    using (TcpClient client = listener.AcceptTcpClient())
+                    {
+                        NetworkStream s = client.GetStream();
+                        byte[] buf = new byte[4096];
+                        string request = string.Empty;
+                        while (!request.Contains("\r\n\r\n")) request += Encoding.ASCII.GetString(buf, 0, s.Read(buf, 0, buf.Length));
+                        s.Write(Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: " + zip.Length + "\r\n\r\n"));
+                        s.Write(zip, 0, zip.Length);
+                    }
+                });
+
+                AssetVersionManager avm = GecaoMonoBehaviourSingleton4UnityGolbal<AssetVersionManager>.Instance;
+                avm.AddDownloadTask("http://127.0.0.1:" + env.port + "/update/8.zip", env.assetDir + "8.zip",
+                    new VersionInfo { version = 8, zipFileLen = zip.Length, zipFileMd5 = StartupEnv.Md5(zip) });
+                avm.isConfirmUpdate = true;
+                EngineLoop.RunUntil(() => avm.tasks.Count == 0 || avm.downFaid, 600);
+                serve.Wait(5000);
+                listener.Stop();
+
+                Assert.False(avm.downFaid);
+                Assert.Equal("D", File.ReadAllText(env.assetDir + "ddd"));
+            }
+        }
     }
 }
