@@ -72,7 +72,7 @@ public class GhostEffect : MonoBehaviour
 			_imageList.Add (new AfterImage ()
 			{
 				mesh = staticMesh,
-				material = oldMaterial,
+				material = new Material(oldMaterial),
 				matrix = finalMatrix,
 				showStartTime = Time.realtimeSinceStartup,
 				duration = _duration,
@@ -138,7 +138,7 @@ public class GhostEffect : MonoBehaviour
 		// throws.
 		if (isRemove)
 		{
-			_imageList.RemoveAll((x) => { if (x.needRemove) Destroy(x.mesh); return x.needRemove; });
+			_imageList.RemoveAll((x) => { if (x.needRemove) { Destroy(x.mesh); Destroy(x.material); } return x.needRemove; });
 		}
 	}
 	#endregion
