@@ -112,13 +112,13 @@ public class BLMotionBlurEffect : MonoBehaviour
         var frame = (int)(time / tick);
         Camera camD = GetTmpCam();
         // A nonzero excludeLayers makes the helper camera render only those layers; with 0 it
-        // keeps the mask copied from the main camera.
+        // stays off.
         if (camD && excludeLayers.value != 0)
         {
             camD.cullingMask = (int)excludeLayers;
         }
 
-        camD.enabled = true;
+        camD.enabled = excludeLayers.value != 0;
         isMotionBluring = true;
         curTime = 0;
     }
