@@ -287,6 +287,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         //ttransformerCrystalpropinfoArray
+        [ProtoMember(1, IsRequired = false, Name = @"ttransformerCrystalpropinfoArray", DataFormat = DataFormat.Default)]
         public dbbeans4proto.TtransformerCrystalpropinfo4ProtoArray ttransformerCrystalpropinfoArray
         {
             get { return _ttransformerCrystalpropinfoArray; }
@@ -882,6 +883,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         //ttransformerEnchantinfoArray
+        [ProtoMember(1, IsRequired = false, Name = @"ttransformerEnchantinfoArray", DataFormat = DataFormat.Default)]
         public dbbeans4proto.TtransformerEnchantinfo4ProtoArray ttransformerEnchantinfoArray
         {
             get { return _ttransformerEnchantinfoArray; }

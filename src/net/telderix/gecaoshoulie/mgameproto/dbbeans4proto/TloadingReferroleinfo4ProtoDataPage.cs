@@ -6,10 +6,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 	public partial class TloadingReferroleinfo4ProtoDataPage : global::ProtoBuf.IExtensible
 	{
 		/// <summary>
-		/// This property has no ProtoMember attribute, so protobuf-net neither writes nor reads
-		/// this array. Only the paging numbers are serialized.
+		/// The page's rows, written as tag 1 beside the paging numbers.
 		/// </summary>
 		private TloadingReferroleinfo4ProtoArray _tloadingReferroleinfoArray;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tloadingReferroleinfoArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TloadingReferroleinfo4ProtoArray tloadingReferroleinfoArray 
 		{
 			get { return _tloadingReferroleinfoArray; }

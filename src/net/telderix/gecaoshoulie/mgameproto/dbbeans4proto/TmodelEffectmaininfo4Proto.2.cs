@@ -69,6 +69,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	{ 
 
 		private TmodelEffectmaininfo4ProtoArray _tmodelEffectmaininfoArray;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name="tmodelEffectmaininfoArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TmodelEffectmaininfo4ProtoArray tmodelEffectmaininfoArray
 		{
 			get { return _tmodelEffectmaininfoArray; }

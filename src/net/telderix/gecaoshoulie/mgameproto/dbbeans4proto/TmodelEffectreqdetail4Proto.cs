@@ -189,6 +189,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	{ 
 
 		private TmodelEffectreqdetail4ProtoArray _tmodelEffectreqdetailArray;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name="tmodelEffectreqdetailArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TmodelEffectreqdetail4ProtoArray tmodelEffectreqdetailArray
 		{
 			get { return _tmodelEffectreqdetailArray; }

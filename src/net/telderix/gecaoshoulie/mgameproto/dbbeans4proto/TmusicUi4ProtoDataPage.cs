@@ -5,13 +5,13 @@ using ProtoBuf;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
     /// <summary>
-    /// One page of UI sound rows plus paging counts. tmusicUiArray has no ProtoMember, so only the
-    /// three counts are written and the array is null after deserializing.
+    /// One page of UI sound rows (tag 1) plus paging counts.
     /// </summary>
     [Serializable, ProtoContract(Name = @"TmusicUi4ProtoDataPage")]
     public  class TmusicUi4ProtoDataPage : IExtensible
     {
         private TmusicUi4ProtoArray _tmusicUiArray = null;
+        [ProtoMember(1, IsRequired = false, Name=@"tmusicUiArray", DataFormat = DataFormat.Default)]
         public TmusicUi4ProtoArray tmusicUiArray
         {
             get { return _tmusicUiArray; }

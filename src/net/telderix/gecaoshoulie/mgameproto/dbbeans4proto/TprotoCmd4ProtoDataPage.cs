@@ -11,8 +11,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     {
 
         /// <summary>
-        /// No ProtoMember attribute and no initializer: the array is not serialized, and it is null
-        /// until assigned.
+        /// No initializer: the array (tag 1) is null until assigned.
         /// </summary>
         private TprotoCmd4ProtoArray _tprotoCmdArray;
 
@@ -35,6 +34,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
         #endregion
 
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"tprotoCmdArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public TprotoCmd4ProtoArray tprotoCmdArray
         {
             get { return this._tprotoCmdArray; }

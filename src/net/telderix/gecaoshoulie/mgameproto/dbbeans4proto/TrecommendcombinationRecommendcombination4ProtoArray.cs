@@ -67,6 +67,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	{
 		
 		private TrecommendcombinationRecommendcombination4ProtoArray _trecommendcombinationRecommendcombinationArray = null;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"trecommendcombinationRecommendcombinationArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TrecommendcombinationRecommendcombination4ProtoArray trecommendcombinationRecommendcombinationArray
 		{
 			get { return _trecommendcombinationRecommendcombinationArray; }

@@ -236,6 +236,7 @@ public class TrobotBattlecontrol4ProtoDataPage : global::ProtoBuf.IExtensible
 	private int _pageSize = default(int);
 	private int _pageNo = default(int);
 	private global::ProtoBuf.IExtension extensionObject;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"trobotBattlecontrolArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public TrobotBattlecontrol4ProtoArray trobotBattlecontrolArray {
         get { return _trobotBattlecontrolArray; }
         set { _trobotBattlecontrolArray = value; }

@@ -166,6 +166,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         public TtimelimitrecruitBox4ProtoDataPage() { }
 
         private global::net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TtimelimitrecruitBox4ProtoArray _ttimelimitrecruitBoxArray;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"ttimelimitrecruitBoxArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public global::net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TtimelimitrecruitBox4ProtoArray ttimelimitrecruitBoxArray
         {
             get { return _ttimelimitrecruitBoxArray; }

@@ -10,6 +10,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 public class TtimelimitrecruitOdds4ProtoDataPage : IExtensible
 {
     private TtimelimitrecruitOdds4ProtoArray _ttimelimitrecruitOddsArray;
+    [ProtoMember(1, IsRequired = false, Name = @"ttimelimitrecruitOddsArray", DataFormat = DataFormat.Default)]
     public TtimelimitrecruitOdds4ProtoArray ttimelimitrecruitOddsArray
     {
         get { return _ttimelimitrecruitOddsArray; }

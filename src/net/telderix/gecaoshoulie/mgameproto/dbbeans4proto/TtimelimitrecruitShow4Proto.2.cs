@@ -154,10 +154,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     public TtimelimitrecruitShow4ProtoDataPage() {}
     
     /// <summary>
-    /// This has no ProtoMember attribute, so the nested array is not serialized with the page. Only
-    /// totalCount, pageSize and pageNo are written.
+    /// The nested array is serialized with the page as tag 1, beside totalCount, pageSize and pageNo.
     /// </summary>
     private net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TtimelimitrecruitShow4ProtoArray _ttimelimitrecruitShowArray;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ttimelimitrecruitShowArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TtimelimitrecruitShow4ProtoArray ttimelimitrecruitShowArray
     {
       get {return _ttimelimitrecruitShowArray; }

@@ -156,10 +156,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     public TtimelimitrecruitTimesreward4ProtoDataPage() {}
     
     /// <summary>
-    /// Without a ProtoMember attribute this array is not part of the page's serialized form. Only
-    /// tags 2 to 4 are written.
+    /// This array is tag 1 of the page's serialized form; the paging numbers are tags 2 to 4.
     /// </summary>
     private net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TtimelimitrecruitTimesreward4ProtoArray _ttimelimitrecruitTimesrewardArray;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ttimelimitrecruitTimesrewardArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TtimelimitrecruitTimesreward4ProtoArray ttimelimitrecruitTimesrewardArray
     {
       get {return _ttimelimitrecruitTimesrewardArray; }

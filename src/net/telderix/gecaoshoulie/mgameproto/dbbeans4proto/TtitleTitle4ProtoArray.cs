@@ -263,6 +263,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"ttitleTitleArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public TtitleTitle4ProtoArray ttitleTitleArray { get { return _ttitleTitleArray; } set { _ttitleTitleArray = value; } }
 
         [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name = @"totalCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -62,10 +62,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
         
 
         /// <summary>
-        /// Without ProtoMember this nested array is not serialized by protobuf-net; only
-        /// totalCount, pageSize and pageNo go on the wire.
+        /// This nested array goes on the wire as tag 1, with totalCount, pageSize and pageNo.
         /// </summary>
         private TtransformerSkilltriggerinfo4ProtoArray _ttransformerSkilltriggerinfoArray;
+        [ProtoMember(1, IsRequired = false, Name=@"ttransformerSkilltriggerinfoArray", DataFormat = DataFormat.Default)]
         public TtransformerSkilltriggerinfo4ProtoArray ttransformerSkilltriggerinfoArray
         {
             get { return _ttransformerSkilltriggerinfoArray; }

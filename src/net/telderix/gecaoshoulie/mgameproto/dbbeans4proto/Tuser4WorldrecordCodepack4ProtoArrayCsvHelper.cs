@@ -133,6 +133,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public Tuser4WorldrecordCodepack4ProtoDataPage() {}
 		
 		private Tuser4WorldrecordCodepack4ProtoArray _tuser4WorldrecordCodepackArray = null;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tuser4WorldrecordCodepackArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public Tuser4WorldrecordCodepack4ProtoArray tuser4WorldrecordCodepackArray
 		{
 			get { return _tuser4WorldrecordCodepackArray; }

@@ -403,6 +403,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public TuserPwdinfo4ProtoDataPage() {}
 		
 		private TuserPwdinfo4ProtoArray _tuserPwdinfoArray;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tuserPwdinfoArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TuserPwdinfo4ProtoArray tuserPwdinfoArray
 		{
 			get { return _tuserPwdinfoArray; }

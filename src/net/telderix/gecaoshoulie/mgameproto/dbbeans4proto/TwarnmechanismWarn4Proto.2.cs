@@ -75,6 +75,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 		
+		[ProtoMember(1, IsRequired = false, Name=@"twarnmechanismWarnArray", DataFormat = DataFormat.Default)]
 		public TwarnmechanismWarn4ProtoArray twarnmechanismWarnArray
 		{
 			get { return _twarnmechanismWarnArray; }

@@ -192,6 +192,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	{
 		public TwebadminActivitiesschedule4ProtoDataPage() {}
 		private net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminActivitiesschedule4ProtoArray _twebadminActivitiesscheduleArray;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"twebadminActivitiesscheduleArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TwebadminActivitiesschedule4ProtoArray twebadminActivitiesscheduleArray
 		{
 			get { return _twebadminActivitiesscheduleArray; }

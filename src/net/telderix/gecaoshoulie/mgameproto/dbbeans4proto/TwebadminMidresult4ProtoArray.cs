@@ -129,7 +129,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     {
         /// <summary>
         /// The three counters are IsRequired, so protobuf-net always writes them, even when they
-        /// are 0. The array property is not part of the encoded page.
+        /// are 0. The array property is tag 1 of the encoded page.
         /// </summary>
         public TwebadminMidresult4ProtoDataPage()
         {
@@ -137,6 +137,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 
         private TwebadminMidresult4ProtoArray _twebadminMidresultArray;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = "twebadminMidresultArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public TwebadminMidresult4ProtoArray twebadminMidresultArray
         {
             get { return _twebadminMidresultArray; }

@@ -13,10 +13,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public TwebadminMinioniplist4ProtoDataPage() { }
 		
 		/// <summary>
-		/// This property has no ProtoMember attribute here and starts as null. Callers must check
+		/// This property (tag 1) starts as null. Callers must check
 		/// it before reading items.
 		/// </summary>
 		private TwebadminMinioniplist4ProtoArray _twebadminMinioniplistArray = null;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"twebadminMinioniplistArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TwebadminMinioniplist4ProtoArray twebadminMinioniplistArray
 		{
 			get { return _twebadminMinioniplistArray; }

@@ -13,10 +13,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public TwebadminMinionlist4ProtoDataPage() { }
 		
 		/// <summary>
-		/// This property has no ProtoMember attribute here and defaults to null. Check it before
+		/// This property (tag 1) defaults to null. Check it before
 		/// use.
 		/// </summary>
 		private TwebadminMinionlist4ProtoArray _twebadminMinionlistArray = null;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"twebadminMinionlistArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TwebadminMinionlist4ProtoArray twebadminMinionlistArray
 		{
 			get { return _twebadminMinionlistArray; }

@@ -175,6 +175,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     
     private TwebadminStartupactivityschedule4ProtoArray _twebadminStartupactivityscheduleArray = null;
 
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"twebadminStartupactivityscheduleArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public TwebadminStartupactivityschedule4ProtoArray twebadminStartupactivityscheduleArray
     {
       get { return _twebadminStartupactivityscheduleArray; }

@@ -168,6 +168,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
         /// Starts null. Check it before reading items from a page.
         /// </summary>
         private TrankedgameTrapbullet4ProtoArray _trankedgameTrapbulletArray = null;
+        [DataMember(1, IsRequired = false, Name = @"trankedgameTrapbulletArray", DataFormat = DataFormat.Default)]
         public TrankedgameTrapbullet4ProtoArray trankedgameTrapbulletArray
         {
             get { return _trankedgameTrapbulletArray; }

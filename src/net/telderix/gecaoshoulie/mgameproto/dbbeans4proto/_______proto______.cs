@@ -264,6 +264,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
         /// Starts null. Readers of a page must check it before touching its items.
         /// </summary>
         private TrankedgameTransportunit4ProtoArray _trankedgameTransportunitArray = null;
+        [DataMember(1, IsRequired = false, Name = @"trankedgameTransportunitArray", DataFormat = DataFormat.Default)]
         public TrankedgameTransportunit4ProtoArray trankedgameTransportunitArray
         {
             get { return _trankedgameTransportunitArray; }
