@@ -82,8 +82,8 @@ public class TtimelimitrecruitShow4ProtoArrayCsvHelper
 
     public static bool ExistsById(int idTmp)
     {
-        // This is also true for an unknown id whenever the table has a row with id -1000, because
-        // of the fallback in ExistsTtimelimitrecruitShow4ProtoById.
+        // True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        // itself.
         TtimelimitrecruitShow4ProtoArray loadArr = loadTtimelimitrecruitShow4ProtoArrayFromCsvFile();
         return ExistsTtimelimitrecruitShow4ProtoById(loadArr, idTmp);
     }
@@ -162,7 +162,7 @@ public class TtimelimitrecruitShow4ProtoArrayCsvHelper
                 return tcp != null && tcp.id == -1000;
             });
         }
-        return temp != null;
+        return temp != null && temp.id == idTmp;
     }
 
     public static TtimelimitrecruitShow4Proto getTtimelimitrecruitShow4Proto(

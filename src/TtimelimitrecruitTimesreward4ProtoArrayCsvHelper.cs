@@ -82,8 +82,8 @@ public class TtimelimitrecruitTimesreward4ProtoArrayCsvHelper
 
     public static bool ExistsById(int idTmp)
     {
-        // Returns true for any id when a row with id -1000 exists. For example, with rows 3 and
-        // -1000, ExistsById(99) is true.
+        // True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        // itself.
         TtimelimitrecruitTimesreward4ProtoArray loadArr = loadTtimelimitrecruitTimesreward4ProtoArrayFromCsvFile();
         return ExistsTtimelimitrecruitTimesreward4ProtoById(loadArr, idTmp);
     }
@@ -162,7 +162,7 @@ public class TtimelimitrecruitTimesreward4ProtoArrayCsvHelper
                 return tcp != null && tcp.id == -1000;
             });
         }
-        return temp != null;
+        return temp != null && temp.id == idTmp;
     }
 
     public static TtimelimitrecruitTimesreward4Proto getTtimelimitrecruitTimesreward4Proto(

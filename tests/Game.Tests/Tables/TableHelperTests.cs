@@ -42,7 +42,7 @@ namespace Game.Tests.Tables
         {
             TaiAiparameter4ProtoArrayCsvHelper.syncServerConfig(Table(ConfigLoadTests.Ai(3, 30), ConfigLoadTests.Ai(-1000, 1)));
             Assert.Equal(1, TaiAiparameter4ProtoArrayCsvHelper.GetById(99).xunluobanjin);
-            Assert.True(TaiAiparameter4ProtoArrayCsvHelper.ExistsById(99));
+            Assert.False(TaiAiparameter4ProtoArrayCsvHelper.ExistsById(99));
             // The list scan (no index) takes the same fallback.
             Assert.Equal(-1000, TaiAiparameter4ProtoArrayCsvHelper.getTaiAiparameter4ProtobyId(Table(ConfigLoadTests.Ai(-1000, 1)), 99).aileixingid);
             Assert.Null(TaiAiparameter4ProtoArrayCsvHelper.getTaiAiparameter4ProtobyId(Table(ConfigLoadTests.Ai(3, 30)), 99));

@@ -92,8 +92,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
         
         /// <summary>
-        /// Returns true for any id whenever a row with id -1000 exists, because it uses the same
-        /// fallback as the lookup.
+        /// True only when a row with this constellationId exists; the -1000 fallback row counts
+        /// only for -1000 itself.
         /// </summary>
         public static bool ExistsById(int constellationIdTmp) {
             return ExistsTconstellationConstellationslist4ProtoById(loadTconstellationConstellationslist4ProtoArrayFromCsvFile(), constellationIdTmp);
@@ -166,7 +166,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 retObj = getTconstellationConstellationslist4Proto(tcpa, (TconstellationConstellationslist4Proto tcp) => { return tcp != null && tcp.constellationId == -1000;});
             }
-            return retObj != null;
+            return retObj != null && retObj.constellationId == constellationIdTmp;
         }
 
         public static TconstellationConstellationslist4Proto getTconstellationConstellationslist4Proto(TconstellationConstellationslist4ProtoArray tcpa, Func<TconstellationConstellationslist4Proto, bool> compareFunc)

@@ -255,8 +255,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Also true when skillIdTmp is absent but a row with skillId -1000 exists, which matches
-        /// what GetById would return.
+        /// True only when a row with this skillId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int skillIdTmp)
         {
@@ -347,7 +347,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.skillId == -1000;
                 });
             }
-            return p != null;
+            return p != null && p.skillId == skillIdTmp;
         }
 
         /**

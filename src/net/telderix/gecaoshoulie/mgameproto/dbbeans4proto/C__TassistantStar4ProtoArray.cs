@@ -474,8 +474,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Also true when idTmp is absent but a row with id -1000 exists, which matches what
-        /// GetById would return.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -566,7 +566,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.id == -1000;
                 });
             }
-            return p != null;
+            return p != null && p.id == idTmp;
         }
 
         /**

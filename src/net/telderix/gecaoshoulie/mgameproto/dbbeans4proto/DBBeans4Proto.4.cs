@@ -307,8 +307,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			return ret;
 		}
 		/// <summary>
-		/// Uses the same -1000 fallback as getTmusicAssistantvolume4ProtobyId, so this is true for
-		/// every id whenever an entry with id -1000 exists.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsTmusicAssistantvolume4ProtoById(TmusicAssistantvolume4ProtoArray tcpa , int idTmp) {
 			TmusicAssistantvolume4Proto ret = getTmusicAssistantvolume4Proto (tcpa, delegate(TmusicAssistantvolume4Proto tcp) {
@@ -319,7 +319,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcp!=null&&-1000==tcp.id ;
 				});
 			}
-			return ret!=null;
+			return ret!=null && ret.id == idTmp;
 		}
 		/// <summary>
 		/// Returns the first match in list order, or null when nothing matches or any argument is

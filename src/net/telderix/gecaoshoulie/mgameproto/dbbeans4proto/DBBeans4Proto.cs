@@ -289,8 +289,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// <param name="idTmp">主键</param>
 		/// <returns>存在</returns>
 		public static bool ExistsById(int idTmp) {
-			// This is true for any id once a row with id -1000 is present, because the fallback
-			// row counts as a match.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTexpeditionExpeditionsweep4ProtoById(loadTexpeditionExpeditionsweep4ProtoArrayFromCsvFile() ,idTmp);
 			
 		}
@@ -370,7 +370,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcp != null && tcp.id == -1000;
 				});
 			}
-			return result != null;
+			return result != null && result.id == idTmp;
 		}
 
 		/// <summary>
@@ -810,12 +810,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			});
 			if (result == null) {
 				result = getTfccolorFccolor4Proto(tcpa, (tcp) => {
-					// As with the lookup, this reports true for any colorId once a row with
-					// colorId -1000 exists.
+					// True only when a row with this colorId exists; the -1000 fallback row counts
+					// only for -1000 itself.
 					return tcp != null && tcp.colorId == -1000;
 				});
 			}
-			return result != null;
+			return result != null && result.colorId == colorIdTmp;
 		}
 
 		/// <summary>

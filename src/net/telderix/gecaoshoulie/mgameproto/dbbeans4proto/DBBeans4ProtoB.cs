@@ -317,8 +317,8 @@ public static TbackpackItemparam4Proto getTbackpackItemparam4ProtobyId(Tbackpack
 }
 
 /// <summary>
-/// Same two-pass search as getTbackpackItemparam4ProtobyId, so this returns true whenever an itemId
-/// -1000 entry is present, even if itemIdTmp itself is absent.
+/// True only when a row with this itemId exists; the -1000 fallback row counts only for -1000
+/// itself.
 /// </summary>
 public static bool ExistsTbackpackItemparam4ProtoById(TbackpackItemparam4ProtoArray tcpa,int itemIdTmp)
 {
@@ -329,7 +329,7 @@ public static bool ExistsTbackpackItemparam4ProtoById(TbackpackItemparam4ProtoAr
 		System.Func<TbackpackItemparam4Proto, bool> func2 = (TbackpackItemparam4Proto tcp) => {if(tcp != null && tcp.itemId == -1000) {return true;} else {return false;}};
 		tt = getTbackpackItemparam4Proto(tcpa,func2);
 	}
-	return tt != null;
+	return tt != null && tt.itemId == itemIdTmp;
 }
 
 

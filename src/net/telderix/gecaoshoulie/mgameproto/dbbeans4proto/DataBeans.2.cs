@@ -205,7 +205,8 @@ public class TimbigbossBasictable4ProtoArrayCsvHelper
     /// <returns></returns>
     public static bool ExistsById(int idTmp)
     {
-        // Always scans the list, never localDic, and counts the -1000 row as a match for any id.
+        // Always scans the list, never localDic. True only when a row with this id exists; the
+        // -1000 fallback row counts only for -1000 itself.
         return ExistsTimbigbossBasictable4ProtoById(loadTimbigbossBasictable4ProtoArrayFromCsvFile(), idTmp);
     }
 
@@ -333,8 +334,8 @@ public class TimbigbossBasictable4ProtoArrayCsvHelper
                     return false;
                 }
             );
-        // Same -1000 fallback as the lookup. While a row with id -1000 exists, this returns true
-        // for any id. For example, 42 counts as present when the rows are 7 and -1000.
+        // Same -1000 fallback as the lookup. True only when a row with this id exists; the -1000
+        // fallback row counts only for -1000 itself.
         if (proto == null)
         {
             proto = getTimbigbossBasictable4Proto(tcpa, delegate(TimbigbossBasictable4Proto tcp)
@@ -353,7 +354,7 @@ public class TimbigbossBasictable4ProtoArrayCsvHelper
                 }
             );
         }
-        return proto != null;
+        return proto != null && proto.id == idTmp;
 
     }
 

@@ -354,9 +354,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
 
             /// <summary>
-            /// This follows the same -1000 fallback as the id lookup. When a -1000 record is
-            /// present, every id counts as existing, so this tells whether a lookup would return
-            /// something, not whether that exact id is configured.
+            /// This follows the same -1000 fallback as the id lookup. True only when a row with
+            /// this id exists; the -1000 fallback row counts only for -1000 itself.
             /// </summary>
             public static bool ExistsTrankedgameBuffconfig4ProtoById(TrankedgameBuffconfig4ProtoArray tcpa, int idTmp)
             {
@@ -365,7 +364,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 {     
                         trankedgameBuffconfigProto = getTrankedgameBuffconfig4Proto(tcpa, tcp => tcp != null && tcp.id == -1000);
                 }
-                return (trankedgameBuffconfigProto != null);
+                return (trankedgameBuffconfigProto != null && trankedgameBuffconfigProto.id == idTmp);
 
             }
 

@@ -522,9 +522,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 {
                     dbbeans4proto.TtransformerCrystalpropinfo4Proto tmp =
                         obj as dbbeans4proto.TtransformerCrystalpropinfo4Proto;
-                    // Because of this fallback, ExistsById returns true for every id whenever a
-                    // -1000 row is present. It returns false only when neither the id nor the
-                    // fallback row exists.
+                    // True only when a row with this crystalId exists; the -1000 fallback row
+                    // counts only for -1000 itself.
                     if (tmp != null && tmp.crystalId == -1000)
                     {
                         return true;
@@ -532,7 +531,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return false;
                 }));
             }
-            return tcp == null ? false : true;
+            return tcp == null ? false : tcp.crystalId == crystalIdTmp;
         }
 
         /// <summary>

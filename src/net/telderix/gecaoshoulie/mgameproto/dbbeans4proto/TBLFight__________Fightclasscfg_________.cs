@@ -360,8 +360,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
         public static bool  ExistsById(int idTmp)
         {
-            // Because of the -1000 fallback, this returns true for any id whenever a row with id
-            // -1000 exists.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             TblfightFightclasscfg4ProtoArray arr = loadTblfightFightclasscfg4ProtoArrayFromCsvFile();
             return ExistsTblfightFightclasscfg4ProtoById(arr,idTmp);
         }
@@ -479,7 +479,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             	}
             		);
             }
-            return  (ret!=null);
+            return  (ret!=null && ret.id == idTmp);
         }
 
  		/// <summary>

@@ -433,7 +433,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Also true for an unknown id whenever the table has a row with id -1000.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(
             int idTmp)
@@ -516,7 +517,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 result = getTbaptizationBaptizeaptitude4Proto(tcpa,
                     tcp => tcp != null && tcp.id == -1000);
             }
-            return result != null;
+            return result != null && result.id == idTmp;
         }
 
         /// <summary>

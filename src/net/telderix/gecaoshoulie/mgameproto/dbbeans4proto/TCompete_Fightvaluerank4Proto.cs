@@ -79,7 +79,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 
 		/// <summary>
-		/// Also true when only the -1000 default row exists, whatever idTmp is.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp){
 			return ExistsTcompeterankFightvaluerank4ProtoById (loadTcompeterankFightvaluerank4ProtoArrayFromCsvFile (), idTmp);
@@ -145,7 +146,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 					return (tcp_ != null && tcp_.id == -1000);
 				});
 			}
-			return tcp != null;
+			return tcp != null && tcp.id == idTmp;
 		}
 
         /// <summary>

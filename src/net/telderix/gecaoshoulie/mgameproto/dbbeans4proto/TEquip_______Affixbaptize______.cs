@@ -448,9 +448,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcp != null && tcp.id == -1000;
 				});
 			}
-			// Also true when the id is absent but a row with id -1000 exists, matching the
-			// fallback in getTequipAffixbaptize4ProtobyId.
-			return (protoTmp == null ? false : true);
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
+			return (protoTmp == null ? false : protoTmp.id == idTmp);
 		}
 		
 		public static TequipAffixbaptize4Proto getTequipAffixbaptize4Proto(TequipAffixbaptize4ProtoArray tcpa,Func<TequipAffixbaptize4Proto, bool> compareFunc){

@@ -440,7 +440,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		/// <summary>
-		/// Returns true for every idTmp once a -1000 entry is present.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsTgrouponAddrechargenum4ProtoById(TgrouponAddrechargenum4ProtoArray tcpa, int idTmp)
 		{
@@ -459,7 +460,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				);
 			}
 			
-			return !((found == null));
+			return !((found == null)) && found.id == idTmp;
 		}
 		
 		/// <summary>

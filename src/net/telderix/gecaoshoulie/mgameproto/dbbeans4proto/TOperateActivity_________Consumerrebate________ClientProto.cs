@@ -232,8 +232,8 @@ namespace  net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
 		public static bool ExistsById(int consumptionIdTmp)
 		{
-            // Because of the -1000 fallback, this returns true for every id once a record with
-            // consumptionId -1000 exists.
+            // True only when a row with this consumptionId exists; the -1000 fallback row counts
+            // only for -1000 itself.
             return ExistsToperateactivityConsumerrebate4ProtoById(loadToperateactivityConsumerrebate4ProtoArrayFromCsvFile(), consumptionIdTmp);
 		}
 
@@ -341,7 +341,7 @@ namespace  net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		   if(temp == null){
 		        temp = getToperateactivityConsumerrebate4Proto(tcpa, obj => obj != null && obj.consumptionId == -1000);
 		   }
-		   return temp != null;
+		   return temp != null && temp.consumptionId == consumptionIdTmp;
 		}
 
 		/// <summary>

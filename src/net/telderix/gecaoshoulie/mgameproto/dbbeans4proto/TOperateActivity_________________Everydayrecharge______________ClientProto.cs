@@ -296,7 +296,8 @@ namespace  net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
 		public static bool ExistsById(int idTmp)
 		{
-            // Once a record with id -1000 exists, this is true for any id.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsToperateactivityEverydayrecharge4ProtoById(loadToperateactivityEverydayrecharge4ProtoArrayFromCsvFile(), idTmp);
 		}
 
@@ -400,7 +401,7 @@ namespace  net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		   if(temp == null){
 		        temp = getToperateactivityEverydayrecharge4Proto(tcpa, obj => obj != null && obj.id == -1000);
 		   }
-		   return temp != null;
+		   return temp != null && temp.id == idTmp;
 		}
 
 		/// <summary>

@@ -315,8 +315,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
 
       /// <summary>
-      /// Because of the -1000 fallback, this returns true for any id once an entry with id -1000 is
-      /// present.
+      /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+      /// itself.
       /// </summary>
       public static bool ExistsById(int idTmp)
       {
@@ -412,7 +412,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
                 });
             }
 
-            return alEntity != null;
+            return alEntity != null && alEntity.id == idTmp;
         }
 
         /// <summary>

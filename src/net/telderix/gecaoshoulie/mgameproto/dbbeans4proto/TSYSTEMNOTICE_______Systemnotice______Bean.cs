@@ -462,11 +462,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			TsystemnoticeSystemnotice4Proto item = getTsystemnoticeSystemnotice4Proto(tcpa, (TsystemnoticeSystemnotice4Proto tcp) => tcp != null && tcp.noticeId == noticeIdTmp);
 			if (item == null)
 			{
-				// Because of the same -1000 fallback, this returns true for any id once a -1000
-				// entry is loaded, so true does not prove that noticeIdTmp itself is present.
+				// True only when a row with this noticeId exists; the -1000 fallback row counts
+				// only for -1000 itself.
 				item = getTsystemnoticeSystemnotice4Proto(tcpa, (TsystemnoticeSystemnotice4Proto tcp) => tcp != null && tcp.noticeId == -1000);
 			}
-			return item != null;
+			return item != null && item.noticeId == noticeIdTmp;
 		}
 
 		public static TsystemnoticeSystemnotice4Proto getTsystemnoticeSystemnotice4Proto(TsystemnoticeSystemnotice4ProtoArray tcpa, System.Func<TsystemnoticeSystemnotice4Proto, bool> compareFunc)

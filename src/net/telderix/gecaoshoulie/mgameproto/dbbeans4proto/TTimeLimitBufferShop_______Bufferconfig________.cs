@@ -191,7 +191,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     }
 
     /// <summary>
-    /// Also true when idTmp has no row of its own but an entry with id -1000 exists.
+    /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+    /// itself.
     /// </summary>
     public static bool ExistsById(int idTmp)
     {
@@ -275,7 +276,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         });
       }
 
-      return res != null;
+      return res != null && res.id == idTmp;
     }
 
     public static TtimelimitbuffershopBufferconfig4Proto getTtimelimitbuffershopBufferconfig4Proto(TtimelimitbuffershopBufferconfig4ProtoArray tcpa, Func<TtimelimitbuffershopBufferconfig4Proto, bool> compareFunc)

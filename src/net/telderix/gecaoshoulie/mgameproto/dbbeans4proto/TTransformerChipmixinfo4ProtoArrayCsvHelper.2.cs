@@ -103,8 +103,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Counts the -1000 row as a match, so while that row exists this is true for any id.
-        /// ExistsBy has no such fallback.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself. ExistsBy has no such fallback.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -183,7 +183,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.id == -1000;
                 });
             }
-            return tcp_match != null;
+            return tcp_match != null && tcp_match.id == idTmp;
         }
 
         /// <summary>

@@ -104,8 +104,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// The -1000 row counts as a match, so while it exists this is true for any crystalClass.
-        /// ExistsBy has no such fallback.
+        /// True only when a row with this crystalClass exists; the -1000 fallback row counts only
+        /// for -1000 itself. ExistsBy has no such fallback.
         /// </summary>
         public static bool ExistsById(int crystalClassTmp)
         {
@@ -184,7 +184,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.crystalClass == -1000;
                 });
             }
-            return tcp_match != null;
+            return tcp_match != null && tcp_match.crystalClass == crystalClassTmp;
         }
 
         /// <summary>

@@ -181,8 +181,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 																return tcp != null && tcp.id == -1000;
                                                             });
 			}
-            // True for every id whenever an id -1000 entry exists, because of the fallback above.
-            return t != null;
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
+            return t != null && t.id == idTmp;
         }
         /// <summary>
         /// 定时任务执行记录,

@@ -222,8 +222,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			return ret;
 		}
 		/// <summary>
-		/// Because of the -1000 default, this returns true for every id once a -1000 item is
-		/// present.
+		/// True only when a row with this bannedSeq exists; the -1000 fallback row counts only for
+		/// -1000 itself.
 		/// </summary>
 		public static bool ExistsTwebadminTbannedrecord4ProtoById(TwebadminTbannedrecord4ProtoArray tcpa,int bannedSeqTmp){
 			TwebadminTbannedrecord4Proto ret = getTwebadminTbannedrecord4Proto (tcpa, (tcp)=>{
@@ -235,7 +235,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcp != null && tcp.bannedSeq==-1000;
 				});
 			}
-			return ret != null;
+			return ret != null && ret.bannedSeq==bannedSeqTmp;
 		}
 		/// <summary>
 		/// Returns the first match in list order. compareFunc is also called with null items, so

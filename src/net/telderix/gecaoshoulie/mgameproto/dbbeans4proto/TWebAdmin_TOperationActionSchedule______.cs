@@ -512,8 +512,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			return ret;
 		}
 		/// <summary>
-		/// Returns true for any id whenever a -1000 item exists, because of the same default
-		/// fallback.
+		/// True only when a row with this actionSeq exists; the -1000 fallback row counts only for
+		/// -1000 itself.
 		/// </summary>
 		public static bool ExistsTwebadminToperationactionschedule4ProtoById(TwebadminToperationactionschedule4ProtoArray tcpa,int actionSeqTmp){
 			TwebadminToperationactionschedule4Proto ret = getTwebadminToperationactionschedule4Proto (tcpa, (tcp)=>{
@@ -525,7 +525,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcp != null && tcp.actionSeq==-1000;
 				});
 			}
-			return ret != null;
+			return ret != null && ret.actionSeq==actionSeqTmp;
 		}
 		/// <summary>
 		/// Returns the first match in list order. The predicate sees null items as they are, so it

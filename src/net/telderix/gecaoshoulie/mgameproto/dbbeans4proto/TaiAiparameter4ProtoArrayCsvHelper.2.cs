@@ -146,7 +146,7 @@ return result;
 					if (result == null) {
 							result = getTaiAiparameter4Proto (tcpa, tcp => tcp != null && tcp.aileixingid == -1000);
 					}
-					return result != null;
+					return result != null && result.aileixingid == aileixingidTmp;
 			}
 
     public static TaiAiparameter4Proto getTaiAiparameter4Proto (TaiAiparameter4ProtoArray tcpa, Func<TaiAiparameter4Proto, bool> compareFunc)

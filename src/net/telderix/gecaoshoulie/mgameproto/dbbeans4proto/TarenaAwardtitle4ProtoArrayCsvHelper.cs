@@ -107,8 +107,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		*/
                 public static bool ExistsById(int idTmp)
                 {
-                        // This is also true when idTmp is absent but a row with id -1000 exists,
-                        // because it uses the same default-row fallback as GetById.
+                        // True only when a row with this id exists; the -1000 fallback row counts
+                        // only for -1000 itself.
                         return ExistsTarenaAwardtitle4ProtoById(loadTarenaAwardtitle4ProtoArrayFromCsvFile(), idTmp);
                 }
                 /*
@@ -198,7 +198,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                                         return tcp != null ? (tcp.id == -1000) : false;
                                 });
                         }
-                        return recordCp == null ? false : true;
+                        return recordCp == null ? false : recordCp.id==idTmp;
                 }
 
 

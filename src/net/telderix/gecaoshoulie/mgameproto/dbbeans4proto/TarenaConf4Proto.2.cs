@@ -213,8 +213,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
         public static bool ExistsById(int idTmp)
         {
-            // The fallback counts as a hit, so this is true for every id once the table holds an
-            // entry with id -1000.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return TarenaConf4ProtoArrayCsvHelper.ExistsTarenaConf4ProtoById(TarenaConf4ProtoArrayCsvHelper.loadTarenaConf4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -299,7 +299,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             TarenaConf4Proto result = getTarenaConf4Proto(tcpa, (TarenaConf4Proto tcp) => { return tcp != null && tcp.id == idTmp; });
             if (result == null) result = getTarenaConf4Proto(tcpa, (TarenaConf4Proto tcp) => { return tcp != null && tcp.id == -1000; });//当指定ID的属性不存在时，返回ID为-1000的对象作为被查找对象的属性
-            return result != null;
+            return result != null && result.id == idTmp;
         }
 
         /// <summary>

@@ -322,8 +322,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
         public static bool ExistsById(int idTmp)
         {
-            // True for any id at all when an entry with id -1000 exists, because the fallback is
-            // counted as found.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return TarenaLuckyreward4ProtoArrayCsvHelper.ExistsTarenaLuckyreward4ProtoById(TarenaLuckyreward4ProtoArrayCsvHelper.loadTarenaLuckyreward4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -408,7 +408,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             TarenaLuckyreward4Proto result = getTarenaLuckyreward4Proto(tcpa, (TarenaLuckyreward4Proto tcp) => { return tcp != null && tcp.id == idTmp; });
             if (result == null) result = getTarenaLuckyreward4Proto(tcpa, (TarenaLuckyreward4Proto tcp) => { return tcp != null && tcp.id == -1000; });//当指定ID的属性不存在时，返回ID为-1000的对象作为被查找对象的属性
-            return result != null;
+            return result != null && result.id == idTmp;
         }
 
         /// <summary>

@@ -91,8 +91,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// This is also true when idTmp is absent but a row with id -1000 exists. It tells whether
-        /// GetById would return a row, not whether the exact id is present.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -192,7 +192,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                              )
                   );
             }
-            return o != null;
+            return o != null && o.id == idTmp;
         }
         /// <summary>
         /// Returns the first row for which compareFunc is true. It returns null when nothing

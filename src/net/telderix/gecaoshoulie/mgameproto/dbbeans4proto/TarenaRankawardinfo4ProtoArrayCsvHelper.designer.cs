@@ -196,7 +196,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                            return null != tcp && tcp.id == (-1000);
                        });
             }
-            return null == tlrp ? false : true;
+            return null == tlrp ? false : tlrp.id == idTmp;
         }
         /// <summary>
         /// 通过Where的条件获取对象，只返回一个

@@ -181,8 +181,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Also true when only the -1000 default row exists. It tells whether GetById would return
-        /// a row, not whether this id is present.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -259,7 +259,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
 				trp = TarenaRobotconf4ProtoArrayCsvHelper.getTarenaRobotconf4Proto(tcpa,tcp => tcp != null && tcp.id == -1000);
             }
-            return trp != null;
+            return trp != null && trp.id == idTmp;
         }
 
 		/// <summary>

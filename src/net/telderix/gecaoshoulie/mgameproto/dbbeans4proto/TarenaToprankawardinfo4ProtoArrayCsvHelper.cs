@@ -224,11 +224,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			TarenaToprankawardinfo4Proto result = getTarenaToprankawardinfo4Proto(tcpa, tcp => tcp != null && tcp.id == idTmp);
 			if (result == null)
 			{
-				// Because of this fallback, the result is true for any id as soon as a -1000 entry
-				// is present.
+				// True only when a row with this id exists; the -1000 fallback row counts only for
+				// -1000 itself.
 				result = getTarenaToprankawardinfo4Proto(tcpa, tcp => tcp != null && tcp.id == -1000);
 			}
-			return result != null;
+			return result != null && result.id == idTmp;
 		}
 
 		/// <summary>

@@ -85,7 +85,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
         
         /// <summary>
-        /// This is also true for an absent id whenever an entry with assisId -1000 exists.
+        /// True only when a row with this assisId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int assisIdTmp){              
             return ExistsTassistantAssistant4ProtoById(loadTassistantAssistant4ProtoArrayFromCsvFile(), assisIdTmp);
@@ -154,7 +155,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 result = getTassistantAssistant4Proto(tcpa,
                                                             delegate(TassistantAssistant4Proto tcp){ return tcp != null && tcp.assisId == -1000; });
             }
-            return result != null;
+            return result != null && result.assisId == assisIdTmp;
         }
 
 

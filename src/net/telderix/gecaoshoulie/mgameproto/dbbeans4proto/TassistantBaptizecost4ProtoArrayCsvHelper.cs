@@ -80,7 +80,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
         
         /// <summary>
-        /// This is also true for an absent id whenever an entry with id -1000 exists.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp){              
             return ExistsTassistantBaptizecost4ProtoById(loadTassistantBaptizecost4ProtoArrayFromCsvFile(), idTmp);
@@ -148,7 +149,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 result = getTassistantBaptizecost4Proto(tcpa,
                                                             delegate(TassistantBaptizecost4Proto tcp){ return tcp != null && tcp.id == -1000; });
             }
-            return result != null;
+            return result != null && result.id == idTmp;
         }
 
 

@@ -376,8 +376,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Returns true for any level once a -1000 row is loaded, because the fallback counts as a
-        /// hit.
+        /// True only when a row with this luckLevel exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int luckLevelTmp)
         {
@@ -472,7 +472,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 return false;
             }
-            return true;
+            return tacp.luckLevel == luckLevelTmp;
         }
 
         /// <summary>

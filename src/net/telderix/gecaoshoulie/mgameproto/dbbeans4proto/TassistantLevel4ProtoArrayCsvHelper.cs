@@ -176,7 +176,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Returns true whenever a level -1000 item exists, even when levelTmp itself is absent.
+        /// True only when a row with this level exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsTassistantLevel4ProtoById(TassistantLevel4ProtoArray tcpa, int levelTmp)
         {
@@ -193,7 +194,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 });
             }
 
-            return tcp != null;
+            return tcp != null && tcp.level == levelTmp;
         }
 
 

@@ -175,7 +175,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// True whenever an id -1000 item exists, even if idTmp itself is not in the table.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsTassistantPassiveskill4ProtoById(TassistantPassiveskill4ProtoArray tcpa, int idTmp)
         {
@@ -192,7 +193,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 });
             }
 
-            return tcp != null;
+            return tcp != null && tcp.id == idTmp;
         }
 
 

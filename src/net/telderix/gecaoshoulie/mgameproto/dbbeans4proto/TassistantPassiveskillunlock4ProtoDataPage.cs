@@ -145,7 +145,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		/// <summary>
-		/// Also true for an id that has no row of its own, whenever a row with id -1000 exists.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp){			
 			return ExistsTassistantPassiveskillunlock4ProtoById(loadTassistantPassiveskillunlock4ProtoArrayFromCsvFile(),idTmp);
@@ -212,7 +213,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			if (obj==null){
 				obj=getTassistantPassiveskillunlock4Proto(tcpa,(TassistantPassiveskillunlock4Proto tcp)=> tcp!=null && tcp.id==-1000);
 			}
-			return obj!=null;
+			return obj!=null && obj.id==idTmp;
 		}
 
 		/// <summary>

@@ -324,8 +324,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		/// <summary>
-		/// Also true for an assisId that has no row of its own, whenever a row with assisId -1000
-		/// exists.
+		/// True only when a row with this assisId exists; the -1000 fallback row counts only for
+		/// -1000 itself.
 		/// </summary>
 		public static bool ExistsById(int assisIdTmp){			
 			return ExistsTassistantQualification4ProtoById(loadTassistantQualification4ProtoArrayFromCsvFile(),assisIdTmp);
@@ -392,7 +392,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			if (obj==null){
 				obj=getTassistantQualification4Proto(tcpa,(TassistantQualification4Proto tcp)=> tcp!=null && tcp.assisId==-1000);
 			}
-			return obj!=null;
+			return obj!=null && obj.assisId==assisIdTmp;
 		}
 
 		/// <summary>

@@ -206,7 +206,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 						return false;
 					}
 				});
-			return vo != null ? true : false;
+			return vo != null ? vo.groupId == groupIdTmp : false;
 		}
 
 		/// <summary>

@@ -105,7 +105,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Also true when the id is absent but an entry with id -1000 exists.
+        /// True only when a row with this giftpackId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int giftpackIdTmp)
         {
@@ -176,7 +177,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 return null != tcp && tcp.giftpackId == -1000;
             }) : bd;
-            return null != bd;
+            return null != bd && bd.giftpackId == giftpackIdTmp;
         }
 
         /// <summary>

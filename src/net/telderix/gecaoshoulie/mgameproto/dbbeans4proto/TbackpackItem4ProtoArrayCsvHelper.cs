@@ -226,8 +226,8 @@ using net.telderix.gecaoshoulie.mgameproto;
         }
 
         /// <summary>
-        /// Returns true for any id once the table holds an entry with itemId -1000, because the
-        /// same default fallback as getTbackpackItem4ProtobyId applies here.
+        /// True only when a row with this itemId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsTbackpackItem4ProtoById (TbackpackItem4ProtoArray tcpa, int itemIdTmp){
             TbackpackItem4Proto result = getTbackpackItem4Proto(tcpa, delegate(TbackpackItem4Proto tcp)  {
@@ -239,7 +239,7 @@ using net.telderix.gecaoshoulie.mgameproto;
                     return tcp != null && tcp.itemId == (-1000);
                 });
             }
-            return result != null;
+            return result != null && result.itemId == itemIdTmp;
         }
 
 		

@@ -392,8 +392,8 @@ using net.telderix.gecaoshoulie.mgameproto;
         }
 
         /// <summary>
-        /// Because of the same -1000 fallback, this is true for every id once the default entry
-        /// exists, not only for ids actually present.
+        /// True only when a row with this itemEffectId exists; the -1000 fallback row counts only
+        /// for -1000 itself.
         /// </summary>
         public static bool ExistsTbackpackItemeffect4ProtoById (TbackpackItemeffect4ProtoArray tcpa, int itemEffectIdTmp){
             TbackpackItemeffect4Proto result = getTbackpackItemeffect4Proto(tcpa, delegate(TbackpackItemeffect4Proto tcp)  {
@@ -405,7 +405,7 @@ using net.telderix.gecaoshoulie.mgameproto;
                     return tcp != null && tcp.itemEffectId == (-1000);
                 });
             }
-            return result != null;
+            return result != null && result.itemEffectId == itemEffectIdTmp;
         }
 
 		

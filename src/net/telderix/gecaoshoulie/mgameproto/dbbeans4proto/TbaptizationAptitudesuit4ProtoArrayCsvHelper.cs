@@ -99,8 +99,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <param name='idTmp'></param>
         public static bool ExistsById(int idTmp)
         {
-            // Also true when only the -1000 default row exists, so this does not prove idTmp
-            // itself is present.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return TbaptizationAptitudesuit4ProtoArrayCsvHelper.ExistsTbaptizationAptitudesuit4ProtoById(TbaptizationAptitudesuit4ProtoArrayCsvHelper.loadTbaptizationAptitudesuit4ProtoArrayFromCsvFile(), idTmp);
 
         }
@@ -179,7 +179,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             if (result == null){
                 result = getTbaptizationAptitudesuit4Proto(tcpa, (tcp)=> { return tcp != null && tcp.id == -1000; });
             }
-            return result != null;
+            return result != null && result.id == idTmp;
         }
 
         

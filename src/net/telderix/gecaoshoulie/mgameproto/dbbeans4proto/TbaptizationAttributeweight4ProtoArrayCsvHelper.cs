@@ -99,7 +99,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <param name='colorTypeTmp'></param>
         public static bool ExistsById(int colorTypeTmp)
         {
-            // True also when only the -1000 default row exists, not just for an exact colour type.
+            // True only when a row with this colorType exists; the -1000 fallback row counts only
+            // for -1000 itself.
             return TbaptizationAttributeweight4ProtoArrayCsvHelper.ExistsTbaptizationAttributeweight4ProtoById(TbaptizationAttributeweight4ProtoArrayCsvHelper.loadTbaptizationAttributeweight4ProtoArrayFromCsvFile(), colorTypeTmp);
 
         }
@@ -177,7 +178,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             if (result == null){
                 result = getTbaptizationAttributeweight4Proto(tcpa, (tcp)=> { return tcp != null && tcp.colorType == -1000; });
             }
-            return result != null;
+            return result != null && result.colorType == colorTypeTmp;
         }
 
         

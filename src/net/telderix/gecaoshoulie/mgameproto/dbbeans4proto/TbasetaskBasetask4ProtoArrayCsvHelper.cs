@@ -82,8 +82,8 @@ public class TbasetaskBasetask4ProtoArrayCsvHelper
 	}
 
 	/// <summary>
-	/// This returns true for an unknown id whenever a -1000 entry exists. For example, with id 42
-	/// absent and -1000 present, the answer is true.
+	/// True only when a row with this baseTaskId exists; the -1000 fallback row counts only for
+	/// -1000 itself.
 	/// </summary>
 	public static bool ExistsById(int baseTaskIdTmp)
 	{
@@ -158,7 +158,7 @@ public class TbasetaskBasetask4ProtoArrayCsvHelper
 					return (tcp != null && tcp.baseTaskId == -1000);
 		        });
 		}
-		return (taskInfo!=null);
+		return (taskInfo!=null && taskInfo.baseTaskId == baseTaskIdTmp);
 	}
 
 	/// <summary>

@@ -109,8 +109,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns>是否存在</returns>
         public static bool ExistsById(int idTmp)
         {
-            // Because of the -1000 fallback, ExistsById(7) is true when no row 7 exists but a row
-            // with id -1000 does.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTbasetaskBasetaskpoints4ProtoById(loadTbasetaskBasetaskpoints4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -187,7 +187,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 tform = getTbasetaskBasetaskpoints4Proto(tcpa, tcp => tcp != null && tcp.id == -1000);
             }
-            return tform == null ? false : true;
+            return tform == null ? false : tform.id == idTmp;
         }
 
         /// <summary>按条件过滤出第一条匹配的基地任务随机点表对象</summary>

@@ -105,7 +105,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns>是否存在</returns>
         public static bool ExistsById(int idTmp)
         {
-            // ExistsById(7) is true when row 7 is missing but a row with id -1000 exists.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTbasetaskBasetaskreward4ProtoById(loadTbasetaskBasetaskreward4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -181,7 +182,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 tform = getTbasetaskBasetaskreward4Proto(tcpa, tcp => tcp != null && tcp.id == -1000);
             }
-            return tform == null ? false : true;
+            return tform == null ? false : tform.id == idTmp;
         }
 
         /// <summary>按条件过滤出第一条匹配的任务奖励配置表对象</summary>

@@ -328,8 +328,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		/// <summary>
-		/// Uses the same -1000 fallback, so this returns true for any id whenever an entry with id
-		/// -1000 is present.
+		/// True only when a row with this taskTypeId exists; the -1000 fallback row counts only for
+		/// -1000 itself.
 		/// </summary>
 		public static Boolean ExistsTbasetaskBasetasktype4ProtoById(TbasetaskBasetasktype4ProtoArray tcpa, int taskTypeIdTmp) {
 			TbasetaskBasetasktype4Proto tcp = getTbasetaskBasetasktype4Proto(tcpa, (tcpTmp) => {
@@ -340,7 +340,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcpTmp != null && tcpTmp.taskTypeId == -1000;
 				});
 			}
-			return tcp != null;
+			return tcp != null && tcp.taskTypeId == taskTypeIdTmp;
 		}
 		
 		/// <summary>

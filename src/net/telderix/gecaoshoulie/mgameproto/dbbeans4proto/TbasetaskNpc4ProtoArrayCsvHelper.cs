@@ -216,14 +216,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
         public static bool ExistsTbasetaskNpc4ProtoById(TbasetaskNpc4ProtoArray tcpa, int npcIdTmp)
         {
-            // Also returns true when npcId is absent but a row with npcId -1000 exists.
+            // True only when a row with this npcId exists; the -1000 fallback row counts only for
+            // -1000 itself.
             TbasetaskNpc4Proto tempTcp = TbasetaskNpc4ProtoArrayCsvHelper.getTbasetaskNpc4Proto(tcpa, delegate(TbasetaskNpc4Proto tcp) { return tcp != null && tcp.npcId == npcIdTmp; });
             if (tempTcp == null)
             {
                 tempTcp = TbasetaskNpc4ProtoArrayCsvHelper.getTbasetaskNpc4Proto(tcpa, delegate(TbasetaskNpc4Proto tcp) { return tcp != null && tcp.npcId == -1000; });
             }
 
-            return tempTcp != null;
+            return tempTcp != null && tempTcp.npcId == npcIdTmp;
         }
 
         /// <summary>

@@ -216,14 +216,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
         public static bool ExistsTbeginnerTbeginner4ProtoById(TbeginnerTbeginner4ProtoArray tcpa, int idTmp)
         {
-            // Also returns true when idTmp is absent but a row with id -1000 exists.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             TbeginnerTbeginner4Proto tempTcp = TbeginnerTbeginner4ProtoArrayCsvHelper.getTbeginnerTbeginner4Proto(tcpa, delegate(TbeginnerTbeginner4Proto tcp) { return tcp != null && tcp.id == idTmp; });
             if (tempTcp == null)
             {
                 tempTcp = TbeginnerTbeginner4ProtoArrayCsvHelper.getTbeginnerTbeginner4Proto(tcpa, delegate(TbeginnerTbeginner4Proto tcp) { return tcp != null && tcp.id == -1000; });
             }
 
-            return tempTcp != null;
+            return tempTcp != null && tempTcp.id == idTmp;
         }
 
         /// <summary>

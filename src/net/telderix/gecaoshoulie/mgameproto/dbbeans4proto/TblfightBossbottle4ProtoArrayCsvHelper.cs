@@ -89,8 +89,8 @@ public class TblfightBossbottle4ProtoArrayCsvHelper{
 	}
 
 	/// <summary>
-	/// This is also true when only the -1000 default row is present. It matches what GetById would
-	/// return, not whether this exact id has a row.
+	/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+	/// itself.
 	/// </summary>
 	public static bool ExistsById(int idTmp){
 		var tcpa = loadTblfightBossbottle4ProtoArrayFromCsvFile();
@@ -171,7 +171,7 @@ public class TblfightBossbottle4ProtoArrayCsvHelper{
 			});
 		}
 
-		return null != tcp;
+		return null != tcp && tcp.id == idTmp;
 	}
 
 

@@ -89,7 +89,8 @@ public class TblfightDamageenlarge4ProtoArrayCsvHelper{
 	}
 
 	/// <summary>
-	/// This is also true when only the -1000 default row exists.
+	/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+	/// itself.
 	/// </summary>
 	public static bool ExistsById(int idTmp){
 		var tcpa = loadTblfightDamageenlarge4ProtoArrayFromCsvFile();
@@ -166,7 +167,7 @@ public class TblfightDamageenlarge4ProtoArrayCsvHelper{
 			});
 		}
 
-		return null != tcp;
+		return null != tcp && tcp.id == idTmp;
 	}
 
 

@@ -94,7 +94,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static bool ExistsById(int idTmp)
         {
-            // This is true whenever an entry with id -1000 exists, whatever idTmp is.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTblfightGobalcfg4ProtoById(loadTblfightGobalcfg4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -174,7 +175,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.id == -1000;
                 });
             }
-            return retObj != null;
+            return retObj != null && retObj.id == idTmp;
         }
 
         /// <summary>

@@ -89,8 +89,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Returns true for any id whenever the -1000 default entry is present, because the default
-        /// is used as a fallback.
+        /// True only when a row with this animationId exists; the -1000 fallback row counts only
+        /// for -1000 itself.
         /// </summary>
         public static bool ExistsById(int animationIdTmp)
         {
@@ -183,7 +183,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.animationId == -1000;
                 });
             }
-            return tblskillAnimationinfo4ProtoObj != null;
+            return tblskillAnimationinfo4ProtoObj != null && tblskillAnimationinfo4ProtoObj.animationId == animationIdTmp;
         }
 
 		public static TblskillAnimationinfo4Proto getTblskillAnimationinfo4Proto (TblskillAnimationinfo4ProtoArray tcpa, Func<TblskillAnimationinfo4Proto, bool> compareFunc)

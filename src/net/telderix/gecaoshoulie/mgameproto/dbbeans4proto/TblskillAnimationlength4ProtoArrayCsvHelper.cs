@@ -97,8 +97,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		/// <summary>
-		/// This is true for any id once a -1000 row exists, because the check uses the same
-		/// fallback as the lookup.
+		/// True only when a row with this animationId exists; the -1000 fallback row counts only
+		/// for -1000 itself.
 		/// </summary>
 		public static bool ExistsById (int animationIdTmp)
 		{
@@ -172,7 +172,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcpTmp != null && tcpTmp.animationId == -1000; 
 				});
 			}
-			return tcp != null;
+			return tcp != null && tcp.animationId == animationIdTmp;
 		}
 		
 		//根据用户传入的表达式来查找单条数据

@@ -32,8 +32,8 @@ for(int i=0;i<arr.tblskillAttackareaItems.Count;i++){TblskillAttackarea4Proto tb
 		{ if(null != localArray && null != localDic && localDic.Count > 0) { TblskillAttackarea4Proto tblskillAttackarea = null; if(localDic.TryGetValue(idTmp,out tblskillAttackarea)) { return  tblskillAttackarea; } } return  getTblskillAttackarea4ProtobyId( loadTblskillAttackarea4ProtoArrayFromCsvFile(), idTmp); }
 		public static  TblskillAttackarea4Proto GetBy( System.Func< TblskillAttackarea4Proto,  bool> compareFunc ){ return  getTblskillAttackarea4Proto( loadTblskillAttackarea4ProtoArrayFromCsvFile(), compareFunc); }
 		/// <summary>
-		/// This also returns true for an unknown id whenever an entry with id -1000 exists, because
-		/// it shares the fallback rule of getTblskillAttackarea4ProtobyId.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static  bool ExistsById( int idTmp ){ return  ExistsTblskillAttackarea4ProtoById( loadTblskillAttackarea4ProtoArrayFromCsvFile(), idTmp); }
 		public static  bool ExistsBy( System.Func< TblskillAttackarea4Proto,  bool> compareFunc ){ return  null != getTblskillAttackarea4Proto( loadTblskillAttackarea4ProtoArrayFromCsvFile(), compareFunc); }
@@ -77,7 +77,7 @@ for(int i=0;i<arr.tblskillAttackareaItems.Count;i++){TblskillAttackarea4Proto tb
 		{
 			TblskillAttackarea4Proto obj =  getTblskillAttackarea4Proto( tcpa, ( System.Func< TblskillAttackarea4Proto,  bool> )delegate( TblskillAttackarea4Proto tcp ) {  return  null != tcp && tcp.id == idTmp; } );
 			if(null == obj){ obj =  getTblskillAttackarea4Proto( tcpa, ( System.Func< TblskillAttackarea4Proto,  bool> )delegate( TblskillAttackarea4Proto tcp ) {  return  null != tcp && tcp.id == -1000; } ); }
-			 return  null != obj;
+			 return  null != obj && obj.id == idTmp;
 		}
 
 		/// <summary>

@@ -206,8 +206,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
                     return tmpTcp != null && tmpTcp.bulletId == bulletIdTmp;
                 }
                 );
-            // Because of the default fallback, a table with ids [3, -1000] returns true for every
-            // id. The result is false only when neither the id nor a -1000 entry exists.
+            // True only when a row with this bulletId exists; the -1000 fallback row counts only
+            // for -1000 itself.
             if (tcp == null)
             {
                 //返回默认配置
@@ -219,7 +219,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
                         }
                         );
             }
-            return tcp != null;
+            return tcp != null && tcp.bulletId == bulletIdTmp;
         }
 
         /// <summary>

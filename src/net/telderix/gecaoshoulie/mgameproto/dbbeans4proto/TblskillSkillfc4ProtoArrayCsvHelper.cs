@@ -104,7 +104,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <param name="jinengdengjiTmp">Jinengdengji tmp.</param>
         public static bool ExistsById(int jinengdengjiTmp)
         {
-            // True for any id once a -1000 row exists.
+            // True only when a row with this jinengdengji exists; the -1000 fallback row counts
+            // only for -1000 itself.
             return ExistsTblskillSkillfc4ProtoById(loadTblskillSkillfc4ProtoArrayFromCsvFile(), jinengdengjiTmp);
         }
 
@@ -195,7 +196,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     );
             }
             
-            return rt != null;
+            return rt != null && rt.jinengdengji == jinengdengjiTmp;
         }
 
         /// <summary>

@@ -98,8 +98,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Returns true for any id when the table holds a -1000 row, because the fallback row
-        /// counts as a match.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -191,7 +191,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     });
             }
 
-            return obj != null;
+            return obj != null && obj.id == idTmp;
         }
 
         /// <summary>

@@ -90,7 +90,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// This is true whenever a -1000 row exists, whatever id is asked for.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -177,7 +178,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     });
             }
 
-            return obj != null;
+            return obj != null && obj.id == idTmp;
         }
 
         /// <summary>

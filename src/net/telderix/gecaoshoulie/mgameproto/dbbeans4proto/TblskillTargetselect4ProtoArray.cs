@@ -166,7 +166,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// 通过Id是否存在
     /// </summary>
     public static bool ExistsById(int idTmp) {
-      // Also true when idTmp is absent but a row with id -1000 exists.
+      // True only when a row with this id exists; the -1000 fallback row counts only for -1000
+      // itself.
       return ExistsTblskillTargetselect4ProtoById(loadTblskillTargetselect4ProtoArrayFromCsvFile(),idTmp);
     }
 
@@ -239,7 +240,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
           return tcp != null && tcp.id == -1000;
         });
       }
-      return tblskillTargetselect4ProtoTmp!=null;
+      return tblskillTargetselect4ProtoTmp!=null && tblskillTargetselect4ProtoTmp.id == idTmp;
     }
 
     /// <summary>

@@ -117,7 +117,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			if (ret == null) {
 				ret = getTblskillTrigger4Proto (tcpa, tcp => tcp != null && tcp.triggerId == -1000);
 			}
-			return ret != null;
+			return ret != null && ret.triggerId == triggerIdTmp;
 		}
 
 		public static TblskillTrigger4Proto getTblskillTrigger4Proto (TblskillTrigger4ProtoArray tcpa,

@@ -144,8 +144,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		//便捷方法,是否存在
 		public static bool ExistsTblskillbuffBuff4ProtoById(TblskillbuffBuff4ProtoArray tcpa,int buffidTmp)
 		{
-			// Because of the -1000 fallback, this is true for every id once a default record is in
-			// the table.
+			// True only when a row with this buffid exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			TblskillbuffBuff4Proto tcp = getTblskillbuffBuff4Proto(tcpa,
 				(TblskillbuffBuff4Proto tmpTcp)=>{
 				return tmpTcp != null && tmpTcp.buffid == buffidTmp;
@@ -157,7 +157,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 						return tmpTcp != null && tmpTcp.buffid == -1000;
 					});
 			}
-			return (tcp != null);
+			return (tcp != null && tcp.buffid == buffidTmp);
 		}
 
 		//根据条件获取

@@ -144,7 +144,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		//便捷方法,是否存在
 		public static bool ExistsTblskillbuffType4ProtoById(TblskillbuffType4ProtoArray tcpa,int buffTypeIdTmp)
 		{
-			// With a -1000 record present, this is true for any id.
+			// True only when a row with this buffTypeId exists; the -1000 fallback row counts only
+			// for -1000 itself.
 			TblskillbuffType4Proto tcp = getTblskillbuffType4Proto(tcpa,
 			                                                       (TblskillbuffType4Proto tmpTcp)=>{
 				return tmpTcp != null && tmpTcp.buffTypeId == buffTypeIdTmp;
@@ -156,7 +157,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tmpTcp != null && tmpTcp.buffTypeId == -1000;
 				});
 			}
-			return (tcp != null);
+			return (tcp != null && tcp.buffTypeId == buffTypeIdTmp);
 		}
 		
 		//根据条件获取

@@ -156,8 +156,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Because of the -1000 fallback, this returns true for every id whenever a -1000 row
-        /// exists.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsTblstatusActionstatusmap4ProtoById(TblstatusActionstatusmap4ProtoArray tcpa, int idTmp)
         {
@@ -165,7 +165,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
             if (item == null) item = getTblstatusActionstatusmap4Proto(tcpa, tcp => (tcp != null && (tcp.id == -1000)));
 
-            return item != null;
+            return item != null && item.id == idTmp;
         }
 
         /// <summary>

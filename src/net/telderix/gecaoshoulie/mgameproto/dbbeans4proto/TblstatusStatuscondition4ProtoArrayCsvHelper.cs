@@ -119,8 +119,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns>true/false</returns>
         public static bool ExistsById(int idTmp)
         {
-            // True for any id when the table holds a row with id -1000, because that row is the
-            // fallback.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTblstatusStatuscondition4ProtoById(loadTblstatusStatuscondition4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -197,7 +197,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 _tblstatusStatuscondition = getTblstatusStatuscondition4Proto(tcpa, (TblstatusStatuscondition4Proto tcp) => tcp != null && tcp.id == -1000);
             }
-            return _tblstatusStatuscondition != null;
+            return _tblstatusStatuscondition != null && _tblstatusStatuscondition.id == idTmp;
         }
 
         /// <summary>

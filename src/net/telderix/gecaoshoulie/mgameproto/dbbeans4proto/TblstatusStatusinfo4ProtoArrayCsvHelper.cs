@@ -114,7 +114,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns>true/false</returns>
         public static bool ExistsById(int idTmp)
         {
-            // Also true for an absent id whenever a row with id -1000 exists.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTblstatusStatusinfo4ProtoById(loadTblstatusStatusinfo4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -189,7 +190,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 _tblstatusStatusinfo = getTblstatusStatusinfo4Proto(tcpa, (TblstatusStatusinfo4Proto tcp) => tcp != null && tcp.id == -1000);
             }
-            return _tblstatusStatusinfo != null;
+            return _tblstatusStatusinfo != null && _tblstatusStatusinfo.id == idTmp;
         }
 
         /// <summary>

@@ -113,7 +113,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns>true/false</returns>
         public static bool ExistsById(int idTmp)
         {
-            // An unknown id still counts as existing when a row with id -1000 is present.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTchatChatemotion4ProtoById(loadTchatChatemotion4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -186,7 +187,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 _tchatChatemotion = getTchatChatemotion4Proto(tcpa, (TchatChatemotion4Proto tcp) => tcp != null && tcp.id == -1000);
             }
-            return _tchatChatemotion != null;
+            return _tchatChatemotion != null && _tchatChatemotion.id == idTmp;
         }
 
         /// <summary>

@@ -148,8 +148,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		/// <summary>
-		/// Returns true for any id once the table holds a row with id -1000, because the check uses
-		/// the same default fallback.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp)
 		{
@@ -238,7 +238,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return false;
 				});
 			}
-			return (returnTchatChatemotion4Proto == null) ? false : true;
+			return (returnTchatChatemotion4Proto == null) ? false : returnTchatChatemotion4Proto.id == idTmp;
 		}
 		//根据比较方法返回符合条件的对象
 		public static TchatChatemotion4Proto getTchatChatemotion4Proto(TchatChatemotion4ProtoArray tcpa, Func<TchatChatemotion4Proto, bool> compareFunc)

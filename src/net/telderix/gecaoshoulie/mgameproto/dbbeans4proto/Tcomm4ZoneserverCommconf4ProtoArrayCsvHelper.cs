@@ -405,8 +405,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
             {
                 return tcp != null && tcp.id == idTmp;
             });
-            // Because of the -1000 fallback, this returns true for every id whenever a -1000 row
-            // exists.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             if (tcomm4ZoneserverCommconf == null)
             {
                 tcomm4ZoneserverCommconf = getTcomm4ZoneserverCommconf4Proto(tcpa, tcp =>
@@ -416,7 +416,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
             }
 
 
-            return tcomm4ZoneserverCommconf != null ? true : false;
+            return tcomm4ZoneserverCommconf != null ? tcomm4ZoneserverCommconf.id == idTmp : false;
         }
 
         //获取泛型

@@ -149,8 +149,8 @@ public class TcommActivereward4ProtoArrayCsvHelper
 		}
 
 		/// <summary>
-		/// Also true when only the -1000 default row exists, so true does not prove the id itself
-		/// is present.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsTcommActivereward4ProtoById (TcommActivereward4ProtoArray tcpa, int idTmp)
 		{
@@ -162,7 +162,7 @@ public class TcommActivereward4ProtoArrayCsvHelper
 								return tcpt != null && (tcpt.id == -1000);
 						});
 				}
-				return tcp != null;
+				return tcp != null && tcp.id == idTmp;
 		}
 
 		public static TcommActivereward4Proto getTcommActivereward4Proto (TcommActivereward4ProtoArray tcpa, Func<TcommActivereward4Proto, bool> compareFunc)

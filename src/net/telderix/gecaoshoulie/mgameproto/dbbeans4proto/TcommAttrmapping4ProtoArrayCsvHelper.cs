@@ -150,8 +150,8 @@ public class TcommAttrmapping4ProtoArrayCsvHelper
 		}
 
 		/// <summary>
-		/// Also true when only the -1000 default row exists, so true does not prove the attrId is
-		/// present.
+		/// True only when a row with this attrId exists; the -1000 fallback row counts only for
+		/// -1000 itself.
 		/// </summary>
 		public static bool ExistsTcommAttrmapping4ProtoById (TcommAttrmapping4ProtoArray tcpa, int attrIdTmp)
 		{
@@ -163,7 +163,7 @@ public class TcommAttrmapping4ProtoArrayCsvHelper
 								return tcpt != null && (tcpt.attrId == -1000);
 						});
 				}
-				return tcp != null;
+				return tcp != null && tcp.attrId == attrIdTmp;
 		}
 
 		public static TcommAttrmapping4Proto getTcommAttrmapping4Proto (TcommAttrmapping4ProtoArray tcpa, Func<TcommAttrmapping4Proto, bool> compareFunc)

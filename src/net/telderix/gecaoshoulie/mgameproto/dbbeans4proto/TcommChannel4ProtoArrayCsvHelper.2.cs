@@ -178,11 +178,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             TcommChannel4Proto ret = getTcommChannel4Proto(tcpa, tcp => tcp != null && tcp.channelId == channelIdTmp);
             if (ret == null)
             {
-                // Because of this fallback, any id counts as existing while a -1000 row is
-                // present.
+                // True only when a row with this channelId exists; the -1000 fallback row counts
+                // only for -1000 itself.
                 ret = getTcommChannel4Proto(tcpa, tcp => tcp != null && tcp.channelId == -1000);
             }
-            return ret != null;
+            return ret != null && ret.channelId == channelIdTmp;
 		}
 
 		

@@ -150,7 +150,8 @@ public class TcommChannel4ProtoArrayCsvHelper
 		}
 
 		/// <summary>
-		/// Also true when only the -1000 default row exists.
+		/// True only when a row with this channelId exists; the -1000 fallback row counts only for
+		/// -1000 itself.
 		/// </summary>
 		public static bool ExistsTcommChannel4ProtoById (TcommChannel4ProtoArray tcpa, int channelIdTmp)
 		{
@@ -162,7 +163,7 @@ public class TcommChannel4ProtoArrayCsvHelper
 								return tcpt != null && (tcpt.channelId == -1000);
 						});
 				}
-				return tcp != null;
+				return tcp != null && tcp.channelId == channelIdTmp;
 		}
 
 		public static TcommChannel4Proto getTcommChannel4Proto (TcommChannel4ProtoArray tcpa, Func<TcommChannel4Proto, bool> compareFunc)

@@ -176,10 +176,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             TcommClientchangelog4Proto ret = getTcommClientchangelog4Proto(tcpa, tcp => tcp != null && tcp.id == idTmp);
             if (ret == null)
             {
-                // With a -1000 row in the table this returns true for every id.
+                // True only when a row with this id exists; the -1000 fallback row counts only for
+                // -1000 itself.
                 ret = getTcommClientchangelog4Proto(tcpa, tcp => tcp != null && tcp.id == -1000);
             }
-            return ret != null;
+            return ret != null && ret.id == idTmp;
 		}
 
 		

@@ -160,8 +160,8 @@ public class TcommCommconf4ProtoArrayCsvHelper{
     /// <param name="tcpa">Tcpa.</param>
     /// <param name="idTmp">Id.</param>
     public static bool ExistsTcommCommconf4ProtoById(TcommCommconf4ProtoArray tcpa, int idTmp) {
-      // Also true when only the -1000 entry exists. For example, with entries 5 and -1000,
-      // ExistsById(42) is true.
+      // True only when a row with this id exists; the -1000 fallback row counts only for -1000
+      // itself.
       TcommCommconf4Proto result = getTcommCommconf4Proto(tcpa, (TcommCommconf4Proto tcp) => {
         return tcp != null && tcp.id == idTmp;
       });
@@ -170,7 +170,7 @@ public class TcommCommconf4ProtoArrayCsvHelper{
           return tcp != null && tcp.id == -1000;
         });
       }
-      return result != null;
+      return result != null && result.id == idTmp;
     }
 
     /// <summary>

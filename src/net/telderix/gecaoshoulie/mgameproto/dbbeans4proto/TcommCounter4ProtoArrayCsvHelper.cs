@@ -206,8 +206,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 
 		  /// <summary>
-		  /// This also returns true when the id is missing but a -1000 entry exists. It answers
-		  /// whether GetById can resolve something, not whether this exact id is present.
+		  /// True only when a row with this counterId exists; the -1000 fallback row counts only
+		  /// for -1000 itself.
 		  /// </summary>
 		  public static Boolean ExistsTcommCounter4ProtoById(TcommCounter4ProtoArray tcpa, System.Int32 counterIdTmp)
 		  {
@@ -230,7 +230,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				{
 					 return false;
 				}
-				return true;
+				return tcp.counterId == counterIdTmp;
 		  }
 
 		  /// <summary>

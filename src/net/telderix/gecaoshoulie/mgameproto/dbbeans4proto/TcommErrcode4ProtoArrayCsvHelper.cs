@@ -204,7 +204,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 
 			/// <summary>
-			/// The -1000 fallback counts as a hit, so true does not prove the exact code is listed.
+			/// True only when a row with this errcode exists; the -1000 fallback row counts only
+			/// for -1000 itself.
 			/// </summary>
 			public static Boolean ExistsTcommErrcode4ProtoById(TcommErrcode4ProtoArray tcpa, System.Int32 errcodeTmp)
 			{
@@ -227,7 +228,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				{
 					return false;
 				}
-				return true;
+				return tcp.errcode == errcodeTmp;
 			}
 			
 			/// <summary>

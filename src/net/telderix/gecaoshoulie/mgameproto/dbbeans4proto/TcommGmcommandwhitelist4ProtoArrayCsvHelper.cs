@@ -95,8 +95,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return getTcommGmcommandwhitelist4Proto(loadTcommGmcommandwhitelist4ProtoArrayFromCsvFile(), compareFunc);
         }
         /// <summary>
-        /// Also true for an unknown playerId whenever a -1000 entry exists, so this does not show
-        /// that the player itself is listed.
+        /// True only when a row with this playerId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int playerIdTmp)
         {
@@ -171,7 +171,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 tcp = getTcommGmcommandwhitelist4Proto(tcpa, (TcommGmcommandwhitelist4Proto tcpt) => tcpt != null && tcpt.playerId == -1000);
             }
-            return tcp != null;
+            return tcp != null && tcp.playerId == playerIdTmp;
         }
         /// <summary>
         /// A null array, null list or null predicate gives null rather than throwing. Items reach

@@ -93,7 +93,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return getTcommLogicsceneinfo4Proto(loadTcommLogicsceneinfo4ProtoArrayFromCsvFile(), compareFunc);
         }
         /// <summary>
-        /// True for any id while a -1000 row exists.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -167,7 +168,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 tcp = getTcommLogicsceneinfo4Proto(tcpa, (TcommLogicsceneinfo4Proto tcpt) => tcpt != null && tcpt.id == -1000);
             }
-            return tcp != null;
+            return tcp != null && tcp.id == idTmp;
         }
         /// <summary>
         /// Null inputs give null rather than an exception. The predicate also receives null items.

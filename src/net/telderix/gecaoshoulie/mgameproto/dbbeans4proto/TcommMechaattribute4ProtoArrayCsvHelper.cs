@@ -135,7 +135,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     /// <summary>
-    /// Because of the -1000 fallback, this returns true for every id whenever such an entry exists.
+    /// True only when a row with this attrId exists; the -1000 fallback row counts only for -1000
+    /// itself.
     /// </summary>
     public static bool ExistsTcommMechaattribute4ProtoById(TcommMechaattribute4ProtoArray tcpa, int attrIdTmp) {
         TcommMechaattribute4Proto returnElem 
@@ -147,7 +148,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 return tcp != null && tcp.attrId == (-1000);
             });
         }
-        return returnElem != null;
+        return returnElem != null && returnElem.attrId == attrIdTmp;
     }
 
     /// <summary>

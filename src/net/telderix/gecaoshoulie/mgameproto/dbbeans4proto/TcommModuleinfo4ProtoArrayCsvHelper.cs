@@ -171,7 +171,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
             {
                 proto = getTcommModuleinfo4Proto(tcpa, (Func<TcommModuleinfo4Proto, bool>) (tcp => (((tcp != null) && (tcp.id == -1000)))));
             }
-            return (proto != null);
+            return (proto != null && proto.id == idTmp);
         }
 
         /// <summary>

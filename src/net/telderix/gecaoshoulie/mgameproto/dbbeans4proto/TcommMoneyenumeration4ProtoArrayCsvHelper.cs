@@ -125,8 +125,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// <param name="moneyIdTmp">Money identifier permanent.</param>
 		public static bool ExistsById(int moneyIdTmp)
 		{
-			// This is also true when moneyIdTmp is absent but an entry with id -1000 exists,
-			// because the check uses the same fallback as GetById.
+			// True only when a row with this moneyId exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return TcommMoneyenumeration4ProtoArrayCsvHelper.ExistsTcommMoneyenumeration4ProtoById(TcommMoneyenumeration4ProtoArrayCsvHelper.loadTcommMoneyenumeration4ProtoArrayFromCsvFile(), moneyIdTmp);
 		}
 
@@ -258,7 +258,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			    });
 			}
 			#endregion
-			return ret == null ? false : true;
+			return ret == null ? false : ret.moneyId == moneyIdTmp;
 		}
 
 		/// <summary>

@@ -120,7 +120,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// <param name="activityIdTmp">Activity identifier permanent.</param>
 		public static bool ExistsById(int activityIdTmp)
 		{
-			// This is also true for an absent id when an entry with id -1000 exists.
+			// True only when a row with this activityId exists; the -1000 fallback row counts only
+			// for -1000 itself.
 			return TcommPlayeractivity4ProtoArrayCsvHelper.ExistsTcommPlayeractivity4ProtoById(TcommPlayeractivity4ProtoArrayCsvHelper.loadTcommPlayeractivity4ProtoArrayFromCsvFile(), activityIdTmp);
 		}
 
@@ -251,7 +252,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			    });
 			}
 			#endregion
-			return ret == null ? false : true;
+			return ret == null ? false : ret.activityId == activityIdTmp;
 		}
 
 		/// <summary>

@@ -327,12 +327,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       {
           TcommSchedulejobconfig4Proto back = getTcommSchedulejobconfig4Proto(tcpa, 
               (tcp) => { return (tcp != null && tcp.id==idTmp); });
-          // This is true whenever the -1000 entry exists, even if idTmp has no entry of its own.
+          // True only when a row with this id exists; the -1000 fallback row counts only for -1000
+          // itself.
           if (back == null)
           {
               back = getTcommSchedulejobconfig4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == -1000); });
           }
-          return back != null;
+          return back != null && back.id==idTmp;
       }
 
       public static TcommSchedulejobconfig4Proto getTcommSchedulejobconfig4Proto(TcommSchedulejobconfig4ProtoArray tcpa, Func<TcommSchedulejobconfig4Proto, bool> compareFunc)

@@ -78,8 +78,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 
 		/// <summary>
-		/// Also true when only the -1000 default row exists. This tells whether GetById would
-		/// return a row, not whether the level itself is present.
+		/// True only when a row with this commanderLevel exists; the -1000 fallback row counts only
+		/// for -1000 itself.
 		/// </summary>
 		public static bool ExistsById(int commanderLevelTmp){
 			return ExistsTcommanderCommanderlevel4ProtoById (loadTcommanderCommanderlevel4ProtoArrayFromCsvFile (), commanderLevelTmp);
@@ -145,7 +145,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 					return (tcp_ != null && tcp_.commanderLevel == -1000);
 				});
 			}
-			return tcp != null;
+			return tcp != null && tcp.commanderLevel == commanderLevelTmp;
 		}
 
         /// <summary>

@@ -242,7 +242,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       return getTcompeterankFightvaluereward4Proto(loadTcompeterankFightvaluereward4ProtoArrayFromCsvFile(), compareFunc);
     }
     /// <summary>
-    /// Returns true for any id once a row with id -1000 exists, because that row is the fallback.
+    /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+    /// itself.
     /// </summary>
     public static bool ExistsById(int idTmp)
     {
@@ -314,7 +315,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
           return (tcp != null && tcp.id == -1000);
         });
       }
-      return rltObj!=null;
+      return rltObj!=null && rltObj.id == idTmp;
     }
     /// <summary>
     /// Returns the first match in list order. A null array or predicate yields null. Items given to

@@ -336,7 +336,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     /// <summary>
-    /// Also true when only the -1000 row exists. With rows 3 and -1000, id 7 reports true.
+    /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+    /// itself.
     /// </summary>
     public static bool ExistsTcompeterankLevelrank4ProtoById(TcompeterankLevelrank4ProtoArray tcpa, int idTmp)
     {
@@ -351,7 +352,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 return tcp != null && tcp.id == -1000;
             });
         }
-        return tmp != null;
+        return tmp != null && tmp.id == idTmp;
     }
 
     /// <summary>

@@ -325,7 +325,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
 
     /// <summary>
-    /// True whenever a -1000 row exists, even if the id itself is absent.
+    /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+    /// itself.
     /// </summary>
     public static bool ExistsTcompeterankLevelreward4ProtoById(TcompeterankLevelreward4ProtoArray tcpa, int idTmp)
     {
@@ -340,7 +341,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 return tcp != null && tcp.id == -1000;
             });
         }
-        return tmp != null;
+        return tmp != null && tmp.id == idTmp;
     }
 
     /// <summary>

@@ -105,8 +105,8 @@ public class TcompoundCompound4ProtoArrayCsvHelper
 	/// <returns><c>true</c>, if exists by identifier was existsed, <c>false</c> otherwise.</returns>
 	/// <param name="itemIdTmp">Item identifier tmp.</param>
 	public static bool ExistsById(int itemIdTmp){
-		// True for any id when the table holds an entry with itemId -1000, because that fallback
-		// entry counts as a match.
+		// True only when a row with this itemId exists; the -1000 fallback row counts only for
+		// -1000 itself.
 		return ExistsTcompoundCompound4ProtoById(loadTcompoundCompound4ProtoArrayFromCsvFile (), itemIdTmp);
 	}
 
@@ -197,7 +197,7 @@ public class TcompoundCompound4ProtoArrayCsvHelper
 				return tcp != null && tcp.itemId == -1000;
 			});
 		}
-		return retData == null ? false : true;
+		return retData == null ? false : retData.itemId == itemIdTmp;
 	}
 
 	/// <summary>

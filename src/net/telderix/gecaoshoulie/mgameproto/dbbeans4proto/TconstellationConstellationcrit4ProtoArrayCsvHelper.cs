@@ -103,7 +103,8 @@ public class TconstellationConstellationcrit4ProtoArrayCsvHelper
 	/// <returns><c>true</c>, if exists by identifier was existsed, <c>false</c> otherwise.</returns>
 	/// <param name="critMultipleTmp">Item identifier tmp.</param>
 	public static bool ExistsById(int critMultipleTmp){
-		// True for any value when a row with critMultiple -1000 exists.
+		// True only when a row with this critMultiple exists; the -1000 fallback row counts only
+		// for -1000 itself.
 		return ExistsTconstellationConstellationcrit4ProtoById(loadTconstellationConstellationcrit4ProtoArrayFromCsvFile (), critMultipleTmp);
 	}
 
@@ -195,7 +196,7 @@ public class TconstellationConstellationcrit4ProtoArrayCsvHelper
 				return tcp != null && tcp.critMultiple == -1000;
 			});
 		}
-		return retData == null ? false : true;
+		return retData == null ? false : retData.critMultiple == critMultipleTmp;
 	}
 
 	/// <summary>

@@ -489,8 +489,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// <param name="unionIdTmp">TConstellationTconstellationConstellationlevel4 Proto.</param>
 		public static bool ExistsTconstellationConstellationlevel4ProtoById(TconstellationConstellationlevel4ProtoArray tcpa,int unionIdTmp)
 		{ 
-			// Uses the same -1000 fallback as the id lookup, so this returns true for any id at
-			// all once a -1000 entry is present.
+			// True only when a row with this unionId exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			TconstellationConstellationlevel4Proto one = getTconstellationConstellationlevel4Proto (tcpa, (tup) => {
 				return tup != null && tup.unionId == unionIdTmp;
 			});
@@ -499,7 +499,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tup != null && tup.unionId == -1000;
                 });
 			}
-			return one != null;
+			return one != null && one.unionId == unionIdTmp;
 		}
 		/// <summary>
 		/// 获取一个 TConstellationTconstellationConstellationlevel4Proto 从一个 TConstellationTconstellationConstellationlevel4Proto 列表

@@ -186,8 +186,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// </summary>
 		public static bool ExistsById(int miningAreaIdTmp)
 		{
-			// This is true for any id whenever a -1000 entry exists, even if the id itself is
-			// absent.
+			// True only when a row with this miningAreaId exists; the -1000 fallback row counts
+			// only for -1000 itself.
 			return ExistsTcrossserverwarAttenuationrule4ProtoById(loadTcrossserverwarAttenuationrule4ProtoArrayFromCsvFile(),miningAreaIdTmp);
 		}
 	
@@ -260,7 +260,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			}
 		    if (result == null)
 		        return false;
-		    return true;
+		    return result.miningAreaId == miningAreaIdTmp;
 		}
 		
 		/// <summary>

@@ -93,8 +93,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static bool ExistsById(int idTmp) {
             TcrossserverwarBossattribute4ProtoArray tcpa = loadTcrossserverwarBossattribute4ProtoArrayFromCsvFile(); 
-            // Because of the -1000 fallback, this is true for every id whenever a default row
-            // exists.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return TcrossserverwarBossattribute4ProtoArrayCsvHelper.ExistsTcrossserverwarBossattribute4ProtoById(tcpa, idTmp);
         }
 
@@ -166,8 +166,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// tcpa 配置文件数据对象
         /// </summary>
         public static bool ExistsTcrossserverwarBossattribute4ProtoById(TcrossserverwarBossattribute4ProtoArray tcpa, int idTmp) {
-            // Uses the same two-step search as the id lookup, so a missing id counts as existing
-            // when a -1000 row is present.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             TcrossserverwarBossattribute4Proto frpObjTmp = TcrossserverwarBossattribute4ProtoArrayCsvHelper.getTcrossserverwarBossattribute4Proto(tcpa, delegate(TcrossserverwarBossattribute4Proto tcp) {
                 return tcp != null && tcp.id == idTmp;
             });
@@ -176,7 +176,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.id == -1000;
                 });
             }  
-            return frpObjTmp != null;
+            return frpObjTmp != null && frpObjTmp.id == idTmp;
         }
 
         /// <summary>

@@ -90,7 +90,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static bool ExistsById(int idTmp) {
             TcrossserverwarCopyreward4ProtoArray tcpa = loadTcrossserverwarCopyreward4ProtoArrayFromCsvFile(); 
-            // Because of the -1000 fallback, this is true for any id once a default row exists.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return TcrossserverwarCopyreward4ProtoArrayCsvHelper.ExistsTcrossserverwarCopyreward4ProtoById(tcpa, idTmp);
         }
 
@@ -160,8 +161,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// tcpa 配置文件数据对象
         /// </summary>
         public static bool ExistsTcrossserverwarCopyreward4ProtoById(TcrossserverwarCopyreward4ProtoArray tcpa, int idTmp) {
-            // This is the id lookup turned into a bool, so a -1000 row makes every id count as
-            // existing.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             TcrossserverwarCopyreward4Proto frpObjTmp = TcrossserverwarCopyreward4ProtoArrayCsvHelper.getTcrossserverwarCopyreward4Proto(tcpa, delegate(TcrossserverwarCopyreward4Proto tcp) {
                 return tcp != null && tcp.id == idTmp;
             });
@@ -170,7 +171,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.id == -1000;
                 });
             }  
-            return frpObjTmp != null;
+            return frpObjTmp != null && frpObjTmp.id == idTmp;
         }
 
         /// <summary>

@@ -387,8 +387,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
 
         /// <summary>
-        /// Returns true for any id when the table holds a -1000 row, because the same fallback
-        /// applies as in GetById.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -497,7 +497,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
                     return false;
                 });
             }
-            return retTcp != null;
+            return retTcp != null && retTcp.id == idTmp;
         }
 
         /// <summary>

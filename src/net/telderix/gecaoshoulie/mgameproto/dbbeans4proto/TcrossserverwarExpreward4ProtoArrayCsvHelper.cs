@@ -91,8 +91,8 @@ public class TcrossserverwarExpreward4ProtoArrayCsvHelper
 	}
 
 	/// <summary>
-	/// This is also true when only the -1000 default row exists, so it does not prove that idTmp
-	/// has a row of its own.
+	/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+	/// itself.
 	/// </summary>
 	public static bool ExistsById (int idTmp)
 	{
@@ -164,7 +164,7 @@ public class TcrossserverwarExpreward4ProtoArrayCsvHelper
 				return( tcp_!=null && tcp_.id==-1000 );
 			});
 		}
-		return tcp != null;
+		return tcp != null && tcp.id==idTmp;
 	}
 
 

@@ -88,7 +88,8 @@ public class TcrossserverwarGroupearnings4ProtoArrayCsvHelper
 	}
 
 	/// <summary>
-	/// Returns true when the -1000 default row exists, whatever idTmp is.
+	/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+	/// itself.
 	/// </summary>
 	public static bool ExistsById (int idTmp)
 	{
@@ -160,7 +161,7 @@ public class TcrossserverwarGroupearnings4ProtoArrayCsvHelper
 				return( tcp_!=null && tcp_.id==-1000 );
 			});
 		}
-		return tcp != null;
+		return tcp != null && tcp.id==idTmp;
 	}
 
 

@@ -300,8 +300,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		}
 		public static bool ExistsTcrossserverwarRankreward4ProtoById(TcrossserverwarRankreward4ProtoArray tcpa, int idTmp)
 		{
-			// This uses the same two passes as the lookup above, so it returns true for every id
-			// once the table holds an entry with id -1000.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			var tcp = getTcrossserverwarRankreward4Proto(tcpa, delegate (TcrossserverwarRankreward4Proto tcp2) {
 				return tcp2 != null && tcp2.id == idTmp;
 			});
@@ -310,7 +310,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 					return tcp2 != null && tcp2.id == -1000;
 				});
 			}
-			return tcp != null;
+			return tcp != null && tcp.id == idTmp;
 		}
 		public static TcrossserverwarRankreward4Proto getTcrossserverwarRankreward4Proto(TcrossserverwarRankreward4ProtoArray tcpa, Func<TcrossserverwarRankreward4Proto, bool> compareFunc)
 		{

@@ -90,7 +90,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		/// <summary>
-		/// Also true when idTmp is absent but the table has a -1000 default entry.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp)
 		{
@@ -157,7 +158,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 find = getTcrossserverwarResourceoutput4Proto(tcpa, tcp => tcp != null && tcp.id == -1000);
             }
-            return find!=null;
+            return find!=null && find.id == idTmp;
 		}
 		
 		/// <summary>

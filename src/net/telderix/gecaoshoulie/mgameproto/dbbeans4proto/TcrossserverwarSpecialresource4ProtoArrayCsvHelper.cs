@@ -85,7 +85,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		/// <summary>
-		/// Also true when only the -1000 fallback row exists.
+		/// True only when a row with this specialResource exists; the -1000 fallback row counts
+		/// only for -1000 itself.
 		/// </summary>
 		public static bool ExistsById(int specialResourceTmp)
 		{
@@ -150,7 +151,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 find = getTcrossserverwarSpecialresource4Proto(tcpa, tcp => tcp != null && tcp.specialResource == -1000);
             }
-            return find!=null;
+            return find!=null && find.specialResource == specialResourceTmp;
 		}
 		
 		/// <summary>

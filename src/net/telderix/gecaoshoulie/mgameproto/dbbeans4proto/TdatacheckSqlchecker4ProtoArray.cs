@@ -195,8 +195,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// <returns><c>true</c>, if by identifier was existsed, <c>false</c> otherwise.</returns>
 		/// <param name="checkerIdTmp">Task identifier.</param>
 		public static bool ExistsById(int checkerIdTmp){	
-			// Also true when only the -1000 row exists. It tells whether GetById would return a
-			// row, not whether this exact id is present.
+			// True only when a row with this checkerId exists; the -1000 fallback row counts only
+			// for -1000 itself.
 			var tcpa = loadTdatacheckSqlchecker4ProtoArrayFromCsvFile();
 			var result = ExistsTdatacheckSqlchecker4ProtoById(tcpa, checkerIdTmp);
 			return result;
@@ -286,7 +286,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			if (task == null) {
 				task = getTdatacheckSqlchecker4Proto(tcpa,tcp=>tcp != null && tcp.checkerId == -1000);
 			}
-			var result = (task != null);
+			var result = (task != null && task.checkerId == checkerIdTmp);
 			return result;
 		}
 		

@@ -187,15 +187,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				return item != null && item.rebelForcesId == rebelForcesIdTmp;
 			});
 
-			// Because of the -1000 fallback, this reports true for any id at all once the table
-			// holds an entry with id -1000.
+			// True only when a row with this rebelForcesId exists; the -1000 fallback row counts
+			// only for -1000 itself.
 			if (tcp == null) {
 				tcp = getTdestroyrebelRebelforces4Proto (tcpa, (item) => {
 					return item != null && item.rebelForcesId == -1000;
 				});
 			}
 
-			return tcp != null;
+			return tcp != null && tcp.rebelForcesId == rebelForcesIdTmp;
 		}
 
 		/// <summary>

@@ -84,7 +84,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
             return getTdestroyrebelRebelforcesactivity4Proto(loadTdestroyrebelRebelforcesactivity4ProtoArrayFromCsvFile(), compareFunc);
         }
         /// <summary>
-        /// Also true for an unknown id whenever a -1000 row exists.
+        /// True only when a row with this activityId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static Boolean ExistsById(int activityIdTmp)
         {
@@ -161,7 +162,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
                         return tcp != null && tcp.activityId == -1000;
                     });
             }
-            return protodata != null;
+            return protodata != null && protodata.activityId == activityIdTmp;
         }
 
         /// <summary>

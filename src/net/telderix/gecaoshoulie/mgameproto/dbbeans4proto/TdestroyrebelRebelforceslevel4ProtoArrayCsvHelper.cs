@@ -66,7 +66,8 @@ public class TdestroyrebelRebelforceslevel4ProtoArrayCsvHelper{
 		return getTdestroyrebelRebelforceslevel4Proto(loadTdestroyrebelRebelforceslevel4ProtoArrayFromCsvFile(),compareFunc);
 	}
 	/// <summary>
-	/// This is also true when idTmp is absent but a row with id -1000 exists.
+	/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+	/// itself.
 	/// </summary>
 	public static bool ExistsById(int idTmp){
 		return ExistsTdestroyrebelRebelforceslevel4ProtoById(loadTdestroyrebelRebelforceslevel4ProtoArrayFromCsvFile(),idTmp);
@@ -126,7 +127,7 @@ public class TdestroyrebelRebelforceslevel4ProtoArrayCsvHelper{
 		  return tcpto != null && tcpto.id == -1000;//条件判断
 		});
 		}
-		return tcp != null;
+		return tcp != null && tcp.id == idTmp;
 	}
 	/**
 	获取（满足传入条件的）TdestroyrebelRebelforceslevel4Proto的实例

@@ -94,7 +94,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
         public static bool ExistsById(int idTmp)
         {
-            // Also true when idTmp is missing but an entry with id -1000 exists.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTdiscountsgiftbagTdiscountsgiftbag4ProtoById(loadTdiscountsgiftbagTdiscountsgiftbag4ProtoArrayFromCsvFile(), idTmp);
         }
         public static bool ExistsBy(Func<TdiscountsgiftbagTdiscountsgiftbag4Proto, bool> compareFunc)
@@ -168,7 +169,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tdiscountsgiftbagTdiscountsgiftbag4Proto != null && tdiscountsgiftbagTdiscountsgiftbag4Proto.id == -1000;
                 });
             }
-            return tcp != null;
+            return tcp != null && tcp.id == idTmp;
         }
         #endregion
 

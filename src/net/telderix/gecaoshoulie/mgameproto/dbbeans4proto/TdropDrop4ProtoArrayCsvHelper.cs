@@ -88,8 +88,8 @@ public class TdropDrop4ProtoArrayCsvHelper
 	}
 
 	/// <summary>
-	/// This is true for any id once an entry with id -1000 is present, since the check falls back
-	/// to that default just like GetById.
+	/// True only when a row with this randomGiftpackId exists; the -1000 fallback row counts only
+	/// for -1000 itself.
 	/// </summary>
 	public static bool ExistsById(int randomGiftpackIdTmp)
 	{
@@ -164,7 +164,7 @@ public class TdropDrop4ProtoArrayCsvHelper
 				return obj != null && obj.randomGiftpackId == -1000;
 			});
 		}
-		return tcp != null;
+		return tcp != null && tcp.randomGiftpackId == randomGiftpackIdTmp;
 	}
 
 	public static TdropDrop4Proto getTdropDrop4Proto(TdropDrop4ProtoArray tcpa, Func<TdropDrop4Proto, bool> compareFunc)

@@ -287,8 +287,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		/// <summary>
-		/// This returns true for any id whenever an entry with id -1000 exists, because the check
-		/// uses the same fallback as GetById.
+		/// True only when a row with this recoveryId exists; the -1000 fallback row counts only for
+		/// -1000 itself.
 		/// </summary>
 		public static bool ExistsById(int recoveryIdTmp)
 		{
@@ -360,7 +360,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			        return obj != null && obj.recoveryId == -1000;
 				});
 			}
-			return tcp != null;
+			return tcp != null && tcp.recoveryId == recoveryIdTmp;
 		}
 	  
 		public static TdungeonrecoveryDungeonrecovery4Proto getTdungeonrecoveryDungeonrecovery4Proto(TdungeonrecoveryDungeonrecovery4ProtoArray tcpa, Func<TdungeonrecoveryDungeonrecovery4Proto, bool> compareFunc)

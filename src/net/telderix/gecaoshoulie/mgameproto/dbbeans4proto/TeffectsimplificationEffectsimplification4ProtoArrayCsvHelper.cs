@@ -146,7 +146,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Returns true for any id once a -1000 row exists.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsTeffectsimplificationEffectsimplification4ProtoById(TeffectsimplificationEffectsimplification4ProtoArray tcpa, int idTmp)
         {
@@ -161,7 +162,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.id == -1000;
                 });
             }
-            return result != null;
+            return result != null && result.id == idTmp;
         }
 
         public static TeffectsimplificationEffectsimplification4Proto getTeffectsimplificationEffectsimplification4Proto(TeffectsimplificationEffectsimplification4ProtoArray tcpa, Func<TeffectsimplificationEffectsimplification4Proto, bool> compareFunc)

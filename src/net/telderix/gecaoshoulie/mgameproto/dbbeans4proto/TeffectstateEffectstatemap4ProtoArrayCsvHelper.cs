@@ -167,14 +167,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 			
 			//默认值查询
 			if(cp==null){
-				// Missing ids also fall back to the -1000 row, so this is true for any id while
-				// that row exists.
+				// True only when a row with this id exists; the -1000 fallback row counts only for
+				// -1000 itself.
 				cp = getTeffectstateEffectstatemap4Proto(tcpa, delegate(TeffectstateEffectstatemap4Proto tcp) {
 					return tcp!=null && tcp.id== -1000 ;
 				});
 			}
 			
-			return cp!=null;
+			return cp!=null && cp.id==idTmp;
 		}
 		
 		//以指定条件查找符合条件的第一个 TeffectstateEffectstatemap4Proto

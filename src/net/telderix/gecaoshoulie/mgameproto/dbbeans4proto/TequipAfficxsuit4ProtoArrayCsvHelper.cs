@@ -161,14 +161,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 			
 			//默认值查询
 			if(cp==null){
-				// Because of the -1000 fallback, this is true for every suitId while that row
-				// exists.
+				// True only when a row with this suitId exists; the -1000 fallback row counts only
+				// for -1000 itself.
 				cp = getTequipAfficxsuit4Proto(tcpa, delegate(TequipAfficxsuit4Proto tcp) {
 					return tcp!=null && tcp.suitId== -1000 ;
 				});
 			}
 			
-			return cp!=null;
+			return cp!=null && cp.suitId==suitIdTmp;
 		}
 		
 		//以指定条件查找符合条件的第一个 TequipAfficxsuit4Proto

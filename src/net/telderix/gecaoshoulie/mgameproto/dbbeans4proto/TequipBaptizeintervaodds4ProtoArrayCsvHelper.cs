@@ -98,7 +98,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// True for any id whenever the table holds a row with intervaId -1000.
+        /// True only when a row with this intervaId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int intervaIdTmp)
         {
@@ -204,7 +205,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 });
             }
 
-            return result != null;
+            return result != null && result.intervaId == intervaIdTmp;
         }
 
         /// <summary>

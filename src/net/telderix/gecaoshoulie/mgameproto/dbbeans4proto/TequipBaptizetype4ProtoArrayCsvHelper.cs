@@ -91,7 +91,8 @@ public class TequipBaptizetype4ProtoArrayCsvHelper
     }
 
     /// <summary>
-    /// The -1000 entry counts as a match, so once that entry exists this returns true for every id.
+    /// True only when a row with this baptizeType exists; the -1000 fallback row counts only for
+    /// -1000 itself.
     /// </summary>
     public static bool ExistsById(int baptizeTypeTmp)
     {
@@ -158,7 +159,7 @@ public class TequipBaptizetype4ProtoArrayCsvHelper
                 return tcp != null && tcp.baptizeType == -1000;
             });
         }
-        return result != null;
+        return result != null && result.baptizeType == baptizeTypeTmp;
     }
 
     /// <summary>

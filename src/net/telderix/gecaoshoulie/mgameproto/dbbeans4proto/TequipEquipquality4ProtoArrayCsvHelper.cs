@@ -145,14 +145,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// True whenever a -1000 row exists, whatever pinji is asked for.
+        /// True only when a row with this pinji exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsTequipEquipquality4ProtoById(TequipEquipquality4ProtoArray tcpa, int pinjiTmp)
         {
             TequipEquipquality4Proto res = getTequipEquipquality4Proto(tcpa, tcp => tcp != null && tcp.pinji == pinjiTmp);
             if (res == null)
                 res = getTequipEquipquality4Proto(tcpa, tcp => tcp != null && tcp.pinji == -1000);
-            return (res != null);
+            return (res != null && res.pinji == pinjiTmp);
         }
 
         /// <summary>

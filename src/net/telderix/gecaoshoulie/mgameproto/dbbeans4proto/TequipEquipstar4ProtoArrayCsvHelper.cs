@@ -132,14 +132,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Any star counts as existing once a -1000 row is present.
+        /// True only when a row with this star exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsTequipEquipstar4ProtoById(TequipEquipstar4ProtoArray tcpa, int starTmp)
         {
             TequipEquipstar4Proto res = getTequipEquipstar4Proto(tcpa, tcp => tcp != null && tcp.star == starTmp);
             if (res == null)
                 res = getTequipEquipstar4Proto(tcpa, tcp => tcp != null && tcp.star == -1000);
-            return (res != null);
+            return (res != null && res.star == starTmp);
         }
 
         /// <summary>

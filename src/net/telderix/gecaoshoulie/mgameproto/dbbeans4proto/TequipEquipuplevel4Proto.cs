@@ -408,14 +408,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			TequipEquipuplevel4Proto result = getTequipEquipuplevel4Proto(tcpa, delegate(TequipEquipuplevel4Proto tcp) {
 				return tcp!=null && tcp.level == levelTmp;
 			});
-			// Because of the -1000 fallback, this returns true for every level once such a row is
-			// in the table.
+			// True only when a row with this level exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			if(result==null){
 				result = getTequipEquipuplevel4Proto (tcpa, delegate(TequipEquipuplevel4Proto tcp) {
 					return tcp!=null && tcp.level == -1000;
 				});
 			}
-			return result!=null;
+			return result!=null && result.level == levelTmp;
 		}
 
 		/// <summary>

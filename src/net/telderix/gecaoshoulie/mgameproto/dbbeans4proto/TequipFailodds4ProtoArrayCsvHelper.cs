@@ -108,8 +108,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <param name="rateProgressTypeTmp">进度区别:攻击力属性转化率,防御力属性转化率,生命值属性转化率,暴击率属性转化率</param>
         public static bool ExistsById(int rateProgressTypeTmp)
         {
-            // Also true when only the default row exists. For example, key 7 is absent but a row
-            // with key -1000 is present, so the result is true.
+            // True only when a row with this rateProgressType exists; the -1000 fallback row counts
+            // only for -1000 itself.
             return ExistsTequipFailodds4ProtoById(loadTequipFailodds4ProtoArrayFromCsvFile(), rateProgressTypeTmp);
         }
 
@@ -210,7 +210,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 }
                 );
             }
-            return (obj == null) ? false : true;
+            return (obj == null) ? false : obj.rateProgressType == rateProgressTypeTmp;
         }
 
 

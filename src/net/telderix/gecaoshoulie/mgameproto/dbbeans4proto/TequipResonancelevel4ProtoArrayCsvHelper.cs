@@ -107,8 +107,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <param name="resonanceLevelTmp">共鸣等级</param>
         public static bool ExistsById(int resonanceLevelTmp)
         {
-            // Also true when only the default row exists. For example, level 9 is absent but a row
-            // with level -1000 is present, so the result is true.
+            // True only when a row with this resonanceLevel exists; the -1000 fallback row counts
+            // only for -1000 itself.
             return ExistsTequipResonancelevel4ProtoById(loadTequipResonancelevel4ProtoArrayFromCsvFile(), resonanceLevelTmp);
         }
 
@@ -209,7 +209,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 }
                 );
             }
-            return (obj == null) ? false : true;
+            return (obj == null) ? false : obj.resonanceLevel == resonanceLevelTmp;
         }
 
 

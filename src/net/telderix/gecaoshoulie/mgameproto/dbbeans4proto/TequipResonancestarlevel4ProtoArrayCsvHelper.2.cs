@@ -89,8 +89,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				}
 				
 				/// <summary>
-				/// This is also true for a missing id whenever the table holds a -1000 row, because
-				/// the same fallback applies.
+				/// True only when a row with this resonanceStarLevel exists; the -1000 fallback row
+				/// counts only for -1000 itself.
 				/// </summary>
 				public static bool ExistsById(int resonanceStarLevelTmp)
 				{
@@ -156,7 +156,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 						return tcp != null && tcp.resonanceStarLevel == -1000;
 						});
 					}
-					return tp != null;
+					return tp != null && tp.resonanceStarLevel == resonanceStarLevelTmp;
 				}
 				
 				/// <summary>

@@ -108,8 +108,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <param name="resonanceStarLevelTmp">升星共鸣等级</param>
         public static bool ExistsById(int resonanceStarLevelTmp)
         {
-            // Also true when only the default row exists. For example, star level 6 is absent but
-            // a row with star level -1000 is present, so the result is true.
+            // True only when a row with this resonanceStarLevel exists; the -1000 fallback row
+            // counts only for -1000 itself.
             return ExistsTequipResonancestarlevel4ProtoById(loadTequipResonancestarlevel4ProtoArrayFromCsvFile(), resonanceStarLevelTmp);
         }
 
@@ -210,7 +210,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 }
                 );
             }
-            return (obj == null) ? false : true;
+            return (obj == null) ? false : obj.resonanceStarLevel == resonanceStarLevelTmp;
         }
 
 

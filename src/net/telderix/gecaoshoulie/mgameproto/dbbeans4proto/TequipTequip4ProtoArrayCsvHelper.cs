@@ -82,7 +82,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				}
 				
 				/// <summary>
-				/// True for any id when the table holds a -1000 row.
+				/// True only when a row with this equipId exists; the -1000 fallback row counts
+				/// only for -1000 itself.
 				/// </summary>
 				public static bool ExistsById(int equipIdTmp)
 				{
@@ -148,7 +149,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 						return tcp != null && tcp.equipId == -1000;
 						});
 					}
-					return tp != null;
+					return tp != null && tp.equipId == equipIdTmp;
 				}
 				
 				public static TequipTequip4Proto getTequipTequip4Proto(TequipTequip4ProtoArray tcpa,Func<TequipTequip4Proto,bool> compareFunc){

@@ -115,8 +115,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
 
         /// <summary>
-        /// This is also true for any id when a row with id -1000 exists, since the same fallback
-        /// applies.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp){
             return ExistsTexpeditionExpedition4ProtoById (loadTexpeditionExpedition4ProtoArrayFromCsvFile (), idTmp);
@@ -184,7 +184,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
             if (tcp == null) {
                 tcp = getTexpeditionExpedition4Proto (tcpa, t => t != null && t.id == -1000);
             }
-            return tcp != null;
+            return tcp != null && tcp.id == idTmp;
          }
      
      

@@ -268,7 +268,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 			return getTfriendFrienddegree4Proto(loadTfriendFrienddegree4ProtoArrayFromCsvFile (),compareFunc);
 		}
 		/// <summary>
-		/// Because of the -1000 fallback, this is true for any id whenever a -1000 row exists.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp) {
 			return ExistsTfriendFrienddegree4ProtoById( loadTfriendFrienddegree4ProtoArrayFromCsvFile (), idTmp );
@@ -335,7 +336,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 			// 使用输出默认值的id=-1000的数据
 			if(ret==null)
 				ret = getTfriendFrienddegree4Proto (tcpa ,(tcp) => {return tcp!=null && tcp.id == -1000;});
-			return ret!=null;
+			return ret!=null && ret.id == idTmp;
 		}
 		/// <summary>
 		/// A null array or null compareFunc gives null. Otherwise this returns the first match in

@@ -159,7 +159,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		/// <summary>
-		/// Returns true for any idTmp whenever the table holds a -1000 entry.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsTgiftbagexchangeGiftbagexchange4ProtoById(TgiftbagexchangeGiftbagexchange4ProtoArray tcpa, int idTmp)
 		{
@@ -178,7 +179,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				);
 			}
 			
-			return !((found == null));
+			return !((found == null)) && found.id == idTmp;
 		}
 		
 		/// <summary>

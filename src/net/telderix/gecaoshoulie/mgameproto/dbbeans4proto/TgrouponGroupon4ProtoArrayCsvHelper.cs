@@ -142,14 +142,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		TgrouponGroupon4Proto tp1 = getTgrouponGroupon4Proto(tcpa,delegate (TgrouponGroupon4Proto tcp) {
 			return tcp != null && tcp.id == idTmp;
 		});
-		// Same fallback as getTgrouponGroupon4ProtobyId: ExistsById is true for any id whenever a
-		// -1000 entry exists.
+		// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		// itself.
 		if (tp1 == null) {
 			tp1 = getTgrouponGroupon4Proto (tcpa, delegate(TgrouponGroupon4Proto tcp) {
 				return tcp != null && tcp.id == -1000;
 			});
 		}
-		return tp1 != null;
+		return tp1 != null && tp1.id == idTmp;
 	}
 
 	/// <summary>

@@ -181,8 +181,8 @@ public class TguardbaseGuardbaserank4ProtoArrayCsvHelper
 	/// </summary>
 	public static bool ExistsTguardbaseGuardbaserank4ProtoById(TguardbaseGuardbaserank4ProtoArray tcpa,int idTmp)
 	{
-		// Also true when the id is absent but a -1000 entry exists. This tells whether GetById
-		// would return something, not whether the id itself is listed.
+		// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		// itself.
 		TguardbaseGuardbaserank4Proto result = getTguardbaseGuardbaserank4Proto(tcpa,delegate(TguardbaseGuardbaserank4Proto tcp){
 			return tcp != null && tcp.id == idTmp;
 		});
@@ -193,7 +193,7 @@ public class TguardbaseGuardbaserank4ProtoArrayCsvHelper
 			});
 		}
 
-		return result != null;
+		return result != null && result.id == idTmp;
 	}
 
 	/// <summary>

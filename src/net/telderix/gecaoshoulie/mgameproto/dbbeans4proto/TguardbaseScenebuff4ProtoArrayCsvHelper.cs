@@ -180,7 +180,8 @@ public class TguardbaseScenebuff4ProtoArrayCsvHelper
 	/// </summary>
 	public static bool ExistsTguardbaseScenebuff4ProtoById(TguardbaseScenebuff4ProtoArray tcpa,int buffIdTmp)
 	{
-		// True whenever a -1000 entry exists, even if buffIdTmp itself is absent.
+		// True only when a row with this buffId exists; the -1000 fallback row counts only for
+		// -1000 itself.
 		TguardbaseScenebuff4Proto result = getTguardbaseScenebuff4Proto(tcpa,delegate(TguardbaseScenebuff4Proto tcp){
 			return tcp != null && tcp.buffId == buffIdTmp;
 		});
@@ -191,7 +192,7 @@ public class TguardbaseScenebuff4ProtoArrayCsvHelper
 			});
 		}
 
-		return result != null;
+		return result != null && result.buffId == buffIdTmp;
 	}
 
 	/// <summary>

@@ -145,7 +145,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			if(designItem == null){
 				designItem = getTguideinfoFunctionopen4Proto (tcpa, tcp => (tcp!=null) && (tcp.guideId == -1000));
 			}
-			return designItem!=null;
+			return designItem!=null && designItem.guideId == guideIdTmp;
 	    }
 
         /*检索第一个符合条件的数据项*/

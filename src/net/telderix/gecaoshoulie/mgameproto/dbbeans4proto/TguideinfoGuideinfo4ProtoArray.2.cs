@@ -149,8 +149,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 
         /// <summary>
-        /// This is also true when only the -1000 entry exists. It tells whether GetById would find
-        /// an item, not whether this exact id is present.
+        /// True only when a row with this guideId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int guideIdTmp)
         {
@@ -227,7 +227,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
                 });
             }
-            return result != null;
+            return result != null && result.guideId == guideIdTmp;
         }
 
 

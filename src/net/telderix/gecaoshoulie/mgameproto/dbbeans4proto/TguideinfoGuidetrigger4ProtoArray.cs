@@ -311,8 +311,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 
         /// <summary>
-        /// This is also true when only the -1000 entry exists, so it mirrors whether GetById would
-        /// return an item.
+        /// True only when a row with this triggerId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int triggerIdTmp)
         {
@@ -390,7 +390,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
                 });
             }
-            return result != null;
+            return result != null && result.triggerId == triggerIdTmp;
         }
 
 

@@ -361,8 +361,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// <returns></returns>
 		public static bool ExistsTimbigbossAibosscoefficient4ProtoById(TimbigbossAibosscoefficient4ProtoArray tcpa, int idTmp)
 		{
-			// Because of the -1000 fallback, this returns true for every id whenever a -1000 row
-			// exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			TimbigbossAibosscoefficient4Proto obj = getTimbigbossAibosscoefficient4Proto(tcpa, delegate (TimbigbossAibosscoefficient4Proto tcp){
 				return tcp != null && tcp.id == idTmp;
 			});
@@ -372,7 +372,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcp != null && tcp.id == -1000;
 				});
 			}
-			return obj != null ? true : false;
+			return obj != null ? obj.id == idTmp : false;
 		}
 
 		/// <summary>

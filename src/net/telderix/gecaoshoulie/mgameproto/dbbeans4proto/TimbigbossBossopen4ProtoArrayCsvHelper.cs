@@ -274,8 +274,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		/// <summary>
-		/// Also true for an unknown id when the table holds a -1000 entry, so this is not a plain
-		/// membership test.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp)
 		{
@@ -345,7 +345,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 ret = getTimbigbossBossopen4Proto(tcpa, tcp => tcp != null && tcp.id == -1000);
             }
-            return ret != null;
+            return ret != null && ret.id == idTmp;
 		}
 
 		/// <summary>

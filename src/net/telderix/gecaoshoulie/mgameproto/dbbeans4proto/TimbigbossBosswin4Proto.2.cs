@@ -189,8 +189,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         //我是Boss (TImBigBoss)_建造Boss连胜计算系数 (Bosswin) 直接加根据id判断是否包含
         public static bool ExistsById(int idTmp)
         {
-            // The -1000 row also counts as a match, so whenever the table has one, this is true
-            // for every id.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTimbigbossBosswin4ProtoById(loadTimbigbossBosswin4ProtoArrayFromCsvFile(), idTmp);
         }
         //我是Boss (TImBigBoss)_建造Boss连胜计算系数 (Bosswin) 直接加根据比较方法判断是否包含
@@ -250,7 +250,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             if (retObj == null) {
                 retObj = getTimbigbossBosswin4Proto(tcpa, delegate (TimbigbossBosswin4Proto tcp) { return tcp != null && tcp.id == -1000; });
             }
-            return retObj != null;
+            return retObj != null && retObj.id == idTmp;
         }
 
         /**[我是Boss (TImBigBoss)_建造Boss连胜计算系数 (Bosswin)] 包含对象判断 回调方法封装*/

@@ -96,8 +96,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return getTimbigbossPlayerattribute4Proto(tcpa, compareFunc);
         }
         /// <summary>
-        /// Returns true for any id while an entry with id -1000 exists, because the check falls
-        /// back the same way getTimbigbossPlayerattribute4ProtobyId does.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -164,7 +164,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 ret = getTimbigbossPlayerattribute4Proto(tcpa, tcp => tcp != null && tcp.id == -1000);
             }
-            return ret != null;
+            return ret != null && ret.id == idTmp;
         }
 
         public static TimbigbossPlayerattribute4Proto getTimbigbossPlayerattribute4Proto(TimbigbossPlayerattribute4ProtoArray tcpa, Func<TimbigbossPlayerattribute4Proto, bool> compareFunc)

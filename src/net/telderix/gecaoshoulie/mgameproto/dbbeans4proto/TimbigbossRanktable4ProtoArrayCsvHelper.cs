@@ -74,8 +74,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// True when the id exists or when a -1000 fallback row exists, so a true result does not
-        /// prove the id itself is present.
+        /// True only when a row with this rankId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int rankIdTmp){
             return ExistsTimbigbossRanktable4ProtoById(loadTimbigbossRanktable4ProtoArrayFromCsvFile(), rankIdTmp);
@@ -136,7 +136,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.rankId == -1000;
                 });
             }
-            return retTcp != null;
+            return retTcp != null && retTcp.rankId == rankIdTmp;
         }
 
         /// <summary>

@@ -264,8 +264,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// True when the id exists or when a -1000 fallback row exists, so a true result does not
-        /// prove the id itself is present.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp){
             return ExistsTinvestrewardInvestreward4ProtoById(loadTinvestrewardInvestreward4ProtoArrayFromCsvFile(), idTmp);
@@ -331,7 +331,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.id == -1000;
                 });
             }
-            return retTcp != null;
+            return retTcp != null && retTcp.id == idTmp;
         }
 
         /// <summary>

@@ -119,8 +119,8 @@ static public TinvitationcodeInvitationcode4ProtoArray  loadTinvitationcodeInvit
 			return ret;
 	}//~func
 	/// <summary>
-	/// Also true when idTmp is absent but a -1000 entry exists. It tells whether GetById would find
-	/// an entry, not whether this id is listed.
+	/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+	/// itself.
 	/// </summary>
 	static public bool  ExistsTinvitationcodeInvitationcode4ProtoById(TinvitationcodeInvitationcode4ProtoArray tcpa,int idTmp){
 		TinvitationcodeInvitationcode4Proto ret = getTinvitationcodeInvitationcode4Proto (tcpa, (TinvitationcodeInvitationcode4Proto tcp) => {
@@ -129,7 +129,7 @@ static public TinvitationcodeInvitationcode4ProtoArray  loadTinvitationcodeInvit
 		if(null == ret){ret=getTinvitationcodeInvitationcode4Proto(tcpa,(TinvitationcodeInvitationcode4Proto tcp) => {
 					return null != tcp && tcp.id == -1000;
 				});}
-		return null != ret;
+		return null != ret && ret.id == idTmp;
 	}//~func
 	/// <summary>
 	/// Linear scan that returns the first match in list order. Returns null for a null table, list

@@ -92,8 +92,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static bool ExistsById(int appidTmp)
         {
-            // Returns true for any id once a -1000 default entry exists, so it does not test for
-            // that exact appid.
+            // True only when a row with this appid exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTitilAppinfo4ProtoById(loadTitilAppinfo4ProtoArrayFromCsvFile(), appidTmp);
         }
         public static bool ExistsBy(Func<TitilAppinfo4Proto, bool> compareFunc)
@@ -192,7 +192,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
             }
 
-            return titilAppinfoTmp != null;
+            return titilAppinfoTmp != null && titilAppinfoTmp.appid == appidTmp;
         }
 
 

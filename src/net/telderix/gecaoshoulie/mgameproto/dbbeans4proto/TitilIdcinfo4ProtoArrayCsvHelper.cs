@@ -276,8 +276,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static bool ExistsById(int idcIdTmp)
         {
-            // Returns true for any id once a -1000 default entry exists, so it does not test for
-            // that exact idcId.
+            // True only when a row with this idcId exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTitilIdcinfo4ProtoById(loadTitilIdcinfo4ProtoArrayFromCsvFile(), idcIdTmp);
         }
         public static bool ExistsBy(Func<TitilIdcinfo4Proto, bool> compareFunc)
@@ -376,7 +376,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
             }
 
-            return titilIdcinfoTmp != null;
+            return titilIdcinfoTmp != null && titilIdcinfoTmp.idcId == idcIdTmp;
         }
 
 

@@ -213,7 +213,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcp != null && tcp.cId == "null";
 				});
 			}
-			return result != null;
+			return result != null && result.cId == cIdTmp;
 		}
 
 		/// <summary>

@@ -161,8 +161,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
 
         /// <summary>
-        /// Same fallback as the lookup: when a -1000 item is present, this returns true for every
-        /// id.
+        /// True only when a row with this logId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsTitilRedisserverinfo4ProtoById(TitilRedisserverinfo4ProtoArray tcpa, int logIdTmp)
         {
@@ -175,7 +175,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
             {
                 temp = getTitilRedisserverinfo4Proto(tcpa, delegate (TitilRedisserverinfo4Proto tcp) {return tcp != null && tcp.logId == (-1000);});
             }
-            return temp != null;
+            return temp != null && temp.logId == logIdTmp;
         }
 
         /// <summary>

@@ -142,8 +142,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return tcp;
         }
         /// <summary>
-        /// Uses the same -1000 fallback, so whenever a -1000 entry is present this returns true for
-        /// every id.
+        /// True only when a row with this serverId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static Boolean ExistsTitilServerinfo4ProtoById(TitilServerinfo4ProtoArray tcpa, int serverIdTmp)
         {
@@ -166,7 +166,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return false;
                 });
             }
-            return tcp != null;
+            return tcp != null && tcp.serverId == serverIdTmp;
         }
         /// <summary>
         /// Returns the first match in list order. Items may be null, so the predicate must handle

@@ -103,7 +103,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// <summary>按照：TlegionAnswer4Proto.Id查找</summary>
 		public static bool ExistsById(int idTmp)
 		{
-			// This is also true when only the -1000 default row exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTlegionAnswer4ProtoById(loadTlegionAnswer4ProtoArrayFromCsvFile(), idTmp);
 		}
 		
@@ -179,7 +180,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcp != null && tcp.id == -1000;
 				});
 			}
-			return (returnRst != null);
+			return (returnRst != null && returnRst.id == idTmp);
 		}
       
 		/// <summary>

@@ -126,14 +126,14 @@ public class TlegionArmygroupboss4ProtoArrayCsvHelper
             return  tcp!=null && tcp.id == idTmp;
         });
         
-        // This is also true when only the -1000 entry exists, so a true result does not prove that
-        // idTmp itself is present.
+        // True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        // itself.
         if(result==null){
 		    result=getTlegionArmygroupboss4Proto(tcpa,delegate(TlegionArmygroupboss4Proto tcp){
                 return  tcp!=null && tcp.id == -1000;
             });
 	    }
-        return result!=null;
+        return result!=null && result.id == idTmp;
     }
     
     /// <summary>

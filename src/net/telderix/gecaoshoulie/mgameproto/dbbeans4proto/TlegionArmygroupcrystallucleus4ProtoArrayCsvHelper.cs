@@ -92,8 +92,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// This is true for any id whenever the table has a row with id -1000, because of the
-        /// fallback in ExistsTlegionArmygroupcrystallucleus4ProtoById.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -181,7 +181,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.id == -1000;
                 });
             }
-            return ttt != null;
+            return ttt != null && ttt.id == idTmp;
         }
 
         ///<summary>

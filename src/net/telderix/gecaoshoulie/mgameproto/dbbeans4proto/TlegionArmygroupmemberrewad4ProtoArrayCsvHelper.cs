@@ -91,8 +91,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Returns true for every id when a row with id -1000 exists, so it cannot tell a real
-        /// match from the default.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -179,7 +179,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.id == -1000;
                 });
             }
-            return ttt != null;
+            return ttt != null && ttt.id == idTmp;
         }
 
         ///<summary>

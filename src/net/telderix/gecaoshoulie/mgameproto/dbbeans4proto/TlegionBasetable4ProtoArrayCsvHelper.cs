@@ -101,9 +101,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
         public static bool ExistsById(int levelTmp)
         {
-	        // Bypasses the dictionary. Also true when only the -1000 default entry exists, so it
-	        // tells whether GetById would return an entry, not whether the level itself is
-	        // present.
+	        // Bypasses the dictionary. True only when a row with this level exists; the -1000
+	        // fallback row counts only for -1000 itself.
 	        TlegionBasetable4ProtoArray array = loadTlegionBasetable4ProtoArrayFromCsvFile();
 	        return ExistsTlegionBasetable4ProtoById(array, levelTmp);
         }
@@ -169,7 +168,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 obj = getTlegionBasetable4Proto(tcpa, tcp => tcp != null && tcp.level == -1000);
             }
-            return obj != null;
+            return obj != null && obj.level == levelTmp;
         }
 
         public static TlegionBasetable4Proto getTlegionBasetable4Proto(TlegionBasetable4ProtoArray tcpa, Func<TlegionBasetable4Proto, bool> compareFunc)

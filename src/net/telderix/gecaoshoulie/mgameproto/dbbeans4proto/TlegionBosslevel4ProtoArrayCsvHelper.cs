@@ -99,8 +99,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
         public static bool ExistsById(int bossLevelTmp)
         {
-	        // Ignores the dictionary. Returns true whenever a -1000 row exists, whatever level is
-	        // asked for.
+	        // Ignores the dictionary. True only when a row with this bossLevel exists; the -1000
+	        // fallback row counts only for -1000 itself.
 	        TlegionBosslevel4ProtoArray array = loadTlegionBosslevel4ProtoArrayFromCsvFile();
 	        return ExistsTlegionBosslevel4ProtoById(array, bossLevelTmp);
         }
@@ -164,7 +164,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 obj = getTlegionBosslevel4Proto(tcpa, tcp => tcp != null && tcp.bossLevel == -1000);
             }
-            return obj != null;
+            return obj != null && obj.bossLevel == bossLevelTmp;
         }
 
         public static TlegionBosslevel4Proto getTlegionBosslevel4Proto(TlegionBosslevel4ProtoArray tcpa, Func<TlegionBosslevel4Proto, bool> compareFunc)

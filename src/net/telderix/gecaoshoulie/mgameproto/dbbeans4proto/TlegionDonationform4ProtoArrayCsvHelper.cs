@@ -135,12 +135,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
 		public static bool ExistsTlegionDonationform4ProtoById(TlegionDonationform4ProtoArray tcpa, int donateFrequencyTmp) {
-			// Returns true even when only the -1000 entry exists.
+			// True only when a row with this donateFrequency exists; the -1000 fallback row counts
+			// only for -1000 itself.
 			TlegionDonationform4Proto TlegionDonationform4Tmp = getTlegionDonationform4Proto(tcpa, tcp => tcp != null && tcp.donateFrequency == donateFrequencyTmp);
 			if (TlegionDonationform4Tmp == null) {
 				TlegionDonationform4Tmp = getTlegionDonationform4Proto(tcpa, tcp => tcp != null && tcp.donateFrequency == -1000);//通配配置
 			}
-			return (TlegionDonationform4Tmp != null);
+			return (TlegionDonationform4Tmp != null && TlegionDonationform4Tmp.donateFrequency == donateFrequencyTmp);
 		}
 
         public static TlegionDonationform4Proto getTlegionDonationform4Proto(TlegionDonationform4ProtoArray tcpa, Func<TlegionDonationform4Proto, bool> compareFunc)

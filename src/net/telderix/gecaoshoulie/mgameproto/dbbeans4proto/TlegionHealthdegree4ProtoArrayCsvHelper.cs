@@ -96,8 +96,8 @@ public class TlegionHealthdegree4ProtoArrayCsvHelper
 	}
 
 	/// <summary>
-	/// Because of the -1000 fallback, this returns true for every id whenever the table holds a
-	/// -1000 row.
+	/// True only when a row with this healthDegreeId exists; the -1000 fallback row counts only for
+	/// -1000 itself.
 	/// </summary>
 	public static bool ExistsById(int healthDegreeIdTmp)
 	{
@@ -162,7 +162,7 @@ public class TlegionHealthdegree4ProtoArrayCsvHelper
 	{
 		TlegionHealthdegree4Proto findTlegionHealthdegree4Proto = getTlegionHealthdegree4Proto(tcpa, tcp => tcp != null && tcp.healthDegreeId == healthDegreeIdTmp);
 		if(findTlegionHealthdegree4Proto == null) findTlegionHealthdegree4Proto = getTlegionHealthdegree4Proto(tcpa, tcp => tcp != null && tcp.healthDegreeId == -1000);//兜底数据
-		return findTlegionHealthdegree4Proto != null;
+		return findTlegionHealthdegree4Proto != null && findTlegionHealthdegree4Proto.healthDegreeId == healthDegreeIdTmp;
 	}
 
 	public static TlegionHealthdegree4Proto getTlegionHealthdegree4Proto(TlegionHealthdegree4ProtoArray tcpa,Func<TlegionHealthdegree4Proto,bool> compareFunc)

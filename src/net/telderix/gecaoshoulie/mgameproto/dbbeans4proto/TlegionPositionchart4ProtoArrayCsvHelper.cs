@@ -94,7 +94,8 @@ public class TlegionPositionchart4ProtoArrayCsvHelper
 	}
 
 	/// <summary>
-	/// Because of the -1000 fallback, this is true for every id whenever such a row exists.
+	/// True only when a row with this positionId exists; the -1000 fallback row counts only for
+	/// -1000 itself.
 	/// </summary>
 	public static bool ExistsById(int positionIdTmp)
 	{
@@ -159,7 +160,7 @@ public class TlegionPositionchart4ProtoArrayCsvHelper
 	{
 		TlegionPositionchart4Proto findTlegionPositionchart4Proto = getTlegionPositionchart4Proto(tcpa, tcp => tcp != null && tcp.positionId == positionIdTmp);
 		if(findTlegionPositionchart4Proto == null) findTlegionPositionchart4Proto = getTlegionPositionchart4Proto(tcpa, tcp => tcp != null && tcp.positionId == -1000);//兜底数据
-		return findTlegionPositionchart4Proto != null;
+		return findTlegionPositionchart4Proto != null && findTlegionPositionchart4Proto.positionId == positionIdTmp;
 	}
 
 	public static TlegionPositionchart4Proto getTlegionPositionchart4Proto(TlegionPositionchart4ProtoArray tcpa,Func<TlegionPositionchart4Proto,bool> compareFunc)

@@ -307,7 +307,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
 
         /// <summary>
-        /// Also true when the id is missing but a row with questionId -1000 exists.
+        /// True only when a row with this questionId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int questionIdTmp) {
             return ExistsTlegionQuestionbank4ProtoById(loadTlegionQuestionbank4ProtoArrayFromCsvFile(),
@@ -384,7 +385,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
                 result = getTlegionQuestionbank4Proto(tcpa, tcp => tcp != null && tcp.questionId == -1000);
             }
 
-            return (result != null);
+            return (result != null && result.questionId == questionIdTmp);
         }
 
         public static TlegionQuestionbank4Proto getTlegionQuestionbank4Proto(

@@ -95,8 +95,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		/// <summary>
-		/// The id -1000 fallback counts as a match, so every id reports true while that entry
-		/// exists.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp)
 		{
@@ -165,7 +165,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcp != null && (tcp.id == -1000);
 				});
 			}
-			return (tlegionTrain4Proto != null);
+			return (tlegionTrain4Proto != null && tlegionTrain4Proto.id == idTmp);
 		}
 
 		/// <summary>

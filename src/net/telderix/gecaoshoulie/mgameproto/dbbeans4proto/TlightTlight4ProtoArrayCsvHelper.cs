@@ -97,8 +97,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		/// <summary>
-		/// Because the id -1000 default also matches, any id reports true while that entry is
-		/// present.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp)
 		{
@@ -166,7 +166,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcp != null && (tcp.id == -1000);
 				});
 			}
-			return (tlightTlight4Proto != null);
+			return (tlightTlight4Proto != null && tlightTlight4Proto.id == idTmp);
 		}
 
 		/// <summary>

@@ -101,7 +101,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static bool ExistsById(int idTmp)
         {
-            // Also true when the id is missing but a row with id -1000 exists.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTlightTmodelinpvedialog4ProtoById(loadTlightTmodelinpvedialog4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -185,7 +186,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     }));
             }
 
-            return tmp != null;
+            return tmp != null && tmp.id == idTmp;
         }
 
         /// <summary>

@@ -98,7 +98,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static bool ExistsById(int idTmp)
         {
-            // Reports true for an unknown id whenever a -1000 default row is present.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTlightTmodelintask4ProtoById(loadTlightTmodelintask4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -181,7 +182,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     }));
             }
 
-            return tmp != null;
+            return tmp != null && tmp.id == idTmp;
         }
 
         /// <summary>

@@ -486,8 +486,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 				return tcpTmp != null && tcpTmp.id == idTmp;
 			});
 
-			// Because of the -1000 fallback, this returns true for any idTmp whenever a -1000 row
-			// exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			if (tlightTmodelpos4ProtoTmp == null)
 			{
 				tlightTmodelpos4ProtoTmp = getTlightTmodelpos4Proto(tcpa,delegate(TlightTmodelpos4Proto tcpTmp){
@@ -495,7 +495,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 				});
 			}
 
-			return !(tlightTmodelpos4ProtoTmp == null);
+			return !(tlightTmodelpos4ProtoTmp == null) && tlightTmodelpos4ProtoTmp.id == idTmp;
 		}
 
 

@@ -189,7 +189,8 @@ public class TlimittestBossattribute4ProtoDataPage : global::ProtoBuf.IExtensibl
     }
 
     /// <summary>
-    /// Also true for an unknown id whenever an entry with id -1000 exists.
+    /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+    /// itself.
     /// </summary>
     public static bool ExistsById(int idTmp)
     {
@@ -250,8 +251,8 @@ public class TlimittestBossattribute4ProtoDataPage : global::ProtoBuf.IExtensibl
     }
 
     /// <summary>
-    /// Uses the same -1000 fallback as the lookup, so it agrees with
-    /// getTlimittestBossattribute4ProtobyId about when a result exists.
+    /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+    /// itself.
     /// </summary>
     public static bool ExistsTlimittestBossattribute4ProtoById(TlimittestBossattribute4ProtoArray tcpa, int idTmp)
     {
@@ -260,7 +261,7 @@ public class TlimittestBossattribute4ProtoDataPage : global::ProtoBuf.IExtensibl
         {
             tlimittestBossattribute4Proto = TlimittestBossattribute4ProtoArrayCsvHelper.getTlimittestBossattribute4Proto(tcpa, (TlimittestBossattribute4Proto tcp) => tcp != null && tcp.id == -1000);
         }
-        return tlimittestBossattribute4Proto != null;
+        return tlimittestBossattribute4Proto != null && tlimittestBossattribute4Proto.id == idTmp;
     }
 
     /// <summary>

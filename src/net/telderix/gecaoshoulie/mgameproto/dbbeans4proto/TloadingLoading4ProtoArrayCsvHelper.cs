@@ -177,7 +177,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		public static bool ExistsTloadingLoading4ProtoById(TloadingLoading4ProtoArray tcpa, int idTmp)
 		{
-			// Returns true for any id while a -1000 row exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			TloadingLoading4Proto ret = getTloadingLoading4Proto(tcpa, (TloadingLoading4Proto tcp) => {
 				bool ret1 = false;
 				if (tcp != null && tcp.id == idTmp)
@@ -198,7 +199,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return ret1;
 				});
 			}
-			return ret != null;
+			return ret != null && ret.id == idTmp;
 		}
 		/// <summary>
 		/// 查找获得第一个匹配项，未查到返回null

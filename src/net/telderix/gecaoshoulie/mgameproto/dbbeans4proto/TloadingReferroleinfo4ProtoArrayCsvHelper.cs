@@ -72,7 +72,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		}
 		
 		/// <summary>
-		/// Returns true for any id whenever an item with id -1000 exists.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp){
 			return ExistsTloadingReferroleinfo4ProtoById(loadTloadingReferroleinfo4ProtoArrayFromCsvFile (), idTmp);
@@ -131,7 +132,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 					return tcp!=null && tcp.id==-1000;
 				});
 			}
-			return tloadingReferroleinfo4Pro != null;
+			return tloadingReferroleinfo4Pro != null && tloadingReferroleinfo4Pro.id==idTmp;
 		}
 
 

@@ -95,8 +95,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		/// <summary>
-		/// Returns true for any id once a record with id -1000 exists, because of that same
-		/// fallback.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp){
 			return ExistsTloadingpopupwindowLoadingpopupwindow4ProtoById(loadTloadingpopupwindowLoadingpopupwindow4ProtoArrayFromCsvFile(),idTmp);
@@ -163,7 +163,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcp != null && tcp.id == -1000;
 				});
 			}
-			return result!=null;
+			return result!=null && result.id == idTmp;
 		}
 		
 		public static TloadingpopupwindowLoadingpopupwindow4Proto getTloadingpopupwindowLoadingpopupwindow4Proto(TloadingpopupwindowLoadingpopupwindow4ProtoArray tcpa,Func<TloadingpopupwindowLoadingpopupwindow4Proto,bool> compareFunc){

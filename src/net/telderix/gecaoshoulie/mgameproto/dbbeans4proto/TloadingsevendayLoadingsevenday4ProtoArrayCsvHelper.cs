@@ -86,7 +86,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		/// <summary>
-		/// True for every id when a record with id -1000 exists.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp){
 			return ExistsTloadingsevendayLoadingsevenday4ProtoById(loadTloadingsevendayLoadingsevenday4ProtoArrayFromCsvFile(),idTmp);
@@ -152,7 +153,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcp != null && tcp.id == -1000;
 				});
 			}
-			return result!=null;
+			return result!=null && result.id == idTmp;
 		}
 		
 		public static TloadingsevendayLoadingsevenday4Proto getTloadingsevendayLoadingsevenday4Proto(TloadingsevendayLoadingsevenday4ProtoArray tcpa,Func<TloadingsevendayLoadingsevenday4Proto,bool> compareFunc){

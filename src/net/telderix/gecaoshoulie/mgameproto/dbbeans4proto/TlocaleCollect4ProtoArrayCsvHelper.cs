@@ -161,7 +161,8 @@ public class TlocaleCollect4ProtoArrayCsvHelper
         return tct;
     }
     /// <summary>
-    /// Also true when only the -1000 row exists, so it returns false only if both are absent.
+    /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+    /// itself.
     /// </summary>
     public static bool ExistsTlocaleCollect4ProtoById(TlocaleCollect4ProtoArray tcpa, int idTmp)
     {
@@ -177,7 +178,7 @@ public class TlocaleCollect4ProtoArrayCsvHelper
         }
         else
         {
-            return true;
+            return tct.id == idTmp;
         }
     }
 

@@ -159,7 +159,8 @@ public class TlocalePlot4ProtoArrayCsvHelper
         return tct;
     }
     /// <summary>
-    /// Also true when only the -1000 row exists; false only if both are missing.
+    /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+    /// itself.
     /// </summary>
     public static bool ExistsTlocalePlot4ProtoById(TlocalePlot4ProtoArray tcpa, int idTmp)
     {
@@ -175,7 +176,7 @@ public class TlocalePlot4ProtoArrayCsvHelper
         }
         else
         {
-            return true;
+            return tct.id == idTmp;
         }
     }
 

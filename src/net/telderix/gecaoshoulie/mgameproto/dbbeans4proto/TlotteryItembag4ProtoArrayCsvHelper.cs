@@ -108,8 +108,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <param name="itembagIdTmp">Itembag identifier tmp.</param>
         public static bool ExistsById(int itembagIdTmp)
         {
-            // Also true when the id is absent but a -1000 row exists, so a true result does not
-            // show that the id itself is present.
+            // True only when a row with this itembagId exists; the -1000 fallback row counts only
+            // for -1000 itself.
             return ExistsTlotteryItembag4ProtoById(loadTlotteryItembag4ProtoArrayFromCsvFile(), itembagIdTmp);
         }
         /// <summary>
@@ -212,7 +212,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.itembagId == -1000;
                 });
             }
-            return t != null;
+            return t != null && t.itembagId == itembagIdTmp;
         }
 
         /**

@@ -98,7 +98,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <param name="makeStyeIdTmp">Make style identifier tmp.</param>
         public static bool ExistsById(int makeStyeIdTmp)
         {
-            // Also true when only a -1000 row exists.
+            // True only when a row with this makeStyeId exists; the -1000 fallback row counts only
+            // for -1000 itself.
             return ExistsTlotteryMakeequipment4ProtoById(loadTlotteryMakeequipment4ProtoArrayFromCsvFile(), makeStyeIdTmp);
         }
         /// <summary>
@@ -195,7 +196,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.makeStyeId == -1000;
                 });
             }
-            return t != null;
+            return t != null && t.makeStyeId == makeStyeIdTmp;
         }
 
         /**

@@ -118,8 +118,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	public static bool ExistsById(int recruitIdTmp)
 	{
 		TlotteryRecruit4ProtoArray tcpa = TlotteryRecruit4ProtoArrayCsvHelper.loadTlotteryRecruit4ProtoArrayFromCsvFile ();
-		// Also true when recruitIdTmp is absent but a -1000 entry exists, because this shares the
-		// fallback of getTlotteryRecruit4ProtobyId.
+		// True only when a row with this recruitId exists; the -1000 fallback row counts only for
+		// -1000 itself.
 		return ExistsTlotteryRecruit4ProtoById (tcpa, recruitIdTmp);
 	}
 	
@@ -206,7 +206,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	{
 		return (getTlotteryRecruit4Proto (tcpa, tcp => tcp != null && tcp.recruitId == recruitIdTmp)
 				?? getTlotteryRecruit4Proto (tcpa, tcp => tcp != null && tcp.recruitId == -1000))
-					!= null;
+					?.recruitId == recruitIdTmp;
 	}
 	
 	/// <summary>

@@ -117,11 +117,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		{
 			TlotteryRecruitequipmentodds4Proto obj = getTlotteryRecruitequipmentodds4Proto(tcpa,tcp => tcp !=null && tcp.id == idTmp);
 			if(obj == null){
-				// Returns true for any id whenever a -1000 row exists, so this cannot tell whether
-				// a specific id is present.
+				// True only when a row with this id exists; the -1000 fallback row counts only for
+				// -1000 itself.
 				obj = getTlotteryRecruitequipmentodds4Proto(tcpa,tcp => tcp !=null && tcp.id == -1000);
 			}
-			return obj != null;
+			return obj != null && obj.id == idTmp;
 		}
 		public static TlotteryRecruitequipmentodds4Proto getTlotteryRecruitequipmentodds4Proto(TlotteryRecruitequipmentodds4ProtoArray tcpa, Func<TlotteryRecruitequipmentodds4Proto,bool> compareFunc)
 		{

@@ -148,11 +148,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		{
 			TlotteryRecruitmakeequippreview4Proto obj = getTlotteryRecruitmakeequippreview4Proto(tcpa,tcp => tcp !=null && tcp.id == idTmp);
 			if(obj == null){
-				// Because of the -1000 fallback, this returns true for any id whenever a default
-				// row is present.
+				// True only when a row with this id exists; the -1000 fallback row counts only for
+				// -1000 itself.
 				obj = getTlotteryRecruitmakeequippreview4Proto(tcpa,tcp => tcp !=null && tcp.id == -1000);
 			}
-			return obj != null;
+			return obj != null && obj.id == idTmp;
 		}
 		public static TlotteryRecruitmakeequippreview4Proto getTlotteryRecruitmakeequippreview4Proto(TlotteryRecruitmakeequippreview4ProtoArray tcpa, Func<TlotteryRecruitmakeequippreview4Proto,bool> compareFunc)
 		{

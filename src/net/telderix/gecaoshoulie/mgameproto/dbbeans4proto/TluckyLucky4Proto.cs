@@ -424,8 +424,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     
 
     /// <summary>
-    /// True when the id exists or when a -1000 catch-all row exists. With such a row present, every
-    /// id reports as existing.
+    /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+    /// itself.
     /// </summary>
     public static bool ExistsTluckyLucky4ProtoById(TluckyLucky4ProtoArray tcpa, int idTmp) {
       TluckyLucky4Proto tcp = getTluckyLucky4Proto( tcpa, ( TluckyLucky4Proto tluckyLucky4Proto ) => {
@@ -440,7 +440,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
           return tluckyLucky4Proto != null && tluckyLucky4Proto.id == -1000;
         });
       }
-      return ( tcp != null);
+      return ( tcp != null && tcp.id == idTmp);
     }
     
     public static TluckyLucky4Proto getTluckyLucky4Proto(TluckyLucky4ProtoArray tcpa, Func<TluckyLucky4Proto,bool> compareFunc) {

@@ -181,14 +181,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				(TmineAbilityattenuation4Proto tcptemp) => {
 					return tcptemp != null && tcptemp.id == idTmp;
 				});
-			// Because of the same fallback, this returns true for any id once a -1000 row exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			if (tcp == null) {
 				tcp = getTmineAbilityattenuation4Proto(tcpa,
 					(TmineAbilityattenuation4Proto tcptemp) => {
                         return tcptemp != null && tcptemp.id == -1000;
 					});
 			}
-			return tcp != null;
+			return tcp != null && tcp.id == idTmp;
 		}
 
 

@@ -181,14 +181,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				(TmineAttrattenuation4Proto tcptemp) => {
 					return tcptemp != null && tcptemp.miningAreaId == miningAreaIdTmp;
 				});
-			// With a -1000 row in the table, this reports true for every id.
+			// True only when a row with this miningAreaId exists; the -1000 fallback row counts
+			// only for -1000 itself.
 			if (tcp == null) {
 				tcp = getTmineAttrattenuation4Proto(tcpa,
 					(TmineAttrattenuation4Proto tcptemp) => {
                         return tcptemp != null && tcptemp.miningAreaId == -1000;
 					});
 			}
-			return tcp != null;
+			return tcp != null && tcp.miningAreaId == miningAreaIdTmp;
 		}
 
 

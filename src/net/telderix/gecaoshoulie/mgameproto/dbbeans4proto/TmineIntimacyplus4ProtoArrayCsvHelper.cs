@@ -80,7 +80,8 @@ public  class TmineIntimacyplus4ProtoArrayCsvHelper{
 	}
 
 	/// <summary>
-	/// Also true for an unknown id when a -1000 row exists.
+	/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+	/// itself.
 	/// </summary>
 	public static bool ExistsById(int idTmp){
 		return ExistsTmineIntimacyplus4ProtoById(loadTmineIntimacyplus4ProtoArrayFromCsvFile (), idTmp);
@@ -139,7 +140,7 @@ public  class TmineIntimacyplus4ProtoArrayCsvHelper{
 				return null != tcp&&tcp.id==-1000;
 			});
 		}
-		return null!=rValue;
+		return null!=rValue && rValue.id==idTmp;
 	}
 
 	public static TmineIntimacyplus4Proto getTmineIntimacyplus4Proto (TmineIntimacyplus4ProtoArray tcpa, Func<TmineIntimacyplus4Proto,bool> compareFunc){

@@ -152,8 +152,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		
 		
 		/// <summary>
-		/// Uses the same -1000 fallback, so it returns true for any id once a -1000 entry is in the
-		/// table.
+		/// True only when a row with this miningAreaId exists; the -1000 fallback row counts only
+		/// for -1000 itself.
 		/// </summary>
 		public static bool ExistsTmineMinebasics4ProtoById(TmineMinebasics4ProtoArray tcpa, int miningAreaIdTmp)
         {
@@ -162,7 +162,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			{
 				outData = getTmineMinebasics4Proto(tcpa, (tcp) => tcp != null && tcp.miningAreaId == -1000);
 			}
-            return outData != null;
+            return outData != null && outData.miningAreaId == miningAreaIdTmp;
         }
 		
         /// <summary>

@@ -151,7 +151,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		
 		
 		/// <summary>
-		/// Because of the -1000 fallback, this is true for every id whenever a -1000 row exists.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsTmineMineopen4ProtoById(TmineMineopen4ProtoArray tcpa, int idTmp)
         {
@@ -160,7 +161,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			{
 				outData = getTmineMineopen4Proto(tcpa, (tcp) => tcp != null && tcp.id == -1000);
 			}
-            return outData != null;
+            return outData != null && outData.id == idTmp;
         }
 		
         /// <summary>

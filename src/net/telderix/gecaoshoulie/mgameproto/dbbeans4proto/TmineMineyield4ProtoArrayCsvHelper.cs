@@ -145,8 +145,8 @@ public class TmineMineyield4ProtoArrayCsvHelper{
 		}
 
 		/// <summary>
-		/// Because of the -1000 fallback, this returns true for every id whenever a -1000 row is
-		/// present.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsTmineMineyield4ProtoById(TmineMineyield4ProtoArray tcpa, int idTmp) {
 			TmineMineyield4Proto tcp= getTmineMineyield4Proto (tcpa, (TmineMineyield4Proto tmp) => {
@@ -157,7 +157,7 @@ public class TmineMineyield4ProtoArrayCsvHelper{
 					return tmp != null && tmp.id == -1000;
 				});
 			}
-			return tcp != null;
+			return tcp != null && tcp.id == idTmp;
 		}
 
 		/// <summary>

@@ -143,7 +143,8 @@ public class TmineMysteriousmine4ProtoArrayCsvHelper{
 		}
 
 		/// <summary>
-		/// Because of the -1000 fallback, any id counts as existing once a -1000 row is present.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsTmineMysteriousmine4ProtoById(TmineMysteriousmine4ProtoArray tcpa, int idTmp) {
 			TmineMysteriousmine4Proto tcp= getTmineMysteriousmine4Proto (tcpa, (TmineMysteriousmine4Proto tmp) => {
@@ -154,7 +155,7 @@ public class TmineMysteriousmine4ProtoArrayCsvHelper{
 					return tmp != null && tmp.id == -1000;
 				});
 			}
-			return tcp != null;
+			return tcp != null && tcp.id == idTmp;
 		}
 
 		/// <summary>

@@ -93,8 +93,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
   			return getTmodelActionreqinfo4Proto(loadTmodelActionreqinfo4ProtoArrayFromCsvFile(), compareFunc);
 		}
 		/// <summary>
-		/// Also true when the key is missing but a default row named "null" exists, so this does
-		/// not prove the exact key is present.
+		/// True only when a row with this modelName exists; the "null" fallback row counts only for
+		/// "null" itself.
 		/// </summary>
 		public static bool ExistsById(string modelNameTmp) {
 			return ExistsTmodelActionreqinfo4ProtoById(loadTmodelActionreqinfo4ProtoArrayFromCsvFile(), modelNameTmp);
@@ -160,7 +160,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 																			(tcp) => tcp != null && tcp.modelName == "null"
 																		);
 			}
-			return tmodelActionreqinfo4Proto != null;
+			return tmodelActionreqinfo4Proto != null && tmodelActionreqinfo4Proto.modelName == modelNameTmp;
 		}
 
 		/// <summary>

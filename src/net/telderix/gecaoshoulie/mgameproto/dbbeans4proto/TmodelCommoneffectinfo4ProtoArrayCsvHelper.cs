@@ -242,8 +242,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
   			return getTmodelCommoneffectinfo4Proto(loadTmodelCommoneffectinfo4ProtoArrayFromCsvFile(), compareFunc);
 		}
 		/// <summary>
-		/// Also true when the id is missing but a row with id -1000 exists, so this does not prove
-		/// the exact id is present.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp) {
 			return ExistsTmodelCommoneffectinfo4ProtoById(loadTmodelCommoneffectinfo4ProtoArrayFromCsvFile(), idTmp);
@@ -309,7 +309,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 																			(tcp) => tcp != null && tcp.id == -1000
 																		);
 			}
-			return tmodelCommoneffectinfo4Proto != null;
+			return tmodelCommoneffectinfo4Proto != null && tmodelCommoneffectinfo4Proto.id == idTmp;
 		}
 
 		/// <summary>

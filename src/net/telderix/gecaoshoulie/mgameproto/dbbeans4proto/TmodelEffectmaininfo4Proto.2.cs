@@ -209,8 +209,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		/// <summary>
-		/// Also true when idTmp is absent but a -1000 entry exists. It tells whether GetById would
-		/// return an entry, not whether this id is configured.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp)
 		{
@@ -279,7 +279,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				result = getTmodelEffectmaininfo4Proto(tcpa, delegate(TmodelEffectmaininfo4Proto tcp){ return tcp != null &&  tcp.id == (-1000); });
 			}
 
-			return result != null;
+			return result != null && result.id == idTmp;
 		}
 		
 		

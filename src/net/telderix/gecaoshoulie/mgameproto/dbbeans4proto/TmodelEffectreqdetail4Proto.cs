@@ -327,8 +327,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		/// <summary>
-		/// Also true when only the -1000 default exists. It matches whether GetById finds an entry,
-		/// not whether idTmp itself is present.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp)
 		{
@@ -397,7 +397,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				result = getTmodelEffectreqdetail4Proto(tcpa, delegate(TmodelEffectreqdetail4Proto tcp){ return tcp != null &&  tcp.id == (-1000); });
 			}
 
-			return result != null;
+			return result != null && result.id == idTmp;
 		}
 		
 		

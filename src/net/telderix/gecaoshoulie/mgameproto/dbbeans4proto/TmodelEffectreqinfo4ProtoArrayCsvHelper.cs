@@ -140,14 +140,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
       }
       
         public static bool ExistsTmodelEffectreqinfo4ProtoById(TmodelEffectreqinfo4ProtoArray tcpa, string modelNameTmp){
-            // Also true when only the "null" fallback row exists. It reports whether a lookup
-            // would return something, not whether modelNameTmp itself is listed.
+            // True only when a row with this modelName exists; the "null" fallback row counts only
+            // for "null" itself.
             var ret= getTmodelEffectreqinfo4Proto(tcpa, (tcp) =>   tcp!=null && tcp.modelName == modelNameTmp );
             if(ret==null)
             {
               ret = getTmodelEffectreqinfo4Proto(tcpa, (tcp) => tcp != null && tcp.modelName == "null");
             }
-            return ret != null;
+            return ret != null && ret.modelName == modelNameTmp;
       }
 
         /// <summary>

@@ -95,8 +95,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// <param name="idTmp">TmodelEffectzhanshiinfo4Proto的ID</param>
 		/// <returns>TmodelEffectzhanshiinfo4Proto</returns>
 		public static bool ExistsById(int idTmp) {
-			// Gives true for any id whenever a row with id -1000 exists, because the check falls
-			// back the same way as GetById.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTmodelEffectzhanshiinfo4ProtoById(loadTmodelEffectzhanshiinfo4ProtoArrayFromCsvFile(),idTmp);
 		}
 		
@@ -177,7 +177,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 					return  tcp !=null && tcp.id == -1000;
 				});			
 			}
-			return !(one == null);
+			return !(one == null) && one.id == idTmp;
 		}
 		
 		/// <summary>

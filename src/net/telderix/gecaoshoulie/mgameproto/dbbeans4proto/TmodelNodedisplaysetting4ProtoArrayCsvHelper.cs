@@ -96,7 +96,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// <param name="idTmp">TmodelNodedisplaysetting4Proto的ID</param>
 		/// <returns>TmodelNodedisplaysetting4Proto</returns>
 		public static bool ExistsById(int idTmp) {
-			// Gives true for any id whenever a row with id -1000 exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTmodelNodedisplaysetting4ProtoById(loadTmodelNodedisplaysetting4ProtoArrayFromCsvFile(),idTmp);
 		}
 		
@@ -176,7 +177,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 					return  tcp !=null && tcp.id == -1000;
 				});			
 			}
-			return !(one == null);
+			return !(one == null) && one.id == idTmp;
 		}
 		
 		/// <summary>

@@ -123,7 +123,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
-            // This is also true when idTmp is absent but a -1000 entry exists.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTmusicMusic4ProtoById(loadTmusicMusic4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -221,7 +222,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp0 != null && tcp0.id == -1000;
                 });
             }
-            return tcp != null;
+            return tcp != null && tcp.id == idTmp;
         }
 
         /// <summary>

@@ -120,7 +120,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
-            // Also true when only the -1000 default entry matches.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTmusicUi4ProtoById(loadTmusicUi4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -216,7 +217,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp0 != null && tcp0.id == -1000;
                 });
             }
-            return tcp != null;
+            return tcp != null && tcp.id == idTmp;
         }
 
         /// <summary>

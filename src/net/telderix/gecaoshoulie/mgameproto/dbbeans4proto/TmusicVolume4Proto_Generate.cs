@@ -459,7 +459,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 			{
 
-				// Also true when idTmp is absent but an entry with id -1000 exists.
+				// True only when a row with this id exists; the -1000 fallback row counts only for
+				// -1000 itself.
 				return ExistsTmusicVolume4ProtoById(loadTmusicVolume4ProtoArrayFromCsvFile () ,idTmp );
 
 			}
@@ -609,7 +610,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 				}
 
-				return cp != null;
+				return cp != null && cp.id == idTmp;
 
 			}
 

@@ -675,8 +675,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 				{
 
-					// Returns true even for an unknown idTmp whenever an entry with id -1000 is
-					// present.
+					// True only when a row with this id exists; the -1000 fallback row counts only
+					// for -1000 itself.
 					return ExistsTnewerrewardNewerintegral4ProtoById(loadTnewerrewardNewerintegral4ProtoArrayFromCsvFile () ,idTmp );
 
 				}
@@ -827,7 +827,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 					}
 
-					return cp != null;
+					return cp != null && cp.id == idTmp;
 
 				}
 

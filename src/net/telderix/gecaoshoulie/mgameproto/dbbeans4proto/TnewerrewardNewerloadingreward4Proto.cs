@@ -414,8 +414,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 
         public static bool ExistsById(int idTmp)
         {
-            // Does not consult localDic. Returns true for any id whenever a -1000 default entry
-            // exists.
+            // Does not consult localDic. True only when a row with this id exists; the -1000
+            // fallback row counts only for -1000 itself.
             return ExistsTnewerrewardNewerloadingreward4ProtoById(loadTnewerrewardNewerloadingreward4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -506,7 +506,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
                 }
                    );
             }
-            return result != null;
+            return result != null && result.id == idTmp;
         }
 
 

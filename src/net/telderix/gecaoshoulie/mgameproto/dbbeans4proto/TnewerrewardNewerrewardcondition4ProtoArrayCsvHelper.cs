@@ -165,7 +165,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tmp != null && tmp.conditionId == -1000;
 				});
 			}
-			return tnewerrewardNewerrewardcondition4 != null;
+			return tnewerrewardNewerrewardcondition4 != null && tnewerrewardNewerrewardcondition4.conditionId == conditionIdTmp;
 		}
 
 		/// <summary>

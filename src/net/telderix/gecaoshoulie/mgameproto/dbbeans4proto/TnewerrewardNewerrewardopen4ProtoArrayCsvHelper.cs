@@ -92,8 +92,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
 
         /// <summary>
-        /// True for any id whenever an entry with activityTypeId -1000 exists, because the default
-        /// counts as a match.
+        /// True only when a row with this activityTypeId exists; the -1000 fallback row counts only
+        /// for -1000 itself.
         /// </summary>
         public static bool ExistsById(int activityTypeIdTmp) {
             TnewerrewardNewerrewardopen4ProtoArray tcpa = loadTnewerrewardNewerrewardopen4ProtoArrayFromCsvFile();
@@ -163,7 +163,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
             if (obj == null) {
                 obj = getTnewerrewardNewerrewardopen4Proto(tcpa, (TnewerrewardNewerrewardopen4Proto tcp) => tcp != null && tcp.activityTypeId == -1000);
             }
-            return obj != null;
+            return obj != null && obj.activityTypeId == activityTypeIdTmp;
         }
 
         /// <summary>

@@ -109,8 +109,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// True when the id is present, and also for any id at all when an entry with activeTypeId
-        /// -1000 exists.
+        /// True only when a row with this activeTypeId exists; the -1000 fallback row counts only
+        /// for -1000 itself.
         /// </summary>
         public static bool ExistsById(int activeTypeIdTmp)
         {
@@ -196,7 +196,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 tcp = getToperateactivityActivetype4Proto( tcpa , p => { return ( p != null ) && ( p.activeTypeId == -1000 ) ; } );
             }
-            return tcp != null;
+            return tcp != null && tcp.activeTypeId == activeTypeIdTmp;
         }
 
         /// <summary>

@@ -108,8 +108,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// True when the sequence number is present, and also for any value when an entry with
-        /// activitySeq -1000 exists.
+        /// True only when a row with this activitySeq exists; the -1000 fallback row counts only
+        /// for -1000 itself.
         /// </summary>
         public static bool ExistsById(int activitySeqTmp)
         {
@@ -194,7 +194,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 tcp = getToperateactivityActivitiesschedule4Proto( tcpa , p => { return ( p != null ) && ( p.activitySeq == -1000 ) ; } );
             }
-            return tcp != null;
+            return tcp != null && tcp.activitySeq == activitySeqTmp;
         }
 
         /// <summary>

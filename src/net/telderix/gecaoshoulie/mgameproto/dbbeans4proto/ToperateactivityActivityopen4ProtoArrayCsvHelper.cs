@@ -142,11 +142,11 @@ public class ToperateactivityActivityopen4ProtoArrayCsvHelper
 		var obj = getToperateactivityActivityopen4Proto(tcpa, tcp => tcp != null && tcp.activityTypeId == activityTypeIdTmp);
 		if (obj == null)
 		{
-			// Because of the same -1000 fallback, this returns true for every id once a default
-			// entry is in the table.
+			// True only when a row with this activityTypeId exists; the -1000 fallback row counts
+			// only for -1000 itself.
 			obj = getToperateactivityActivityopen4Proto(tcpa, tcp => tcp != null && tcp.activityTypeId == -1000);
 		}
-		return obj != null;
+		return obj != null && obj.activityTypeId == activityTypeIdTmp;
 	}
 
 	public static ToperateactivityActivityopen4Proto getToperateactivityActivityopen4Proto(ToperateactivityActivityopen4ProtoArray tcpa, Func<ToperateactivityActivityopen4Proto, bool> compareFunc)
@@ -588,10 +588,11 @@ public class ToperateactivityBuyreward4ProtoArrayCsvHelper
 		var obj = getToperateactivityBuyreward4Proto(tcpa, tcp => tcp != null && tcp.id == idTmp);
 		if (obj == null)
 		{
-			// Returns true for any id once an entry with id -1000 exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			obj = getToperateactivityBuyreward4Proto(tcpa, tcp => tcp != null && tcp.id == -1000);
 		}
-		return obj != null;
+		return obj != null && obj.id == idTmp;
 	}
 
 	public static ToperateactivityBuyreward4Proto getToperateactivityBuyreward4Proto(ToperateactivityBuyreward4ProtoArray tcpa, Func<ToperateactivityBuyreward4Proto, bool> compareFunc)

@@ -244,7 +244,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcp!=null && tcp.id == -1000;
 				});
 			}
-			return tt != null;
+			return tt != null && tt.id == idTmp;
 		}
 		
 		public static ToperateactivityFacebookactivity4Proto getToperateactivityFacebookactivity4Proto(ToperateactivityFacebookactivity4ProtoArray tcpa,Func<ToperateactivityFacebookactivity4Proto, bool> compareFunc){

@@ -145,8 +145,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 		//通过id获得对应的T_OPERATE_ACTIVITY_GROWTHFUND对象
 		public static bool ExistsToperateactivityGrowthfund4ProtoById(ToperateactivityGrowthfund4ProtoArray tcpa, int levelTmp){
-			// Because of the -1000 fallback, this returns true for any level once a default row is
-			// present.
+			// True only when a row with this level exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			ToperateactivityGrowthfund4Proto tcp = getToperateactivityGrowthfund4Proto (tcpa, delegate(ToperateactivityGrowthfund4Proto tcp1) { 
 					return tcp1 != null && tcp1.level == levelTmp;
 				});
@@ -156,7 +156,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 						return tcp1 != null && tcp1.level == -1000;
 					});
 			}
-			return tcp != null;
+			return tcp != null && tcp.level == levelTmp;
 
 		}
 

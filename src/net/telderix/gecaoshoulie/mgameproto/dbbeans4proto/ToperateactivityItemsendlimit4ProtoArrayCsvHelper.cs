@@ -145,8 +145,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 		//通过itemId获得对应的T_OPERATE_ACTIVITY_ITEMSENDLIMIT对象
 		public static bool ExistsToperateactivityItemsendlimit4ProtoById(ToperateactivityItemsendlimit4ProtoArray tcpa, int itemIdTmp){
-			// Because of the -1000 fallback, this is true for any itemId once a default row is
-			// present.
+			// True only when a row with this itemId exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			ToperateactivityItemsendlimit4Proto tcp = getToperateactivityItemsendlimit4Proto (tcpa, delegate(ToperateactivityItemsendlimit4Proto tcp1) { 
 					return tcp1 != null && tcp1.itemId == itemIdTmp;
 				});
@@ -156,7 +156,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 						return tcp1 != null && tcp1.itemId == -1000;
 					});
 			}
-			return tcp != null;
+			return tcp != null && tcp.itemId == itemIdTmp;
 
 		}
 

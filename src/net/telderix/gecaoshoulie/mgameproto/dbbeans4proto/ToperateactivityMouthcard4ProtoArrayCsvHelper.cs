@@ -143,8 +143,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return result;
         }
         /// <summary>
-        /// Uses the same rule as the lookup above, so while a -1000 row is present every cardType
-        /// counts as existing.
+        /// True only when a row with this cardType exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsToperateactivityMouthcard4ProtoById(ToperateactivityMouthcard4ProtoArray tcpa, int cardTypeTmp)
         {
@@ -157,7 +157,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.cardType == -1000;
                 });
             }
-            return result != null;
+            return result != null && result.cardType == cardTypeTmp;
         }
         
         /// <summary>

@@ -136,7 +136,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
 
         /// <summary>
-        /// Uses the same fallback, so the result is true for any id whenever a -1000 row exists.
+        /// True only when a row with this rechargeId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsToperateactivityRechargerebate4ProtoById(ToperateactivityRechargerebate4ProtoArray tcpa, int rechargeIdTmp) {
             ToperateactivityRechargerebate4Proto rt = getToperateactivityRechargerebate4Proto(tcpa
@@ -148,7 +149,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
                     return tcp != null && tcp.rechargeId == -1000;
                 });
             }
-            return rt != null;
+            return rt != null && rt.rechargeId == rechargeIdTmp;
         }
 
         /// <summary>

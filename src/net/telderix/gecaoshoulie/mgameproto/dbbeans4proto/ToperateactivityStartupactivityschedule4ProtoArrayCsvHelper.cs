@@ -132,7 +132,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
         public static bool ExistsById(int activitySeqTmp)
         {
-            // If a row with activitySeq -1000 exists, this returns true for any id.
+            // True only when a row with this activitySeq exists; the -1000 fallback row counts only
+            // for -1000 itself.
             ToperateactivityStartupactivityschedule4ProtoArray tcpa = loadToperateactivityStartupactivityschedule4ProtoArrayFromCsvFile();
             return ExistsToperateactivityStartupactivityschedule4ProtoById(tcpa, activitySeqTmp);
         }
@@ -228,11 +229,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             ToperateactivityStartupactivityschedule4Proto result = getToperateactivityStartupactivityschedule4Proto(tcpa, (_) => { return _ != null && _.activitySeq == activitySeqTmp; });
             if (result == null) //Default值情况
             {
-                // Same fallback as the getter, so any id counts as present when a -1000 row
-                // exists.
+                // True only when a row with this activitySeq exists; the -1000 fallback row counts
+                // only for -1000 itself.
                 result = getToperateactivityStartupactivityschedule4Proto(tcpa, (_) => { return _ != null && _.activitySeq == -1000;});
             }
-            return result != null;
+            return result != null && result.activitySeq == activitySeqTmp;
         }
 
         /// <summary>

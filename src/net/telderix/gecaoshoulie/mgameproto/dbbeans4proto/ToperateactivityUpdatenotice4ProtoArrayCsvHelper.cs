@@ -127,7 +127,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
         public static bool ExistsById(int idTmp)
         {
-            // True for any id when a row with id -1000 exists.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             ToperateactivityUpdatenotice4ProtoArray tcpa = loadToperateactivityUpdatenotice4ProtoArrayFromCsvFile();
             return ExistsToperateactivityUpdatenotice4ProtoById(tcpa, idTmp);
         }
@@ -220,7 +221,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 result = getToperateactivityUpdatenotice4Proto(tcpa, (_) => { return _ != null && _.id == -1000;});
             }
-            return result != null;
+            return result != null && result.id == idTmp;
         }
 
         /// <summary>

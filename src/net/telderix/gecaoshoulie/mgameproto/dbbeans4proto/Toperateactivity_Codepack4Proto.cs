@@ -220,12 +220,11 @@ public partial class ToperateactivityCodepack4ProtoDataPage : global::ProtoBuf.I
             var obj = getToperateactivityCodepack4Proto(tcpa,tcp => tcp != null && tcp.codePackId == codePackIdTmp);
             if (obj == null)
             {
-                // Because of this second lookup, the result is true for every id once the table
-                // holds a row with codePackId -1000. A true result therefore does not prove that
-                // the requested id itself is present.
+                // True only when a row with this codePackId exists; the -1000 fallback row counts
+                // only for -1000 itself.
                 obj = getToperateactivityCodepack4Proto(tcpa,tcp => tcp != null && tcp.codePackId == -1000);
             }
-            return obj != null;
+            return obj != null && obj.codePackId == codePackIdTmp;
         }
         
         /// <summary>
@@ -686,11 +685,11 @@ public partial class ToperateactivityCodepackfetchrecord4ProtoDataPage : global:
             var obj = getToperateactivityCodepackfetchrecord4Proto(tcpa,tcp => tcp != null && tcp.id == idTmp);
             if (obj == null)
             {
-                // Because of this second lookup, the result is true for every id once the table
-                // holds a row with id -1000.
+                // True only when a row with this id exists; the -1000 fallback row counts only for
+                // -1000 itself.
                 obj = getToperateactivityCodepackfetchrecord4Proto(tcpa,tcp => tcp != null && tcp.id == -1000);
             }
-            return obj != null;
+            return obj != null && obj.id == idTmp;
         }
         
         /// <summary>

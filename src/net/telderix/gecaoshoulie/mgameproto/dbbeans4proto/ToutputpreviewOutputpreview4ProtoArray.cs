@@ -224,8 +224,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// <param name="idTmp">Identifier.</param>
 		public static bool ExistsById(int idTmp)
 		{
-			// Because of the -1000 fallback, this is true for every id whenever the table holds an
-			// entry with id -1000.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			var tcpa = loadToutputpreviewOutputpreview4ProtoArrayFromCsvFile();
 			return ExistsToutputpreviewOutputpreview4ProtoById(tcpa, idTmp);
 		}
@@ -323,7 +323,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return obj !=null && obj.id==-1000;
 				});
 			}
-			return tcp!=null;
+			return tcp!=null && tcp.id==idTmp;
 		}
 		
 		/// <summary>

@@ -205,14 +205,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
         public static bool ExistsTpayIosiapitem4ProtoById(TpayIosiapitem4ProtoArray tcpa, int idTmp)
         {
-            // Because of the -1000 fallback, any id counts as existing once the table holds a
-            // -1000 record.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             TpayIosiapitem4Proto tcp = getTpayIosiapitem4Proto(tcpa, (item) => item != null && item.id == idTmp);
             if (tcp == null)
             {
                 tcp = getTpayIosiapitem4Proto(tcpa, (item) => item != null && item.id == -1000);
             }
-            return (tcp != null);
+            return (tcp != null && tcp.id == idTmp);
         }
 
         /// <summary>

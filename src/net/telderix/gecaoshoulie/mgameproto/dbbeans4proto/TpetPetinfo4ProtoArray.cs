@@ -243,8 +243,8 @@ public class TpetPetinfo4ProtoArrayCsvHelper{
 	}
 
     /// <summary>
-    /// The -1000 default counts as a hit, so once that entry exists this returns true for every id.
-    /// ExistsBy has no such fallback.
+    /// True only when a row with this petId exists; the -1000 fallback row counts only for -1000
+    /// itself. ExistsBy has no such fallback.
     /// </summary>
     public static bool ExistsTpetPetinfo4ProtoById(TpetPetinfo4ProtoArray tcpa, int petIdTmp){
 		TpetPetinfo4Proto ret = getTpetPetinfo4Proto(tcpa,
@@ -258,7 +258,7 @@ public class TpetPetinfo4ProtoArrayCsvHelper{
 					return tcp != null && tcp.petId == -1000;
 			});
 		}
-		return !(ret == null);
+		return !(ret == null) && ret.petId == petIdTmp;
 	}
 
     /// <summary>

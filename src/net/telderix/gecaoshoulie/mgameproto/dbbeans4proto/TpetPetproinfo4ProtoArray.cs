@@ -367,8 +367,8 @@ public class TpetPetproinfo4ProtoArrayCsvHelper{
 	}
 
     /// <summary>
-    /// True also when only the -1000 entry matches, so any id counts as existing while that entry
-    /// is present.
+    /// True only when a row with this petId exists; the -1000 fallback row counts only for -1000
+    /// itself.
     /// </summary>
     public static bool ExistsTpetPetproinfo4ProtoById(TpetPetproinfo4ProtoArray tcpa, int petIdTmp){
 		TpetPetproinfo4Proto ret = getTpetPetproinfo4Proto(tcpa,
@@ -382,7 +382,7 @@ public class TpetPetproinfo4ProtoArrayCsvHelper{
 					return tcp != null && tcp.petId == -1000;
 			});
 		}
-		return !(ret == null);
+		return !(ret == null) && ret.petId == petIdTmp;
 	}
 
     /// <summary>

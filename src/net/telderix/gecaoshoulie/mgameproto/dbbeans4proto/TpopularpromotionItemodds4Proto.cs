@@ -295,8 +295,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       return ret;
     }
     /// <summary>
-    /// This is also true when idTmp is absent but a row with id -1000 exists, so a true result does
-    /// not prove the exact id is present.
+    /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+    /// itself.
     /// </summary>
     public static bool ExistsTpopularpromotionItemodds4ProtoById(TpopularpromotionItemodds4ProtoArray tcpa,int idTmp)
     {
@@ -308,7 +308,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
           return tcp!=null&&tcp.id==-1000;
         });
       }
-      return ret!=null;
+      return ret!=null && ret.id==idTmp;
     }
     /// <summary>
     /// Returns the first match in list order. A null array, list or predicate gives null, and the

@@ -190,11 +190,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             TpopularpromotionShopslot4Proto tpopularpromotionShopslot4ProtoTmp = getTpopularpromotionShopslot4Proto(tcpa, (tcp) => tcp != null && tcp.id == idTmp);
             if (tpopularpromotionShopslot4ProtoTmp == null)
             {
-                // Because of this fallback, the method also returns true for an unknown id
-                // whenever an entry with id -1000 exists.
+                // True only when a row with this id exists; the -1000 fallback row counts only for
+                // -1000 itself.
                 tpopularpromotionShopslot4ProtoTmp = getTpopularpromotionShopslot4Proto(tcpa, (tcp) => tcp != null && tcp.id == -1000);
             }
-            return tpopularpromotionShopslot4ProtoTmp != null;
+            return tpopularpromotionShopslot4ProtoTmp != null && tpopularpromotionShopslot4ProtoTmp.id == idTmp;
         }
 
         /// <summary>根据compareFunc 匹配查找csv对应的游戏数据拷贝

@@ -96,8 +96,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     
     
         /// <summary>
-        /// This is true for any id whenever a -1000 row exists, so it reports whether a lookup
-        /// yields a row, not whether this id is configured.
+        /// True only when a row with this dataNotifyTypeId exists; the -1000 fallback row counts
+        /// only for -1000 itself.
         /// </summary>
         public static bool ExistsById(int dataNotifyTypeIdTmp)
         {
@@ -178,7 +178,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 );
             }
 
-            return result != null;
+            return result != null && result.dataNotifyTypeId == dataNotifyTypeIdTmp;
         }
     
     

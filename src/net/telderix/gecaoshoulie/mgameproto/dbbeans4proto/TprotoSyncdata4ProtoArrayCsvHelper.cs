@@ -89,7 +89,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     
     
         /// <summary>
-        /// True for every id once a -1000 row exists.
+        /// True only when a row with this syncCmdId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int syncCmdIdTmp)
         {
@@ -165,7 +166,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 );
             }
 
-            return result != null;
+            return result != null && result.syncCmdId == syncCmdIdTmp;
         }
     
     

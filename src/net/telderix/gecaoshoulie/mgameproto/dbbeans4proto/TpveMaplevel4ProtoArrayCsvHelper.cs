@@ -94,7 +94,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					);
 		}
 		/// <summary>
-		/// Also true when the id is absent but a record with levelId -1000 exists.
+		/// True only when a row with this levelId exists; the -1000 fallback row counts only for
+		/// -1000 itself.
 		/// </summary>
 		public static bool ExistsById(int levelIdTmp)
 		{
@@ -166,7 +167,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			if (null == ret) {
 				ret = 	getTpveMaplevel4Proto(tcpa, tcp => tcp != null && tcp.levelId == -1000);
 			}
-			return ret != null;
+			return ret != null && ret.levelId == levelIdTmp;
 		}
 
 		/// <summary>

@@ -105,7 +105,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Also true when requestIdTmp is absent but a row with id -1000 exists.
+        /// True only when a row with this requestId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(Int32 requestIdTmp)
         {
@@ -183,7 +184,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {//取默认
                 tcpm = getTpveStarrequst4Proto(tcpa, tcp => tcp != null && tcp.requestId == ___DEFAULT_NO);
             }
-            return null != tcpm;
+            return null != tcpm && tcpm.requestId == requestIdTmp;
         }
 
         /// <summary>

@@ -106,7 +106,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Also true when garrisonCheckpointIdTmp is absent but a row with id -1000 exists.
+        /// True only when a row with this garrisonCheckpointId exists; the -1000 fallback row
+        /// counts only for -1000 itself.
         /// </summary>
         public static bool ExistsById(Int32 garrisonCheckpointIdTmp)
         {
@@ -184,7 +185,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {//取默认
                 tcpm = getTpveStation4Proto(tcpa, tcp => tcp != null && tcp.garrisonCheckpointId == ___DEFAULT_NO);
             }
-            return null != tcpm;
+            return null != tcpm && tcpm.garrisonCheckpointId == garrisonCheckpointIdTmp;
         }
 
         /// <summary>

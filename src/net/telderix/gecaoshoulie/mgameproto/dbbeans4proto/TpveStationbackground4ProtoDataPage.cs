@@ -150,8 +150,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Also true when the id is missing but a -1000 default row exists, which matches what
-        /// GetById would hand back.
+        /// True only when a row with this pageId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int pageIdTmp)
         {
@@ -234,7 +234,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcpTmp != null && tcpTmp.pageId == -1000;
                 });
             }
-            return tcp != null;
+            return tcp != null && tcp.pageId == pageIdTmp;
         }
 
         /// <summary>

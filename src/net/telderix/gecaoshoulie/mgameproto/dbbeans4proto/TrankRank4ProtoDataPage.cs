@@ -142,7 +142,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// True even for an absent id when a -1000 default row exists.
+        /// True only when a row with this rankId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int rankIdTmp)
         {
@@ -223,7 +224,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcpTmp != null && tcpTmp.rankId == -1000;
                 });
             }
-            return tcp != null;
+            return tcp != null && tcp.rankId == rankIdTmp;
         }
 
         /// <summary>

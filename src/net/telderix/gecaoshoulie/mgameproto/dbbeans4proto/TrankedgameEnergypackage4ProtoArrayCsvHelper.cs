@@ -75,8 +75,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		public static bool ExistsById(int idTmp){
-			// Returns true for any id whenever a row with id -1000 exists, because it shares the
-			// fallback of getTrankedgameEnergypackage4ProtobyId.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTrankedgameEnergypackage4ProtoById (loadTrankedgameEnergypackage4ProtoArrayFromCsvFile (), idTmp);
 		}
 		
@@ -139,7 +139,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 						return tcp!=null && tcp.id ==-1000;
 					});
 			}
-			return result != null ? true : false;
+			return result != null ? result.id==idTmp : false;
 		}
 
 		public static TrankedgameEnergypackage4Proto  getTrankedgameEnergypackage4Proto(TrankedgameEnergypackage4ProtoArray tcpa,Func<TrankedgameEnergypackage4Proto, bool> compareFunc){

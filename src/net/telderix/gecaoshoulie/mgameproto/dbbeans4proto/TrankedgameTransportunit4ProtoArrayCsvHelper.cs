@@ -112,7 +112,8 @@ public class TrankedgameTransportunit4ProtoArrayCsvHelper
     /// <returns></returns>
     public static bool ExistsById(int idTmp)
     {
-        // True whenever a -1000 record exists, even if idTmp itself is absent.
+        // True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        // itself.
         return ExistsTrankedgameTransportunit4ProtoById(loadTrankedgameTransportunit4ProtoArrayFromCsvFile(), idTmp);
     }
 
@@ -189,7 +190,7 @@ public class TrankedgameTransportunit4ProtoArrayCsvHelper
                 return tcp != null && tcp.id== -1000;
             });
         }
-        return rand != null;
+        return rand != null && rand.id == idTmp;
     }
 
     /// <summary>

@@ -169,8 +169,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				*/
 				public static bool ExistsTrankedgameTrapbullet4ProtoById(TrankedgameTrapbullet4ProtoArray tcpa, int idTmp)
 				{
-					// Because of the -1000 fallback, this returns true for any id once the default
-					// record is present. It cannot tell a real id from a defaulted one.
+					// True only when a row with this id exists; the -1000 fallback row counts only
+					// for -1000 itself.
 					TrankedgameTrapbullet4Proto obj = getTrankedgameTrapbullet4Proto(tcpa, delegate (TrankedgameTrapbullet4Proto tcp)
 					{
 						return tcp != null && tcp.id == idTmp;
@@ -182,7 +182,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 							return tcp != null && tcp.id == -1000;
 						});
 					}
-					return obj != null;
+					return obj != null && obj.id == idTmp;
 				}
 
 

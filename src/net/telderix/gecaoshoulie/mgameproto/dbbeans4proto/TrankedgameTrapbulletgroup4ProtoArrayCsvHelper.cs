@@ -172,8 +172,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				*/
 				public static bool ExistsTrankedgameTrapbulletgroup4ProtoById(TrankedgameTrapbulletgroup4ProtoArray tcpa, int idTmp)
 				{
-					// With a -1000 record present, this is true for every id, so it does not prove
-					// that the requested id itself exists.
+					// True only when a row with this id exists; the -1000 fallback row counts only
+					// for -1000 itself.
 					TrankedgameTrapbulletgroup4Proto obj = getTrankedgameTrapbulletgroup4Proto(tcpa, delegate (TrankedgameTrapbulletgroup4Proto tcp)
 					{
 						return tcp != null && tcp.id == idTmp;
@@ -185,7 +185,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 							return tcp != null && tcp.id == -1000;
 						});
 					}
-					return obj != null;
+					return obj != null && obj.id == idTmp;
 				}
 
 

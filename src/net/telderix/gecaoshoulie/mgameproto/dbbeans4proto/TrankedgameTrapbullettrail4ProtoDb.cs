@@ -288,8 +288,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     }
 
     /// <summary>
-    /// Applies the same fallback as GetById, so it returns true for any id whenever a -1000 record
-    /// exists. It never consults localDic.
+    /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+    /// itself. It never consults localDic.
     /// </summary>
     public static bool ExistsById (int idTmp) {
        return ExistsTrankedgameTrapbullettrail4ProtoById(loadTrankedgameTrapbullettrail4ProtoArrayFromCsvFile(),idTmp);
@@ -355,7 +355,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
            });
        }
 
-       return retTrankedgameTrapbullettrail4Proto != null;
+       return retTrankedgameTrapbullettrail4Proto != null && retTrankedgameTrapbullettrail4Proto.id == idTmp;
     }
 
     /// <summary>

@@ -227,14 +227,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             TrankedgameTrapconfig4Proto trarcPP = getTrankedgameTrapconfig4Proto(tcpa,(tcp) =>{
                 return tcp != null && tcp.id == idTmp;
             });
-            // Same fallback as the lookup, so this is true for any id once a -1000 row exists.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             if(trarcPP == null)
             {
                 trarcPP = getTrankedgameTrapconfig4Proto(tcpa,(tcp) =>{
                     return tcp != null && tcp.id == -1000;
                 });
             }
-            return trarcPP != null;
+            return trarcPP != null && trarcPP.id == idTmp;
         }
         
         /// <summary>

@@ -224,14 +224,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             TrankedgameTrapgroup4Proto trarcPP = getTrankedgameTrapgroup4Proto(tcpa,(tcp) =>{
                 return tcp != null && tcp.id == idTmp;
             });
-            // Because of the -1000 fallback, any id counts as existing once that row is present.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             if(trarcPP == null)
             {
                 trarcPP = getTrankedgameTrapgroup4Proto(tcpa,(tcp) =>{
                     return tcp != null && tcp.id == -1000;
                 });
             }
-            return trarcPP != null;
+            return trarcPP != null && trarcPP.id == idTmp;
         }
         
         /// <summary>

@@ -86,8 +86,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Also true when idTmp is absent but a row with id -1000 exists, because this shares the
-        /// fallback of getTrankinggameActivereward4ProtobyId.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -152,7 +152,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 trankinggameActivereward4ProtoMsg = getTrankinggameActivereward4Proto(tcpa, tcp => tcp != null && tcp.id == -1000);
             }
-            return trankinggameActivereward4ProtoMsg != null;
+            return trankinggameActivereward4ProtoMsg != null && trankinggameActivereward4ProtoMsg.id == idTmp;
         }
 
         public static TrankinggameActivereward4Proto getTrankinggameActivereward4Proto(TrankinggameActivereward4ProtoArray tcpa, Func<TrankinggameActivereward4Proto, Boolean> compareFunc)

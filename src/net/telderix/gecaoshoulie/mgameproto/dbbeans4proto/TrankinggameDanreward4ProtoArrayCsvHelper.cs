@@ -128,7 +128,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		}
 		
 		/// <summary>
-		/// True for every id as long as a -1000 row exists.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsTrankinggameDanreward4ProtoById(TrankinggameDanreward4ProtoArray tcpa,
 				int idTmp) {
@@ -140,7 +141,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 					return tcp != null && tcp.id == -1000;
 				});
 			}
-			return returnProto != null;
+			return returnProto != null && returnProto.id == idTmp;
 		}
 
 		/// <summary>

@@ -132,7 +132,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		}
 		
 		/// <summary>
-		/// Because of that fallback, any id counts as existing while a -1000 row is present.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsTrankinggameEverydayrankreward4ProtoById(TrankinggameEverydayrankreward4ProtoArray tcpa,
 				int idTmp) {
@@ -144,7 +145,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 					return tcp != null && tcp.id == -1000;
 				});
 			}
-			return returnProto != null;
+			return returnProto != null && returnProto.id == idTmp;
 		}
 
 		/// <summary>

@@ -519,8 +519,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			return tcp;
 		}
 		public static bool ExistsTrankinggamePlayerattribute4ProtoById(TrankinggamePlayerattribute4ProtoArray tcpa, int idTmp) {
-			// Also returns true when idTmp has no row but a row with id -1000 exists. This matches
-			// what GetById would hand back, not whether idTmp itself is present.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			TrankinggamePlayerattribute4Proto tcp = getTrankinggamePlayerattribute4Proto(tcpa, delegate(TrankinggamePlayerattribute4Proto tcp4p) {
 				return tcp4p != null && tcp4p.id == idTmp;
 			});
@@ -529,7 +529,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 					return tcp4p != null && tcp4p.id == -1000;
 				});
 			}
-			return tcp != null;
+			return tcp != null && tcp.id == idTmp;
 		}
 		public static TrankinggamePlayerattribute4Proto getTrankinggamePlayerattribute4Proto(TrankinggamePlayerattribute4ProtoArray tcpa, System.Func<TrankinggamePlayerattribute4Proto, bool> compareFunc) {
 			// A null array, list or predicate gives null, the same result as no match. Rows are

@@ -113,7 +113,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 			return tcp;
 		}
 		/// <summary>
-		/// Also true for an unknown id whenever a -1000 row exists.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsTrankinggameRankinggame4ProtoById(TrankinggameRankinggame4ProtoArray tcpa,
 			int idTmp){
@@ -125,7 +126,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 					return tcpTmp!=null&&tcpTmp.id==-1000;
 				});
 			}
-			return tcp!=null;
+			return tcp!=null && tcp.id==idTmp;
 		}
 
 

@@ -110,7 +110,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 			return tcp;
 		}
 		/// <summary>
-		/// When a -1000 row is present, every id counts as existing.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsTranklistRanklist4ProtoById(TranklistRanklist4ProtoArray tcpa,
 			int idTmp){
@@ -122,7 +123,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 					return tcpTmp!=null&&tcpTmp.id==-1000;
 				});
 			}
-			return tcp!=null;
+			return tcp!=null && tcp.id==idTmp;
 		}
 
 

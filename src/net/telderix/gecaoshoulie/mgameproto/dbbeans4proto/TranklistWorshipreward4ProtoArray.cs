@@ -168,8 +168,8 @@ public class TranklistWorshipreward4ProtoArrayCsvHelper {
 		}
 		
 		/// <summary>
-		/// True for any id once a row with id -1000 exists, because finding the fallback counts as
-		/// found.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp) {
 			return ExistsTranklistWorshipreward4ProtoById(loadTranklistWorshipreward4ProtoArrayFromCsvFile(), idTmp);
@@ -225,7 +225,7 @@ public class TranklistWorshipreward4ProtoArrayCsvHelper {
 			TranklistWorshipreward4Proto tcp=getTranklistWorshipreward4Proto(tcpa, tcp1 => (tcp1!=null && tcp1.id==idTmp));
 			if(tcp==null)
 		        tcp=getTranklistWorshipreward4Proto(tcpa, tcp1 => (tcp1!=null && tcp1.id==-1000));
-			return (tcp!=null);
+			return (tcp!=null && tcp.id==idTmp);
 		}
 	  /// <summary>
 	  /// Returns the first match in list order. Returns null for a null array or predicate, and

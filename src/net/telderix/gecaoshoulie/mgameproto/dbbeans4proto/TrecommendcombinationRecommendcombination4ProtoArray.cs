@@ -166,7 +166,8 @@ public class TrecommendcombinationRecommendcombination4ProtoArrayCsvHelper {
 		}
 		
 		/// <summary>
-		/// Reports true for every id whenever a -1000 row is present.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp) {
 			return ExistsTrecommendcombinationRecommendcombination4ProtoById(loadTrecommendcombinationRecommendcombination4ProtoArrayFromCsvFile(), idTmp);
@@ -222,7 +223,7 @@ public class TrecommendcombinationRecommendcombination4ProtoArrayCsvHelper {
 			TrecommendcombinationRecommendcombination4Proto tcp=getTrecommendcombinationRecommendcombination4Proto(tcpa, tcp1 => (tcp1!=null && tcp1.id==idTmp));
 			if(tcp==null)
 		        tcp=getTrecommendcombinationRecommendcombination4Proto(tcpa, tcp1 => (tcp1!=null && tcp1.id==-1000));
-			return (tcp!=null);
+			return (tcp!=null && tcp.id==idTmp);
 		}
 	  /// <summary>
 	  /// Returns the first row in list order that matches. A null array or predicate, or no match,

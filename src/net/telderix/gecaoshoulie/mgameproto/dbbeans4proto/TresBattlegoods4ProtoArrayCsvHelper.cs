@@ -121,8 +121,8 @@ public class TresBattlegoods4ProtoArrayCsvHelper {
 	}
 	
 	/// <summary>
-	/// Same -1000 fallback: returns true for every id whenever the table holds an entry with id
-	/// -1000.
+	/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+	/// itself.
 	/// </summary>
 	public static bool ExistsTresBattlegoods4ProtoById(TresBattlegoods4ProtoArray tcpa, int idTmp){
 		TresBattlegoods4Proto tcp = getTresBattlegoods4Proto(tcpa,(tcpTmp)=>{
@@ -134,7 +134,7 @@ public class TresBattlegoods4ProtoArrayCsvHelper {
 				return tcpTmp != null && tcpTmp.id ==-1000;
 			});
 		}
-		return tcp != null;
+		return tcp != null && tcp.id == idTmp;
 	}
 	
 	

@@ -291,7 +291,8 @@ public class TresGameaudio4ProtoArrayCsvHelper {
 	}
 	
 	/// <summary>
-	/// Because of the -1000 fallback, this returns true for any id whenever such an entry exists.
+	/// True only when a row with this audioId exists; the -1000 fallback row counts only for -1000
+	/// itself.
 	/// </summary>
 	public static bool ExistsTresGameaudio4ProtoById(TresGameaudio4ProtoArray tcpa, int audioIdTmp){
 		TresGameaudio4Proto tcp = getTresGameaudio4Proto(tcpa,(tcpTmp)=>{
@@ -303,7 +304,7 @@ public class TresGameaudio4ProtoArrayCsvHelper {
 				return tcpTmp != null && tcpTmp.audioId ==-1000;
 			});
 		}
-		return tcp != null;
+		return tcp != null && tcp.audioId == audioIdTmp;
 	}
 	
 	

@@ -51,8 +51,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static bool ExistsById(int mapIdTmp)
         {
-            // Also true for an unknown id whenever an entry with mapId -1000 exists, because of
-            // the fallback below.
+            // True only when a row with this mapId exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTresGoblinmap4ProtoById(loadTresGoblinmap4ProtoArrayFromCsvFile(), mapIdTmp);
         }
 
@@ -69,7 +69,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 // -1000 marks the default entry, used when the exact id is missing.
                 proto = getTresGoblinmap4Proto(tcpa, tcp => ((tcp != null) && (tcp.mapId == -1000)));
             }
-            return (proto != null);
+            return (proto != null && proto.mapId == mapIdTmp);
         }
 
         public static TresGoblinmap4Proto GetById(int mapIdTmp)

@@ -52,7 +52,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static bool ExistsById(int idTmp)
         {
-            // Also true for an unknown id whenever an entry with id -1000 exists.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTresLevelinfo4ProtoById(loadTresLevelinfo4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -69,7 +70,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 // -1000 marks the default entry, used when the exact id is missing.
                 proto = getTresLevelinfo4Proto(tcpa, tcp => ((tcp != null) && (tcp.id == -1000)));
             }
-            return (proto != null);
+            return (proto != null && proto.id == idTmp);
         }
 
         public static TresLevelinfo4Proto GetById(int idTmp)

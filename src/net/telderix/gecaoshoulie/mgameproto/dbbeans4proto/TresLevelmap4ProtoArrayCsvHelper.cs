@@ -184,15 +184,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	    /// </summary>
 	    public static bool ExistsTresLevelmap4ProtoById(TresLevelmap4ProtoArray tcpa, int idTmp)
 	    {
-		    // This is also true when only the -1000 row exists. It matches whether GetById returns
-		    // a record, not whether idTmp itself is present.
+		    // True only when a row with this id exists; the -1000 fallback row counts only for
+		    // -1000 itself.
 		    TresLevelmap4Proto t1p = (TresLevelmap4Proto)getTresLevelmap4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == idTmp); });
 		    if (t1p == null)
 		    {
 			    t1p = (TresLevelmap4Proto)getTresLevelmap4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == -1000); });
 		    }
 		    
-		    return t1p == null ? false : true;
+		    return t1p == null ? false : t1p.id == idTmp;
 	    }
 
 	    /// <summary>

@@ -184,15 +184,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	    /// </summary>
 	    public static bool ExistsTresScenegroundbox4ProtoById(TresScenegroundbox4ProtoArray tcpa, int idTmp)
 	    {
-		    // Returns true when the -1000 row alone exists. It follows GetById's result rather
-		    // than the literal presence of idTmp.
+		    // True only when a row with this id exists; the -1000 fallback row counts only for
+		    // -1000 itself.
 		    TresScenegroundbox4Proto t1p = (TresScenegroundbox4Proto)getTresScenegroundbox4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == idTmp); });
 		    if (t1p == null)
 		    {
 			    t1p = (TresScenegroundbox4Proto)getTresScenegroundbox4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == -1000); });
 		    }
 		    
-		    return t1p == null ? false : true;
+		    return t1p == null ? false : t1p.id == idTmp;
 	    }
 
 	    /// <summary>

@@ -202,7 +202,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     }
 
     /// <summary>
-    /// Because of the same fallback, this is true for every id once a -1000 row exists.
+    /// True only when a row with this serialNumber exists; the -1000 fallback row counts only for
+    /// -1000 itself.
     /// </summary>
     public static bool ExistsTrewardbackArena4ProtoById(TrewardbackArena4ProtoArray tcpa, int serialNumberTmp) {
       var toRetObjById = getTrewardbackArena4Proto(tcpa, (TrewardbackArena4Proto tcp) => {
@@ -214,7 +215,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
             return tcp == null ? false : (tcp.serialNumber == -1000);
           });
       }
-      return toRetObjById != null; 
+      return toRetObjById != null && toRetObjById.serialNumber == serialNumberTmp; 
     }
 
     /// <summary>

@@ -294,8 +294,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     }
 
     /// <summary>
-    /// Reports the same result as the lookup above, so any id counts as existing while a -1000 row
-    /// is present.
+    /// True only when a row with this serialNumber exists; the -1000 fallback row counts only for
+    /// -1000 itself.
     /// </summary>
     public static bool ExistsTrewardbackArmynuclei4ProtoById(TrewardbackArmynuclei4ProtoArray tcpa, int serialNumberTmp) {
       var toRetObjById = getTrewardbackArmynuclei4Proto(tcpa, (TrewardbackArmynuclei4Proto tcp) => {
@@ -307,7 +307,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
             return tcp == null ? false : (tcp.serialNumber == -1000);
           });
       }
-      return toRetObjById != null; 
+      return toRetObjById != null && toRetObjById.serialNumber == serialNumberTmp; 
     }
 
     /// <summary>

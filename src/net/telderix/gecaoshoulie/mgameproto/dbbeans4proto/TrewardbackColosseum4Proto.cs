@@ -371,8 +371,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
     /// <returns><c>true</c>, if trewardback colosseum4 proto by identifier was existsed, <c>false</c> otherwise.</returns>
     public static bool ExistsTrewardbackColosseum4ProtoById(TrewardbackColosseum4ProtoArray tcpa , int serialNumberTmp)
     {
-        // Because of the -1000 fallback, this returns true for every id whenever the table holds a
-        // -1000 row.
+        // True only when a row with this serialNumber exists; the -1000 fallback row counts only
+        // for -1000 itself.
         TrewardbackColosseum4Proto trewardbackColosseum4Proto= getTrewardbackColosseum4Proto(tcpa, delegate(TrewardbackColosseum4Proto tcp)
           {
             return tcp != null && tcp.serialNumber == serialNumberTmp;
@@ -383,7 +383,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
                 return tcp != null && tcp.serialNumber == -1000;
             });
         }
-        return trewardbackColosseum4Proto != null;
+        return trewardbackColosseum4Proto != null && trewardbackColosseum4Proto.serialNumber == serialNumberTmp;
     }
     
     /// <summary>

@@ -98,7 +98,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 		public static bool ExistsById(int serialNumberTmp)
 		{
-			// True whenever the -1000 default row exists, even if the id itself is absent.
+			// True only when a row with this serialNumber exists; the -1000 fallback row counts
+			// only for -1000 itself.
 			return ExistsTrewardbackEnergyguardian4ProtoById(loadTrewardbackEnergyguardian4ProtoArrayFromCsvFile (),serialNumberTmp);
 		}
 		
@@ -166,7 +167,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				});
 			}
 
-			return !(obj == null);
+			return !(obj == null) && obj.serialNumber == serialNumberTmp;
 		}
 
 		public static TrewardbackEnergyguardian4Proto getTrewardbackEnergyguardian4Proto(TrewardbackEnergyguardian4ProtoArray tcpa,Func<TrewardbackEnergyguardian4Proto,bool> compareFunc)

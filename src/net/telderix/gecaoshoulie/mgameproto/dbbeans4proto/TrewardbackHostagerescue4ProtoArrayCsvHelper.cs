@@ -96,7 +96,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 		public static bool ExistsById(int serialNumberTmp)
 		{
-			// Reports true for any id while a -1000 row exists.
+			// True only when a row with this serialNumber exists; the -1000 fallback row counts
+			// only for -1000 itself.
 			return ExistsTrewardbackHostagerescue4ProtoById(loadTrewardbackHostagerescue4ProtoArrayFromCsvFile (),serialNumberTmp);
 		}
 		
@@ -165,7 +166,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				});
 			}
 
-			return !(obj == null);
+			return !(obj == null) && obj.serialNumber == serialNumberTmp;
 		}
 
 		public static TrewardbackHostagerescue4Proto getTrewardbackHostagerescue4Proto(TrewardbackHostagerescue4ProtoArray tcpa,Func<TrewardbackHostagerescue4Proto,bool> compareFunc)

@@ -305,7 +305,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
 
         /// <summary>
-        /// Also true for an id that has no row, whenever a row with serialNumber -1000 exists.
+        /// True only when a row with this serialNumber exists; the -1000 fallback row counts only
+        /// for -1000 itself.
         /// </summary>
         public static bool ExistsById(int serialNumberTmp)
         {
@@ -382,7 +383,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			{
 				result = getTrewardbackIntrusioncarrier4Proto(tcpa, tcp => tcp != null && tcp.serialNumber == -1000);
 		    }
-			return result != null;
+			return result != null && result.serialNumber == serialNumberTmp;
 		}
 
 		public static TrewardbackIntrusioncarrier4Proto getTrewardbackIntrusioncarrier4Proto(TrewardbackIntrusioncarrier4ProtoArray tcpa,Func<TrewardbackIntrusioncarrier4Proto,bool> compareFunc)

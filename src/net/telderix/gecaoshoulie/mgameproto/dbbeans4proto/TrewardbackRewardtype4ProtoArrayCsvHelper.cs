@@ -153,8 +153,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Returns true for any id once a -1000 row exists, because the fallback row counts as a
-        /// match.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsTrewardbackRewardtype4ProtoById(TrewardbackRewardtype4ProtoArray tcpa, int idTmp)
         {
@@ -167,7 +167,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 {
                     return tcpp != null && tcpp.id == -1000;
                 });
-            return tcp != null;
+            return tcp != null && tcp.id == idTmp;
         }
 
         /// <summary>

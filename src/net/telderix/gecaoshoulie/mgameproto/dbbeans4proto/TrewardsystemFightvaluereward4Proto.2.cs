@@ -240,7 +240,7 @@ return trewardsystemFightvaluereward4ProtoArray_Inner;
 			if(obj == null)
 				obj = getTrewardsystemFightvaluereward4Proto(tcpa, tcp => (tcp != null && tcp.id == -1000));
 
-			return obj != null;
+			return obj != null && obj.id == idTmp;
 		}
 
 

@@ -304,7 +304,7 @@ return trewardsystemLevelreward4ProtoArray_Inner;
 			if(obj == null)
 				obj = getTrewardsystemLevelreward4Proto(tcpa, tcp => (tcp != null && tcp.id == -1000));
 
-			return obj != null;
+			return obj != null && obj.id == idTmp;
 		}
 
 

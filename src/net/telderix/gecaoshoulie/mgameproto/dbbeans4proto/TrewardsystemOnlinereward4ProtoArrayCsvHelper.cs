@@ -136,7 +136,8 @@ public class TrewardsystemOnlinereward4ProtoArrayCsvHelper
 	}
 
 	/// <summary>
-	/// The -1000 row counts as a match, so while that row exists this returns true for any id.
+	/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+	/// itself.
 	/// </summary>
 	public static bool ExistsTrewardsystemOnlinereward4ProtoById(TrewardsystemOnlinereward4ProtoArray tcpa, int idTmp)
 	{
@@ -148,7 +149,7 @@ public class TrewardsystemOnlinereward4ProtoArrayCsvHelper
 				return tcp != null && tcp.id == -1000;
 			});
 		}	
-		return obj!=null;
+		return obj!=null && obj.id == idTmp;
 	}
 
 	/// <summary>

@@ -79,7 +79,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
 
         /// <summary>
-        /// This is also true when idTmp is missing but the -1000 default entry exists.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp) {
             TrewardsystemPhysicalpowerreward4ProtoArray tcpa = TrewardsystemPhysicalpowerreward4ProtoArrayCsvHelper.loadTrewardsystemPhysicalpowerreward4ProtoArrayFromCsvFile() ;
@@ -139,7 +140,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
                     return tcp != null && tcp.id == -1000;
                 });
             }
-            return finds != null;
+            return finds != null && finds.id == idTmp;
         }
         /// <summary>
         /// This returns the first match in list order, or null when nothing matches or an argument

@@ -95,8 +95,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 
         /// <summary>
-        /// This is also true when the day is absent but the table has a -1000 row, which matches
-        /// what GetById returns.
+        /// True only when a row with this day exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int dayTmp)
         {
@@ -199,7 +199,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return false;
                 });
             }
-            return tcp != null;
+            return tcp != null && tcp.day == dayTmp;
         }
 
         /// <summary>

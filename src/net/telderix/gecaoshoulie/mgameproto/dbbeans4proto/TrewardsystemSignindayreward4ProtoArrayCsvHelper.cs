@@ -92,7 +92,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 
         /// <summary>
-        /// A missing id still counts as existing when a -1000 row is present.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -193,7 +194,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return false;
                 });
             }
-            return tcp != null;
+            return tcp != null && tcp.id == idTmp;
         }
 
         /// <summary>

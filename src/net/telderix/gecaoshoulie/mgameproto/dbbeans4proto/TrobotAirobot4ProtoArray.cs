@@ -341,8 +341,8 @@ public class TrobotAirobot4ProtoArrayCsvHelper
           return getTrobotAirobot4Proto(loadTrobotAirobot4ProtoArrayFromCsvFile(),compareFunc);
       }
       /// <summary>
-      /// Also true when idTmp is absent but a -1000 row exists. ExistsBy has no such fallback, and
-      /// neither consults localDic.
+      /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+      /// itself. ExistsBy has no such fallback, and neither consults localDic.
       /// </summary>
       public static bool ExistsById(int idTmp) {
           return ExistsTrobotAirobot4ProtoById(loadTrobotAirobot4ProtoArrayFromCsvFile(),idTmp);
@@ -416,7 +416,7 @@ public class TrobotAirobot4ProtoArrayCsvHelper
             }
           );
         }
-        return tcvi != null;
+        return tcvi != null && tcvi.id == idTmp;
       }
 
     /// <summary>

@@ -160,14 +160,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			{
 				return (null != tcp && tcp.id == idTmp);
 			});
-			// Because of the same -1000 fallback, this is true for any id once such a row exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			if (result == null) {
 				result = getTrobotBattlecontrol4Proto(tcpa, delegate(TrobotBattlecontrol4Proto tcp)
 				{
 				return (null != tcp && tcp.id == -1000);
 				});
 			}
-			return result != null;
+			return result != null && result.id == idTmp;
 		}
         public static TrobotBattlecontrol4Proto getTrobotBattlecontrol4Proto(TrobotBattlecontrol4ProtoArray tcpa, Func<TrobotBattlecontrol4Proto, bool> compareFunc)
 		{

@@ -149,14 +149,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			{
 				return (null != tcp && tcp.chassisId == chassisIdTmp);
 			});
-			// Because of the same fallback, this is true for any chassis once a -1000 row exists.
+			// True only when a row with this chassisId exists; the -1000 fallback row counts only
+			// for -1000 itself.
 			if (result == null) {
 				result = getTrobotHole4Proto(tcpa, delegate(TrobotHole4Proto tcp)
 				{
 				return (null != tcp && tcp.chassisId == -1000);
 				});
 			}
-			return result != null;
+			return result != null && result.chassisId == chassisIdTmp;
 		}
         public static TrobotHole4Proto getTrobotHole4Proto(TrobotHole4ProtoArray tcpa, Func<TrobotHole4Proto, bool> compareFunc)
 		{

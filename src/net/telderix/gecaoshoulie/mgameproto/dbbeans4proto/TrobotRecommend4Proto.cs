@@ -333,8 +333,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Also true when idTmp is absent but a -1000 row exists, so this does not prove idTmp
-        /// itself is configured.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -404,7 +404,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {//找不到该ID则需要读取默认配置列=-1000;
                 tcp = getTrobotRecommend4Proto(tcpa, (tmp) => { return tmp != null && tmp.id == -1000; });
             }
-            return tcp != null;
+            return tcp != null && tcp.id == idTmp;
         }
 
         public static TrobotRecommend4Proto getTrobotRecommend4Proto(TrobotRecommend4ProtoArray tcpa, Func<TrobotRecommend4Proto, bool> compareFunc)

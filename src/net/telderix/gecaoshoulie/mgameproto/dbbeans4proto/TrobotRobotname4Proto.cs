@@ -275,7 +275,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Also true when only the -1000 default row exists.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -344,7 +345,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {//找不到该ID则需要读取默认配置列=-1000;
                 tcp = getTrobotRobotname4Proto(tcpa, (tmp) => { return tmp != null && tmp.id == -1000; });
             }
-            return tcp != null;
+            return tcp != null && tcp.id == idTmp;
         }
 
         public static TrobotRobotname4Proto getTrobotRobotname4Proto(TrobotRobotname4ProtoArray tcpa, Func<TrobotRobotname4Proto, bool> compareFunc)

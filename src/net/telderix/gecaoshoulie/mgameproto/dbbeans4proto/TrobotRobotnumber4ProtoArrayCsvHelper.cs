@@ -115,8 +115,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			TrobotRobotnumber4ProtoArray tmpArray 
 				= loadTrobotRobotnumber4ProtoArrayFromCsvFile();
 				
-			// Also true for an absent id when a -1000 row exists: with rows {1, 2, -1000},
-			// ExistsById(7) is true.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTrobotRobotnumber4ProtoById(tmpArray, idTmp);
 		}
 		
@@ -187,7 +187,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcp != null && tcp.id == (-1000);
 				});
 			}
-			return ret != null;
+			return ret != null && ret.id == idTmp;
 		}
 		
 		

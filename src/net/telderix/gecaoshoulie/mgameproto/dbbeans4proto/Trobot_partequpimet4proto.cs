@@ -473,15 +473,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		
 		
 		/// <summary>
-		/// Returns true for any partId once a -1000 row exists, since the default row satisfies the
-		/// check.
+		/// True only when a row with this partId exists; the -1000 fallback row counts only for
+		/// -1000 itself.
 		/// </summary>
 		public static bool ExistsTrobotPartequpimet4ProtoById(TrobotPartequpimet4ProtoArray tcpa, int partIdTmp) {
 			TrobotPartequpimet4Proto outProto = getTrobotPartequpimet4Proto(tcpa, delegate(TrobotPartequpimet4Proto tcp) { return tcp != null  && tcp.partId == partIdTmp; });
 			if (outProto == null) {
 	            outProto = getTrobotPartequpimet4Proto(tcpa, delegate(TrobotPartequpimet4Proto tcp) { return tcp != null  && tcp.partId == -1000; });
 	        }
-			return outProto != null;
+			return outProto != null && outProto.partId == partIdTmp;
 		}
 		
 		

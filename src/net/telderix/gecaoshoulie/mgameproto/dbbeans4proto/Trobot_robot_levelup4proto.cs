@@ -213,15 +213,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		
 		
 		/// <summary>
-		/// Returns true for any level once a -1000 row exists, because the default row counts as a
-		/// match.
+		/// True only when a row with this level exists; the -1000 fallback row counts only for
+		/// -1000 itself.
 		/// </summary>
 		public static bool ExistsTrobotLevelup4ProtoById(TrobotLevelup4ProtoArray tcpa, int levelTmp) {
 			TrobotLevelup4Proto outProto = getTrobotLevelup4Proto(tcpa, delegate(TrobotLevelup4Proto tcp) { return tcp != null  && tcp.level == levelTmp; });
 			if (outProto == null) {
 	            outProto = getTrobotLevelup4Proto(tcpa, delegate(TrobotLevelup4Proto tcp) { return tcp != null  && tcp.level == -1000; });
 	        }
-			return outProto != null;
+			return outProto != null && outProto.level == levelTmp;
 		}
 		
 		

@@ -106,8 +106,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// <param name="idTmp"></param>
 		/// <returns></returns>
 		public static bool ExistsById(int idTmp) {
-			// True for any id once the table holds a row with id -1000, because that row is the
-			// fallback.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTrobotrankingCompetitionranking4ProtoById(loadTrobotrankingCompetitionranking4ProtoArrayFromCsvFile(),idTmp);
 		}
 		
@@ -191,7 +191,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 							  				return tcp!=null && tcp.id == -1000;
 						  				});
 			}
-			return tmp!=null;
+			return tmp!=null && tmp.id == idTmp;
 		}
 		
 		/// <summary>

@@ -101,7 +101,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// <param name="idTmp"></param>
 		/// <returns></returns>
 		public static bool ExistsById(int idTmp) {
-			// Any id counts as present if a -1000 row exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTrobotrankingMatch4ProtoById(loadTrobotrankingMatch4ProtoArrayFromCsvFile(),idTmp);
 		}
 		
@@ -184,7 +185,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 							  				return tcp!=null && tcp.id == -1000;
 						  				});
 			}
-			return tmp!=null;
+			return tmp!=null && tmp.id == idTmp;
 		}
 		
 		/// <summary>

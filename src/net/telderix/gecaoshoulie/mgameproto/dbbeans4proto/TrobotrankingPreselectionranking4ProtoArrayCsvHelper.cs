@@ -177,7 +177,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 result = getTrobotrankingPreselectionranking4Proto(tcpa, tcp => tcp != null && tcp.id == -1000);
             }
-            return result != null;
+            return result != null && result.id == idTmp;
         }
         /// <summary>
         /// 根据传入的检查方法 获取对应的对象（ok）

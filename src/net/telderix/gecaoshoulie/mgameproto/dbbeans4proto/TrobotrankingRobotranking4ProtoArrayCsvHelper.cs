@@ -101,8 +101,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <param name="idTmp">Trobotrankingrobotranking4s.id</param>
         public static bool ExistsById(int idTmp)
         {
-            // Also true when the id is missing but an entry with id -1000 exists, matching what
-            // GetById would return.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return
                 ExistsTrobotrankingRobotranking4ProtoById(loadTrobotrankingRobotranking4ProtoArrayFromCsvFile(),
                     idTmp);
@@ -193,7 +193,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     tcp => tcp != null && tcp.id == -1000);
             }
 
-            return obj != null;
+            return obj != null && obj.id == idTmp;
         }
 
         public static TrobotrankingRobotranking4Proto getTrobotrankingRobotranking4Proto(

@@ -89,7 +89,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <param name="idTmp">Trobotrankingstake4s.id</param>
         public static bool ExistsById(int idTmp)
         {
-            // True as well when only an entry with id -1000 exists.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTrobotrankingStake4ProtoById(loadTrobotrankingStake4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -160,7 +161,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 obj = getTrobotrankingStake4Proto(tcpa, tcp => tcp != null && tcp.id == -1000);
             }
 
-            return obj != null;
+            return obj != null && obj.id == idTmp;
         }
 
         public static TrobotrankingStake4Proto getTrobotrankingStake4Proto(TrobotrankingStake4ProtoArray tcpa,

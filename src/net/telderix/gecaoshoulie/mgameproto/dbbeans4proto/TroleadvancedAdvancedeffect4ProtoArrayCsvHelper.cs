@@ -117,8 +117,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
         public static bool ExistsById(int idTmp)
         {
-            // This is also true when only the -1000 row exists, matching GetById's fallback. For
-            // example, with id 7 absent and -1000 present, the result is true.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTroleadvancedAdvancedeffect4ProtoById(loadTroleadvancedAdvancedeffect4ProtoArrayFromCsvFile(), idTmp);
         }
 
@@ -204,7 +204,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 tcp = getTroleadvancedAdvancedeffect4Proto(tcpa, (TroleadvancedAdvancedeffect4Proto tcp_tmp) => tcp_tmp != null && tcp_tmp.id == -1000);
             }
-            return tcp != null;
+            return tcp != null && tcp.id == idTmp;
         }
 
         /// <summary>

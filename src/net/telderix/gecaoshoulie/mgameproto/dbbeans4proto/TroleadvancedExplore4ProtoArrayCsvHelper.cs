@@ -87,8 +87,8 @@ using System.Collections.Generic;
 
 		public static bool ExistsById(int idTmp)
 		{
-			// This is true for any id whenever the table holds an entry with id -1000, because the
-			// check uses the same fallback as the id lookup.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTroleadvancedExplore4ProtoById(loadTroleadvancedExplore4ProtoArrayFromCsvFile(), idTmp);
 		}
 		public static bool ExistsBy(Func<TroleadvancedExplore4Proto, bool> compareFunc)
@@ -159,7 +159,7 @@ using System.Collections.Generic;
 				return tcpTmp != null && tcpTmp.id == -1000;
 				});
 			}
-			return null != tcp;
+			return null != tcp && tcp.id == idTmp;
 		}
   
 		/// <summary>

@@ -83,7 +83,8 @@ using System.Collections.Generic;
 
 		public static bool ExistsById(int idTmp)
 		{
-			// Reports true for unknown ids when a -1000 row exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTroleadvancedForge4ProtoById(loadTroleadvancedForge4ProtoArrayFromCsvFile(), idTmp);
 		}
 		public static bool ExistsBy(Func<TroleadvancedForge4Proto, bool> compareFunc)
@@ -153,7 +154,7 @@ using System.Collections.Generic;
 				return tcpTmp != null && tcpTmp.id == -1000;
 				});
 			}
-			return null != tcp;
+			return null != tcp && tcp.id == idTmp;
 		}
   
 		/// <summary>

@@ -167,7 +167,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		}
 		
 		/// <summary>
-		/// When an item with morionTypeId -1000 exists, this returns true for any id.
+		/// True only when a row with this morionTypeId exists; the -1000 fallback row counts only
+		/// for -1000 itself.
 		/// </summary>
 		public static bool ExistsById(int morionTypeIdTmp) {
 			return ExistsTroleadvancedMorion4ProtoById(loadTroleadvancedMorion4ProtoArrayFromCsvFile(), morionTypeIdTmp);
@@ -230,7 +231,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 					return tcp != null && tcp.morionTypeId == -1000;
 				});
 			}
-			return result != null;
+			return result != null && result.morionTypeId == morionTypeIdTmp;
 		}		
 		
 		/// <summary>

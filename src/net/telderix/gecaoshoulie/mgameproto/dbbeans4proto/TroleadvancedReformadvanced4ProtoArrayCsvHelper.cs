@@ -104,8 +104,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// An id counts as existing when the -1000 default entry is present, so in that case this
-        /// returns true for any id.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -180,7 +180,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.id == -1000;
                 });
             }
-            return troleadvancedReformadvanced4Proto != null;
+            return troleadvancedReformadvanced4Proto != null && troleadvancedReformadvanced4Proto.id == idTmp;
         }
 
         /// <summary>

@@ -103,7 +103,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Also true for an unknown id whenever the table holds the -1000 default entry.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -178,7 +179,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.id == -1000;
                 });
             }
-            return troleadvancedRolepassive4Proto != null;
+            return troleadvancedRolepassive4Proto != null && troleadvancedRolepassive4Proto.id == idTmp;
         }
 
         /// <summary>

@@ -98,7 +98,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			return getTserverGamezone4Proto(loadTserverGamezone4ProtoArrayFromCsvFile(), compareFunc);
 		}
         /// <summary>
-        /// Returns true for any id once a row with zoneId -1000 exists.
+        /// True only when a row with this zoneId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int zoneIdTmp)
         {
@@ -172,7 +173,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			{
 				tcp = getTserverGamezone4Proto(tcpa, delegate (TserverGamezone4Proto item) { return null != item && item.zoneId == -1000; });
 			}
-			return tcp != null;
+			return tcp != null && tcp.zoneId == zoneIdTmp;
 		}
 
 		/// <summary>

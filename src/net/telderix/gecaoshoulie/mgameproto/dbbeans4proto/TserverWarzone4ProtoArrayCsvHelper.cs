@@ -148,9 +148,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			if (tcp == null) {
 				tcp = getTserverWarzone4Proto (tcpa, (TserverWarzone4Proto tp) => { return tp != null && tp.zoneId == -1000; });
 			}
-			// True for any id once a -1000 row exists. With rows 3, 7 and -1000, asking for 99
-			// gives true.
-			return tcp != null;
+			// True only when a row with this zoneId exists; the -1000 fallback row counts only for
+			// -1000 itself.
+			return tcp != null && tcp.zoneId == zoneIdTmp;
 		}
 		public static TserverWarzone4Proto getTserverWarzone4Proto (TserverWarzone4ProtoArray tcpa, System.Func<TserverWarzone4Proto, bool> compareFunc)
 		{

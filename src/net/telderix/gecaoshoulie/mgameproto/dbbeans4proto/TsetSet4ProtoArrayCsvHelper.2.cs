@@ -138,12 +138,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			TsetSet4Proto outItemData = getTsetSet4Proto(tcpa,(tcp) => tcp != null && tcp.id == idTmp);
 			
 			if (outItemData == null) {
-				// Because of this fallback, the method answers true for any ID while a -1000 entry
-				// exists.
+				// True only when a row with this id exists; the -1000 fallback row counts only for
+				// -1000 itself.
 				outItemData = getTsetSet4Proto(tcpa,(tcp) => tcp != null && tcp.id == -1000);
 			}
 			
-			return outItemData != null;
+			return outItemData != null && outItemData.id == idTmp;
 		}
 		
 		//根据条件查找数据

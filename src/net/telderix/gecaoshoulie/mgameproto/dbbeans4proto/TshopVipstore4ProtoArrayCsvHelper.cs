@@ -128,14 +128,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			TshopVipstore4Proto result = getTshopVipstore4Proto (tcpa, delegate(TshopVipstore4Proto tcp) {
 				return tcp != null && tcp.position ==   positionTmp;
 			});
-			// Because of the same -1000 fallback, this returns true for any position once a -1000
-			// entry exists.
+			// True only when a row with this position exists; the -1000 fallback row counts only
+			// for -1000 itself.
 			if (result == null) {
 				result = getTshopVipstore4Proto (tcpa, delegate(TshopVipstore4Proto tcp) {
 					return tcp != null && tcp.position == -1000;
 				});
 			}
-			return result != null;
+			return result != null && result.position == positionTmp;
 		}
 		
 		/// <summary>

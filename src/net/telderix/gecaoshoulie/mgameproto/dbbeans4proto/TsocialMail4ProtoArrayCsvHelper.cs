@@ -154,8 +154,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		}
 		
 		/// <summary>
-		/// Also true when only the -1000 fallback row is present, so a true result does not prove
-		/// that emailIdTmp itself exists.
+		/// True only when a row with this emailId exists; the -1000 fallback row counts only for
+		/// -1000 itself.
 		/// </summary>
 		public static bool ExistsTsocialMail4ProtoById(TsocialMail4ProtoArray tcpa, int emailIdTmp)
 		{
@@ -169,7 +169,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 						return (tcp != null && tcp.emailId==-1000);
 					});
 			}
-			return tmpTcp != null;
+			return tmpTcp != null && tmpTcp.emailId==emailIdTmp;
 
 		}
 

@@ -156,7 +156,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		}
 		
 		/// <summary>
-		/// Reports true whenever the -1000 row exists, whatever attachmentIdTmp is.
+		/// True only when a row with this attachmentId exists; the -1000 fallback row counts only
+		/// for -1000 itself.
 		/// </summary>
 		public static bool ExistsTsocialMailattachment4ProtoById(TsocialMailattachment4ProtoArray tcpa, int attachmentIdTmp)
 		{
@@ -170,7 +171,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 						return (tcp != null && tcp.attachmentId==-1000);
 					});
 			}
-			return tmpTcp != null;
+			return tmpTcp != null && tmpTcp.attachmentId==attachmentIdTmp;
 
 		}
 

@@ -149,15 +149,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				return tcp != null && tcp.emailId == emailIdTmp;
 			});
 			
-			// Because of the -1000 fallback, this is true for every id while such a row is in the
-			// table.
+			// True only when a row with this emailId exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			if (ret == null){
 				ret = getTsocialMailtemplate4Proto(tcpa, delegate(TsocialMailtemplate4Proto tcp) { 
 		            return tcp != null && tcp.emailId == -1000;
 		        } );
 			}
 			
-			return (ret != null);
+			return (ret != null && ret.emailId == emailIdTmp);
 		}
 
 		/// <summary>

@@ -148,15 +148,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				return tcp != null && tcp.id == idTmp;
 			});
 			
-			// Because of the -1000 fallback, this reports true for any id once a -1000 row is
-			// present.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			if (ret == null){
 				ret = getTstarcraftBasetable4Proto(tcpa, delegate(TstarcraftBasetable4Proto tcp) { 
 		            return tcp != null && tcp.id == -1000;
 		        } );
 			}
 			
-			return (ret != null);
+			return (ret != null && ret.id == idTmp);
 		}
 
 		/// <summary>

@@ -74,7 +74,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 
         /// <summary>
-        /// Also true when idTmp is absent but a row with id -1000 exists.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static Boolean ExistsById(int idTmp) {
             return TstarcraftDantable4ProtoArrayCsvHelper.ExistsTstarcraftDantable4ProtoById(loadTstarcraftDantable4ProtoArrayFromCsvFile(),
@@ -142,7 +143,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 					} 
 				);
 			}
-			return !(tmpItem == null);
+			return !(tmpItem == null) && tmpItem.id == idTmp;
 		}
 
         #region getTMX....

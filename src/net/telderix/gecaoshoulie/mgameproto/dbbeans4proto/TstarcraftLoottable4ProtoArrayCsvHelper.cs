@@ -90,9 +90,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 					, compareFunc);
 		}
 		/// <summary>
-		/// This is true for every id while a -1000 record exists. For example, ExistsById(7) on a
-		/// table holding only id -1000 returns true. Use ExistsBy with an exact id test to check a
-		/// single id.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp) {
 			return TstarcraftLoottable4ProtoArrayCsvHelper
@@ -156,7 +155,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			if(cusObj == null) {
 				cusObj = TstarcraftLoottable4ProtoArrayCsvHelper.getTstarcraftLoottable4Proto(tcpa, (tcp)=>{ return tcp!= null && tcp.id == -1000; });
 			}
-			return cusObj != null;
+			return cusObj != null && cusObj.id == idTmp;
 		}
 
 		/// <summary>

@@ -87,8 +87,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 					, compareFunc);
 		}
 		/// <summary>
-		/// While a -1000 record exists this is true for any id. For example, ExistsById(12345)
-		/// returns true even if only -1000 is in the table.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp) {
 			return TstarcraftRankingreward4ProtoArrayCsvHelper
@@ -149,7 +149,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			if(cusObj == null) {
 				cusObj = TstarcraftRankingreward4ProtoArrayCsvHelper.getTstarcraftRankingreward4Proto(tcpa, (tcp)=>{ return tcp!= null && tcp.id == -1000; });
 			}
-			return cusObj != null;
+			return cusObj != null && cusObj.id == idTmp;
 		}
 
 		/// <summary>

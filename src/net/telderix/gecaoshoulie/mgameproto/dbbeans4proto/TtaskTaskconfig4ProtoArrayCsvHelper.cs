@@ -95,8 +95,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static bool ExistsById(int taskIdTmp)
         {
-            // True whenever the table has a taskId -1000 entry, even if taskIdTmp itself is
-            // absent.
+            // True only when a row with this taskId exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return ExistsTtaskTaskconfig4ProtoById(loadTtaskTaskconfig4ProtoArrayFromCsvFile(), taskIdTmp);
         }
 
@@ -158,7 +158,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 //当指定ID的任务不存在时，使用 taskId=-1000 的默认任务
                 obj = getTtaskTaskconfig4Proto(tcpa, tcp => tcp != null && tcp.taskId == -1000);
             }
-            return obj != null;
+            return obj != null && obj.taskId == taskIdTmp;
         }
         #region TtaskTaskconfig4Proto
         /// <summary>

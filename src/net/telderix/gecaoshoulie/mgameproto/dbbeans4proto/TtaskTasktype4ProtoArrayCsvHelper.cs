@@ -94,7 +94,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static bool ExistsById(int taskTypeIdTmp)
         {
-            // Also true for an unknown id when a taskTypeId -1000 entry exists.
+            // True only when a row with this taskTypeId exists; the -1000 fallback row counts only
+            // for -1000 itself.
             return ExistsTtaskTasktype4ProtoById(loadTtaskTasktype4ProtoArrayFromCsvFile(), taskTypeIdTmp);
         }
 
@@ -154,7 +155,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 //当指定ID的任务类型不存在时，使用 taskTypeId=-1000 的默认任务类型
                 obj = getTtaskTasktype4Proto(tcpa, tcp => tcp != null && tcp.taskTypeId == -1000);
             }
-            return obj != null;
+            return obj != null && obj.taskTypeId == taskTypeIdTmp;
         }
         #region TtaskTasktype4Proto
         /// <summary>

@@ -121,8 +121,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
              return TteamraidTminions4ProtoArrayCsvHelper.getTteamraidTminions4Proto(TteamraidTminions4ProtoArrayCsvHelper.loadTteamraidTminions4ProtoArrayFromCsvFile(), compareFunc);
          }
         /// <summary>
-        /// This is true for a missing id whenever a -1000 row exists, so it does not prove the id
-        /// itself is present.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
          {
@@ -230,7 +230,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
             }
 
-            return ret != null;
+            return ret != null && ret.id == idTmp;
         }
          /// <summary>
          /// Linear search returning the first item the predicate accepts. List items are passed as

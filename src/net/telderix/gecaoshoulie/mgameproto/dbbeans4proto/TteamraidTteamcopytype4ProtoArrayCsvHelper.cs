@@ -116,7 +116,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
              return TteamraidTteamcopytype4ProtoArrayCsvHelper.getTteamraidTteamcopytype4Proto(TteamraidTteamcopytype4ProtoArrayCsvHelper.loadTteamraidTteamcopytype4ProtoArrayFromCsvFile(), compareFunc);
          }
         /// <summary>
-        /// This returns true for any copyTypeId while a -1000 row exists.
+        /// True only when a row with this copyTypeId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int copyTypeIdTmp)
          {
@@ -199,8 +200,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
              return ret;
          }
          /// <summary>
-         /// Same two passes as getTteamraidTteamcopytype4ProtobyId, so the result matches that
-         /// lookup != null.
+         /// True only when a row with this copyTypeId exists; the -1000 fallback row counts only
+         /// for -1000 itself.
          /// </summary>
          public static bool ExistsTteamraidTteamcopytype4ProtoById(TteamraidTteamcopytype4ProtoArray tcpa, int copyTypeIdTmp)
         {
@@ -221,7 +222,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
             }
 
-            return ret != null;
+            return ret != null && ret.copyTypeId == copyTypeIdTmp;
         }
          /// <summary>
          /// Returns the first item the predicate accepts, in list order. Items reach the predicate

@@ -119,7 +119,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			return bean;
 		}
 		/// <summary>
-		/// True also when only the -1000 row exists, so an absent id can still report true.
+		/// True only when a row with this unionId exists; the -1000 fallback row counts only for
+		/// -1000 itself.
 		/// </summary>
 		public static bool ExistsTteamraidTteamraid4ProtoById(TteamraidTteamraid4ProtoArray tcpa,int unionIdTmp) {
 			TteamraidTteamraid4Proto bean = TteamraidTteamraid4ProtoArrayCsvHelper.getTteamraidTteamraid4Proto (tcpa, delegate (TteamraidTteamraid4Proto tcp) {
@@ -130,7 +131,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return tcp!=null && tcp.unionId==-1000;
 				});
 			}
-			return bean!=null;
+			return bean!=null && bean.unionId==unionIdTmp;
 		}
 
 		public static TteamraidTteamraid4Proto getTteamraidTteamraid4Proto(TteamraidTteamraid4ProtoArray tcpa,Func<TteamraidTteamraid4Proto,bool> compareFunc) {

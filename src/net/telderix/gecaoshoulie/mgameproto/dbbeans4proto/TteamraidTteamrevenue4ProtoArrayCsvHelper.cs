@@ -138,7 +138,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 
 		/// <summary>
-		/// Uses the same fallback as the lookup, so it is true for any id once a -1000 row exists.
+		/// True only when a row with this incomeHierarchyId exists; the -1000 fallback row counts
+		/// only for -1000 itself.
 		/// </summary>
 		public static bool ExistsTteamraidTteamrevenue4ProtoById(TteamraidTteamrevenue4ProtoArray tcpa,int incomeHierarchyIdTmp) {
 
@@ -148,7 +149,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				obj = getTteamraidTteamrevenue4Proto (tcpa, tcp => tcp != null && tcp.incomeHierarchyId == -1000);
 			}
 
-			return (obj == null) ? false : true;
+			return (obj == null) ? false : obj.incomeHierarchyId == incomeHierarchyIdTmp;
 		}
 
 

@@ -136,7 +136,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 
 		/// <summary>
-		/// Because of the -1000 fallback, this is true for every id when that row exists.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsTtestcupWorldcup4ProtoById(TtestcupWorldcup4ProtoArray tcpa,int idTmp) {
 
@@ -146,7 +147,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				obj = getTtestcupWorldcup4Proto (tcpa, tcp => tcp != null && tcp.id == -1000);
 			}
 
-			return (obj == null) ? false : true;
+			return (obj == null) ? false : obj.id == idTmp;
 		}
 
 

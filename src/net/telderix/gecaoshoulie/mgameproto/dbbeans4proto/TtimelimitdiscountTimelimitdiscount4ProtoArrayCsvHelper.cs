@@ -122,8 +122,8 @@ public class TtimelimitdiscountTimelimitdiscount4ProtoArrayCsvHelper{
 	public static bool ExistsById (int idTmp)
 	{
 		
-		// This goes through the -1000 fallback. With rows 1, 2 and -1000 in the table,
-		// ExistsById(7) is true, and it is false only when neither the id nor -1000 is present.
+		// This goes through the -1000 fallback. True only when a row with this id exists; the -1000
+		// fallback row counts only for -1000 itself.
 		return ExistsTtimelimitdiscountTimelimitdiscount4ProtoById (loadTtimelimitdiscountTimelimitdiscount4ProtoArrayFromCsvFile (), idTmp);
 	}
     
@@ -213,7 +213,7 @@ public class TtimelimitdiscountTimelimitdiscount4ProtoArrayCsvHelper{
 		{
 			rt = getTtimelimitdiscountTimelimitdiscount4Proto (tcpa, (tcp) => {return tcp != null && tcp.id == -1000;});
 		}
-		return rt != null;
+		return rt != null && rt.id == idTmp;
     }
     
     /// <summary>

@@ -122,8 +122,8 @@ public class TtimelimitdiscountTimelimitdiscounttime4ProtoArrayCsvHelper{
 	public static bool ExistsById (int idTmp)
 	{
 		
-		// The -1000 fallback applies here too. With rows 3, 4 and -1000 in the table,
-		// ExistsById(9) is true.
+		// The -1000 fallback applies here too. True only when a row with this id exists; the -1000
+		// fallback row counts only for -1000 itself.
 		return ExistsTtimelimitdiscountTimelimitdiscounttime4ProtoById (loadTtimelimitdiscountTimelimitdiscounttime4ProtoArrayFromCsvFile (), idTmp);
 	}
     
@@ -213,7 +213,7 @@ public class TtimelimitdiscountTimelimitdiscounttime4ProtoArrayCsvHelper{
 		{
 			rt = getTtimelimitdiscountTimelimitdiscounttime4Proto (tcpa, (tcp) => {return tcp != null && tcp.id == -1000;});
 		}
-		return rt != null;
+		return rt != null && rt.id == idTmp;
     }
     
     /// <summary>

@@ -355,8 +355,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		/// <summary>
-		/// Also true when idTmp is absent but a row with id -1000 exists. With ids {5, -1000},
-		/// ExistsById(7) is true, while ExistsBy has no such fallback.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp){
 			return ExistsTtimelimitrecruitBaseconfig4ProtoById(loadTtimelimitrecruitBaseconfig4ProtoArrayFromCsvFile(), idTmp);
@@ -425,7 +425,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 				});
 			}
 			
-			return baseInfo != null;
+			return baseInfo != null && baseInfo.id == idTmp;
 		}
 
 		/// <summary>

@@ -99,8 +99,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 		public static bool ExistsById(int idTmp)
 		{
-			// True for any id whenever a row with id -1000 exists, because of the default-row
-			// fallback.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTtimelimitrecruitBox4ProtoById(loadTtimelimitrecruitBox4ProtoArrayFromCsvFile(), idTmp);		
 		}
 
@@ -173,7 +173,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 					return item!=null && item.id==-1000;
 				});
 			}
-			return tcp != null;
+			return tcp != null && tcp.id==idTmp;
 		}
 
 		public static TtimelimitrecruitBox4Proto getTtimelimitrecruitBox4Proto(TtimelimitrecruitBox4ProtoArray tcpa, System.Func<TtimelimitrecruitBox4Proto,bool> compareFunc)

@@ -95,7 +95,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 		public static bool ExistsById(int idTmp)
 		{
-			// True for every id once a -1000 row exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTtimelimitrecruitOdds4ProtoById(loadTtimelimitrecruitOdds4ProtoArrayFromCsvFile(), idTmp);		
 		}
 
@@ -168,7 +169,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 					return item!=null && item.id==-1000;
 				});
 			}
-			return tcp != null;
+			return tcp != null && tcp.id==idTmp;
 		}
 
 		public static TtimelimitrecruitOdds4Proto getTtimelimitrecruitOdds4Proto(TtimelimitrecruitOdds4ProtoArray tcpa, System.Func<TtimelimitrecruitOdds4Proto,bool> compareFunc)

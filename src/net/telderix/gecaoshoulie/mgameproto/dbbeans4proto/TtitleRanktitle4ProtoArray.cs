@@ -253,8 +253,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Because of the default-title fallback, this returns true for any id whenever a record
-        /// with id -1000 exists.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static Boolean ExistsById(int idTmp)
         {
@@ -335,7 +335,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return p != null && p.id == -1000;//获取默认称号
                 });
             }
-            return tcp != null;
+            return tcp != null && tcp.id == idTmp;
         }
 
 

@@ -244,7 +244,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 });
             }
 
-            return ret != null;
+            return ret != null && ret.id == idTmp;
         }
 
         /// <summary>

@@ -102,7 +102,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 
         /// <summary>
-        /// Also true when the id is absent but a -1000 entry exists.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -173,7 +174,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 obj = getTtransformBossbossmodel24Proto(tcpa, (TtransformBossbossmodel24Proto tcp) => { return (tcp != null && tcp.id == -1000); });
             }
-            return obj == null ? false : true;
+            return obj == null ? false : obj.id == idTmp;
         }
 
 

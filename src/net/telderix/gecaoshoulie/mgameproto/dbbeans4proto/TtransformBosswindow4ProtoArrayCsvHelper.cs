@@ -100,7 +100,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 
         /// <summary>
-        /// Returns true for any id while the table holds a -1000 entry.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -171,7 +172,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 obj = getTtransformBosswindow4Proto(tcpa, (TtransformBosswindow4Proto tcp) => { return (tcp != null && tcp.id == -1000); });
             }
-            return obj == null ? false : true;
+            return obj == null ? false : obj.id == idTmp;
         }
 
 

@@ -116,8 +116,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// <returns></returns>
 		public static bool ExistsById(int idTmp)
 		{
-			// Because of the -1000 fallback, this returns true for every id once a -1000 row
-			// exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTtransformGuildboss4ProtoById(loadTtransformGuildboss4ProtoArrayFromCsvFile(),
 					idTmp
 				);
@@ -200,7 +200,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				//如果没有找到，就取得基础配置数据id=-1000
 				tcp = getTtransformGuildboss4Proto(tcpa, tcpTmp => tcpTmp != null && tcpTmp.id == (-1000));
 			}
-			return tcp != null;
+			return tcp != null && tcp.id == idTmp;
 		}
 		/// <summary>
 		/// ///  通用根据条件Func查询整行对象。

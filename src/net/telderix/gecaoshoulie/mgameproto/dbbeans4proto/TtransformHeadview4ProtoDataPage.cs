@@ -177,8 +177,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// <returns></returns>
 		public static bool ExistsById(int idTmp)
 		{
-			// This is true for any id as long as a -1000 row exists, so it cannot tell a real row
-			// from the fallback.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTtransformHeadview4ProtoById(loadTtransformHeadview4ProtoArrayFromCsvFile(),
 					idTmp
 				);
@@ -259,7 +259,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				//如果没有找到，就取得基础配置数据id=-1000
 				tcp = getTtransformHeadview4Proto(tcpa, tcpTmp => tcpTmp != null && tcpTmp.id == (-1000));
 			}
-			return tcp != null;
+			return tcp != null && tcp.id == idTmp;
 		}
 		/// <summary>
 		/// ///  通用根据条件Func查询整行对象。

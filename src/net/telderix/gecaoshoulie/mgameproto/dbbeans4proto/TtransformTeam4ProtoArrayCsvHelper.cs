@@ -108,8 +108,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 		public static Boolean ExistsById(int idTmp)
 		{
-			// This is true for any id when a -1000 row exists. For example, id 42 with no row 42
-			// but a row -1000 gives true.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTtransformTeam4ProtoById(loadTtransformTeam4ProtoArrayFromCsvFile(), idTmp);
 		}
 
@@ -217,7 +217,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				});
 			}
 
-			return ttransformTeam4Proto != null;
+			return ttransformTeam4Proto != null && ttransformTeam4Proto.id == idTmp;
 		}
 
 		//简易的能满足数据访问的接口

@@ -104,7 +104,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 		public static Boolean ExistsById(int idTmp)
 		{
-			// Also true for an unknown id whenever a -1000 row is present.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTtransformTrial4ProtoById(loadTtransformTrial4ProtoArrayFromCsvFile(), idTmp);
 		}
 
@@ -211,7 +212,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				});
 			}
 
-			return ttransformTrial4Proto != null;
+			return ttransformTrial4Proto != null && ttransformTrial4Proto.id == idTmp;
 		}
 
 		//简易的能满足数据访问的接口

@@ -101,7 +101,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 		public static Boolean ExistsById(int idTmp)
 		{
-			// True for an unknown id whenever a -1000 row exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTtransformerChipmixinfo4Protobyid(loadTtransformerChipmixinfo4ProtoArrayFromCsvFile(), idTmp);
 		}
 
@@ -245,7 +246,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				});
 			}
 
-			return ttransformerChipmixinfo4Proto != null;
+			return ttransformerChipmixinfo4Proto != null && ttransformerChipmixinfo4Proto.id == idTmp;
 		}
 
 		//简易的能满足数据访问的接口

@@ -154,13 +154,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         public static bool ExistsTtransformerLevelinfo4ProtoById(TtransformerLevelinfo4ProtoArray tcpa, int levelIdTmp)
         {
             TtransformerLevelinfo4Proto tmp = getTtransformerLevelinfo4Proto(tcpa, tcp => tcp != null && tcp.levelId == levelIdTmp);
-            // Same -1000 fallback as above, so the result is true for any id while a -1000 row is
-            // present.
+            // True only when a row with this levelId exists; the -1000 fallback row counts only for
+            // -1000 itself.
             if (tmp == null)
             {
                 tmp = getTtransformerLevelinfo4Proto(tcpa, tcp => tcp != null && tcp.levelId == -1000);
             }
-            return tmp != null;
+            return tmp != null && tmp.levelId == levelIdTmp;
         }
         public static TtransformerLevelinfo4Proto getTtransformerLevelinfo4Proto(TtransformerLevelinfo4ProtoArray tcpa, Func<TtransformerLevelinfo4Proto, bool> compareFunc)
         {

@@ -102,8 +102,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 				return getTtransformerPropertyinfo4Proto( loadTtransformerPropertyinfo4ProtoArrayFromCsvFile() , compareFunc);
 			}
 			/// <summary>
-			/// Whenever a -1000 row exists, this returns true for every id, because the default
-			/// fallback counts as a match.
+			/// True only when a row with this mechaId exists; the -1000 fallback row counts only
+			/// for -1000 itself.
 			/// </summary>
 			public static Boolean ExistsById(  Int32 mechaIdTmp )
 			{
@@ -184,7 +184,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
                 {
                     ret = getTtransformerPropertyinfo4Proto(tcpa, (tcp) => { return tcp != null && tcp.mechaId == -1000; });
                 }				
-				return ret != null;
+				return ret != null && ret.mechaId == mechaIdTmp;
 			}
 						 					
 			public static TtransformerPropertyinfo4Proto getTtransformerPropertyinfo4Proto(TtransformerPropertyinfo4ProtoArray tcpa, Func<TtransformerPropertyinfo4Proto, Boolean> compareFunc)

@@ -279,8 +279,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
                     return tcpTmp != null && tcpTmp.resonanceSeq == -1000;
                 });
             }
-            // Also true when the id is absent but a -1000 row exists.
-            return !(tcp == null);
+            // True only when a row with this resonanceSeq exists; the -1000 fallback row counts
+            // only for -1000 itself.
+            return !(tcp == null) && tcp.resonanceSeq == resonanceSeqTmp;
         }
 
         /// <summary>

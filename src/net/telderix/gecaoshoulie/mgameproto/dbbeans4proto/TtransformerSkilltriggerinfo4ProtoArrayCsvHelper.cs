@@ -286,7 +286,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
         }
 
         /// <summary>
-        /// True also when the id is absent but a -1000 row is present.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -370,7 +371,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
                     return tcpTmp != null && tcpTmp.id == -1000;
                 });
             }
-            return !(tcp == null);
+            return !(tcp == null) && tcp.id == idTmp;
         }
 
         /// <summary>

@@ -199,7 +199,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.id == -1000;
                 });
             }
-            return returnValue == null ? false : true;
+            return returnValue == null ? false : returnValue.id == idTmp;
         }
 
         /// <summary>

@@ -122,12 +122,12 @@ public class TuiComponentdesc4ProtoArrayCsvHelper
 
 		public static bool ExistsTuiComponentdesc4ProtoById(TuiComponentdesc4ProtoArray tcpa, int idTmp) {
 			TuiComponentdesc4Proto tuiComponentdesc4Proto = TuiComponentdesc4ProtoArrayCsvHelper.getTuiComponentdesc4Proto(tcpa, (tuiComponentdesc4Proto_tmp) => { return tuiComponentdesc4Proto_tmp != null && tuiComponentdesc4Proto_tmp.id == idTmp; });
-			// Because of the same fallback, this returns true for any id once a row with id -1000
-			// exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			if (tuiComponentdesc4Proto == null) {
 				tuiComponentdesc4Proto = TuiComponentdesc4ProtoArrayCsvHelper.getTuiComponentdesc4Proto(tcpa, (tuiComponentdesc4Proto_tmp) => { return tuiComponentdesc4Proto_tmp != null && tuiComponentdesc4Proto_tmp.id == -1000; });
 			}
-			return tuiComponentdesc4Proto != null;
+			return tuiComponentdesc4Proto != null && tuiComponentdesc4Proto.id == idTmp;
 		}
 
 		public static TuiComponentdesc4Proto getTuiComponentdesc4Proto(TuiComponentdesc4ProtoArray tcpa, Func<TuiComponentdesc4Proto, bool> compareFunc) {

@@ -122,11 +122,11 @@ public class TuiFixedjumppointmapping4ProtoArrayCsvHelper
 		public static bool ExistsTuiFixedjumppointmapping4ProtoById(TuiFixedjumppointmapping4ProtoArray tcpa, string jumpPointKeyTmp) {
 			TuiFixedjumppointmapping4Proto tuiFixedjumppointmapping4Proto = TuiFixedjumppointmapping4ProtoArrayCsvHelper.getTuiFixedjumppointmapping4Proto(tcpa, (tuiFixedjumppointmapping4Proto_tmp) => { return tuiFixedjumppointmapping4Proto_tmp != null && tuiFixedjumppointmapping4Proto_tmp.jumpPointKey == jumpPointKeyTmp; });
 			if (tuiFixedjumppointmapping4Proto == null) {
-				// Because of the same fallback, this returns true for any key once a row keyed
-				// "null" exists.
+				// True only when a row with this jumpPointKey exists; the "null" fallback row
+				// counts only for "null" itself.
 				tuiFixedjumppointmapping4Proto = TuiFixedjumppointmapping4ProtoArrayCsvHelper.getTuiFixedjumppointmapping4Proto(tcpa, (tuiFixedjumppointmapping4Proto_tmp) => { return tuiFixedjumppointmapping4Proto_tmp != null && tuiFixedjumppointmapping4Proto_tmp.jumpPointKey == "null"; });
 			}
-			return tuiFixedjumppointmapping4Proto != null;
+			return tuiFixedjumppointmapping4Proto != null && tuiFixedjumppointmapping4Proto.jumpPointKey == jumpPointKeyTmp;
 		}
 
 		public static TuiFixedjumppointmapping4Proto getTuiFixedjumppointmapping4Proto(TuiFixedjumppointmapping4ProtoArray tcpa, Func<TuiFixedjumppointmapping4Proto, bool> compareFunc) {

@@ -169,8 +169,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
             );
 
-            // Because of the "null" row fallback, this returns true for any name once such a row
-            // exists.
+            // True only when a row with this resourceName exists; the "null" fallback row counts
+            // only for "null" itself.
             if (retObj == null)
             {
                 retObj = getTuiResousourcepersistence4Proto(
@@ -186,7 +186,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
 
 
-            return retObj != null;
+            return retObj != null && retObj.resourceName == resourceNameTmp;
         }
 
 

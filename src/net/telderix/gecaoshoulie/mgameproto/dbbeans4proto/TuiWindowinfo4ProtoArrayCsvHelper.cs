@@ -122,8 +122,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
         public static bool ExistsById(string windowNameTmp)
         {
-            // Also true for an absent name whenever the table has a default row; see
-            // ExistsTuiWindowinfo4ProtoById.
+            // True only when a row with this windowName exists; the "null" fallback row counts only
+            // for "null" itself.
             return ExistsTuiWindowinfo4ProtoById(loadTuiWindowinfo4ProtoArrayFromCsvFile(), windowNameTmp);
         }
 
@@ -211,7 +211,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.windowName == "null";
                 });
             }
-            return result != null;
+            return result != null && result.windowName == windowNameTmp;
         }
 
         /// <summary>

@@ -281,8 +281,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
         public static bool ExistsById(int codePackIdTmp)
         {
-            // True for every id once a row with codePackId -1000 exists. Example: with rows 7 and
-            // -1000, ExistsById(5) returns true.
+            // True only when a row with this codePackId exists; the -1000 fallback row counts only
+            // for -1000 itself.
             return ExistsTuser4WorldrecordCodepack4ProtoById(loadTuser4WorldrecordCodepack4ProtoArrayFromCsvFile(), codePackIdTmp);
         }
 
@@ -359,7 +359,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         //根据Tuser4WorldrecordCodepack4ProtoDTO主键判断内存中是否存在目标
         public static bool ExistsTuser4WorldrecordCodepack4ProtoById(Tuser4WorldrecordCodepack4ProtoArray tcpa, int codePackIdTmp)
         {
-            // Uses the same two-step match, so a -1000 row makes every id count as existing.
+            // True only when a row with this codePackId exists; the -1000 fallback row counts only
+            // for -1000 itself.
             Tuser4WorldrecordCodepack4Proto result = getTuser4WorldrecordCodepack4Proto(tcpa, delegate(Tuser4WorldrecordCodepack4Proto tcp)
             {
                 return tcp != null && tcp.codePackId == codePackIdTmp;
@@ -371,7 +372,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.codePackId == -1000;
                 });
             }
-            return result != null;
+            return result != null && result.codePackId == codePackIdTmp;
         }
 
         /// <summary>

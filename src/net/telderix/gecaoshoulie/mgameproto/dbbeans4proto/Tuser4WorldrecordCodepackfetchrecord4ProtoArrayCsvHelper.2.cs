@@ -75,8 +75,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// This is also true when only the default -1000 record exists, so it does not prove the
-        /// exact id is present.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp){
             return ExistsTuser4WorldrecordCodepackfetchrecord4ProtoById(loadTuser4WorldrecordCodepackfetchrecord4ProtoArrayFromCsvFile(),idTmp);
@@ -151,7 +151,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				rtnObj=getTuser4WorldrecordCodepackfetchrecord4Proto(tcpa,(tcp)=>{return tcp!=null && tcp.id==-1000;});
 			}
 			
-			return rtnObj!=null;
+			return rtnObj!=null && rtnObj.id==idTmp;
 		}
 
 		//搜索特定类型的对象

@@ -109,7 +109,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Always true once a row with receiptlogId -1000 exists.
+        /// True only when a row with this receiptlogId exists; the -1000 fallback row counts only
+        /// for -1000 itself.
         /// </summary>
         public static bool ExistsById(int receiptlogIdTmp)
         {
@@ -193,7 +194,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		
-		return tmp != null;
+		return tmp != null && tmp.receiptlogId == receiptlogIdTmp;
 	}
 		
 		/// <summary>

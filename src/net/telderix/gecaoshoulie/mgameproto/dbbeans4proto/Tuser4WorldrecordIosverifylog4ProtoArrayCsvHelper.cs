@@ -177,8 +177,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return returnObj;
         }
         /// <summary>
-        /// Runs the same search as above, so it also returns true for an absent id whenever an item
-        /// with iaplogId -1000 exists.
+        /// True only when a row with this iaplogId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsTuser4WorldrecordIosverifylog4ProtoById(Tuser4WorldrecordIosverifylog4ProtoArray tcpa, int iaplogIdTmp)
         {
@@ -201,7 +201,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return false;
                 });
             }
-            return returnObj != null;
+            return returnObj != null && returnObj.iaplogId == iaplogIdTmp;
         }
         public static Tuser4WorldrecordIosverifylog4Proto getTuser4WorldrecordIosverifylog4Proto(Tuser4WorldrecordIosverifylog4ProtoArray tcpa, Func<Tuser4WorldrecordIosverifylog4Proto, bool> compareFunc)
         {

@@ -156,12 +156,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		//by id检查是否存在
 		public static bool ExistsTuser4WorldrecordQuavelororder4ProtoById(Tuser4WorldrecordQuavelororder4ProtoArray tcpa, int idTmp){
 			Tuser4WorldrecordQuavelororder4Proto cfg = getTuser4WorldrecordQuavelororder4Proto (tcpa, tcp => tcp != null && tcp.id == idTmp);
-			// Because of the -1000 fallback, this returns true for any idTmp whenever a -1000
-			// entry exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			if (cfg == null) {
 				cfg = getTuser4WorldrecordQuavelororder4Proto (tcpa, tcp => tcp != null && tcp.id == -1000);
 			}
-			return cfg != null;
+			return cfg != null && cfg.id == idTmp;
 		}
 			
 		//自定义比较方法

@@ -115,7 +115,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// True for any id whenever a row with id -1000 exists.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -186,7 +187,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	}
 		
 	/// <summary>
-	/// Follows the same two steps as the id lookup, so a -1000 row makes every id count as present.
+	/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+	/// itself.
 	/// </summary>
 	public static bool ExistsTuser4WorldrecordQuavelorpaynotify4ProtoById(Tuser4WorldrecordQuavelorpaynotify4ProtoArray tcpa,int idTmp){
 
@@ -203,7 +205,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		
-		return tmp != null;
+		return tmp != null && tmp.id == idTmp;
 	}
 		
 		/// <summary>

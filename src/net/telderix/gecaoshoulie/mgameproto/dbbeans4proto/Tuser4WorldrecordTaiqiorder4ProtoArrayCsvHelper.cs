@@ -396,9 +396,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 					return false;
 				});
 			}
-			// True whenever a -1000 row is present. With ids {3, -1000}, ExistsById(7) is true
-			// even though 7 is absent.
-			return tcp != null;
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
+			return tcp != null && tcp.id == idTmp;
 		}
 		
 		

@@ -94,7 +94,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// True also when idTmp is absent but a row with id -1000 exists.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -181,7 +182,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcpTmp != null && tcpTmp.id == -1000;
                 });
             }
-            return tcp != null;
+            return tcp != null && tcp.id == idTmp;
         }
 
         /// <summary>

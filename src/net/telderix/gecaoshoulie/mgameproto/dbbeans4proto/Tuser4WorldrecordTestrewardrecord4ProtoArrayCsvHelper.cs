@@ -95,7 +95,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// True also when elnolinIdTmp is absent but a "null" row exists.
+        /// True only when a row with this elnolinId exists; the "null" fallback row counts only for
+        /// "null" itself.
         /// </summary>
         public static bool ExistsById(string elnolinIdTmp)
         {
@@ -180,7 +181,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcpTmp != null && tcpTmp.elnolinId == "null";
                 });
             }
-            return tcp != null;
+            return tcp != null && tcp.elnolinId == elnolinIdTmp;
         }
 
         /// <summary>

@@ -373,7 +373,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
                     return tcp != null && tcp.id == -1000;
                 });
         }
-        return obj != null;
+        return obj != null && obj.id == idTmp;
     }
     
     public static Tuser4ZonerecordSchedulejobrecord4Proto getTuser4ZonerecordSchedulejobrecord4Proto(Tuser4ZonerecordSchedulejobrecord4ProtoArray tcpa, Func<Tuser4ZonerecordSchedulejobrecord4Proto, bool> compareFunc) {

@@ -222,7 +222,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				{
 					return tcp2 != null && tcp2.gameRoleSeq == -1000;
 				});
-			return !(tcp == null);
+			return !(tcp == null) && tcp.gameRoleSeq == gameRoleSeqTmp;
 		}
 
 		/// <summary>

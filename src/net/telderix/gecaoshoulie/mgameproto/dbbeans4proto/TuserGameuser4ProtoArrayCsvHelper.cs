@@ -93,7 +93,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return getTuserGameuser4Proto(loadTuserGameuser4ProtoArrayFromCsvFile(), compareFunc);
         }
         /// <summary>
-        /// Also true when only the -1000 record exists, even if useridTmp itself is absent.
+        /// True only when a row with this userid exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int useridTmp)
         {
@@ -174,7 +175,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.userid == -1000;
                 });
             }
-            return tp != null;
+            return tp != null && tp.userid == useridTmp;
         }
         
         /// <summary>

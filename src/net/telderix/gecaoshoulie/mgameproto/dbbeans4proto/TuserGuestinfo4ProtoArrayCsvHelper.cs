@@ -90,7 +90,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return getTuserGuestinfo4Proto(loadTuserGuestinfo4ProtoArrayFromCsvFile(), compareFunc);
         }
         /// <summary>
-        /// True also when only a guestId -1000 record exists, even if guestIdTmp does not.
+        /// True only when a row with this guestId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int guestIdTmp)
         {
@@ -171,7 +172,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.guestId == -1000;
                 });
             }
-            return tp != null;
+            return tp != null && tp.guestId == guestIdTmp;
         }
         
         /// <summary>

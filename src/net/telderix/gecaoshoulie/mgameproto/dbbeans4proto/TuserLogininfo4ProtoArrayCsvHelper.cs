@@ -104,8 +104,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// <summary>判断某个TuserLogininfo4Proto是否存在根据主键ID</summary>
     public static bool ExistsById(int useridTmp)
     {
-        // Because of the -1000 fallback, this is also true when only the entry with userid -1000
-        // is present.
+        // True only when a row with this userid exists; the -1000 fallback row counts only for
+        // -1000 itself.
         bool e = ExistsTuserLogininfo4ProtoById(loadTuserLogininfo4ProtoArrayFromCsvFile(),useridTmp );
         return e;
     }
@@ -182,7 +182,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       { 
         t = getTuserLogininfo4Proto(tcpa, (TuserLogininfo4Proto tcp)=>{return tcp != null && tcp.userid == -1000 ;});
       }
-      return t != null ;
+      return t != null && t.userid == useridTmp ;
     }
 
     /// <summary>获取单个对象</summary>

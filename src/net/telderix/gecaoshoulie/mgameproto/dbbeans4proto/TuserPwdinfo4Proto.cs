@@ -100,8 +100,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// <summary>判断某个TuserPwdinfo4Proto是否存在根据主键ID</summary>
     public static bool ExistsById(int useridTmp)
     {
-        // Because of the -1000 fallback, this is also true when only the entry with userid -1000
-        // is present.
+        // True only when a row with this userid exists; the -1000 fallback row counts only for
+        // -1000 itself.
         bool e = ExistsTuserPwdinfo4ProtoById(loadTuserPwdinfo4ProtoArrayFromCsvFile(),useridTmp );
         return e;
     }
@@ -176,7 +176,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       { 
         t = getTuserPwdinfo4Proto(tcpa, (TuserPwdinfo4Proto tcp)=>{return tcp != null && tcp.userid == -1000 ;});
       }
-      return t != null ;
+      return t != null && t.userid == useridTmp ;
     }
 
     /// <summary>获取单个对象</summary>

@@ -214,8 +214,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
         public static bool ExistsTuserQuavelor4ProtoById(TuserQuavelor4ProtoArray tcpa, string quavelorUnidTmp)
         {
-            // Same two passes as getTuserQuavelor4ProtobyId, so this returns true for any id once
-            // a "null" row exists.
+            // True only when a row with this quavelorUnid exists; the "null" fallback row counts
+            // only for "null" itself.
             TuserQuavelor4Proto temp = getTuserQuavelor4Proto(tcpa, tcp =>
             {
                 if (tcp == null) { return false; }
@@ -231,7 +231,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp.quavelorUnid == "null";
                 });
             }
-            return temp != null;
+            return temp != null && temp.quavelorUnid == quavelorUnidTmp;
         }
 
         /// <summary>

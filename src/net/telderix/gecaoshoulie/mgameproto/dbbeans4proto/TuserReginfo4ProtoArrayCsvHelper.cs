@@ -173,13 +173,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
          * @return 
          */
         public static bool ExistsTuserReginfo4ProtoById(TuserReginfo4ProtoArray tcpa, int useridTmp) {
-            // Because of the -1000 fallback, this is true for any id whenever a -1000 row is
-            // present.
+            // True only when a row with this userid exists; the -1000 fallback row counts only for
+            // -1000 itself.
             TuserReginfo4Proto t = getTuserReginfo4Proto (tcpa, tcp => tcp != null && tcp.userid == useridTmp);
             if(t == null){
                 t = getTuserReginfo4Proto (tcpa, tcp => tcp != null && tcp.userid ==  -1000);
             }
-            if(t != null){return true;}
+            if(t != null){return t.userid == useridTmp;}
             return false;
         }
 

@@ -172,12 +172,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
          * @return 
          */
         public static bool ExistsTuserResetpwdlog4ProtoById(TuserResetpwdlog4ProtoArray tcpa, int logidTmp) {
-            // Any logid counts as existing while a -1000 row is in the list.
+            // True only when a row with this logid exists; the -1000 fallback row counts only for
+            // -1000 itself.
             TuserResetpwdlog4Proto t = getTuserResetpwdlog4Proto (tcpa, tcp => tcp != null && tcp.logid == logidTmp);
             if(t == null){
                 t = getTuserResetpwdlog4Proto (tcpa, tcp => tcp != null && tcp.logid ==  -1000);
             }
-            if(t != null){return true;}
+            if(t != null){return t.logid == logidTmp;}
             return false;
         }
 

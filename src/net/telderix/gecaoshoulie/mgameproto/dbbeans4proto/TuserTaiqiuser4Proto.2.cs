@@ -296,9 +296,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				});
 			}
 
-			// Also true when only the "null" default record exists, so it reports true for any key
-			// once that record is present.
-			return tuserTaiqiuser4Proto != null;
+			// True only when a row with this usdkUserid exists; the "null" fallback row counts only
+			// for "null" itself.
+			return tuserTaiqiuser4Proto != null && tuserTaiqiuser4Proto.usdkUserid == usdkUseridTmp;
 		}
 
 

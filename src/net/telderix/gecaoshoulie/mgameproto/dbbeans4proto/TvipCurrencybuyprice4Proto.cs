@@ -441,9 +441,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				});
 			}
 
-			// Also true when only the -1000 row exists. With rows 1, 2 and -1000, ExistsById(5) is
-			// true.
-			return tvipCurrencybuyprice4Proto != null;
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
+			return tvipCurrencybuyprice4Proto != null && tvipCurrencybuyprice4Proto.id == idTmp;
 		}
 										
 

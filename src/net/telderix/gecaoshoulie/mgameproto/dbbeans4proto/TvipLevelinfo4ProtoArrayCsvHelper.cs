@@ -154,8 +154,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				return (tcpf != null && tcpf.vipLevelId == vipLevelIdTmp);
 			});
 
-			// Same fallback as getTvipLevelinfo4ProtobyId: while a -1000 row exists, this returns
-			// true for any id.
+			// True only when a row with this vipLevelId exists; the -1000 fallback row counts only
+			// for -1000 itself.
 			if (tcp == null)
 			{
 				tcp = getTvipLevelinfo4Proto(tcpa, (tcpf) =>
@@ -164,7 +164,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				});
 			}
 
-			return (tcp != null);
+			return (tcp != null && tcp.vipLevelId == vipLevelIdTmp);
 		}
 
 		public static TvipLevelinfo4Proto getTvipLevelinfo4Proto(TvipLevelinfo4ProtoArray tcpa, System.Func<TvipLevelinfo4Proto, bool> compareFunc)

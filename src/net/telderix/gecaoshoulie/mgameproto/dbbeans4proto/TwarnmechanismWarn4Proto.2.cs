@@ -182,7 +182,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		/// <summary>
-		/// This returns true for any id once the table holds an entry with id -1000.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp)
 		{
@@ -255,7 +256,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		        obj = getTwarnmechanismWarn4Proto(tcpa, (TwarnmechanismWarn4Proto tcp) => tcp != null && tcp.id == -1000);
 		    }
 
-		    return obj != null;
+		    return obj != null && obj.id == idTmp;
 		}
 
 		public static TwarnmechanismWarn4Proto getTwarnmechanismWarn4Proto(TwarnmechanismWarn4ProtoArray tcpa,Func<TwarnmechanismWarn4Proto,bool>compareFunc)

@@ -274,8 +274,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 		
 		/// <summary>
-		/// This is not a strict existence check. Any id counts as present while an entry with id
-		/// -1000 exists.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsById(int idTmp)
 		{
@@ -348,7 +348,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		        obj = getTwarnmechanismWarntype4Proto(tcpa, (TwarnmechanismWarntype4Proto tcp) => tcp != null && tcp.id == -1000);
 		    }
 
-		    return obj != null;
+		    return obj != null && obj.id == idTmp;
 		}
 
 		public static TwarnmechanismWarntype4Proto getTwarnmechanismWarntype4Proto(TwarnmechanismWarntype4ProtoArray tcpa,Func<TwarnmechanismWarntype4Proto,bool>compareFunc)

@@ -392,11 +392,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		{
 			TwebadminActivitiesschedule4Proto result = getTwebadminActivitiesschedule4Proto(tcpa, tcp => tcp != null && tcp.activitySeq == activitySeqTmp);
 			if (result == null) {
-				// Because of the same -1000 fallback, this returns true for any id whenever a
-				// -1000 entry is present.
+				// True only when a row with this activitySeq exists; the -1000 fallback row counts
+				// only for -1000 itself.
 				result = getTwebadminActivitiesschedule4Proto(tcpa, tcp => tcp != null && tcp.activitySeq == -1000); 
 			}
-			return result != null;
+			return result != null && result.activitySeq == activitySeqTmp;
 		}
 
 		/// <summary>

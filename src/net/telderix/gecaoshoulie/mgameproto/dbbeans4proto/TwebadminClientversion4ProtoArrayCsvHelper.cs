@@ -98,7 +98,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// 是否存在指定索引的行，由于客户端已经缓存，此处没有IO压力，可以添加任意个ExistsByxxx函数，如果有N个索引，那么可以添加N个Getter方法
 		/// </summary>
 		public static bool ExistsById(int idTmp) {
-			// This is true for every id once a row with id -1000 exists.
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
 			return ExistsTwebadminClientversion4ProtoById(loadTwebadminClientversion4ProtoArrayFromCsvFile(),idTmp);
 		}
 		
@@ -199,7 +200,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 						;
 					});
 			}
-			return bean!=null;
+			return bean!=null && bean.id==idTmp;
 		}
 		
 		/// <summary>

@@ -282,8 +282,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// This is also true when the id is absent but a row with recordId -1000 exists. For
-        /// example, rows {5, -1000} give true for 7.
+        /// True only when a row with this recordId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int recordIdTmp)
         {
@@ -360,7 +360,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.recordId == -1000;// 默认id为-1000
                 });
             }
-            return tcphi != null;
+            return tcphi != null && tcphi.recordId == recordIdTmp;
         }
 
         /// <summary>

@@ -136,7 +136,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.tableName == "null";
                 });
             }
-            return rt != null;
+            return rt != null && rt.tableName == tableNameTmp;
         }
 
         //通用的多条件查询方法

@@ -136,7 +136,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.recordId == -1000;
                 });
             }
-            return rt != null;
+            return rt != null && rt.recordId == recordIdTmp;
         }
 
         //通用的多条件查询方法

@@ -80,8 +80,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Also true for an unknown id whenever the -1000 row exists, because the fallback is
-        /// applied before the null check.
+        /// True only when a row with this recordId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int recordIdTmp) {
             return ExistsTwebadminMinionlist4ProtoById(loadTwebadminMinionlist4ProtoArrayFromCsvFile(), recordIdTmp);
@@ -144,7 +144,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.recordId == -1000;
                 });
             }
-            return ret != null;
+            return ret != null && ret.recordId == recordIdTmp;
         }
 
         public static TwebadminMinionlist4Proto getTwebadminMinionlist4Proto(TwebadminMinionlist4ProtoArray tcpa, Func<TwebadminMinionlist4Proto, bool> compareFunc) {

@@ -225,8 +225,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// True for any unknown user whenever the default row exists, since the fallback runs
-        /// before the null check.
+        /// True only when a row with this user exists; the "null" fallback row counts only for
+        /// "null" itself.
         /// </summary>
         public static bool ExistsById(string userTmp) {
             return ExistsTwebadminPrivilegemanage4ProtoById(loadTwebadminPrivilegemanage4ProtoArrayFromCsvFile(), userTmp);
@@ -283,7 +283,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.user == "null";
                 });
             }
-            return ret != null;
+            return ret != null && ret.user == userTmp;
         }
 
         public static TwebadminPrivilegemanage4Proto getTwebadminPrivilegemanage4Proto(TwebadminPrivilegemanage4ProtoArray tcpa, Func<TwebadminPrivilegemanage4Proto, bool> compareFunc) {

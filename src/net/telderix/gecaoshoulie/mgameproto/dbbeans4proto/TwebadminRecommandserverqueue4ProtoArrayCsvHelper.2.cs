@@ -226,8 +226,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 return tcp != null && tcp.recordId == recordIdTmp;
             });
 
-            // Because of the -1000 fallback, this returns true for any id whenever a -1000 record
-            // is present.
+            // True only when a row with this recordId exists; the -1000 fallback row counts only
+            // for -1000 itself.
             if (temp == null)
             {
                 temp = getTwebadminRecommandserverqueue4Proto(tcpa, (TwebadminRecommandserverqueue4Proto tcp) =>
@@ -236,7 +236,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 });
             }
 
-            return (temp != null);
+            return (temp != null && temp.recordId == recordIdTmp);
         }
 
         /// <summary>

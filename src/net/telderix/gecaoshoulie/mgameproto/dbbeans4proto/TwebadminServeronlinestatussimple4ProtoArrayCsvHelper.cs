@@ -212,7 +212,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             return tcp != null && tcp.recordId == recordIdTmp;
             });
 
-		// Because of this fallback, the result is true for every id while a -1000 row exists.
+		// True only when a row with this recordId exists; the -1000 fallback row counts only for
+		// -1000 itself.
 		if(temp==null){
             temp = getTwebadminServeronlinestatussimple4Proto(tcpa, (TwebadminServeronlinestatussimple4Proto tcp) =>
 			{
@@ -220,7 +221,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 });
 		}
 
-		return (temp!=null);
+		return (temp!=null && temp.recordId == recordIdTmp);
 	}
 	
 

@@ -247,7 +247,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// recordId是否存在
     /// </summary>
     public static bool ExistsById(int recordIdTmp) {
-      // This is also true when recordIdTmp is absent but a record with recordId -1000 exists.
+      // True only when a row with this recordId exists; the -1000 fallback row counts only for
+      // -1000 itself.
       return ExistsTwebadminServeronlinestatussnapshot4ProtoById(loadTwebadminServeronlinestatussnapshot4ProtoArrayFromCsvFile(), recordIdTmp);
     }
 
@@ -316,7 +317,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       if(item==null){
         item = getTwebadminServeronlinestatussnapshot4Proto(tcpa, tcp=>tcp != null && tcp.recordId==-1000);
       }
-      return item != null;
+      return item != null && item.recordId==recordIdTmp;
     }
 
     public static TwebadminServeronlinestatussnapshot4Proto getTwebadminServeronlinestatussnapshot4Proto(TwebadminServeronlinestatussnapshot4ProtoArray tcpa,Func<TwebadminServeronlinestatussnapshot4Proto,bool> compareFunc) {

@@ -100,8 +100,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Counts the -1000 fallback row as a match, so while that row is present this is true for
-        /// any id.
+        /// True only when a row with this activitySeq exists; the -1000 fallback row counts only
+        /// for -1000 itself.
         /// </summary>
         public static bool ExistsById(int activitySeqTmp)
         {
@@ -188,7 +188,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.activitySeq == -1000;
                 });
             }
-            return retProto != null;
+            return retProto != null && retProto.activitySeq == activitySeqTmp;
         }
 
         /// <summary>

@@ -157,7 +157,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Also true for any name when only the "null" fallback row exists.
+        /// True only when a row with this tableName exists; the "null" fallback row counts only for
+        /// "null" itself.
         /// </summary>
         public static bool ExistsTwebadminStatsresult4ProtoById(TwebadminStatsresult4ProtoArray tcpa, string tableNameTmp)
         {
@@ -172,7 +173,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp != null && tcp.tableName == "null";
                 });
             }
-            return retProto != null;
+            return retProto != null && retProto.tableName == tableNameTmp;
         }
 
         public static TwebadminStatsresult4Proto getTwebadminStatsresult4Proto(TwebadminStatsresult4ProtoArray tcpa, Func<TwebadminStatsresult4Proto, bool> compareFunc)

@@ -115,8 +115,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Also true for an absent id whenever a row with id -1000 exists, because it shares the
-        /// fallback of the by-id lookup.
+        /// True only when a row with this subAtionId exists; the -1000 fallback row counts only for
+        /// -1000 itself.
         /// </summary>
         public static bool ExistsById(int subAtionIdTmp)
         {
@@ -214,9 +214,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <returns></returns>
         public static bool ExistsTwebadminToperationsubaction4ProtoById(TwebadminToperationsubaction4ProtoArray tcpa, int subAtionIdTmp)
         {
-            // Same two passes as getTwebadminToperationsubaction4ProtobyId, so any id counts as
-            // existing when a -1000 row is present.
-            return null !=
+            // True only when a row with this subAtionId exists; the -1000 fallback row counts only
+            // for -1000 itself.
+            return subAtionIdTmp ==
                         (TwebadminToperationsubaction4ProtoArrayCsvHelper.getTwebadminToperationsubaction4Proto(tcpa,
                                 (tcp) =>
                                 {
@@ -229,7 +229,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                                                 return (tcp != null)
                                                         && tcp.subAtionId == -1000
 ;
-                                            }));
+                                            }))?.subAtionId;
         }
 
         #region #region 根据各种查询条件获取获取Twebadmin( 运营管理平台)_Toperationsubaction(运营操作子任务状态)对象的方法

@@ -89,7 +89,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// True for an absent id whenever a row with id -1000 exists.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsById(int idTmp)
         {
@@ -120,7 +121,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 proto = getTwebadminUpdatenotice4Proto(tcpa, tcp => (tcp != null) && (tcp.id == -1000));
             }
-            return (proto != null);
+            return (proto != null && proto.id == idTmp);
         }
 
         /// <summary>

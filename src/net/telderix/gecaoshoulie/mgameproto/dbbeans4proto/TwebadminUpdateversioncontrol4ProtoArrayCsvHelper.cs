@@ -117,7 +117,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// <param name="idTmp">Identifier tmp.</param>
 		public static bool ExistsById(int idTmp)
 		{
-		    // This is true whenever an entry with id -1000 exists, whatever id is asked for.
+		    // True only when a row with this id exists; the -1000 fallback row counts only for
+		    // -1000 itself.
 		    return ExistsTwebadminUpdateversioncontrol4ProtoById(loadTwebadminUpdateversioncontrol4ProtoArrayFromCsvFile(), idTmp);
 		}
 		/// <summary>
@@ -204,7 +205,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		    {
 		        result = getTwebadminUpdateversioncontrol4Proto(tcpa, (tcp) => (tcp != null && tcp.id == -1000));
 		    }
-		    return result != null;
+		    return result != null && result.id == idTmp;
 		}
 		/// <summary>
 		/// 根据传入的查找条件返回对象

@@ -115,7 +115,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// <param name="idTmp">Identifier tmp.</param>
 		public static bool ExistsById(string idTmp)
 		{
-		    // This is true whenever an entry with id "null" exists, whatever id is asked for.
+		    // True only when a row with this id exists; the "null" fallback row counts only for
+		    // "null" itself.
 		    return ExistsTworldconfWorldconf4ProtoById(loadTworldconfWorldconf4ProtoArrayFromCsvFile(), idTmp);
 		}
 		/// <summary>
@@ -202,7 +203,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		    {
 		        result = getTworldconfWorldconf4Proto(tcpa, (tcp) => (tcp != null && tcp.id == "null"));
 		    }
-			return result != null;
+			return result != null && result.id == idTmp;
 		}
 		/// <summary>
 		/// 根据传入的查找条件返回对象

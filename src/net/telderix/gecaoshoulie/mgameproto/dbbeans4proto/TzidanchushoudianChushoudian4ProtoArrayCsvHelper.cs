@@ -179,8 +179,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Because of the same -1000 fallback, this is true for every id once a default row exists.
-        /// It tells whether a lookup would return a row, not whether that id is present.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsTzidanchushoudianChushoudian4ProtoById(TzidanchushoudianChushoudian4ProtoArray tcpa, int idTmp)
         {
@@ -197,7 +197,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 });
             }
 
-            return tzidanchushoudianChushoudian4Proto == null ? false : true; 
+            return tzidanchushoudianChushoudian4Proto == null ? false : tzidanchushoudianChushoudian4Proto.id == idTmp; 
         }
 
         /// <summary>

@@ -258,8 +258,8 @@ public partial class ToperateactivityNewserverintegral4ProtoDataPage : global::P
 
 
 		/// <summary>
-		/// Uses the same -1000 fallback, so this returns true for every id whenever the table holds
-		/// an entry with id -1000.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsToperateactivityNewserverintegral4ProtoById(ToperateactivityNewserverintegral4ProtoArray tcpa, int idTmp){
 			
@@ -276,7 +276,7 @@ public partial class ToperateactivityNewserverintegral4ProtoDataPage : global::P
 					
 				});
 			}
-			return tcp != null;
+			return tcp != null && tcp.id == idTmp;
 		}
 
 

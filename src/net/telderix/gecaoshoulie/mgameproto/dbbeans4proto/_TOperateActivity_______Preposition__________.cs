@@ -331,8 +331,8 @@ public partial class ToperateactivityPreposition4ProtoDataPage : global::ProtoBu
 
 
 		/// <summary>
-		/// Uses the same -1000 fallback, so this returns true for every id whenever the table holds
-		/// an entry with id -1000.
+		/// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+		/// itself.
 		/// </summary>
 		public static bool ExistsToperateactivityPreposition4ProtoById(ToperateactivityPreposition4ProtoArray tcpa, int idTmp){
 			
@@ -349,7 +349,7 @@ public partial class ToperateactivityPreposition4ProtoDataPage : global::ProtoBu
 					
 				});
 			}
-			return tcp != null;
+			return tcp != null && tcp.id == idTmp;
 		}
 
 

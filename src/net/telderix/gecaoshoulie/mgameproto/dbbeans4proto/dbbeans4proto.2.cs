@@ -246,13 +246,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         {
             TfirstpayFirstpay4Proto value = getTfirstpayFirstpay4Proto (tcpa, tcp => tcp!= null && tcp.id== idTmp);
 
-            // Because of this fallback, every id counts as existing once a -1000 entry is present.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             if (value == null) {
             //返回默认值
     value = getTfirstpayFirstpay4Proto(tcpa, tcp => tcp!= null && tcp.id== -1000);
     }
 
-            return (value != null);
+            return (value != null && value.id == idTmp);
         }
 
         /// <summary>
@@ -763,13 +764,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         {
             TfriendFriend4Proto value = getTfriendFriend4Proto (tcpa, tcp => tcp!= null && tcp.id== idTmp);
 
-            // Because of this fallback, every id counts as existing once a -1000 entry is present.
+            // True only when a row with this id exists; the -1000 fallback row counts only for
+            // -1000 itself.
             if (value == null) {
             //返回默认值
     value = getTfriendFriend4Proto(tcpa, tcp => tcp!= null && tcp.id== -1000);
     }
 
-            return (value != null);
+            return (value != null && value.id == idTmp);
         }
 
         /// <summary>

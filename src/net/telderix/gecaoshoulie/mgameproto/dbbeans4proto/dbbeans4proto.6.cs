@@ -193,8 +193,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// This uses the same fallback as the id lookup. When the table holds a -1000 entry, this
-        /// returns true for every id.
+        /// This uses the same fallback as the id lookup. True only when a row with this mechaId
+        /// exists; the -1000 fallback row counts only for -1000 itself.
         /// </summary>
         public static bool ExistsTrankedgameMechaproperties4ProtoById(TrankedgameMechaproperties4ProtoArray tcpa,
             int mechaIdTmp)
@@ -220,7 +220,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 });
             }
 
-            return null != ret;
+            return null != ret && ret.mechaId == mechaIdTmp;
         }
 
         /// <summary>
@@ -783,8 +783,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         /// <summary>
-        /// Any id counts as existing when a -1000 row is present, because the same fallback
-        /// applies.
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
         /// </summary>
         public static bool ExistsTrankedgameRankedlevel4ProtoById(TrankedgameRankedlevel4ProtoArray tcpa,
             int idTmp)
@@ -810,7 +810,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 });
             }
 
-            return null != ret;
+            return null != ret && ret.id == idTmp;
         }
 
         /// <summary>

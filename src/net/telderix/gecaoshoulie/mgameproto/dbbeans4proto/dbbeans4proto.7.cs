@@ -151,7 +151,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp1 == null ? false : tcp1.id == -1000;
                 });
             }
-            return tcp == null ? false : true;
+            return tcp == null ? false : tcp.id == idTmp;
         }
 
         public static TshopItembox4Proto getTshopItembox4Proto(TshopItembox4ProtoArray tcpa, Func<TshopItembox4Proto, bool> compareFunc)
@@ -754,7 +754,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     return tcp1 == null ? false : tcp1.shopId == -1000;
                 });
             }
-            return tcp == null ? false : true;
+            return tcp == null ? false : tcp.shopId == shopIdTmp;
         }
 
         public static TshopShop4Proto getTshopShop4Proto(TshopShop4ProtoArray tcpa, Func<TshopShop4Proto, bool> compareFunc)

@@ -201,8 +201,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 
         public static bool ExistsById(int chapterIdTmp)
         {
-            // Also true when only the -1000 row exists. A true result does not prove this exact id
-            // is present.
+            // True only when a row with this chapterId exists; the -1000 fallback row counts only
+            // for -1000 itself.
             return TpveChapterlevel4ProtoArrayCsvHelper.ExistsTpveChapterlevel4ProtoById(TpveChapterlevel4ProtoArrayCsvHelper.loadTpveChapterlevel4ProtoArrayFromCsvFile(),chapterIdTmp);
         }
         
@@ -260,7 +260,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			if (p == null) {
 				p = getTpveChapterlevel4Proto(tcpa,(tcp)=>tcp!=null && tcp.chapterId==(-1000));
 			}
-			return p!=null;
+			return p!=null && p.chapterId==chapterIdTmp;
         }
 
         public static TpveChapterlevel4Proto getTpveChapterlevel4Proto(TpveChapterlevel4ProtoArray tcpa,global::System.Func<TpveChapterlevel4Proto, bool> compareFunc)
@@ -628,7 +628,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 
         public static bool ExistsById(int gateIdTmp)
         {
-            // Also true when only the -1000 row exists.
+            // True only when a row with this gateId exists; the -1000 fallback row counts only for
+            // -1000 itself.
             return TpveGatelevel4ProtoArrayCsvHelper.ExistsTpveGatelevel4ProtoById(TpveGatelevel4ProtoArrayCsvHelper.loadTpveGatelevel4ProtoArrayFromCsvFile(),gateIdTmp);
         }
         
@@ -682,7 +683,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			if (p == null) {
 				p = getTpveGatelevel4Proto(tcpa,(tcp)=>tcp!=null && tcp.gateId==(-1000));
 			}
-			return p!=null;
+			return p!=null && p.gateId==gateIdTmp;
         }
 
         public static TpveGatelevel4Proto getTpveGatelevel4Proto(TpveGatelevel4ProtoArray tcpa,global::System.Func<TpveGatelevel4Proto, bool> compareFunc)
