@@ -22,7 +22,7 @@ public class TtimelimitrecruitShow4ProtoArrayCsvHelper
         // On Android and iOS this callback fires later, and until then lookups go through the CSV
         // load. On a failure the error is only logged and any earlier localArray stays.
         loadProtobufBytes(obj => { 
-            localArray = obj; 
+            if (localDic == null) localArray = obj; 
         }, msg => {
             BLDebug.LogError("TtimelimitrecruitShow4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
         });

@@ -22,7 +22,7 @@ public class TtimelimitrecruitTimesreward4ProtoArrayCsvHelper
         // On phones the load is asynchronous, and lookups before it completes use the CSV path. A
         // failure is only logged and leaves localArray as it was.
         loadProtobufBytes(obj => { 
-            localArray = obj; 
+            if (localDic == null) localArray = obj; 
         }, msg => {
             BLDebug.LogError("TtimelimitrecruitTimesreward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
         });

@@ -17,11 +17,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Only localArray is set here, so after this load GetById still scans the list until
-            // syncServerConfig builds the dictionary. If the load fails, the cache is left as it
-            // was.
+            // If the load fails, the cache is left as it was. If syncServerConfig has already
+            // filled localDic, the server table is kept.
             loadProtobufBytes((obj)=> {
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 }, (msg) => {
                     BLDebug.LogError("TconstellationConstellationslist4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
                 }

@@ -183,7 +183,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes((TassistantSkillscore4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) =>
             {
                 BLDebug.LogError("TassistantSkillscore4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -402,7 +402,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes((TassistantStar4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) =>
             {
                 BLDebug.LogError("TassistantStar4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -197,7 +197,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS(){
 			loadProtobufBytes (delegate(TmusicAssistantvolume4ProtoArray obj) {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 				}, delegate(string msg) {
 				BLDebug.LogError("TmusicAssistantvolume4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

@@ -209,10 +209,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// 读取android或ios平台二进制的缓存数据
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS() {
-			// Only localArray is set here and localDic is left as it was. Until syncServerConfig
-			// runs, GetById therefore goes through the linear scan.
+			// If syncServerConfig has already filled localDic, the server table is kept.
 			loadProtobufBytes((obj) => {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			} ,(msg) => {
 				BLDebug.LogError("TexpeditionExpeditionsweep4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});
@@ -668,7 +667,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS() {
 			loadProtobufBytes((obj) => {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			} ,(msg) => {
 				BLDebug.LogError("TfccolorFccolor4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -190,7 +190,7 @@ public class TbackpackItemparam4ProtoArrayCsvHelper
 	public static void loadBytesOnAndroidOrIOS()
 	{	loadProtobufBytes((TbackpackItemparam4ProtoArray obj)=>
 		{
-			localArray = obj;
+			if(localDic == null) localArray = obj;
 		}
 	, msg => {BLDebug.LogError("TbackpackItemparam4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);}
 	);

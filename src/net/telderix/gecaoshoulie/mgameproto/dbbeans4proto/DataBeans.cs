@@ -130,12 +130,11 @@ public class TimbigbossBasictable4ProtoArrayCsvHelper
     /// </summary>
     public static void loadBytesOnAndroidOrIOS()
     {
-        // Only localArray changes; localDic is not rebuilt. If syncServerConfig ran earlier,
-        // GetById's dictionary path keeps returning rows from that older array. On failure the
-        // error is only logged and localArray keeps its previous value.
+        // On failure the error is only logged and localArray keeps its previous value. If
+        // syncServerConfig has already filled localDic, the server table is kept.
         loadProtobufBytes(delegate(TimbigbossBasictable4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate(string msg)
             {
                 BLDebug.LogError("TimbigbossBasictable4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -214,7 +214,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 {
                     // Because loading is asynchronous on phones, localArray stays null until this
                     // callback runs. Lookups made before then fall back to the file-loading path.
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 }, delegate (string msg)
                 {
                     BLDebug.LogError("TrankedgameBuffconfig4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

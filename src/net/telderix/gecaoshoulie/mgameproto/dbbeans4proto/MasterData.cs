@@ -329,7 +329,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     // On Android and iOS this runs asynchronously when the WWW request finishes.
                     // Until then localArray stays null, and lookups go through the loader instead
                     // of this cache.
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 }, delegate (string msg)
                 {
                     BLDebug.LogError("TtransformerCrystalpropinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -232,7 +232,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 				// Only the list is set here, not the dictionary, so GetById answers by list scan
 				// until syncServerConfig fills the dictionary. On failure the error is logged and
 				// localArray keeps its previous value.
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, msg=>{
 				BLDebug.LogError("ToperateactivityActivitycondition4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

@@ -281,9 +281,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes(
             (TblfightFightclasscfg4ProtoArray obj)=>{
-                // Only localArray is replaced. localDic keeps whatever an earlier syncServerConfig
-                // put there, and GetById will still answer from it.
-                localArray = obj;
+                // If syncServerConfig has already filled localDic, the server table is kept.
+                if (localDic == null) localArray = obj;
             },
             (string msg)=>{
                 BLDebug.LogError("TblfightFightclasscfg4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

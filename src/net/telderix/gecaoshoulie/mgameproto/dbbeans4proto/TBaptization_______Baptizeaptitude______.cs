@@ -344,15 +344,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static Dictionary<int, TbaptizationBaptizeaptitude4Proto> localDic = null;
         private static HashSet<int> notExistIdList = new HashSet<int>();
         /// <summary>
-        /// On success the loaded array replaces localArray, but localDic is left as it was. GetById
-        /// therefore keeps answering from the index built by the last syncServerConfig, if any, and
-        /// scans the new array only for ids not found there.
+        /// If syncServerConfig has already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             loadProtobufBytes(delegate (TbaptizationBaptizeaptitude4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, 
             delegate(String msg)
             {

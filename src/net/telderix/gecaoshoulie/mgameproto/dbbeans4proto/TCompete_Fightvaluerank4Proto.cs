@@ -16,12 +16,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		private static HashSet<int> notExistIdList = new HashSet<int> ();
 
 		/// <summary>
-		/// Sets only localArray and leaves localDic as it was, so GetById falls back to scanning
-		/// the list.
+		/// If syncServerConfig has already filled localDic, the server table is kept.
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS(){
 			loadProtobufBytes ((TcompeterankFightvaluerank4ProtoArray obj) => {
-				localArray=obj;
+				if (localDic == null) localArray=obj;
 			},(string msg) =>{
 				BLDebug.LogError("TcompeterankFightvaluerank4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			} );

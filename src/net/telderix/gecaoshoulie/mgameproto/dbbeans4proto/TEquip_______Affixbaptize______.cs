@@ -329,9 +329,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			loadProtobufBytes (delegate(TequipAffixbaptize4ProtoArray obj) {
-				// Sets only the array and leaves localDic as it was, so GetById scans this table
-				// linearly unless syncServerConfig runs later.
-				localArray = obj;
+				// If syncServerConfig has already filled localDic, the server table is kept.
+				if(localDic == null) localArray = obj;
 			},delegate(string msg){
 				BLDebug.LogError("TequipAffixbaptize4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

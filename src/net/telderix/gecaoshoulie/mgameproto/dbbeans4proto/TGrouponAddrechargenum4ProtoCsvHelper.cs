@@ -310,7 +310,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		{
 			loadProtobufBytes(
 				delegate (TgrouponAddrechargenum4ProtoArray obj) {
-					localArray = obj;
+					if (localDic == null) localArray = obj;
 				}
 				
 				, 

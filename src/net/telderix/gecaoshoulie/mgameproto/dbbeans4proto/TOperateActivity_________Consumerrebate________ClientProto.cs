@@ -138,10 +138,9 @@ namespace  net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-             // On success only localArray is set and localDic is left as it was. GetById therefore
-             // keeps using the linear scan until syncServerConfig builds the dictionary. On
-             // failure the error is logged and localArray is unchanged.
-             loadProtobufBytes(delegate (ToperateactivityConsumerrebate4ProtoArray obj) { localArray = obj; }
+             // On failure the error is logged and localArray is unchanged. If syncServerConfig has
+             // already filled localDic, the server table is kept.
+             loadProtobufBytes(delegate (ToperateactivityConsumerrebate4ProtoArray obj) { if (localDic == null) localArray = obj; }
              , delegate (string msg) { BLDebug.LogError( "ToperateactivityConsumerrebate4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
         }
 

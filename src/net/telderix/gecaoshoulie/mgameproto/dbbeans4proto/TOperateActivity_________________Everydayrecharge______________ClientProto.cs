@@ -208,10 +208,9 @@ namespace  net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// 在安卓或ios应用启动时加载本地资源数据
         /// </summary>
         public static void loadBytesOnAndroidOrIOS(){
-             // A successful load replaces only localArray and leaves localDic as it was, so
-             // GetById keeps scanning until a server sync. A failed load is logged and keeps the
-             // old array.
-             loadProtobufBytes(delegate(ToperateactivityEverydayrecharge4ProtoArray obj){localArray = obj;}
+             // A failed load is logged and keeps the old array. If syncServerConfig has already
+             // filled localDic, the server table is kept.
+             loadProtobufBytes(delegate(ToperateactivityEverydayrecharge4ProtoArray obj){if(localDic == null) localArray = obj;}
              , delegate(string msg){ BLDebug.LogError( "ToperateactivityEverydayrecharge4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);});
         }
 

@@ -249,7 +249,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
           loadProtobufBytes(                                     
             (TreqsEffectreqinfo4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             },
             (string msg) =>
             {

@@ -328,9 +328,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		{
 			loadProtobufBytes(obj =>
 			{
-				// Only localArray is replaced here; localDic keeps whatever syncServerConfig last
-				// put in it.
-				localArray = obj;
+				// If syncServerConfig has already filled localDic, the server table is kept.
+				if (localDic == null) localArray = obj;
 			} , msg =>
 			{
 				BLDebug.LogError("TsystemnoticeSystemnotice4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

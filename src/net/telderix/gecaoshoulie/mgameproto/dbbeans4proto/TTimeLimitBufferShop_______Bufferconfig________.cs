@@ -100,15 +100,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
   public class TtimelimitbuffershopBufferconfig4ProtoArrayCsvHelper
   {
     /// <summary>
-    /// Fills only the array cache and leaves the id dictionary as it was, so GetById keeps using
-    /// the linear scan until syncServerConfig runs. A failure is only logged, and the previous
-    /// cache stays.
+    /// A failure is only logged, and the previous cache stays. If syncServerConfig has already
+    /// filled localDic, the server table is kept.
     /// </summary>
     public static void loadBytesOnAndroidOrIOS()
     {
       loadProtobufBytes(new System.Action<TtimelimitbuffershopBufferconfig4ProtoArray>((TtimelimitbuffershopBufferconfig4ProtoArray obj) =>
           {
-              localArray = obj;
+              if (localDic == null) localArray = obj;
           }), (string msg) =>
           {
               BLDebug.LogError("TtimelimitbuffershopBufferconfig4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -28,7 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 	        // On mobile this sets localArray but not localDic, so GetById scans the list until
 	        // syncServerConfig runs. On PC it keeps the current array, or a new empty one.
 	        loadProtobufBytes(
-	            (arr) => { localArray = arr; },
+	            (arr) => { if (localDic == null) localArray = arr; },
 	            (msg) => {
 	                // Failure is only logged, and the existing cache is left unchanged.
 	                BLDebug.LogError("Tuser4WorldrecordSchedulejobrecord4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -111,7 +111,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS(){
 			loadProtobufBytes((obj)=>{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			},  (msg)=>{
 				BLDebug.LogError ("TwebadminTbannedrecord4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -20,10 +20,9 @@ public class TaiAiparameter4ProtoArrayCsvHelper
     public static void loadBytesOnAndroidOrIOS ()
     {
        
-   			// Only localArray is replaced here. localDic is not rebuilt, so GetById keeps using
-   			// whatever syncServerConfig last put in it.
+   			// If syncServerConfig has already filled localDic, the server table is kept.
    			loadProtobufBytes ((TaiAiparameter4ProtoArray obj) => {
-				    localArray = obj;
+				    if (localDic == null) localArray = obj;
 		    }, (string msg) => {
 				    BLDebug.LogError ("TaiAiparameter4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 		    });

@@ -38,7 +38,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 {
                         loadProtobufBytes((obj) =>
                             {
-                                localArray = obj;
+                                if (localDic == null) localArray = obj;
                             }, (msg) => { BLDebug.LogError("TaiGobalcfg4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg); });
                 }
 

@@ -129,7 +129,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             TarenaConf4ProtoArrayCsvHelper.loadProtobufBytes((TarenaConf4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) =>
             {
                 BLDebug.LogError("TarenaConf4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

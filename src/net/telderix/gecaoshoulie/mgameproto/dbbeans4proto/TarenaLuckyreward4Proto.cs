@@ -237,7 +237,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // unchanged.
             TarenaLuckyreward4ProtoArrayCsvHelper.loadProtobufBytes((TarenaLuckyreward4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) =>
             {
                 BLDebug.LogError("TarenaLuckyreward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

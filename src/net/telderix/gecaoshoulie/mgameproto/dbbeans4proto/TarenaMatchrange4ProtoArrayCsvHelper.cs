@@ -28,7 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         public static void loadBytesOnAndroidOrIOS()
         {
             loadProtobufBytes(delegate (TarenaMatchrange4ProtoArray obj) {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate (String msg) {
                 BLDebug.LogError("TarenaMatchrange4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -42,7 +42,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             loadProtobufBytes(
                 (TarenaPointaward4ProtoArray obj) =>
                 {
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 }
                 , (String msg) =>
                 {

@@ -109,14 +109,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static System.Collections.Generic.HashSet<int> notExistIdList = new System.Collections.Generic.HashSet<int>();
 
         /// <summary>
-        /// Sets localArray only, leaving localDic untouched, so GetById keeps using the linear
-        /// scan. On failure it only logs, and localArray keeps its previous value.
+        /// On failure it only logs, and localArray keeps its previous value. If
+        /// syncServerConfig has already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             loadProtobufBytes((obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             },(msg)=> {
                 BLDebug.LogError("TarenaRobotconf4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

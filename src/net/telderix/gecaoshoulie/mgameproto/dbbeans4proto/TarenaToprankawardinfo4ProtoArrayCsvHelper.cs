@@ -41,7 +41,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                     delegate (
                         TarenaToprankawardinfo4ProtoArray obj)
                     {
-                        localArray
+                        if (localDic == null) localArray
                             = obj;
                         return;
                     },

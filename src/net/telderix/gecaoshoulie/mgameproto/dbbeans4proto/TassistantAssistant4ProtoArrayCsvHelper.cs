@@ -27,7 +27,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static void loadBytesOnAndroidOrIOS(){
              loadProtobufBytes(delegate (TassistantAssistant4ProtoArray obj) {
-                localArray = obj;
+                if(localDic == null) localArray = obj;
             }, delegate (string msg) {
                 BLDebug.LogError("TassistantAssistant4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -26,7 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static void loadBytesOnAndroidOrIOS(){
              loadProtobufBytes(delegate (TassistantBaptizecost4ProtoArray obj) {
-                localArray = obj;
+                if(localDic == null) localArray = obj;
             }, delegate (string msg) {
                 BLDebug.LogError("TassistantBaptizecost4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -302,7 +302,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes(delegate (TassistantBaptizeodds4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate (string msg)
             {
                 BLDebug.LogError("TassistantBaptizeodds4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -31,7 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // server sync fills the dictionary.
             loadProtobufBytes((TassistantPassiveskill4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
 
             }, (string msg) =>
             {

@@ -76,14 +76,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private static HashSet<int> notExistIdList = new HashSet<int>();
 		
 		/// <summary>
-		/// On success this replaces localArray but leaves localDic as it was, so after this call
-		/// alone GetById scans the list. On failure only a log line is written and localArray keeps
-		/// its previous value. On phones the callback runs when the load finishes, not before this
-		/// method returns.
+		/// On failure only a log line is written and localArray keeps its previous value. On phones
+		/// the callback runs when the load finishes, not before this method returns. If
+		/// syncServerConfig has already filled localDic, the server table is kept.
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS(){
 			loadProtobufBytes(delegate (TassistantPassiveskillunlock4ProtoArray obj){
-				TassistantPassiveskillunlock4ProtoArrayCsvHelper.localArray=obj;
+				if (localDic == null) TassistantPassiveskillunlock4ProtoArrayCsvHelper.localArray=obj;
 			}, delegate(string msg)
 			{
 				BLDebug.LogError("TassistantPassiveskillunlock4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);

@@ -36,7 +36,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes((TbackpackGiftpack4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) =>
             {
                 BLDebug.LogError("TbackpackGiftpack4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

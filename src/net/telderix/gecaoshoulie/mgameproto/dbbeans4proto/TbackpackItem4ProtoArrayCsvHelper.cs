@@ -70,9 +70,8 @@ using net.telderix.gecaoshoulie.mgameproto;
         /// </summary>
         public static void loadBytesOnAndroidOrIOS(){
 			loadProtobufBytes((TbackpackItem4ProtoArray obj)=>{
-				// Only the array is replaced here and localDic is not rebuilt. GetById keeps using
-				// whatever syncServerConfig last put into it, or the linear scan if it never ran.
-				localArray = obj;
+				// If syncServerConfig has already filled localDic, the server table is kept.
+				if (localDic == null) localArray = obj;
 			},(string msg)=>{
 				BLDebug.LogError("TbackpackItem4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -231,10 +231,9 @@ using net.telderix.gecaoshoulie.mgameproto;
         /// 从本地字节文件加载背包数据
         /// </summary>
         public static void loadBytesOnAndroidOrIOS(){
-			// Only localArray is replaced and localDic is left as it was. GetById then uses the
-			// previous sync's dictionary or, if there is none, the linear scan.
+			// If syncServerConfig has already filled localDic, the server table is kept.
 			loadProtobufBytes((TbackpackItemeffect4ProtoArray obj)=>{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			},(string msg)=>{
 				BLDebug.LogError("TbackpackItemeffect4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

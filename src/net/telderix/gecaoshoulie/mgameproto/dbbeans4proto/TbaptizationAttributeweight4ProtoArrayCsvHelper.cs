@@ -23,7 +23,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            loadProtobufBytes((obj)=> { localArray = obj; }, (msg)=> { BLDebug.LogError("TbaptizationAttributeweight4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg); });
+            loadProtobufBytes((obj)=> { if (localDic == null) localArray = obj; }, (msg)=> { BLDebug.LogError("TbaptizationAttributeweight4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg); });
         }
         
         public static void syncServerConfig(TbaptizationAttributeweight4ProtoArray arr)

@@ -13,10 +13,9 @@ public class TbasetaskBasetask4ProtoArrayCsvHelper
 
 	//加载android和ios本地配置表内容，到本地静态服务器内存
 	public static void loadBytesOnAndroidOrIOS(){
-		// Only localArray is set here and localDic is left as it is. GetById then uses the list
-		// scan until syncServerConfig builds the dictionary.
+		// If syncServerConfig has already filled localDic, the server table is kept.
 		loadProtobufBytes(delegate(TbasetaskBasetask4ProtoArray obj) {
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 		}, delegate(string msg) {
 			BLDebug.LogError("TbasetaskBasetask4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+ msg);
 		});

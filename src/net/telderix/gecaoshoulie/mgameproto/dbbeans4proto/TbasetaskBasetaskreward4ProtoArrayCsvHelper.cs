@@ -31,9 +31,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // localArray unchanged.
             loadProtobufBytes(delegate (TbasetaskBasetaskreward4ProtoArray tbasetaskBasetaskreward4ProtoArray)
             {
-                // localDic is not rebuilt here, so it still holds the rows of the last server
-                // sync.
-                TbasetaskBasetaskreward4ProtoArrayCsvHelper.localArray = tbasetaskBasetaskreward4ProtoArray;
+                // If syncServerConfig has already filled localDic, the server table is kept.
+                if (localDic == null) TbasetaskBasetaskreward4ProtoArrayCsvHelper.localArray = tbasetaskBasetaskreward4ProtoArray;
             }, delegate (string msg)
             {
                 BLDebug.LogError("TbasetaskBasetaskreward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -32,12 +32,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Only localArray is set here; the dictionary is left as it was. Off the phones the
-            // success callback runs at once with the array from
-            // loadTbasetaskNpc4ProtoArrayFromCsvFile.
+            // Off the phones the success callback runs at once with the array from
+            // loadTbasetaskNpc4ProtoArrayFromCsvFile. If syncServerConfig has already filled
+            // localDic, the server table is kept.
             TbasetaskNpc4ProtoArrayCsvHelper.loadProtobufBytes(delegate(TbasetaskNpc4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate(string msg)
             {
                 BLDebug.LogError("TbasetaskNpc4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -31,7 +31,7 @@ public class TblfightBossbottle4ProtoArrayCsvHelper{
 
 		loadProtobufBytes(
 		(TblfightBossbottle4ProtoArray obj) => {
-			localArray = obj;
+			if(localDic == null) localArray = obj;
 		},
 		(string msg) => {
 			BLDebug.LogError("TblfightBossbottle4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -31,7 +31,7 @@ public class TblfightDamageenlarge4ProtoArrayCsvHelper{
 
 		loadProtobufBytes(
 		(TblfightDamageenlarge4ProtoArray obj) => {
-			localArray = obj;
+			if(localDic == null) localArray = obj;
 		},
 		(string msg) => {
 			BLDebug.LogError("TblfightDamageenlarge4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

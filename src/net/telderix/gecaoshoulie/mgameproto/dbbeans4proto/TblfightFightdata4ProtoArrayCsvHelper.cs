@@ -30,7 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             loadProtobufBytes(//
                 (TblfightFightdata4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, //
                 (msg) =>
             {

@@ -29,7 +29,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             loadProtobufBytes(//
                 (TblfightGobalcfg4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, //
                 (msg) =>
             {

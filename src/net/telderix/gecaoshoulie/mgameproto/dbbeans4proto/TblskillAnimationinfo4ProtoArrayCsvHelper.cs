@@ -29,7 +29,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS ()
 		{
 			loadProtobufBytes (delegate(TblskillAnimationinfo4ProtoArray obj) {
-				localArray=obj;
+				if (localDic == null) localArray=obj;
 			}, delegate(string msg) {
 				BLDebug.LogError ("TblskillAnimationinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});     

@@ -30,7 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			//Android或IOS平台下
 			loadProtobufBytes((TblskillAnimationlength4ProtoArray obj) => {
 				//解析成功
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 						
 			}, (string msg) => {
 				//解析失败

@@ -11,10 +11,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private static Dictionary<int, TblskillAttackarea4Proto> localDic = null;
 		private static HashSet<int> notExistIdList = new HashSet<int>();
 		/// <summary>
-		/// Only localArray is replaced here and localDic is left as it was. After a load, GetById
-		/// scans the list linearly unless syncServerConfig has since rebuilt the dictionary.
+		/// If syncServerConfig has already filled localDic, the server table is kept.
 		/// </summary>
-		public static  void loadBytesOnAndroidOrIOS(){loadProtobufBytes(( System.Action< TblskillAttackarea4ProtoArray> )delegate( global::net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TblskillAttackarea4ProtoArray obj ) {  localArray = obj;  return ; } ,( System.Action< string> )delegate( string msg ) {  global::BLDebug.LogError("TblskillAttackarea4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); return ; } );  }
+		public static  void loadBytesOnAndroidOrIOS(){loadProtobufBytes(( System.Action< TblskillAttackarea4ProtoArray> )delegate( global::net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TblskillAttackarea4ProtoArray obj ) {  if(localDic == null) localArray = obj;  return ; } ,( System.Action< string> )delegate( string msg ) {  global::BLDebug.LogError("TblskillAttackarea4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); return ; } );  }
 		/// <summary>
 		/// A null array is ignored, so the previously loaded data stays in use. The dictionary is
 		/// cleared and refilled rather than replaced, so it always mirrors the latest array.

@@ -24,11 +24,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Only localArray is replaced here. localDic keeps whatever the last syncServerConfig
-            // built, so GetById may still answer from that older index. A failed load only logs
-            // and leaves the cache as it was.
+            // A failed load only logs and leaves the cache as it was. If syncServerConfig has
+            // already filled localDic, the server table is kept.
             loadProtobufBytes((obj)=> {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg)=> {
                 BLDebug.LogError("TblskillEffect4Bulletinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -16,9 +16,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes(obj =>
             {
-                // Only localArray is set here. localDic is not rebuilt, so GetById uses the linear
-                // search until syncServerConfig runs.
-                localArray = obj;
+                // If syncServerConfig has already filled localDic, the server table is kept.
+                if (localDic == null) localArray = obj;
             }, msg =>
             {
                 BLDebug.LogError("TblskillSkillfc4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -31,7 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             loadProtobufBytes(
                 (TblskillSkillinfo4ProtoArray obj) =>
                 {
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 }, (string msg) =>
                 {
                     BLDebug.LogError("TblskillSkillinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -26,7 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             loadProtobufBytes(
                 (TblskillTargetcond4ProtoArray obj) =>
                 {
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 }, (string msg) =>
                 {
                     BLDebug.LogError("TblskillTargetcond4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

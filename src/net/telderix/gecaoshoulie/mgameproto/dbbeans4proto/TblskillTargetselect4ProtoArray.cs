@@ -106,10 +106,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// 以 android ios 方式 下载调用该方法
     /// </summary>
     public static void loadBytesOnAndroidOrIOS() {
-      // Only localArray is set here and localDic is left as it was, so GetById keeps to the linear
-      // scan unless syncServerConfig ran.
+      // If syncServerConfig has already filled localDic, the server table is kept.
       loadProtobufBytes(delegate (TblskillTargetselect4ProtoArray obj) {
-        localArray = obj;//充当缓存
+        if (localDic == null) localArray = obj;//充当缓存
       }, delegate (string msg) {
         BLDebug.LogError("TblskillTargetselect4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
       });

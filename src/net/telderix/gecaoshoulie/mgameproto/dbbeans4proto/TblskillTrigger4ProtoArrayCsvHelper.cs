@@ -21,7 +21,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// On phones this completes later. Until the callback fires, and if loading fails,
 			// localArray keeps its previous value.
 			loadProtobufBytes(obj => {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			},msg => {
 				BLDebug.LogError ("TblskillTrigger4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

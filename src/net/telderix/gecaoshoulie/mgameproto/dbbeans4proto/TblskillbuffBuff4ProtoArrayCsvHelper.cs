@@ -27,7 +27,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// On phones this callback can run after the WWW load completes. Until then localArray
 			// stays null and lookups use the table source.
 			loadProtobufBytes ((TblskillbuffBuff4ProtoArray obj)=> {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (string msg)=> {
 				BLDebug.LogError("TblskillbuffBuff4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

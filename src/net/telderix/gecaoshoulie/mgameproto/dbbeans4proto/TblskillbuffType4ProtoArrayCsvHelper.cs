@@ -26,7 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// On phones this callback can arrive after the WWW load. Until then localArray is null
 			// and lookups fall back to the table source.
 			loadProtobufBytes ((TblskillbuffType4ProtoArray obj)=> {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (string msg)=> {
 				BLDebug.LogError("TblskillbuffType4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

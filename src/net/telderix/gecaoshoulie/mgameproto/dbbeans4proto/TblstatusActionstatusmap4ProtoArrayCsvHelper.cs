@@ -28,7 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            loadProtobufBytes((TblstatusActionstatusmap4ProtoArray obj) => { localArray = obj; }, (string msg) => { BLDebug.LogError("TblstatusActionstatusmap4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
+            loadProtobufBytes((TblstatusActionstatusmap4ProtoArray obj) => { if (localDic == null) localArray = obj; }, (string msg) => { BLDebug.LogError("TblstatusActionstatusmap4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
         }
 
         /// <summary>

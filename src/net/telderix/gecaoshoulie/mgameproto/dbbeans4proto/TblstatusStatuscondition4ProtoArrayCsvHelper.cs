@@ -28,7 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             loadProtobufBytes(
                 (TblstatusStatuscondition4ProtoArray obj) =>
                 {
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 },
                 (string msg) =>
                 {

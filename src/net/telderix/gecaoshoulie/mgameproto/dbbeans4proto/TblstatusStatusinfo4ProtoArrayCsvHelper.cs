@@ -26,7 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             loadProtobufBytes(
                 (TblstatusStatusinfo4ProtoArray obj) =>
                 {
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 },
                 (string msg) =>
                 {

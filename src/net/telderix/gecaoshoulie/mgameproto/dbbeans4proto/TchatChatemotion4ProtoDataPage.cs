@@ -81,11 +81,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			// On phones this callback fires later, when the WWW load finishes. On other platforms
-			// it runs before this call returns. Only localArray is replaced and localDic is left
-			// as it is, so ids missing from it go through the linear scan.
+			// it runs before this call returns. If syncServerConfig has already filled localDic,
+			// the server table is kept.
 			loadProtobufBytes(delegate(TchatChatemotion4ProtoArray obj)
 			{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}
 			, delegate(string msg)
 			{

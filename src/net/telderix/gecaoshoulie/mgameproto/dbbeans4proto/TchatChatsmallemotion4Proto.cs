@@ -182,11 +182,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			// On phones this callback runs after the WWW load finishes; elsewhere it runs before
-			// this call returns. Only localArray is replaced and localDic is left as it is, so ids
-			// absent from it take the linear scan.
+			// this call returns. If syncServerConfig has already filled localDic, the server table
+			// is kept.
 			loadProtobufBytes(delegate(TchatChatsmallemotion4ProtoArray obj)
 			{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}
 			, delegate(string msg)
 			{

@@ -260,7 +260,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
             // localArray changes only when the success callback runs. localDic is not built here,
             // so GetById uses the linear search until syncServerConfig is called.
             loadProtobufBytes((Tcomm4ZoneserverCommconf4ProtoArray obj) => {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) =>
             {
                 BLDebug.LogError("Tcomm4ZoneserverCommconf4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -36,7 +36,7 @@ public class TcommActivereward4ProtoArrayCsvHelper
 		public static void loadBytesOnAndroidOrIOS ()
 		{
 				loadProtobufBytes (delegate (TcommActivereward4ProtoArray obj) {
-						localArray = obj;
+						if (localDic == null) localArray = obj;
 				}, (msg) => {
 						BLDebug.LogError ("TcommActivereward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 				});

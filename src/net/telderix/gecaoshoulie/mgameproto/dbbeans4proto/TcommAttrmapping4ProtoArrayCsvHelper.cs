@@ -36,7 +36,7 @@ public class TcommAttrmapping4ProtoArrayCsvHelper
 		public static void loadBytesOnAndroidOrIOS ()
 		{
 				loadProtobufBytes (delegate (TcommAttrmapping4ProtoArray obj) {
-						localArray = obj;
+						if (localDic == null) localArray = obj;
 				}, (msg) => {
 						BLDebug.LogError ("TcommAttrmapping4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 				});

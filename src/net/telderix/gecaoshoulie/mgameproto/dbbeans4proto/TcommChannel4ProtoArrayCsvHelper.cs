@@ -36,7 +36,7 @@ public class TcommChannel4ProtoArrayCsvHelper
 		public static void loadBytesOnAndroidOrIOS ()
 		{
 				loadProtobufBytes (delegate (TcommChannel4ProtoArray obj) {
-						localArray = obj;
+						if (localDic == null) localArray = obj;
 				}, (msg) => {
 						BLDebug.LogError ("TcommChannel4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 				});

@@ -23,7 +23,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// On mobile the array is assigned later, when the WWW load finishes. Queries made
 			// earlier find no cached array. This path never fills localDic, so GetById falls back
 			// to the list scan.
-			loadProtobufBytes((TcommClientchangelog4ProtoArray obj) => { localArray=obj;}, (string msg) => BLDebug.LogError("TcommClientchangelog4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg));
+			loadProtobufBytes((TcommClientchangelog4ProtoArray obj) => { if (localDic == null) localArray=obj;}, (string msg) => BLDebug.LogError("TcommClientchangelog4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg));
 		}
 		
 		/// <summary>同步服务器端的配置表到客户端缓存里(服务器在线表主要在维护经常修改的配置表时使用)</summary>

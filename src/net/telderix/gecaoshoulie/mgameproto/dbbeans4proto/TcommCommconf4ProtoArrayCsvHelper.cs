@@ -24,7 +24,7 @@ public class TcommCommconf4ProtoArrayCsvHelper{
     /// </summary>
     public static void loadBytesOnAndroidOrIOS() {
       loadProtobufBytes((TcommCommconf4ProtoArray obj) => {
-        localArray = obj;
+        if (localDic == null) localArray = obj;
       }, (string msg) => {
         BLDebug.LogError("TcommCommconf4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
       });

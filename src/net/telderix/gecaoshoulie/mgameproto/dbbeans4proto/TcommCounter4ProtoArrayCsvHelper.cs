@@ -42,11 +42,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		  /// </summary>
 		  public static void loadBytesOnAndroidOrIOS()
 		  {
-				// Failure is only logged, and localArray keeps whatever it held before. localDic
-				// is not filled here, so GetById afterwards finds entries by scanning the list.
+				// If syncServerConfig has already filled localDic, the server table is kept.
 				loadProtobufBytes((TcommCounter4ProtoArray obj) =>
 				{
-					 localArray = obj;
+					 if (localDic == null) localArray = obj;
 				}, (String msg) =>
 				{
 					 BLDebug.LogError("TcommCounter4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -41,10 +41,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			/// 从asset里的protobuf bytes文件加载[ Android和IOS]
 			/// </summary>
 			public static void loadBytesOnAndroidOrIOS() {
-				// Only logs on failure, and the previous localArray stays. localDic stays as it
-				// was, so GetById keeps scanning the list until syncServerConfig runs.
+				// If syncServerConfig has already filled localDic, the server table is kept.
 				loadProtobufBytes((TcommErrcode4ProtoArray obj) => {
-					localArray=obj;
+					if (localDic == null) localArray=obj;
 				}, (String msg) => {
 					BLDebug.LogError("TcommErrcode4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 				});

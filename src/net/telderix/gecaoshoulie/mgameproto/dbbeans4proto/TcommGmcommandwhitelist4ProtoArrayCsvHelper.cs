@@ -26,15 +26,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static Dictionary<int, TcommGmcommandwhitelist4Proto> localDic = null;
         private static HashSet<int> notExistIdList = new HashSet<int>();
         /// <summary>
-        /// On success this replaces localArray but leaves localDic as it was, so GetById still
-        /// scans the list unless syncServerConfig has run.
+        /// If syncServerConfig has already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             TcommGmcommandwhitelist4ProtoArrayCsvHelper.loadProtobufBytes(
                 (TcommGmcommandwhitelist4ProtoArray obj) =>
                 {
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 }
                 , (string msg) =>
                 {

@@ -26,15 +26,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static Dictionary<int, TcommLogicsceneinfo4Proto> localDic = null;
         private static HashSet<int> notExistIdList = new HashSet<int>();
         /// <summary>
-        /// On success this sets localArray only. localDic keeps its earlier contents, so GetById
-        /// uses whatever index the last sync left.
+        /// If syncServerConfig has already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             TcommLogicsceneinfo4ProtoArrayCsvHelper.loadProtobufBytes(
                 (TcommLogicsceneinfo4ProtoArray obj) =>
                 {
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 }
                 , (string msg) =>
                 {

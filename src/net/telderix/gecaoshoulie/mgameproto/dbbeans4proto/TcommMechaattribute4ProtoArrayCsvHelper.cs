@@ -21,7 +21,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// </summary>
     public static void loadBytesOnAndroidOrIOS() {
         loadProtobufBytes((TcommMechaattribute4ProtoArray obj) => {
-            localArray = obj;
+            if(localDic == null) localArray = obj;
         }, (string msg) => {
             BLDebug.LogError("TcommMechaattribute4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
         });

@@ -21,13 +21,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         private static HashSet<int> notExistIdList = new HashSet<int>();
 
         /// <summary>
-        /// Fills only localArray and leaves localDic untouched. Until syncServerConfig runs,
-        /// GetById takes the linear-scan path.
+        /// If syncServerConfig has already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             loadProtobufBytes(delegate (TcommModuleinfo4ProtoArray obj) {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate (string msg) {
                 BLDebug.LogError("TcommModuleinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -20,8 +20,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		private static TcommMoneyenumeration4ProtoArray localArray = null;
 		/// <summary>
-		/// Built only by syncServerConfig. A bytes load leaves it alone, so GetById then answers
-		/// from whatever the last server sync built, or by linear scan.
+		/// Built only by syncServerConfig. loadBytesOnAndroidOrIOS keeps the server table once
+		/// syncServerConfig has filled localDic.
 		/// </summary>
 		private static Dictionary<int, TcommMoneyenumeration4Proto>  localDic = null;
 		/// <summary>
@@ -35,9 +35,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			TcommMoneyenumeration4ProtoArrayCsvHelper.loadProtobufBytes((TcommMoneyenumeration4ProtoArray obj) =>{
-				// Only the array is replaced here. localDic is not rebuilt, so it keeps the ids
-				// from the last syncServerConfig.
-				localArray = obj;
+				// If syncServerConfig has already filled localDic, the server table is kept.
+				if (localDic == null) localArray = obj;
 			}, (string msg) =>{
 				BLDebug.LogError("TcommMoneyenumeration4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -34,8 +34,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			TcommPlayeractivity4ProtoArrayCsvHelper.loadProtobufBytes((TcommPlayeractivity4ProtoArray obj) =>{
-				// localDic is left as it is and keeps the ids from the last server sync.
-				localArray = obj;
+				// If syncServerConfig has already filled localDic, the server table is
+				// kept.
+				if (localDic == null) localArray = obj;
 			}, (string msg) =>{
 				BLDebug.LogError("TcommPlayeractivity4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -209,7 +209,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         // not see this data. Only localArray is set here, never localDic.
         loadProtobufBytes((obj) =>
         {
-            localArray = obj;
+            if (localDic == null) localArray = obj;
         }, (msg) =>
         {
             BLDebug.LogError("TcommSchedulejobconfig4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -21,7 +21,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS(){
 			loadProtobufBytes ((TcommanderCommanderlevel4ProtoArray obj) => {
-				localArray=obj;
+				if (localDic == null) localArray=obj;
 			},(string msg) =>{
 				BLDebug.LogError("TcommanderCommanderlevel4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			} );

@@ -182,7 +182,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// </summary>
     public static void loadBytesOnAndroidOrIOS(){
       loadProtobufBytes(delegate(TcompeterankFightvaluereward4ProtoArray obj) {
-        localArray = obj;
+        if(localDic == null) localArray = obj;
       }, 
       delegate(string msg) {
         BLDebug.LogError("TcompeterankFightvaluereward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);

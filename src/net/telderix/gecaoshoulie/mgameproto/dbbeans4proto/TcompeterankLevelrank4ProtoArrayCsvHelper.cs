@@ -196,7 +196,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {                
             // Off phones this runs before the method returns. It stores an empty array unless one
             // is already cached.
-            localArray = obj;
+            if (localDic == null) localArray = obj;
             return;
         },
         (msg) =>

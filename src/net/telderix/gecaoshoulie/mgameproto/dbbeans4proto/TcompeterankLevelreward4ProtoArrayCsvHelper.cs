@@ -187,7 +187,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         loadProtobufBytes((obj) =>
         {                
             // Off phones this runs synchronously and stores an empty array unless one is cached.
-            localArray = obj;
+            if (localDic == null) localArray = obj;
             return;
         },
         (msg) =>

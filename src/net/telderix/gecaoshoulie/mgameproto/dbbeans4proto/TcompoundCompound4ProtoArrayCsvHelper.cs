@@ -34,7 +34,7 @@ public class TcompoundCompound4ProtoArrayCsvHelper
 		// new empty one.
 		loadProtobufBytes (
 			(TcompoundCompound4ProtoArray obj) => {
-				localArray=obj;
+				if (localDic == null) localArray=obj;
 			},(string msg)=>{
 				BLDebug.LogError("TcompoundCompound4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

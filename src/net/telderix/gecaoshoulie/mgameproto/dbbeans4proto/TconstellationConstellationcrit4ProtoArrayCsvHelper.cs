@@ -33,7 +33,7 @@ public class TconstellationConstellationcrit4ProtoArrayCsvHelper
 		// Elsewhere it is set before return, to the cached array or a new empty one.
 		loadProtobufBytes (
 			(TconstellationConstellationcrit4ProtoArray obj) => {
-				localArray=obj;
+				if (localDic == null) localArray=obj;
 			},(string msg)=>{
 				BLDebug.LogError("TconstellationConstellationcrit4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

@@ -324,7 +324,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // is neither rebuilt nor cleared, so entries from an earlier server sync stay in it.
             loadProtobufBytes(delegate (TconstellationConstellationlevel4ProtoArray obj)
             {
-                TconstellationConstellationlevel4ProtoArrayCsvHelper.localArray = obj;
+                if (localDic == null) TconstellationConstellationlevel4ProtoArrayCsvHelper.localArray = obj;
             }, delegate (string msg)
             {
                 BLDebug.LogError("TconstellationConstellationlevel4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -120,7 +120,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			// Only localArray is set here, not localDic, so GetById keeps using the linear scan
 			// until syncServerConfig builds the dictionary.
 			loadProtobufBytes (delegate(TcrossserverwarAttenuationrule4ProtoArray obj) {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, delegate(string msg) {BLDebug.LogError("TcrossserverwarAttenuationrule4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);});
 	    }
 	    

@@ -20,9 +20,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         public static void loadBytesOnAndroidOrIOS() {
             //在android平台下加载bytes文件
             TcrossserverwarBossattribute4ProtoArrayCsvHelper.loadProtobufBytes(delegate (TcrossserverwarBossattribute4ProtoArray obj) {
-                // Only the array is replaced here. localDic keeps whatever syncServerConfig last
-                // built, so the two caches can hold different data.
-                localArray = obj;
+                // If syncServerConfig has already filled localDic, the server table is kept.
+                if (localDic == null) localArray = obj;
             }, delegate (string msg) {
                 BLDebug.LogError("TcrossserverwarBossattribute4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

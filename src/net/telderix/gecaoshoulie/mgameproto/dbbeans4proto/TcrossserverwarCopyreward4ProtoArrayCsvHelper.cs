@@ -20,7 +20,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             //在android平台下加载bytes文件
             TcrossserverwarCopyreward4ProtoArrayCsvHelper.loadProtobufBytes(delegate (TcrossserverwarCopyreward4ProtoArray obj) {
                 // Replaces only the array; localDic is left unchanged.
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate (string msg) {
                 BLDebug.LogError("TcrossserverwarCopyreward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

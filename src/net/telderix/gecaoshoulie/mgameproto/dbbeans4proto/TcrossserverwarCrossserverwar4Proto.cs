@@ -307,13 +307,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            // On success this replaces localArray but does not rebuild localDic. GetById keeps
-            // using whatever the last syncServerConfig put there. On failure the cache stays as it
-            // was.
+            // On failure the cache stays as it was. If syncServerConfig has already filled
+            // localDic, the server table is kept.
             loadProtobufBytes(
                 (obj) =>
                 {
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 },
                 (msg) =>
                 {

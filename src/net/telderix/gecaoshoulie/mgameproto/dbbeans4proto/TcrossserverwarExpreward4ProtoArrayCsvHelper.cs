@@ -30,7 +30,7 @@ public class TcrossserverwarExpreward4ProtoArrayCsvHelper
 		// stays null and lookups go through loadTcrossserverwarExpreward4ProtoArrayFromCsvFile().
 		// On other platforms the callback runs before this method returns.
 		loadProtobufBytes (delegate(TcrossserverwarExpreward4ProtoArray obj) {
-			localArray=obj;
+			if(localDic == null) localArray=obj;
 		}, delegate(string msg) {
 			BLDebug.LogError("TcrossserverwarExpreward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);	
 		});

@@ -28,7 +28,7 @@ public class TcrossserverwarGroupearnings4ProtoArrayCsvHelper
 		// On phones the assignment happens only when the WWW load completes. Lookups made before
 		// that use loadTcrossserverwarGroupearnings4ProtoArrayFromCsvFile() instead.
 		loadProtobufBytes (delegate(TcrossserverwarGroupearnings4ProtoArray obj) {
-			localArray=obj;
+			if(localDic == null) localArray=obj;
 		}, delegate(string msg) {
 			BLDebug.LogError("TcrossserverwarGroupearnings4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);	
 		});

@@ -186,10 +186,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 		/*#################以下公共方法不要编辑###################*/
 		public static void loadBytesOnAndroidOrIOS() {
-			// Only localArray is set here, because localDic is filled only by syncServerConfig. On
-			// failure the error is logged and the cache is left as it was.
+			// On failure the error is logged and the cache is left as it was. If syncServerConfig
+			// has already filled localDic, the server table is kept.
 			loadProtobufBytes(delegate (TcrossserverwarRankreward4ProtoArray obj) {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			
 			}, delegate (string msg) {
 				BLDebug.LogError("TcrossserverwarRankreward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

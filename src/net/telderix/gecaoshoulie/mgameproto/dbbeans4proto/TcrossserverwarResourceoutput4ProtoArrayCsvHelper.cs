@@ -19,14 +19,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     	private static HashSet<int> notExistIdList = new HashSet<int>();
     	
 		/// <summary>
-		/// Sets localArray but leaves localDic as it is, so after this GetById still takes the
-		/// linear scan path.
+		/// If syncServerConfig has already filled localDic, the server table is kept.
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS()
 		{
 		   loadProtobufBytes((obj) =>
 		   {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 		   }, (msg) =>
 		   {
 				BLDebug.LogError("TcrossserverwarResourceoutput4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

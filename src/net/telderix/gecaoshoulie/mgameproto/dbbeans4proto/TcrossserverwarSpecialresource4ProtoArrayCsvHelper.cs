@@ -25,7 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		{
 		   loadProtobufBytes((obj) =>
 		   {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 		   }, (msg) =>
 		   {
 				BLDebug.LogError("TcrossserverwarSpecialresource4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

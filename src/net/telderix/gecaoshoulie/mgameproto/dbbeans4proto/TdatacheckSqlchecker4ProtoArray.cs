@@ -116,7 +116,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			// Only localArray is set here, not localDic. Until syncServerConfig runs, GetById
 			// falls back to the linear scan. On failure the previous cache is kept.
 			loadProtobufBytes(obj=>{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			},msg=>{
 				BLDebug.LogError("TdatacheckSqlchecker4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

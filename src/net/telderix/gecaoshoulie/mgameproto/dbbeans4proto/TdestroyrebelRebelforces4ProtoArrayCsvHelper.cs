@@ -30,7 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		{
 			// Only the cached array is set here. The id index is built solely by syncServerConfig.
 			loadProtobufBytes((obj)=>{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}
 			, (string msg)=>{
                 BLDebug.LogError ("TdestroyrebelRebelforces4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -23,7 +23,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
             // localArray is set only on success. A failure only logs and leaves it unchanged.
             loadProtobufBytes((TdestroyrebelRebelforcesactivity4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             },
                 (string msg) =>
                 {

@@ -14,13 +14,13 @@ public class TdestroyrebelRebelforceslevel4ProtoArrayCsvHelper{
 	/**static*/private static Dictionary<int, TdestroyrebelRebelforceslevel4Proto> localDic = null;
 	/**static*/private static HashSet<int> notExistIdList = new HashSet<int>();
 	/// <summary>
-	/// Stores the decoded array as the cache on success but does not fill localDic, so GetById then
-	/// uses the linear scan. A failure is only logged and leaves the cache as it was.
+	/// A failure is only logged and leaves the cache as it was. If syncServerConfig has already
+	/// filled localDic, the server table is kept.
 	/// </summary>
 	public static void loadBytesOnAndroidOrIOS(){
 		loadProtobufBytes(delegate(TdestroyrebelRebelforceslevel4ProtoArray obj)
 		{
-			localArray = obj;
+			if(localDic == null) localArray = obj;
 		},
 		delegate(string msg)
 		{

@@ -27,7 +27,7 @@ public class TdropDrop4ProtoArrayCsvHelper
 	{
 		loadProtobufBytes(delegate(TdropDrop4ProtoArray obj)
 		{
-			localArray = obj;
+			if (localDic == null) localArray = obj;
 		}, delegate(string msg)
 		{
 			BLDebug.LogError("TdropDrop4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -231,7 +231,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			loadProtobufBytes(delegate(TdungeonrecoveryDungeonrecovery4ProtoArray obj) {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, delegate(string msg) {
 				BLDebug.LogError("TdungeonrecoveryDungeonrecovery4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -27,7 +27,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes((TeffectsimplificationEffectsimplification4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) =>
             {
                 BLDebug.LogError("TeffectsimplificationEffectsimplification4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -31,7 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 			// On device this callback runs after the WWW load finishes, so lookups made before
 			// then see no cached table.
 			loadProtobufBytes(delegate(TeffectstateEffectstatemap4ProtoArray obj) {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, delegate(String msg) {
 				BLDebug.LogError("TeffectstateEffectstatemap4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); //加载失败
 			});

@@ -29,7 +29,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		public static void loadBytesOnAndroidOrIOS() {
 			// On device the assignment happens only once the WWW load completes.
 			loadProtobufBytes(delegate(TequipAfficxsuit4ProtoArray obj) {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, delegate(String msg) {
 				BLDebug.LogError("TequipAfficxsuit4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); //加载失败
 			});

@@ -29,11 +29,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Only localArray is set here, and only in the success callback; localDic is left as
-            // it was, so GetById goes on scanning the list.
+            // If syncServerConfig has already filled localDic, the server table is kept.
             loadProtobufBytes((obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg) =>
             {
                 // On failure localArray keeps its previous value, which may still be null.

@@ -20,11 +20,10 @@ public class TequipBaptizetype4ProtoArrayCsvHelper
     /// <summary> 安卓或ios专属接口，加载配置到内存中，用以提前加载到内存中 </summary>
     public static void loadBytesOnAndroidOrIOS()
     {
-        // Only localArray is set on success. localDic stays as it was, so GetById keeps scanning
-        // the list until syncServerConfig builds the dictionary.
+        // If syncServerConfig has already filled localDic, the server table is kept.
         loadProtobufBytes((TequipBaptizetype4ProtoArray obj) =>
         {
-            localArray = obj;
+            if (localDic == null) localArray = obj;
         }, (String msg) =>
         {
             BLDebug.LogError("TequipBaptizetype4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -27,10 +27,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static HashSet<int> notExistIdList = new HashSet<int>();
         public static void loadBytesOnAndroidOrIOS()
         {
-            // This callback replaces localArray only; localDic keeps whatever a previous sync put
-            // in it.
+            // If syncServerConfig has already filled localDic, the server table is kept.
             loadProtobufBytes((TequipEquipquality4ProtoArray obj) => {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) => {
                 BLDebug.LogError("TequipEquipquality4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

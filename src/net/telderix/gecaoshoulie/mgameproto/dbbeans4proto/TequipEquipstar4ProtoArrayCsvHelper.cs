@@ -19,10 +19,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static HashSet<int> notExistIdList = new HashSet<int>();
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Replaces localArray only. localDic is left untouched, so lookups use whatever
-            // dictionary a previous sync built.
+            // If syncServerConfig has already filled localDic, the server table is kept.
             loadProtobufBytes((TequipEquipstar4ProtoArray obj) => {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) => {
                 BLDebug.LogError("TequipEquipstar4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -275,13 +275,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		private static HashSet<int> notExistIdList = new HashSet<int>();
 
 		/// <summary>
-		/// Sets localArray only and leaves localDic as it was. Until a server sync builds the
-		/// index, GetById falls back to a linear scan. A failure is only logged, and the cache
-		/// stays as it was.
+		/// A failure is only logged, and the cache stays as it was. If syncServerConfig has
+		/// already filled localDic, the server table is kept.
 		/// </summary>
 		public static  void loadBytesOnAndroidOrIOS(){
 			loadProtobufBytes (delegate(TequipEquipuplevel4ProtoArray obj) {
-				localArray=obj;
+				if (localDic == null) localArray=obj;
 			}, delegate(string msg) {
 				BLDebug.LogError("TequipEquipuplevel4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 

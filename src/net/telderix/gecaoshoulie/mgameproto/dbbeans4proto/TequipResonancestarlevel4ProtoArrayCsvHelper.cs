@@ -33,13 +33,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static void loadBytesOnAndroidOrIOS()
         {
-            // The result goes only into localArray and not into localDic. Off Android and iOS it
-            // stores the CSV result. A failure is only logged, and any earlier table stays in
-            // place.
+            // Off Android and iOS it stores the CSV result. A failure is only logged, and any
+            // earlier table stays in place. If syncServerConfig has already filled localDic, the
+            // server table is kept.
             loadProtobufBytes(
               (obj) =>
               {
-                  localArray = obj;
+                  if (localDic == null) localArray = obj;
               },
                 (string msg) =>
                 {

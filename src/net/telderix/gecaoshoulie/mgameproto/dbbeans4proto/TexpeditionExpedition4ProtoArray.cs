@@ -57,15 +57,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 
         /// <summary>
-        /// This sets only localArray and leaves localDic as it was, so GetById scans the list until
-        /// syncServerConfig runs. On iOS and Android the callback fires after the load finishes,
-        /// and lookups made before then see the earlier data. On failure the error is logged and
-        /// the cache is left unchanged.
+        /// On iOS and Android the callback fires after the load finishes, and lookups made before
+        /// then see the earlier data. On failure the error is logged and the cache is left
+        /// unchanged. If syncServerConfig has already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS(){
 
             loadProtobufBytes( obj =>{
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             } , msg=>{
                 BLDebug.LogError("TexpeditionExpedition4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
             });

@@ -211,11 +211,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		private static HashSet<int> notExistIdList = new HashSet<int>();
 		// Android和IOS平台下保存在StreamingAssets里的bytes只能用www读取，容易报错
 		public static void loadBytesOnAndroidOrIOS() {
-			// Success replaces localArray but leaves localDic as it was. Only syncServerConfig
-			// rebuilds the dictionary.
+			// If syncServerConfig has already filled localDic, the server table is kept.
 			loadProtobufBytes (
 				(obj) => {
-					localArray = obj;
+					if (localDic == null) localArray = obj;
 				},(msg) => {
 					BLDebug.LogError("TfriendFrienddegree4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 				});

@@ -20,14 +20,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private static System.Collections.Generic.HashSet<int> notExistIdList = new System.Collections.Generic.HashSet<int>();
 		
 		/// <summary>
-		/// localArray is set only when the success callback runs. localDic is left as it was, so
-		/// GetById keeps scanning the list until a server sync.
+		/// If syncServerConfig has already filled localDic, the server table is kept.
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			loadProtobufBytes(
 				delegate (TgiftbagexchangeGiftbagexchange4ProtoArray obj) {
-					localArray = obj;
+					if (localDic == null) localArray = obj;
 				}
 				
 				, 

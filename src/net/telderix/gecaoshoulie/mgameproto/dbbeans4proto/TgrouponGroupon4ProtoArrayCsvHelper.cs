@@ -25,7 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// fills localDic, so GetById scans the list.
 			loadProtobufBytes(
 				(TgrouponGroupon4ProtoArray obj) => {
-					localArray = obj;
+					if (localDic == null) localArray = obj;
 				},
 				(string msg) => {
 					BLDebug.LogError("TgrouponGroupon4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -26,7 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
             // A failure is only logged and leaves the previous value in place.
             loadProtobufBytes(
                 (obj) =>{
-                    localArray = obj;
+                    if(localDic == null) localArray = obj;
                 }, (msg)=>{
                     BLDebug.LogError("TguardbaseGuardbase4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
                 });

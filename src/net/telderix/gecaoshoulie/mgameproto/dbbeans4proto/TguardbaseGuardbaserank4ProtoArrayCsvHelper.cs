@@ -24,10 +24,9 @@ public class TguardbaseGuardbaserank4ProtoArrayCsvHelper
 	/// Note: this function loads proto bytes async.
 	/// </summary>
 	public static void loadBytesOnAndroidOrIOS(){
-		// Only localArray is set here, and only once the load finishes. localDic is left as it
-		// was, so until syncServerConfig runs, GetById skips the dictionary and scans the array.
+		// If syncServerConfig has already filled localDic, the server table is kept.
 		loadProtobufBytes((TguardbaseGuardbaserank4ProtoArray obj)=>{
-			localArray = obj;
+			if (localDic == null) localArray = obj;
 		},(string msg)=>{
 			BLDebug.LogError("TguardbaseGuardbaserank4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 		});

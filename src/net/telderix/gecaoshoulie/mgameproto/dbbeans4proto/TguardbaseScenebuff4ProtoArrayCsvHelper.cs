@@ -27,7 +27,7 @@ public class TguardbaseScenebuff4ProtoArrayCsvHelper
 		// Sets localArray only once the asynchronous load finishes. localDic is not filled, so
 		// GetById scans the array until syncServerConfig runs.
 		loadProtobufBytes((TguardbaseScenebuff4ProtoArray obj)=>{
-			localArray = obj;
+			if (localDic == null) localArray = obj;
 		},(string msg)=>{
 			BLDebug.LogError("TguardbaseScenebuff4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 		});

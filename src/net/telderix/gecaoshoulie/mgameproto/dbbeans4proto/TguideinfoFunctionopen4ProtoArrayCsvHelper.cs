@@ -15,11 +15,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	{
         /**android和ios加载配表数据*/
         public static void loadBytesOnAndroidOrIOS() {
-            // On success only localArray is set; localDic is left as it is. The callbacks run when
-            // WWWResLoadUtil finishes, not necessarily before this method returns.
+            // The callbacks run when WWWResLoadUtil finishes, not necessarily before this method
+            // returns. If syncServerConfig has already filled localDic, the server table is kept.
             loadProtobufBytes((TguideinfoFunctionopen4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) =>
             {
                 BLDebug.LogError("TguideinfoFunctionopen4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -72,14 +72,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static System.Collections.Generic.HashSet<int> notExistIdList = new System.Collections.Generic.HashSet<int>();
 
         /// <summary>
-        /// On success only localArray is replaced and localDic is left as it is. A failure is only
-        /// logged, and localArray keeps its previous value.
+        /// A failure is only logged, and localArray keeps its previous value. If syncServerConfig
+        /// has already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             loadProtobufBytes(obj =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             },
             msg =>
             {

@@ -217,9 +217,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		
 		public static void loadBytesOnAndroidOrIOS()
 		{
-			// Only localArray is replaced here; localDic is left as it was.
+			// If syncServerConfig has already filled localDic, the server
+			// table is kept.
 			loadProtobufBytes((obj)=>{
-			     localArray = obj;
+			     if (localDic == null) localArray = obj;
 			}, (msg) =>
 			{
 			    BLDebug.LogError("TimbigbossAibosscoefficient4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -84,7 +84,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS()
 		{
-			loadProtobufBytes((obj) => { localArray = obj; }, (msg) => { BLDebug.LogError("TimbigbossBossattribute4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
+			loadProtobufBytes((obj) => { if (localDic == null) localArray = obj; }, (msg) => { BLDebug.LogError("TimbigbossBossattribute4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
 		}
 
 		/// <summary>

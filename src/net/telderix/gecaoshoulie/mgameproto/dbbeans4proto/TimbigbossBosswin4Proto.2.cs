@@ -127,7 +127,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // the success callback runs. A failure is only logged and leaves the cache unchanged.
             loadProtobufBytes(delegate(TimbigbossBosswin4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             },
                 delegate(string msg)
                 {

@@ -19,16 +19,16 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         static HashSet<int> notExistIdList = new HashSet<int>();
 
         /// <summary>
-        /// Entry point on phones. On success the bundled table replaces localArray but localDic is
-        /// left as it was. On failure only an error is logged, and lookups keep whatever was loaded
-        /// before.
+        /// Entry point on phones. On failure only an error is logged, and lookups keep whatever was
+        /// loaded before. If syncServerConfig has already filled localDic, the server table is
+        /// kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             loadProtobufBytes(
             (TimbigbossPlayerattribute4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             },
             (string msg) =>
             {

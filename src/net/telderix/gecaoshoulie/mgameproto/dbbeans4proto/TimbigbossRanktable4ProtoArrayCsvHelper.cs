@@ -15,12 +15,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static HashSet<int> notExistIdList = new HashSet<int>();
 
         /// <summary>
-        /// Sets localArray only if the load succeeds and leaves localDic untouched, so GetById
-        /// keeps using the linear scan until syncServerConfig runs. A failure only logs.
+        /// A failure only logs. If syncServerConfig has already filled localDic, the server
+        /// table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS() {
             loadProtobufBytes (delegate(TimbigbossRanktable4ProtoArray obj) {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             },delegate(string msg) {
                 BLDebug.LogError("TimbigbossRanktable4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -16,7 +16,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		// On success only localArray is replaced and localDic is left as syncServerConfig built
 		// it, if it ran. On failure the previous localArray stays.
 		loadProtobufBytes(delegate(TinvitationcodeInvitationcode4ProtoArray obj){
-			localArray=obj;
+			if (localDic == null) localArray=obj;
 		},delegate(string msg){
 			BLDebug.LogError("TinvitationcodeInvitationcode4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 		});

@@ -33,7 +33,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // do not see the bundled table. On desktop it runs before this method returns.
             loadProtobufBytes(delegate(TitilAppinfo4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate(string msg)
             {
                 BLDebug.LogError("TitilAppinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -217,7 +217,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // earlier do not see the bundled table. On desktop it runs before this method returns.
             loadProtobufBytes(delegate(TitilIdcinfo4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate(string msg)
             {
                 BLDebug.LogError("TitilIdcinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -35,7 +35,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		{
 			loadProtobufBytes((TitilProcessinfo4ProtoArray obj) =>
 			{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			} 
 			, (string msg) =>
 			{ 

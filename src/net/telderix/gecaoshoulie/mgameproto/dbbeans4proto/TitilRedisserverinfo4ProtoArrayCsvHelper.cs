@@ -34,7 +34,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         public static void loadBytesOnAndroidOrIOS()
 		{
 			loadProtobufBytes(delegate(TitilRedisserverinfo4ProtoArray obj){
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			},delegate(string msg){
 				BLDebug.LogError("TitilRedisserverinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -19,9 +19,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes((TitilServerinfo4ProtoArray obj) =>
             {
-                // Only localArray is set here and localDic is left as it was, so GetById uses the
-                // linear scan until syncServerConfig runs.
-                localArray = obj;
+                // If syncServerConfig has already filled localDic, the server table is kept.
+                if (localDic == null) localArray = obj;
             }, (String msg) =>
             {
                 BLDebug.LogError("TitilServerinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -30,7 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // Only the array is cached here. localDic stays unbuilt, so GetById falls back to a
             // linear scan until syncServerConfig runs.
             loadProtobufBytes((TlegionAnswer4ProtoArray obj) => {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
                 },
              (string msg) =>
              {

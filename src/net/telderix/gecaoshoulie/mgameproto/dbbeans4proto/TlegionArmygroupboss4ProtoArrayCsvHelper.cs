@@ -19,11 +19,10 @@ public class TlegionArmygroupboss4ProtoArrayCsvHelper
     /// </summary>
     public static void loadBytesOnAndroidOrIOS()
     {
-        // This replaces localArray but leaves localDic as it was. Until syncServerConfig runs,
-        // GetById therefore uses the linear scan.
+        // If syncServerConfig has already filled localDic, the server table is kept.
         loadProtobufBytes(delegate(TlegionArmygroupboss4ProtoArray obj)
         {
-            localArray = obj;
+            if(localDic == null) localArray = obj;
         },delegate(string msg)
         {
             BLDebug.LogError("TlegionArmygroupboss4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);

@@ -23,10 +23,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Only localArray is set here and localDic is left untouched, so GetById keeps using
-            // the linear scan until syncServerConfig builds the dictionary.
+            // If syncServerConfig has already filled localDic, the server table is kept.
             loadProtobufBytes((obj)=> {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg)=> {
                 BLDebug.LogError("TlegionArmygroupcrystallucleus4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -25,7 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // Sets only localArray. The id dictionary is built only by syncServerConfig, so until
             // then GetById scans the list.
             loadProtobufBytes((obj)=> {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg)=> {
                 BLDebug.LogError("TlegionArmygroupmemberrewad4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -29,7 +29,7 @@ public class TlegionArmygrouprankreward4ProtoArrayCsvHelper
         {
             // The cache is set only when loading succeeds. A failure is logged and leaves the
             // cache as it was.
-            localArray = obj;
+            if (localDic == null) localArray = obj;
         },
         (msg) =>
         {

@@ -22,12 +22,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static void loadBytesOnAndroidOrIOS()
         {
-            // The success callback swaps in the loaded array but leaves localDic as it was, so
-            // GetById may still answer from a dictionary built by an earlier sync.
+            // If syncServerConfig has already filled localDic, the server table is kept.
             loadProtobufBytes(
                 (TlegionBasetable4ProtoArray obj) =>
                 {
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 },
                 (string msg) =>
                 {

@@ -22,12 +22,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static void loadBytesOnAndroidOrIOS()
         {
-            // A successful load replaces localArray only. Any dictionary from an earlier sync
-            // stays in use by GetById.
+            // A successful load replaces localArray only. If syncServerConfig has already
+            // filled localDic, the server table is kept.
             loadProtobufBytes(
                 (TlegionBosslevel4ProtoArray obj) =>
                 {
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 },
                 (string msg) =>
                 {

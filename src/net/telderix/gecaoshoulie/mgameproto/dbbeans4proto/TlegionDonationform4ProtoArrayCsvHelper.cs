@@ -26,12 +26,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private static HashSet<int> notExistIdList = new HashSet<int>();
 		
 		/// <summary>
-		/// The callback replaces localArray but leaves localDic as it was, so GetById scans the
-		/// list until the next server sync.
+		/// If syncServerConfig has already filled localDic, the server table is kept.
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS() {
 			loadProtobufBytes((TlegionDonationform4ProtoArray obj) => {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (string msg) => {
 				BLDebug.LogError("TlegionDonationform4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -31,7 +31,7 @@ public class TlegionHealthdegree4ProtoArrayCsvHelper
 	public static void loadBytesOnAndroidOrIOS()
 	{
 		loadProtobufBytes((obj)=>{
-			localArray = obj;
+			if(localDic == null) localArray = obj;
 		},(msg)=>{
 			BLDebug.LogError("TlegionHealthdegree4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 		});

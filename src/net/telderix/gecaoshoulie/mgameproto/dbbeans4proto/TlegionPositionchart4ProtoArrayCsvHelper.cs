@@ -30,7 +30,7 @@ public class TlegionPositionchart4ProtoArrayCsvHelper
 	public static void loadBytesOnAndroidOrIOS()
 	{
 		loadProtobufBytes((obj)=>{
-			localArray = obj;
+			if(localDic == null) localArray = obj;
 		},(msg)=>{
 			BLDebug.LogError("TlegionPositionchart4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 		});

@@ -243,10 +243,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         /// 从二进制文件加载并缓存到localArray.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS() {
-            // On success the cache becomes the loaded array, but localDic is left untouched, so
-            // GetById keeps scanning until syncServerConfig builds the map. On failure it only
-            // logs, and the previous cache stays.
-            loadProtobufBytes(loadSuccCallBack: (TlegionQuestionbank4ProtoArray obj) => { localArray = obj; }, failCallBack: (string msg) => { BLDebug.LogError("TlegionQuestionbank4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
+            // On failure it only logs, and the previous cache stays. If syncServerConfig has
+            // already filled localDic, the server table is kept.
+            loadProtobufBytes(loadSuccCallBack: (TlegionQuestionbank4ProtoArray obj) => { if (localDic == null) localArray = obj; }, failCallBack: (string msg) => { BLDebug.LogError("TlegionQuestionbank4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS ()
 		{
 			loadProtobufBytes (obj => {
-				localArray = obj as TlegionTrain4ProtoArray;
+				if (localDic == null) localArray = obj as TlegionTrain4ProtoArray;
 			}, (msg) => {
 				BLDebug.LogError ("TlegionTrain4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

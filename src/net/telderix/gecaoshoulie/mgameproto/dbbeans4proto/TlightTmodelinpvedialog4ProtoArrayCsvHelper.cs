@@ -29,10 +29,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Replaces only localArray and leaves localDic as it was.
+            // If syncServerConfig has already filled localDic, the
+            // server table is kept.
             loadProtobufBytes(obj =>
                 {
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 }, msg =>
                 {
                     BLDebug.LogError("TlightTmodelinpvedialog4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" +

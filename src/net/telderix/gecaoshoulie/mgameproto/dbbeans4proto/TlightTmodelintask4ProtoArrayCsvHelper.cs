@@ -29,10 +29,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Sets localArray only. Any index left from an earlier sync is not rebuilt.
+            // Sets localArray only. If syncServerConfig has already filled localDic,
+            // the server table is kept.
             loadProtobufBytes(obj =>
                 {
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 }, msg =>
                 {
                     BLDebug.LogError("TlightTmodelintask4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

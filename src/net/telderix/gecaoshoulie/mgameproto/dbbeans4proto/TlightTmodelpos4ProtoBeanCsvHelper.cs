@@ -297,11 +297,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 		public static void loadBytesOnAndroidOrIOS()
 		{
-			// Only localArray is replaced here. localDic keeps whatever it held, and GetById
-			// consults localDic before it scans localArray's rows.
+			// If syncServerConfig has already filled localDic, the server table is kept.
 			loadProtobufBytes(obj => {
 
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 
 			}, (msg) => {
 

@@ -121,7 +121,7 @@ public class TlimittestBossattribute4ProtoDataPage : global::ProtoBuf.IExtensibl
 	public static void loadBytesOnAndroidOrIOS()
 	{
 		loadProtobufBytes(obj=>{
-			localArray = obj;
+			if (localDic == null) localArray = obj;
 		} , msg=>{
 			BLDebug.LogError("TlimittestBossattribute4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 		});

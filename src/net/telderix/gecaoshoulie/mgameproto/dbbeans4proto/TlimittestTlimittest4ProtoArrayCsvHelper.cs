@@ -24,10 +24,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS()
 		{
-			// On success the loaded array replaces localArray. localDic is not rebuilt, so id
-			// lookups keep the entries from the last server sync.
+			// If syncServerConfig has already filled localDic, the server table is kept.
 			loadProtobufBytes((TlimittestTlimittest4ProtoArray obj) => {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (string msg) => {
 				BLDebug.LogError("TlimittestTlimittest4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

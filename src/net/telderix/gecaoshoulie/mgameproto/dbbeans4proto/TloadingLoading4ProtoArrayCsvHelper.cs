@@ -23,9 +23,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS()
 		{
-			// Only localArray is replaced here; the id dictionary keeps its previous contents.
+			// If syncServerConfig has already filled localDic, the server table is kept.
 			loadProtobufBytes((TloadingLoading4ProtoArray obj) => {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (string msg) => {
 				BLDebug.LogError("TloadingLoading4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -22,7 +22,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS(){
 			loadProtobufBytes( delegate(TloadingReferroleinfo4ProtoArray obj) {
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			} , delegate(string msg) {
 				BLDebug.LogError("TloadingReferroleinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

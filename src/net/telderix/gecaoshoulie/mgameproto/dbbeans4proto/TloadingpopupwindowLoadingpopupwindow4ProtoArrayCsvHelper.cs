@@ -43,7 +43,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// The callback may run later, after an asynchronous load. A GetById made before that
 			// does not see this data.
 			loadProtobufBytes (delegate(TloadingpopupwindowLoadingpopupwindow4ProtoArray obj) {
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			},delegate(string msg) {
 				BLDebug.LogError ("TloadingpopupwindowLoadingpopupwindow4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg );
 			});

@@ -39,7 +39,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// The load may finish later. Lookups made earlier see either no data or the previously
 			// cached array.
 			loadProtobufBytes (delegate(TloadingsevendayLoadingsevenday4ProtoArray obj) {
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			},delegate(string msg) {
 				BLDebug.LogError ("TloadingsevendayLoadingsevenday4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg );
 			});

@@ -25,7 +25,7 @@ public class TlocaleCollect4ProtoArrayCsvHelper
         loadProtobufBytes(
             delegate (TlocaleCollect4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }
             , delegate (string msg)
             {

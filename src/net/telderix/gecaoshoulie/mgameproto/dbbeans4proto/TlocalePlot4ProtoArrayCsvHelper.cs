@@ -25,7 +25,7 @@ public class TlocalePlot4ProtoArrayCsvHelper
         loadProtobufBytes(
             delegate (TlocalePlot4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }
             , delegate (string msg)
             {

@@ -26,11 +26,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		
 		//取Byte[]加载
 		public static void loadBytesOnAndroidOrIOS() {
-			// Only localArray is set here and localDic is not rebuilt, so GetById keeps scanning
-			// the list.
+			// If syncServerConfig has already filled localDic, the server table is kept.
 			loadProtobufBytes(
 				obj => {
-					localArray = obj;
+					if (localDic == null) localArray = obj;
 				},
 				msg => {
 					BLDebug.LogError("TlocaleZh4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

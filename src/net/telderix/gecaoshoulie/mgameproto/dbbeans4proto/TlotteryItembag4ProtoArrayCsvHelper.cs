@@ -17,8 +17,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         private static TlotteryItembag4ProtoArray localArray = null;
         /// <summary>
-        /// Only syncServerConfig fills this map. loadBytesOnAndroidOrIOS replaces localArray but
-        /// leaves the map as it was, so a map from an earlier sync keeps answering GetById.
+        /// Only syncServerConfig fills this map. Once it is filled, loadBytesOnAndroidOrIOS keeps
+        /// the server table.
         /// </summary>
         private static Dictionary<int, TlotteryItembag4Proto> localDic = null;
         private static HashSet<int> notExistIdList = new HashSet<int>();
@@ -30,7 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes((TlotteryItembag4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) =>
             {
                 BLDebug.LogError("TlotteryItembag4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -28,7 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // it was.
             loadProtobufBytes((TlotteryMakeequipment4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) =>
             {
                 BLDebug.LogError("TlotteryMakeequipment4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

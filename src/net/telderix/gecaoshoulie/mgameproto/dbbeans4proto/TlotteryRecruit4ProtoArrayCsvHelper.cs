@@ -26,11 +26,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	public static void loadBytesOnAndroidOrIOS()
 	{
 		// On Android and iOS the load goes through WWW, so localArray changes only when this
-		// callback runs. On other platforms it caches whatever the parameterless loader returns.
-		// localDic is not rebuilt here, so GetById keeps to the list scan unless syncServerConfig
-		// has filled the dictionary.
+		// callback runs. If syncServerConfig has already filled localDic, the server table is
+		// kept.
 		TlotteryRecruit4ProtoArrayCsvHelper.loadProtobufBytes (delegate(TlotteryRecruit4ProtoArray obj) {
-			localArray = obj;
+			if (localDic == null) localArray = obj;
 		}, delegate(string msg) {
 			BLDebug.LogError ("TlotteryRecruit4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 		});

@@ -20,7 +20,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS(){
 			TlotteryRecruitequipmentodds4ProtoArrayCsvHelper.loadProtobufBytes(
 			(obj)=>{
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			},
 			(msg)=>{
 				BLDebug.LogError("TlotteryRecruitequipmentodds4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);

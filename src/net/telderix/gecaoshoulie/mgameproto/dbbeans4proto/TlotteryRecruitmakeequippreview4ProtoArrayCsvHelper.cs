@@ -25,7 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS(){
 			TlotteryRecruitmakeequippreview4ProtoArrayCsvHelper.loadProtobufBytes(
 			(obj)=>{
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			},
 			(msg)=>{
 				BLDebug.LogError("TlotteryRecruitmakeequippreview4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);

@@ -313,10 +313,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     static HashSet<int> notExistIdList = new HashSet<int>();
 
     public static void loadBytesOnAndroidOrIOS(){
-      // Sets only localArray, not localDic. Failures are only logged and leave the cache as it
-      // was.
+      // Failures are only logged and leave the cache as it was. If syncServerConfig has
+      // already filled localDic, the server table is kept.
       loadProtobufBytes((TluckyLucky4ProtoArray obj) => {
-        localArray = obj;
+        if (localDic == null) localArray = obj;
       },(string msg) => {
         BLDebug.LogError("TluckyLucky4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
       });

@@ -36,7 +36,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// before then do not see the loaded table.
 			loadProtobufBytes(
 				(TmineAbilityattenuation4ProtoArray obj)=>{
-					localArray = obj;
+					if(localDic == null) localArray = obj;
 				},
 				(string msg)=>{
 					BLDebug.LogError("TmineAbilityattenuation4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);

@@ -36,7 +36,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// completes. A failure is only logged and leaves the cache unchanged.
 			loadProtobufBytes(
 				(TmineAttrattenuation4ProtoArray obj)=>{
-					localArray = obj;
+					if(localDic == null) localArray = obj;
 				},
 				(string msg)=>{
 					BLDebug.LogError("TmineAttrattenuation4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);

@@ -19,12 +19,12 @@ public  class TmineIntimacyplus4ProtoArrayCsvHelper{
 	private  static HashSet<int> notExistIdList=new HashSet<int>();
 
 	/// <summary>
-	/// Stores the loaded array but leaves localDic untouched, so GetById scans the list until a
-	/// server sync builds the index. On failure it only logs, and localArray stays as it was.
+	/// On failure it only logs, and localArray stays as it was. If syncServerConfig has already
+	/// filled localDic, the server table is kept.
 	/// </summary>
 	public static void loadBytesOnAndroidOrIOS(){
 		loadProtobufBytes((TmineIntimacyplus4ProtoArray obj)=>{
-			localArray=obj;
+			if (localDic == null) localArray=obj;
 		}, (string msg)=>{
 			BLDebug.LogError("TmineIntimacyplus4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 		});

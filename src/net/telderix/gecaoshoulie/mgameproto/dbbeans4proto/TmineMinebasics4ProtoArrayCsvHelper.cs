@@ -24,7 +24,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// On device this callback runs only when the WWW load completes, so reads made before
 			// it fires do not see the bundled table.
 			loadProtobufBytes((TmineMinebasics4ProtoArray obj) => {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (msg) => {
 				BLDebug.LogError("TmineMinebasics4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

@@ -24,7 +24,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// On device this runs only after the asynchronous WWW load finishes, and lookups made
 			// earlier do not see the bundled rows.
 			loadProtobufBytes((TmineMineopen4ProtoArray obj) => {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (msg) => {
 				BLDebug.LogError("TmineMineopen4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

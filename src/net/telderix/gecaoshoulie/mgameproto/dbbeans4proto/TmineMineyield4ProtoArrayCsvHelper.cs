@@ -31,7 +31,7 @@ public class TmineMineyield4ProtoArrayCsvHelper{
 			// is logged, the cache keeps whatever it held, and later lookups go through
 			// loadTmineMineyield4ProtoArrayFromCsvFile().
 			loadProtobufBytes((TmineMineyield4ProtoArray obj)=>{//loadSuccCallBack
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			},(string msg)=>{//faliCallBack
 				BLDebug.LogError("TmineMineyield4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

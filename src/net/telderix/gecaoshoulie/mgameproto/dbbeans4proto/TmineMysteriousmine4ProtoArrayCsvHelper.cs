@@ -30,7 +30,7 @@ public class TmineMysteriousmine4ProtoArrayCsvHelper{
 			// Success replaces the cache. Failure only logs, so the previous cache, possibly null,
 			// stays.
 			loadProtobufBytes((TmineMysteriousmine4ProtoArray obj)=>{//loadSuccCallBack
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			},(string msg)=>{//faliCallBack
 				BLDebug.LogError("TmineMysteriousmine4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -35,7 +35,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			// alone, so lookups until then scan the list.
 			loadProtobufBytes (
 			    (obj) =>{
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 				}, (msg) => {
 				BLDebug.LogError("TmodelActionreqinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			    }

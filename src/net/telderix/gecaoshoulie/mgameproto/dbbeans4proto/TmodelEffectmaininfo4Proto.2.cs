@@ -135,7 +135,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS(){
 			TmodelEffectmaininfo4ProtoArrayCsvHelper.loadProtobufBytes(delegate(TmodelEffectmaininfo4ProtoArray obj){
-				TmodelEffectmaininfo4ProtoArrayCsvHelper.localArray = obj;
+				if (localDic == null) TmodelEffectmaininfo4ProtoArrayCsvHelper.localArray = obj;
 			}, delegate(string msg){
 				BLDebug.LogError("TmodelEffectmaininfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

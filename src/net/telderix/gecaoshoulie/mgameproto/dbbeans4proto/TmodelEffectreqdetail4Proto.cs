@@ -255,7 +255,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS(){
 			TmodelEffectreqdetail4ProtoArrayCsvHelper.loadProtobufBytes(delegate(TmodelEffectreqdetail4ProtoArray obj){
-				TmodelEffectreqdetail4ProtoArrayCsvHelper.localArray = obj;
+				if (localDic == null) TmodelEffectreqdetail4ProtoArrayCsvHelper.localArray = obj;
 			}, delegate(string msg){
 				BLDebug.LogError("TmodelEffectreqdetail4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -22,11 +22,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Only localArray is set here; localDic is not rebuilt.
+            // If syncServerConfig has already filled localDic, the
+            // server table is kept.
             TmodelEffectreqinfo4ProtoArrayCsvHelper.loadProtobufBytes(
               (TmodelEffectreqinfo4ProtoArray obj) =>
               {
-                  TmodelEffectreqinfo4ProtoArrayCsvHelper.localArray = obj;
+                  if (localDic == null) TmodelEffectreqinfo4ProtoArrayCsvHelper.localArray = obj;
               },
               (string msg) => {
                   BLDebug.LogError("TmodelEffectreqinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

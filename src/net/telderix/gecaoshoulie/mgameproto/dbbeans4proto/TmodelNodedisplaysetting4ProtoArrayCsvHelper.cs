@@ -23,10 +23,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		private static HashSet<int> notExistIdList = new HashSet<int>();
 		
 		public static void loadBytesOnAndroidOrIOS() {
-			// Success replaces only the array cache and leaves the id dictionary untouched. On
-			// phones this runs later, once the WWW load finishes.
+			// On phones this runs later, once the WWW load finishes. If syncServerConfig has
+			// already filled localDic, the server table is kept.
 			loadProtobufBytes((TmodelNodedisplaysetting4ProtoArray obj) => {
-					localArray =obj;
+					if(localDic == null) localArray =obj;
 			},(string msg) => {
 					BLDebug.LogError("TmodelNodedisplaysetting4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

@@ -39,7 +39,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // to the linear scan.
             loadProtobufBytes((TmusicMusic4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) =>
             {
                 BLDebug.LogError("TmusicMusic4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

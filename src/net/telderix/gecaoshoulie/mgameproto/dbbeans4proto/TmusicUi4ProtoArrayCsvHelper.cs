@@ -37,7 +37,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // the id map.
             loadProtobufBytes((TmusicUi4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) =>
             {
                 BLDebug.LogError("TmusicUi4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

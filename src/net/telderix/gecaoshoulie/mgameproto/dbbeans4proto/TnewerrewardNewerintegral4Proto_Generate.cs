@@ -549,7 +549,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 					{
 
-						localArray = obj;
+						if(localDic == null) localArray = obj;
 
 					}, delegate(string msg)
 

@@ -346,7 +346,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
             loadProtobufBytes(
                     (TnewerrewardNewerloadingreward4ProtoArray obj) => 
                     {
-                        localArray = obj;
+                        if (localDic == null) localArray = obj;
                     },
                     (string msg) =>
                     {

@@ -20,7 +20,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			loadProtobufBytes((TnewerrewardNewerreward4ProtoArray obj)=>{
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			}, (string msg)=>{
 				BLDebug.LogError("TnewerrewardNewerreward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

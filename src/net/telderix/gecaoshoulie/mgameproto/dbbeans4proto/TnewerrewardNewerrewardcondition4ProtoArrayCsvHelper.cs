@@ -11,7 +11,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			loadProtobufBytes((TnewerrewardNewerrewardcondition4ProtoArray obj)=>{
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			}, (string msg)=>{
 				BLDebug.LogError("TnewerrewardNewerrewardcondition4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

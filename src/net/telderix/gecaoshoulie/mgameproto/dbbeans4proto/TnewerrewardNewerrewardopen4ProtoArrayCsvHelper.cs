@@ -26,10 +26,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
         public static void loadBytesOnAndroidOrIOS() {
 
-            // Only localArray is set here and the dictionary is not rebuilt, so lookups after this
-            // load use the linear scan.
+            // If syncServerConfig has already filled localDic, the server table is kept.
             loadProtobufBytes((TnewerrewardNewerrewardopen4ProtoArray obj) => {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
 
 
             }, (string msg) => {

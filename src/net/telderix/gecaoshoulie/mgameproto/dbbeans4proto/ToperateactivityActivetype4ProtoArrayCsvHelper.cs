@@ -39,7 +39,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // index. On failure an error is logged and any earlier cache stays.
             loadProtobufBytes(    (t)=>
             {
-                localArray = t;
+                if(localDic == null) localArray = t;
             },
             (msg) =>
             {

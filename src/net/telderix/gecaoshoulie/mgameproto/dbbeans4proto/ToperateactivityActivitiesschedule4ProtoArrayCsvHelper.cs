@@ -37,7 +37,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // On failure an error is logged and any earlier cache is kept.
             loadProtobufBytes(    (t)=>
             {
-                localArray = t;
+                if(localDic == null) localArray = t;
             },
             (msg) =>
             {

@@ -24,9 +24,8 @@ public class ToperateactivityActivityopen4ProtoArrayCsvHelper
 		// On other platforms loadProtobufBytes takes the csv-file path, so this call also works
 		// off the phones.
 		loadProtobufBytes((ToperateactivityActivityopen4ProtoArray obj)=>{
-			// Only localArray is set here. localDic keeps whatever syncServerConfig left, so
-			// GetById scans the list until a sync fills the dictionary.
-			localArray = obj;
+			// If syncServerConfig has already filled localDic, the server table is kept.
+			if (localDic == null) localArray = obj;
 		},(string msg)=>{
 			BLDebug.LogError("ToperateactivityActivityopen4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 		});
@@ -480,8 +479,9 @@ public class ToperateactivityBuyreward4ProtoArrayCsvHelper
 	public static void loadBytesOnAndroidOrIOS()
 	{
 		loadProtobufBytes((ToperateactivityBuyreward4ProtoArray obj)=>{
-			// Sets only localArray; localDic stays as the last sync left it.
-			localArray = obj;
+			// If syncServerConfig has already filled localDic, the server
+			// table is kept.
+			if (localDic == null) localArray = obj;
 		},(string msg)=>{
 			BLDebug.LogError("ToperateactivityBuyreward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 		});

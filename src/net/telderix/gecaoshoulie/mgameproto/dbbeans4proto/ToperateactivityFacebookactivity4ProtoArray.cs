@@ -142,7 +142,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		
 		public static void loadBytesOnAndroidOrIOS(){
 			loadProtobufBytes((ToperateactivityFacebookactivity4ProtoArray obj) => {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			} ,(string msg)=>{
 				BLDebug.LogError("ToperateactivityFacebookactivity4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

@@ -23,7 +23,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			// On iOS and Android the load is asynchronous, so localArray changes only once the
 			// callback runs. Lookups made before then take the uncached path.
 			loadProtobufBytes(obj =>{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			},
 			msg=>{
 				BLDebug.LogError("ToperateactivityGrowthfund4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -23,7 +23,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			// On iOS and Android the load finishes later, so localArray is set only when the
 			// callback runs. Lookups before then take the uncached path.
 			loadProtobufBytes(obj =>{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			},
 			msg=>{
 				BLDebug.LogError("ToperateactivityItemsendlimit4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -21,10 +21,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         public static void loadBytesOnAndroidOrIOS()
         {
             // On desktop this receives the array the CSV loader returns; on Android and iOS it
-            // receives the array read from StreamingAssets. Either way the cache is replaced but
-            // localDic is left as it was.
+            // receives the array read from StreamingAssets. If syncServerConfig has already
+            // filled localDic, the server table is kept.
             loadProtobufBytes((obj) => {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg) => {
                 BLDebug.LogError("ToperateactivityNewserveractivity4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

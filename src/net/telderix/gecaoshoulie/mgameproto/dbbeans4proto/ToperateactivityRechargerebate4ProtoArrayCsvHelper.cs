@@ -16,13 +16,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 #region proto客户端用，加载本地所有数据（IOS无效）
 
         /// <summary>
-        /// On success this replaces localArray but leaves localDic untouched, because only
-        /// syncServerConfig fills the dictionary. On failure it only logs and keeps the previous
-        /// array.
+        /// On failure it only logs and keeps the previous array. If syncServerConfig has already
+        /// filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS() {
             loadProtobufBytes(delegate(ToperateactivityRechargerebate4ProtoArray obj) {
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 }, delegate(string msg) {
                     BLDebug.LogError("ToperateactivityRechargerebate4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
                 });

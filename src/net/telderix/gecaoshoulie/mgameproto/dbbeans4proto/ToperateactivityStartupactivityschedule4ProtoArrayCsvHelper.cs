@@ -34,7 +34,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // localArray, if any, is kept.
             loadProtobufBytes((obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg) =>
             {
                 BLDebug.LogError("ToperateactivityStartupactivityschedule4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

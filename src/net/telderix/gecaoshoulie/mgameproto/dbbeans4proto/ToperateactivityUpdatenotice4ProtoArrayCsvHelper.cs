@@ -34,7 +34,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // localArray is kept.
             loadProtobufBytes((obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg) =>
             {
                 BLDebug.LogError("ToperateactivityUpdatenotice4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -90,7 +90,7 @@ public partial class ToperateactivityCodepack4ProtoDataPage : global::ProtoBuf.I
             // cache, possibly null, stays in place.
             loadProtobufBytes(delegate(ToperateactivityCodepack4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate(string msg)
             {
                 BLDebug.LogError("ToperateactivityCodepack4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
@@ -562,7 +562,7 @@ public partial class ToperateactivityCodepackfetchrecord4ProtoDataPage : global:
             // cache stays in place.
             loadProtobufBytes(delegate(ToperateactivityCodepackfetchrecord4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate(string msg)
             {
                 BLDebug.LogError("ToperateactivityCodepackfetchrecord4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -138,12 +138,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	public class ToutputpreviewOutputpreview4ProtoArrayCsvHelper{
 		
 		/// <summary>
-		/// On success the loaded table replaces localArray, but localDic is not rebuilt, so GetById
-		/// then scans the list. A failure is only logged and leaves the cache as it was.
+		/// A failure is only logged and leaves the cache as it was. If syncServerConfig has already
+		/// filled localDic, the server table is kept.
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS(){
 			loadProtobufBytes((ToutputpreviewOutputpreview4ProtoArray obj)=>{
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			},(string msg)=>{
 				BLDebug.LogError("ToutputpreviewOutputpreview4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

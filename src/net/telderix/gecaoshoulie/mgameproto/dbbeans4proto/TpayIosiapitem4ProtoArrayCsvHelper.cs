@@ -17,7 +17,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         private static Action<TpayIosiapitem4ProtoArray> loadSuccCallBackOnAndroidOrIOS = obj =>
         {
-            localArray = obj;
+            if (localDic == null) localArray = obj;
         };
         /// <summary>
         /// Failures are only logged. localArray stays null, so later lookups go through the load

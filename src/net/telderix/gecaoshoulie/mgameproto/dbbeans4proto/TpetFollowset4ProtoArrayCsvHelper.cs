@@ -17,7 +17,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         private static Action<TpetFollowset4ProtoArray> loadSuccCallBackOnAndroidOrIOS = obj =>
         {
-            localArray = obj;
+            if (localDic == null) localArray = obj;
         };
         /// <summary>
         /// Only logs. localArray stays null, so the next lookup takes the load path again.

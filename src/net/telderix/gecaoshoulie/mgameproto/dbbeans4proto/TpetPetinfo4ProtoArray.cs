@@ -115,7 +115,7 @@ public class TpetPetinfo4ProtoArrayCsvHelper{
         // stays null and lookups take the uncached path. A failed load only logs and keeps
         // whatever was cached.
         loadProtobufBytes(delegate(TpetPetinfo4ProtoArray obj) {
-            TpetPetinfo4ProtoArrayCsvHelper.localArray = obj;
+            if(localDic == null) TpetPetinfo4ProtoArrayCsvHelper.localArray = obj;
 			return ;
 		}, delegate(String msg) {
 			BLDebug.LogError("TpetPetinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

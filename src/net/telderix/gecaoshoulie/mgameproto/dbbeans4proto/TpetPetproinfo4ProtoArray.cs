@@ -239,7 +239,7 @@ public class TpetPetproinfo4ProtoArrayCsvHelper{
         // null and every lookup goes through the uncached loader. On failure only a log line is
         // written and the cache is left as it was.
         loadProtobufBytes(delegate(TpetPetproinfo4ProtoArray obj) {
-            TpetPetproinfo4ProtoArrayCsvHelper.localArray = obj;
+            if(localDic == null) TpetPetproinfo4ProtoArrayCsvHelper.localArray = obj;
 			return ;
 		}, delegate(String msg) {
 			BLDebug.LogError("TpetPetproinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

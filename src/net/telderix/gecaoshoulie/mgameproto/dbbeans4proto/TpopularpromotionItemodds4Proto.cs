@@ -193,14 +193,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     private static Dictionary<int, TpopularpromotionItemodds4Proto> localDic = null;
     private static HashSet<int> notExistIdList = new HashSet<int>();
     /// <summary>
-    /// This sets localArray but not localDic, so GetById scans the list until syncServerConfig
-    /// runs. If this load completes after a sync, localArray is replaced while localDic still holds
-    /// the synced rows.
+    /// If syncServerConfig has already filled localDic, the server table is kept.
     /// </summary>
     public static void loadBytesOnAndroidOrIOS()
     {
       loadProtobufBytes((obj) => {
-        localArray = obj;
+        if (localDic == null) localArray = obj;
       },(msg)=>{
         BLDebug.LogError("TpopularpromotionItemodds4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
       });

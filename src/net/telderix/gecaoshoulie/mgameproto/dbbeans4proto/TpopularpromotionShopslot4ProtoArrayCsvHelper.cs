@@ -32,11 +32,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         */
         public static void loadBytesOnAndroidOrIOS()
         {
-            // On success only localArray is assigned and localDic is left as it was, so GetById
-            // scans the list until syncServerConfig builds the index. On failure the cache is
-            // unchanged and only an error is logged.
+            // On failure the cache is unchanged and only an error is logged. If
+            // syncServerConfig has already filled localDic, the server table is kept.
             TpopularpromotionShopslot4ProtoArrayCsvHelper.loadProtobufBytes(
-                (obj) => { localArray = obj; },
+                (obj) => { if (localDic == null) localArray = obj; },
                 (msg) => { BLDebug.LogError("TpopularpromotionShopslot4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
         }
 

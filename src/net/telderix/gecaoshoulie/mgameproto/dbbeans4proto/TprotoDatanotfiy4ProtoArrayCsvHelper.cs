@@ -20,14 +20,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         /// <summary>
         /// On phones this loads the bundled bytes through WWW, so localArray changes only when the
-        /// callback runs. Lookups made before then see the earlier table, or a new empty array.
-        /// localDic is not rebuilt here.
+        /// callback runs. If syncServerConfig has already filled localDic, the server table is
+        /// kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             TprotoDatanotfiy4ProtoArrayCsvHelper.loadProtobufBytes((obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             },
                 (msg) =>
                 {

@@ -19,14 +19,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static HashSet<int> notExistIdList = new HashSet<int>();
 
         /// <summary>
-        /// The load is asynchronous through WWW on phones. Only localArray is replaced and localDic
-        /// is left as it was.
+        /// The load is asynchronous through WWW on phones. If syncServerConfig has already filled
+        /// localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             TprotoSyncdata4ProtoArrayCsvHelper.loadProtobufBytes((obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             },
                 (msg) =>
                 {

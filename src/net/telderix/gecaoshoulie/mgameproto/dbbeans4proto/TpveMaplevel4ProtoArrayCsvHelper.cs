@@ -25,15 +25,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		static HashSet<int> notExistIdList = new HashSet<int>();
 		
 		/// <summary>
-		/// Sets only localArray and leaves localDic as it was, so GetById keeps scanning the list
-		/// until syncServerConfig builds the dictionary. On failure it logs and the cache stays
-		/// unchanged.
+		/// On failure it logs and the cache stays unchanged. If syncServerConfig has already
+		/// filled localDic, the server table is kept.
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS()
 		{
 
 			loadProtobufBytes((TpveMaplevel4ProtoArray obj) => {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (string msg) => {
 				BLDebug.LogError("TpveMaplevel4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

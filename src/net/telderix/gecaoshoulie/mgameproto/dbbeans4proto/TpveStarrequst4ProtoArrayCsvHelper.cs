@@ -27,7 +27,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // loader.
             loadProtobufBytes(obj =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, msg =>
             {
                 BLDebug.LogError("TpveStarrequst4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

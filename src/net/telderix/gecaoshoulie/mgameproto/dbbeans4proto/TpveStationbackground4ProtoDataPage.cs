@@ -80,7 +80,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes((TpveStationbackground4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) =>
             {
                 BLDebug.LogError("TpveStationbackground4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

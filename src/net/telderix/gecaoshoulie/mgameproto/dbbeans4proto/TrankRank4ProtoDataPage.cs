@@ -74,7 +74,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes((TrankRank4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) =>
             {
                 BLDebug.LogError("TrankRank4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -21,10 +21,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 		//一定要在`Android`或`IOS`设备上使用
 		public static void loadBytesOnAndroidOrIOS(){
-			// Replaces localArray only and leaves localDic as it was, so an id index from an
-			// earlier sync is kept.
+			// If syncServerConfig has already filled localDic, the server table is kept.
 			loadProtobufBytes(delegate(TrankedgameEnergypackage4ProtoArray obj) {
-				localArray=obj;
+				if(localDic == null) localArray=obj;
 			}, delegate(string msg) {
 				BLDebug.LogError("TrankedgameEnergypackage4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

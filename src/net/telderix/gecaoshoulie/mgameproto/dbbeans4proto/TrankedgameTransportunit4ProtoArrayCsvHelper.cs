@@ -28,7 +28,7 @@ public class TrankedgameTransportunit4ProtoArrayCsvHelper
         // stays as it was and the message is logged.
         loadProtobufBytes((obj) =>
         {
-            localArray = obj;
+            if (localDic == null) localArray = obj;
         }, (msg) =>
         {
             BLDebug.LogError("TrankedgameTransportunit4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -29,7 +29,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				{
 					loadProtobufBytes(delegate (TrankedgameTrapbullet4ProtoArray obj)
 					{
-						localArray = obj;
+						if (localDic == null) localArray = obj;
 					}, delegate (String msg)
 					{
 						BLDebug.LogError("TrankedgameTrapbullet4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

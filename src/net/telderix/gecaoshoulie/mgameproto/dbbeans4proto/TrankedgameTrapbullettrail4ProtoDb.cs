@@ -221,7 +221,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// </summary>
     public static void loadBytesOnAndroidOrIOS() {
        loadProtobufBytes((TrankedgameTrapbullettrail4ProtoArray obj) => {
-           localArray = obj;
+           if (localDic == null) localArray = obj;
        }, (string msg) => {
            BLDebug.LogError("TrankedgameTrapbullettrail4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
        });

@@ -37,7 +37,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// On desktop this callback runs before the call returns and stores the array even when
 			// it is empty. After that, the parameterless load always returns it.
 			loadProtobufBytes((obj) =>{
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			},(msg) =>{
 				BLDebug.LogError("TrankedgameTrapconfig4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -20,8 +20,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         private static TrankedgameTrapgroup4ProtoArray localArray = null;
         /// <summary>
-        /// Filled only by syncServerConfig. A byte load replaces localArray but leaves this index
-        /// as it was, so GetById may still answer from an older sync.
+        /// Filled only by syncServerConfig. loadBytesOnAndroidOrIOS keeps the server table once
+        /// syncServerConfig has filled localDic.
         /// </summary>
         private static Dictionary<int, TrankedgameTrapgroup4Proto> localDic = null;
         
@@ -36,7 +36,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// On desktop this runs immediately and caches even an empty table. From then on the
 			// parameterless load stops building new ones.
 			loadProtobufBytes((obj) =>{
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			},(msg) =>{
 				BLDebug.LogError("TrankedgameTrapgroup4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

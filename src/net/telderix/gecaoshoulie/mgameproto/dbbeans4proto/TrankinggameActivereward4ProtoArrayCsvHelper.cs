@@ -25,7 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // On phones this callback runs later, after the asynchronous load. Until it runs,
             // localArray stays null and lookups do not see the bundled data.
             loadProtobufBytes((TrankinggameActivereward4ProtoArray obj) => {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) => {
                 BLDebug.LogError("TrankinggameActivereward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -31,7 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS() {
 			loadProtobufBytes(delegate(TrankinggameDanreward4ProtoArray obj) {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, delegate(string msg) {
 				BLDebug.LogError("TrankinggameDanreward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -26,13 +26,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		private static HashSet<int> notExistIdList = new HashSet<int>();
 
 		/// <summary>
-		/// Stores the table but leaves localDic alone, so until syncServerConfig builds the
-		/// dictionary GetById scans the list. A failed load is only logged and keeps whatever table
-		/// was cached.
+		/// A failed load is only logged and keeps whatever table was cached. If syncServerConfig
+		/// has already filled localDic, the server table is kept.
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS() {
 			loadProtobufBytes(delegate(TrankinggameEverydayrankreward4ProtoArray obj) {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, delegate(string msg) {
 				BLDebug.LogError("TrankinggameEverydayrankreward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

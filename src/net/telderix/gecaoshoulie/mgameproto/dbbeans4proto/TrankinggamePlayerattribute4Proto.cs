@@ -403,7 +403,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 				// On platforms other than WebGL and iOS, Android included, the callback runs
 				// synchronously with the cached array or a new empty one. This can leave an empty
 				// array as the cache.
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			}, delegate(string msg) {
 				BLDebug.LogError("TrankinggamePlayerattribute4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

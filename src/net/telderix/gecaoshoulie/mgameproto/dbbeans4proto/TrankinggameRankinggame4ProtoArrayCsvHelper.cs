@@ -20,7 +20,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS(){
 			loadProtobufBytes((TrankinggameRankinggame4ProtoArray obj)=>{
-				localArray=obj;
+				if(localDic == null) localArray=obj;
 			},(string msg)=>{
 				BLDebug.LogError("TrankinggameRankinggame4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

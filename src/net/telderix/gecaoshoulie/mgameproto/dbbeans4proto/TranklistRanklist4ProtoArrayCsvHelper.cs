@@ -15,12 +15,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		private static Dictionary<int, TranklistRanklist4Proto> localDic=null;
 		private static HashSet<int> notExistIdList=new HashSet<int>();
 		/// <summary>
-		/// Fills localArray from the bundled bytes on mobile, or from the desktop load path
-		/// otherwise. localDic is left as it is.
+		/// If syncServerConfig has already filled localDic, the server table is kept.
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS(){
 			loadProtobufBytes((TranklistRanklist4ProtoArray obj)=>{
-				localArray=obj;
+				if(localDic == null) localArray=obj;
 			},(string msg)=>{
 				BLDebug.LogError("TranklistRanklist4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

@@ -110,13 +110,12 @@ public class TranklistWorshipreward4ProtoArrayCsvHelper {
 		private static Dictionary<int, TranklistWorshipreward4Proto> localDic=null;
 		private static HashSet<int> notExistIdList = new HashSet<int>();
 	/// <summary>
-	/// Sets localArray from the bundled bytes but leaves localDic untouched, so GetById keeps using
-	/// whatever dictionary already exists.
+	/// If syncServerConfig has already filled localDic, the server table is kept.
 	/// </summary>
 	public static void loadBytesOnAndroidOrIOS()
 	{
 		loadProtobufBytes(delegate(TranklistWorshipreward4ProtoArray obj) {
-			localArray=obj;
+			if(localDic == null) localArray=obj;
 		}, delegate(string msg) {
 			BLDebug.LogError("TranklistWorshipreward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 		});

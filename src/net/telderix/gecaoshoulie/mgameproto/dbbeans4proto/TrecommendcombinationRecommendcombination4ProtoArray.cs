@@ -109,13 +109,12 @@ public class TrecommendcombinationRecommendcombination4ProtoArrayCsvHelper {
 		private static Dictionary<int, TrecommendcombinationRecommendcombination4Proto> localDic=null;
 		private static HashSet<int> notExistIdList = new HashSet<int>();
 	/// <summary>
-	/// Replaces localArray from the bundled bytes. localDic keeps its old contents, so GetById may
-	/// still answer from an earlier sync.
+	/// If syncServerConfig has already filled localDic, the server table is kept.
 	/// </summary>
 	public static void loadBytesOnAndroidOrIOS()
 	{
 		loadProtobufBytes(delegate(TrecommendcombinationRecommendcombination4ProtoArray obj) {
-			localArray=obj;
+			if(localDic == null) localArray=obj;
 		}, delegate(string msg) {
 			BLDebug.LogError("TrecommendcombinationRecommendcombination4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 		});

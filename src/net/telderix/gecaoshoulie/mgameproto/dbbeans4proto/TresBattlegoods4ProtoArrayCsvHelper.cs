@@ -20,7 +20,7 @@ public class TresBattlegoods4ProtoArrayCsvHelper {
 	
 	public static void loadBytesOnAndroidOrIOS(){
 		loadProtobufBytes(delegate (TresBattlegoods4ProtoArray obj) {
-			localArray = obj;
+			if(localDic == null) localArray = obj;
 		},delegate(string msg){
 			BLDebug.LogError("TresBattlegoods4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 		});

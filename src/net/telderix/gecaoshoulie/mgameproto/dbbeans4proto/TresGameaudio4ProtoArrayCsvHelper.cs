@@ -187,7 +187,7 @@ public class TresGameaudio4ProtoArrayCsvHelper {
 	
 	public static void loadBytesOnAndroidOrIOS(){
 		loadProtobufBytes(delegate (TresGameaudio4ProtoArray obj) {
-			localArray = obj;
+			if(localDic == null) localArray = obj;
 		},delegate(string msg){
 			BLDebug.LogError("TresGameaudio4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 		});

@@ -150,9 +150,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static void loadBytesOnAndroidOrIOS()
         {
-            // This stores only the array and leaves localDic as it was, so GetById then scans.
+            // If syncServerConfig has already filled localDic, the server table is kept.
             loadProtobufBytes(delegate (TresLevelinfo4ProtoArray obj) {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate (string msg) {
                 BLDebug.LogError("TresLevelinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -29,7 +29,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		    // see the fresh empty array from the parameterless loader.
 		    loadProtobufBytes((obj) =>
 		    {
-			    TresLevelmap4ProtoArrayCsvHelper.localArray = obj;
+			    if (localDic == null) TresLevelmap4ProtoArrayCsvHelper.localArray = obj;
 		    }, (msg) =>
 		    {
 			    BLDebug.LogError("TresLevelmap4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

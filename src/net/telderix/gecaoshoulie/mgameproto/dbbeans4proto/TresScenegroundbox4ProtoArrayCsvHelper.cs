@@ -29,7 +29,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		    // lookups get a fresh empty array on each call.
 		    loadProtobufBytes((obj) =>
 		    {
-			    TresScenegroundbox4ProtoArrayCsvHelper.localArray = obj;
+			    if (localDic == null) TresScenegroundbox4ProtoArrayCsvHelper.localArray = obj;
 		    }, (msg) =>
 		    {
 			    BLDebug.LogError("TresScenegroundbox4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

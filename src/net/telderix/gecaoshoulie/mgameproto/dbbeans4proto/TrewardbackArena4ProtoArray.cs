@@ -86,7 +86,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       // syncServerConfig has run. On mobile this runs when the load completes, which can be after
       // the call returns.
       loadProtobufBytes((TrewardbackArena4ProtoArray obj) => {
-          localArray = obj;
+          if (localDic == null) localArray = obj;
         }, (string msg) => {
           BLDebug.LogError("TrewardbackArena4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
         });

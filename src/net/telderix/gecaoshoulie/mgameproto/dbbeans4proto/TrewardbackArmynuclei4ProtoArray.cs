@@ -175,10 +175,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
   /// </summary>
   public class TrewardbackArmynuclei4ProtoArrayCsvHelper {
     public static void loadBytesOnAndroidOrIOS() {
-      // Sets only localArray, so the index is not rebuilt. On Android and iOS the callback fires
-      // after the asynchronous load, so lookups made before then see the uncached loader.
+      // On Android and iOS the callback fires after the asynchronous load, so lookups made
+      // before then see the uncached loader. If syncServerConfig has already filled localDic,
+      // the server table is kept.
       loadProtobufBytes((TrewardbackArmynuclei4ProtoArray obj) => {
-          localArray = obj;
+          if (localDic == null) localArray = obj;
         }, (string msg) => {
           BLDebug.LogError("TrewardbackArmynuclei4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
         });

@@ -239,7 +239,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
     /// </summary>
     public static void loadBytesOnAndroidOrIOS(){
       loadProtobufBytes(delegate(TrewardbackColosseum4ProtoArray obj) {
-        localArray = obj;
+        if (localDic == null) localArray = obj;
       }, delegate(string msg) {
         BLDebug.LogError("TrewardbackColosseum4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
       });

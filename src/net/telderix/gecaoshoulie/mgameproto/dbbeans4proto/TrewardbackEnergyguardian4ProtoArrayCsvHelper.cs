@@ -30,7 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		{
 			TrewardbackEnergyguardian4ProtoArrayCsvHelper.loadProtobufBytes (
 				delegate(TrewardbackEnergyguardian4ProtoArray obj) {
-					localArray = obj;
+					if(localDic == null) localArray = obj;
 				},
 				delegate(string msg) {
 					BLDebug.LogError("TrewardbackEnergyguardian4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);

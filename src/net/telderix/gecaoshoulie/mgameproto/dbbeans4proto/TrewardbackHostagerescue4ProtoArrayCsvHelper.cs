@@ -28,7 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		{
 			TrewardbackHostagerescue4ProtoArrayCsvHelper.loadProtobufBytes (
 				delegate(TrewardbackHostagerescue4ProtoArray obj) {
-					localArray = obj;
+					if(localDic == null) localArray = obj;
 				},
 				delegate(string msg) {
 					BLDebug.LogError("TrewardbackHostagerescue4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);

@@ -26,11 +26,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Only the array is cached here; the id dictionary is not rebuilt. Off device, this
-            // stores whatever the no-argument loader returns, and that becomes the cache.
+            // Off device, this stores whatever the no-argument loader returns, and that becomes
+            // the cache. If syncServerConfig has already filled localDic, the server table is
+            // kept.
             loadProtobufBytes((obj) =>
             {
-                TrewardbackRewardtype4ProtoArrayCsvHelper.localArray = obj;
+                if (localDic == null) TrewardbackRewardtype4ProtoArrayCsvHelper.localArray = obj;
             }, (msg) =>
             {
                 BLDebug.LogError("TrewardbackRewardtype4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

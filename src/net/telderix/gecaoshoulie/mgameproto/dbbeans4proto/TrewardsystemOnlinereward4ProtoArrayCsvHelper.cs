@@ -23,7 +23,7 @@ public class TrewardsystemOnlinereward4ProtoArrayCsvHelper
 	public static void loadBytesOnAndroidOrIOS()
 	{
 		loadProtobufBytes (delegate(TrewardsystemOnlinereward4ProtoArray obj) {
-			localArray = obj;
+			if (localDic == null) localArray = obj;
 		}, 
 		delegate(string msg) {
 			BLDebug.LogError("TrewardsystemOnlinereward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

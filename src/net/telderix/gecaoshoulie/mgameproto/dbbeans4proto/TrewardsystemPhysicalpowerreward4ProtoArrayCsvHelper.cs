@@ -27,7 +27,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         public static void loadBytesOnAndroidOrIOS() {
             loadProtobufBytes(delegate(TrewardsystemPhysicalpowerreward4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate(string msg)
             {
                 BLDebug.LogError("TrewardsystemPhysicalpowerreward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);

@@ -32,7 +32,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // localArray stays.
             loadProtobufBytes(obj =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, msg =>
             {
                 BLDebug.LogError("TrewardsystemSignin4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

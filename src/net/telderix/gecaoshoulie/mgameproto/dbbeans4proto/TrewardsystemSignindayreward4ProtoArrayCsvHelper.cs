@@ -30,7 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // the callback runs immediately.
             loadProtobufBytes(obj =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, msg =>
             {
                 BLDebug.LogError("TrewardsystemSignindayreward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -284,13 +284,13 @@ public class TrobotAirobot4ProtoArrayCsvHelper
       private static Dictionary<int,TrobotAirobot4Proto> localDic = null;
       private static HashSet<int> notExistIdList = new HashSet<int>();
       /// <summary>
-      /// On success this only replaces localArray, and localDic keeps whatever syncServerConfig
-      /// last put in it. On failure the error is logged and the cached table stays as it was.
+      /// On failure the error is logged and the cached table stays as it was. If
+      /// syncServerConfig has already filled localDic, the server table is kept.
       /// </summary>
       public static void loadBytesOnAndroidOrIOS(){
         loadProtobufBytes(delegate(TrobotAirobot4ProtoArray obj)
           {
-              localArray = obj;
+              if(localDic == null) localArray = obj;
           },
           delegate(string msg) {
               BLDebug.LogError("TrobotAirobot4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -60,7 +60,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 		static void onLoaded(TrobotBattlecontrol4ProtoArray obj){
 			// Only the array is replaced. localDic keeps whatever syncServerConfig last built.
-			localArray = obj;
+			if (localDic == null) localArray = obj;
 		}
 		static void onFailed(string msg){
     		BLDebug.LogError("TrobotBattlecontrol4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);

@@ -264,10 +264,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static void loadBytesOnAndroidOrIOS()
         {
-            // The callback replaces localArray but leaves localDic as it was, so a dictionary from
-            // an earlier sync still answers GetById before the new list is scanned.
+            // If syncServerConfig has already filled localDic, the server table is kept.
             loadProtobufBytes((obj) => {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg) => {
                 BLDebug.LogError("TrobotRecommend4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -207,10 +207,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Replaces localArray only. A dictionary left from an earlier sync still answers
-            // GetById first.
+            // Replaces localArray only. If syncServerConfig has already filled localDic, the
+            // server table is kept.
             loadProtobufBytes((obj) => {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg) => {
                 BLDebug.LogError("TrobotRobotname4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

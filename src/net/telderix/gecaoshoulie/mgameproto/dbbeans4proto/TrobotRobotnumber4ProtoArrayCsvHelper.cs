@@ -31,13 +31,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		
 		
 		/// <summary>
-		/// Sets localArray only and leaves localDic as it is. If syncServerConfig ran earlier,
-		/// GetById keeps answering from that data's index. On failure the message is only logged.
+		/// On failure the message is only logged. If syncServerConfig has already filled
+		/// localDic, the server table is kept.
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			loadProtobufBytes(delegate(TrobotRobotnumber4ProtoArray obj) {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			},
 			delegate(string msg) {
 				BLDebug.LogError("TrobotRobotnumber4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -321,7 +321,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			loadProtobufBytes(delegate(TrobotPartequpimet4ProtoArray obj){
-	        	localArray = obj;
+	        	if (localDic == null) localArray = obj;
 	        }, delegate(string msg) {
 				BLDebug.LogError("TrobotPartequpimet4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -64,7 +64,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			loadProtobufBytes(delegate(TrobotLevelup4ProtoArray obj){
-	        	localArray = obj;
+	        	if (localDic == null) localArray = obj;
 	        }, delegate(string msg) {
 				BLDebug.LogError("TrobotLevelup4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

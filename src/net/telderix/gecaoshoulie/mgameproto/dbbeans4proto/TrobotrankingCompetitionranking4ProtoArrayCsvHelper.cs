@@ -34,7 +34,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			// then see no rows. localDic is not filled here, so GetById scans the list until
 			// syncServerConfig runs.
 			loadProtobufBytes(obj => {
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			},msg=>{
 				BLDebug.LogError("TrobotrankingCompetitionranking4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

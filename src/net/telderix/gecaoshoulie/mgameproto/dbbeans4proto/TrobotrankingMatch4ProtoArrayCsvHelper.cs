@@ -28,7 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			// The phone read is async, so localArray stays null until it completes. localDic is
 			// not built here, so id lookups stay linear.
 			loadProtobufBytes(obj => {
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			},msg=>{
 				BLDebug.LogError("TrobotrankingMatch4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

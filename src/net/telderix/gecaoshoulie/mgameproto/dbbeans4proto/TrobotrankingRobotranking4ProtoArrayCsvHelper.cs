@@ -18,10 +18,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Only localArray is set here. localDic is left as it was, so GetById keeps using the
-            // linear search until syncServerConfig runs. On mobile the callback may fire later,
-            // and lookups before then still see the earlier data.
-            loadProtobufBytes(obj => localArray = obj, msg =>
+            // On mobile the callback may fire later, and lookups before then still see the
+            // earlier data. If syncServerConfig has already filled localDic, the server table is
+            // kept.
+            loadProtobufBytes(obj => { if (localDic == null) localArray = obj; }, msg =>
             {
                 BLDebug.LogError("TrobotrankingRobotranking4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" +
                                  msg);

@@ -20,7 +20,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             // Sets only localArray, so GetById stays on the linear search until syncServerConfig
             // fills localDic. The mobile callback can arrive after this call returns.
-            loadProtobufBytes(obj => localArray = obj, msg => { BLDebug.LogError("TrobotrankingStake4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
+            loadProtobufBytes(obj => { if (localDic == null) localArray = obj; }, msg => { BLDebug.LogError("TrobotrankingStake4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
         }
 
         public static void syncServerConfig(TrobotrankingStake4ProtoArray arr)

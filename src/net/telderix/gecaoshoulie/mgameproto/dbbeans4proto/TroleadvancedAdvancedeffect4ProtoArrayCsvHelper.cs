@@ -32,7 +32,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // On mobile this callback can run after the method has returned. Until it runs,
             // localArray stays null and lookups go to a freshly built table.
             loadProtobufBytes((TroleadvancedAdvancedeffect4ProtoArray obj) => {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (string msg) => {
                 BLDebug.LogError("TroleadvancedAdvancedeffect4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

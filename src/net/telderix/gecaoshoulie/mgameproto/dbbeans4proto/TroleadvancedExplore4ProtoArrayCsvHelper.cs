@@ -23,7 +23,7 @@ using System.Collections.Generic;
 			// the linear scan until syncServerConfig runs.
 			loadProtobufBytes((obj) =>
 			{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (string msg) =>
 			{
 				BLDebug.LogError("TroleadvancedExplore4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

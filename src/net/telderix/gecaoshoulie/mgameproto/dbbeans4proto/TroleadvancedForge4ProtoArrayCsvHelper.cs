@@ -23,7 +23,7 @@ using System.Collections.Generic;
 		{
 			loadProtobufBytes((obj) =>
 			{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (string msg) =>
 			{
 				BLDebug.LogError("TroleadvancedForge4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -115,7 +115,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			// On mobile this callback may run after the method returns. Until it does, lookups go
 			// through the loaders below.
 			loadProtobufBytes(delegate(TroleadvancedMorion4ProtoArray obj) {
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			}, delegate(string msg) {
 				BLDebug.LogError("TroleadvancedMorion4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

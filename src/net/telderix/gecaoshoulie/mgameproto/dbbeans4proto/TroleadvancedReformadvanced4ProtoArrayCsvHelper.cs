@@ -24,13 +24,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         /// <summary>
         /// On success the loaded table goes into the cache. On failure it only logs, so any earlier
-        /// table stays in place. The id dictionary is not built here.
+        /// table stays in place. If syncServerConfig has already filled localDic, the server table
+        /// is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             loadProtobufBytes((TroleadvancedReformadvanced4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg) =>
             {
                 BLDebug.LogError("TroleadvancedReformadvanced4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

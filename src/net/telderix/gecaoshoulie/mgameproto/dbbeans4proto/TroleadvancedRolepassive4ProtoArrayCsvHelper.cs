@@ -24,13 +24,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         /// <summary>
         /// Success stores the table in the cache. Failure only logs and leaves any earlier table
-        /// untouched. No id dictionary is built.
+        /// untouched. If syncServerConfig has already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             loadProtobufBytes((TroleadvancedRolepassive4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg) =>
             {
                 BLDebug.LogError("TroleadvancedRolepassive4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -23,13 +23,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// <summary>安卓与IOS上加载游戏中的配置表</summary>
 		public static void loadBytesOnAndroidOrIOS()
 		{
-			// Only localArray is set here; localDic is not rebuilt, so GetById keeps scanning the
-			// list until syncServerConfig runs. On iOS and Android the callback runs after this
-			// method returns.
+			// On iOS and Android the callback runs after this method returns. If syncServerConfig
+			// has already filled localDic, the server table is kept.
 			loadProtobufBytes(
 				(TserverGamezone4ProtoArray obj) =>
 					{
-						localArray = obj;
+						if (localDic == null) localArray = obj;
 						}
 				,(string msg)=> {
 						BLDebug.LogError("TserverGamezone4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -34,7 +34,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// the no-argument csv loader returns, so later reads reuse that same object. localDic
 			// is not filled here, so GetById scans the list until syncServerConfig runs.
 			TserverWarzone4ProtoArrayCsvHelper.loadProtobufBytes((TserverWarzone4ProtoArray obj) =>{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (string msg) => { BLDebug.LogError("TserverWarzone4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
 		}
 		/// <summary>

@@ -30,11 +30,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS()
 		{
-			// On Android and iOS this reads the bundled bytes file. Elsewhere it caches whatever
-			// the no-argument csv loader returns. localDic stays as it was, so GetById scans the
-			// list until syncServerConfig runs.
+			// On Android and iOS this reads the bundled bytes file. If syncServerConfig has
+			// already filled localDic, the server table is kept.
 			TsetName4ProtoArrayCsvHelper.loadProtobufBytes((TsetName4ProtoArray obj) =>{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (string msg) => { BLDebug.LogError("TsetName4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
 		}
 		/// <summary>

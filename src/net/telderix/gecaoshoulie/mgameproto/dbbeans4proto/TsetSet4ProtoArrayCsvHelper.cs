@@ -34,7 +34,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// the no-argument csv loader returns. localDic is not filled, so GetById scans the
 			// list until syncServerConfig runs.
 			TsetSet4ProtoArrayCsvHelper.loadProtobufBytes((TsetSet4ProtoArray obj) =>{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (string msg) => { BLDebug.LogError("TsetSet4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
 		}
 		/// <summary>

@@ -26,7 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			// then lookups see no cache. It sets only localArray, so GetById keeps scanning the
 			// list until syncServerConfig builds localDic.
 			loadProtobufBytes(delegate (TshopVipstore4ProtoArray obj){
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			},delegate(string msg){
 				BLDebug.LogError("TshopVipstore4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

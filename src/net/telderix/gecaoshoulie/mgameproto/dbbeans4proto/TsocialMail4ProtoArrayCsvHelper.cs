@@ -27,7 +27,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         /// </summary>
         public static void loadBytesOnAndroidOrIOS() {
             loadProtobufBytes(delegate (TsocialMail4ProtoArray obj) {
-                localArray = obj;
+                if(localDic == null) localArray = obj;
             }, delegate (string msg) {
                 BLDebug.LogError("TsocialMail4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -25,7 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         /// </summary>
         public static void loadBytesOnAndroidOrIOS() {
             loadProtobufBytes(delegate (TsocialMailattachment4ProtoArray obj) {
-                localArray = obj;
+                if(localDic == null) localArray = obj;
             }, delegate (string msg) {
                 BLDebug.LogError("TsocialMailattachment4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

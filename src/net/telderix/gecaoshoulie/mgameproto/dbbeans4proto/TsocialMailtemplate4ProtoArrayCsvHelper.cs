@@ -31,7 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS (){
 			loadProtobufBytes(delegate(TsocialMailtemplate4ProtoArray obj) {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, delegate(string msg){
 				BLDebug.LogError("TsocialMailtemplate4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -15,14 +15,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         private static Dictionary<int, TstarcraftDantable4Proto> localDic = null;
         private static HashSet<int> notExistIdList = new HashSet<int>();
         /// <summary>
-        /// Sets localArray on success but leaves localDic untouched, so GetById still scans
-        /// linearly afterwards. On failure it only logs, and the cache keeps its previous value.
-        /// Off mobile the loader yields an empty array, which then stays cached.
+        /// On failure it only logs, and the cache keeps its previous value. Off mobile the
+        /// loader yields an empty array, which then stays cached. If syncServerConfig has
+        /// already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS() {
             loadProtobufBytes(
                         delegate (TstarcraftDantable4ProtoArray obj) {
-                            localArray = obj;
+                            if (localDic == null) localArray = obj;
                         },
                         delegate (string msg) {
                         BLDebug.LogError("TstarcraftDantable4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -30,7 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			TstarcraftLoottable4ProtoArrayCsvHelper.loadProtobufBytes(
 				// 加载成功后存入Local Static变量
 				(TstarcraftLoottable4ProtoArray loadArray)=> { 
-					localArray = loadArray;
+					if (localDic == null) localArray = loadArray;
 				},
 				(string msg)=> { 
 					BLDebug.LogError("TstarcraftLoottable4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg); 

@@ -28,7 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			TstarcraftRankingreward4ProtoArrayCsvHelper.loadProtobufBytes(
 				// 加载成功后存入Local Static变量
 				(TstarcraftRankingreward4ProtoArray loadArray)=> { 
-					localArray = loadArray;
+					if (localDic == null) localArray = loadArray;
 				},
 				(string msg)=> { 
 					BLDebug.LogError("TstarcraftRankingreward4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg); 

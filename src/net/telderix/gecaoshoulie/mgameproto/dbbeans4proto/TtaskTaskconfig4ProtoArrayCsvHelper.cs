@@ -21,12 +21,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
          */
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Only localArray is set here; localDic keeps whatever syncServerConfig last put in
-            // it. Off Android and iOS the callback gets a new empty array, which is then cached
-            // like real data.
+            // Off Android and iOS the callback gets a new empty array, which is then cached
+            // like real data. If syncServerConfig has already filled localDic, the server table
+            // is kept.
             loadProtobufBytes(obj =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, msg =>
             {
                 BLDebug.LogError("TtaskTaskconfig4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -25,7 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // this caches a new empty array.
             loadProtobufBytes(obj =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, msg =>
             {
                 BLDebug.LogError("TtaskTasktype4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

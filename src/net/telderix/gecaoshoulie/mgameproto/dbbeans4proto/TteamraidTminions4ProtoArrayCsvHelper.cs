@@ -25,7 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             loadProtobufBytes(delegate (TteamraidTminions4ProtoArray obj)
             {
 
-                TteamraidTminions4ProtoArrayCsvHelper.localArray = obj;
+                if(localDic == null) TteamraidTminions4ProtoArrayCsvHelper.localArray = obj;
             }, delegate (string msg)
             {
 

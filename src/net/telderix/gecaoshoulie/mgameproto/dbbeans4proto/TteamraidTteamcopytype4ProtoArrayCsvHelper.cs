@@ -23,7 +23,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             loadProtobufBytes(delegate (TteamraidTteamcopytype4ProtoArray obj)
             {
 
-                TteamraidTteamcopytype4ProtoArrayCsvHelper.localArray = obj;
+                if(localDic == null) TteamraidTteamcopytype4ProtoArrayCsvHelper.localArray = obj;
             }, delegate (string msg)
             {
 

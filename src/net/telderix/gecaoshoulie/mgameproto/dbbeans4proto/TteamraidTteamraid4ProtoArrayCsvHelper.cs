@@ -28,7 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		public static void  loadBytesOnAndroidOrIOS(){
 			loadProtobufBytes((TteamraidTteamraid4ProtoArray obj) => {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (string msg) => {
 				BLDebug.LogError("TteamraidTteamraid4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

@@ -20,14 +20,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		static private HashSet<int> notExistIdList = new HashSet<int>();
 
 		/// <summary>
-		/// Makes whatever loadProtobufBytes returns the live table. localDic is not rebuilt, so
-		/// GetById then answers by linear scan. On failure only an error is logged and the cache is
-		/// left as it was.
+		/// On failure only an error is logged and the cache is left as it was. If syncServerConfig
+		/// has already filled localDic, the server table is kept.
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			loadProtobufBytes((TteamraidTteamrevenue4ProtoArray obj)=>{
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			},(string msg)=>{
 				BLDebug.LogError("TteamraidTteamrevenue4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

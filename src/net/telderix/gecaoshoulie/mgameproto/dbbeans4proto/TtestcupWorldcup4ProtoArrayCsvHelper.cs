@@ -26,7 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			loadProtobufBytes((TtestcupWorldcup4ProtoArray obj)=>{
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			},(string msg)=>{
 				BLDebug.LogError("TtestcupWorldcup4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

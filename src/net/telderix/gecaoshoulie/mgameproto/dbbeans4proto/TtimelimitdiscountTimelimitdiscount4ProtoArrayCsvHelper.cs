@@ -29,7 +29,7 @@ public class TtimelimitdiscountTimelimitdiscount4ProtoArrayCsvHelper{
 		// On desktop this callback runs before the call returns. On phones it runs only after the
 		// bytes finish loading, and until then each lookup gets a fresh empty table.
 		TtimelimitdiscountTimelimitdiscount4ProtoArrayCsvHelper.loadProtobufBytes((obj) => {
-			localArray = obj;
+			if(localDic == null) localArray = obj;
 		}, (msg) => { BLDebug.LogError("TtimelimitdiscountTimelimitdiscount4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
 	}
 

@@ -29,7 +29,7 @@ public class TtimelimitdiscountTimelimitdiscounttime4ProtoArrayCsvHelper{
 		// On desktop this callback runs before the call returns. On phones it runs after the bytes
 		// load, and lookups made earlier get a fresh empty table each time.
 		TtimelimitdiscountTimelimitdiscounttime4ProtoArrayCsvHelper.loadProtobufBytes((obj) => {
-			localArray = obj;
+			if(localDic == null) localArray = obj;
 		}, (msg) => { BLDebug.LogError("TtimelimitdiscountTimelimitdiscounttime4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
 	}
 

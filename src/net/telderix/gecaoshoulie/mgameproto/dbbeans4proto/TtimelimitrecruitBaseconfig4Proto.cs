@@ -298,7 +298,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			loadProtobufBytes(delegate (TtimelimitrecruitBaseconfig4ProtoArray obj) {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, delegate (string msg) {
 				BLDebug.LogError("TtimelimitrecruitBaseconfig4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -24,11 +24,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			// On mobile this runs later, when the WWW load finishes, and elsewhere it runs at
-			// once. Only localArray is replaced, so if syncServerConfig ran first, GetById keeps
-			// answering from the older dictionary.
+			// once. If syncServerConfig has already filled localDic, the server table is kept.
 			loadProtobufBytes(
 				(TtimelimitrecruitBox4ProtoArray obj)=>{
-					localArray = obj;
+					if(localDic == null) localArray = obj;
 				},
 				(string msg) =>{
 					// On failure localArray stays as it was, so queries keep the previous table or

@@ -23,11 +23,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS()
 		{
-			// Completes later on mobile and at once elsewhere. It replaces only localArray, so a
-			// dictionary built by an earlier syncServerConfig still answers GetById.
+			// Completes later on mobile and at once elsewhere. If syncServerConfig has already
+			// filled localDic, the server table is kept.
 			loadProtobufBytes(
 				(TtimelimitrecruitOdds4ProtoArray obj)=>{
-					localArray = obj;
+					if(localDic == null) localArray = obj;
 				},
 				(string msg) =>{
 					// On failure localArray is left unchanged.

@@ -190,7 +190,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes((obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg) =>
             {
                 BLDebug.LogError("TtitleRanktitle4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

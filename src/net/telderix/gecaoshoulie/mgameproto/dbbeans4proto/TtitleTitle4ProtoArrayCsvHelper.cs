@@ -25,7 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 // array or a new empty one. localDic is not filled here.
                 loadProtobufBytes((TtitleTitle4ProtoArray obj) =>
                 {
-                    localArray = obj;
+                    if (localDic == null) localArray = obj;
                 }, (string msg) =>
                 {
                     BLDebug.LogError("TtitleTitle4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -27,7 +27,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            loadProtobufBytes((TtransformBossbossmodel24ProtoArray obj) => { localArray = obj; },
+            loadProtobufBytes((TtransformBossbossmodel24ProtoArray obj) => { if (localDic == null) localArray = obj; },
                               (string msg) => { BLDebug.LogError("TtransformBossbossmodel24ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); }
                              );
         }

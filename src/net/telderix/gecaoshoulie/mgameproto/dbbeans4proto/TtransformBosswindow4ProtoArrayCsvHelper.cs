@@ -27,7 +27,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            loadProtobufBytes((TtransformBosswindow4ProtoArray obj) => { localArray = obj; },
+            loadProtobufBytes((TtransformBosswindow4ProtoArray obj) => { if (localDic == null) localArray = obj; },
                               (string msg) => { BLDebug.LogError("TtransformBosswindow4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); }
                              );
         }

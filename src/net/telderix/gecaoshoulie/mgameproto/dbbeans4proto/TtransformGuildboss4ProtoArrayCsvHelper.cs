@@ -31,7 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			loadProtobufBytes(
 					(TtransformGuildboss4ProtoArray obj) =>
 					{
-						localArray = obj;
+						if (localDic == null) localArray = obj;
 					},
 					(string msg) =>
 					{

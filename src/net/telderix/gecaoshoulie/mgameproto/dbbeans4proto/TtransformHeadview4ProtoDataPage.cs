@@ -90,7 +90,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			loadProtobufBytes(
 					(TtransformHeadview4ProtoArray obj) =>
 					{
-						localArray = obj;
+						if (localDic == null) localArray = obj;
 					},
 					(string msg) =>
 					{

@@ -21,12 +21,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		//================static method==============================
 		public static void loadBytesOnAndroidOrIOS()
 		{
-			// The success callback only assigns localArray and leaves localDic untouched, so after
-			// this call GetById still uses the linear search.
+			// If syncServerConfig has already filled localDic, the server table is kept.
 			loadProtobufBytes(
 			obj =>
 			{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			},
 			(msg)=>
 			{

@@ -21,12 +21,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		//================static method==============================
 		public static void loadBytesOnAndroidOrIOS()
 		{
-			// Only localArray is set here. localDic stays empty or stale, so GetById relies on the
-			// linear search until syncServerConfig runs.
+			// If syncServerConfig has already filled localDic, the server table is kept.
 			loadProtobufBytes(
 			obj =>
 			{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			},
 			(msg)=>
 			{

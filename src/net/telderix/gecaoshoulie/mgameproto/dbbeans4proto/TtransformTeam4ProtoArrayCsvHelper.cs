@@ -41,7 +41,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// callback, and until then reads go through loadTtransformTeam4ProtoArrayFromCsvFile.
 			loadProtobufBytes((TtransformTeam4ProtoArray obj)=>
 				{
-					localArray = obj;
+					if(localDic == null) localArray = obj;
 				},
 				(string msg)=>
 				{

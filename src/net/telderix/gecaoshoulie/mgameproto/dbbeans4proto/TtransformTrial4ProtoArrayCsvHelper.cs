@@ -40,7 +40,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// Loading is callback based. localArray stays null until the success callback runs.
 			loadProtobufBytes((TtransformTrial4ProtoArray obj)=>
 				{
-					localArray = obj;
+					if(localDic == null) localArray = obj;
 				},
 				(string msg)=>
 				{

@@ -39,7 +39,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// Callback based. localArray is null until success, and failure only logs.
 			loadProtobufBytes((TtransformerChipmixinfo4ProtoArray obj)=>
 				{
-					localArray = obj;
+					if(localDic == null) localArray = obj;
 				},
 				(string msg)=>
 				{

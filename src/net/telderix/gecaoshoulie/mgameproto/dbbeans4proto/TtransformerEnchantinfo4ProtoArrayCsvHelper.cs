@@ -39,7 +39,7 @@ public class TtransformerEnchantinfo4ProtoArrayCsvHelper
         // nothing is cached yet, that is a new empty array, and this assignment keeps it.
         loadProtobufBytes((TtransformerEnchantinfo4ProtoArray obj) =>
         {
-            localArray = obj;
+            if (localDic == null) localArray = obj;
         }, (string msg) =>
         {
             BLDebug.LogError("TtransformerEnchantinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

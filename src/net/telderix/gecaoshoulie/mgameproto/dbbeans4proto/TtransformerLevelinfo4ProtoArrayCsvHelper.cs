@@ -28,11 +28,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         static readonly HashSet<int> notExistIdList = new HashSet<int>();
         public static void loadBytesOnAndroidOrIOS()
         {
-            // On success only the array is stored and localDic is left as it was. On mobile,
-            // GetById keeps scanning the list until syncServerConfig runs.
+            // If syncServerConfig has already filled localDic, the server table is kept.
             loadProtobufBytes(obj =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             },
             (msg) =>
             {

@@ -25,12 +25,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
             /// </summary>
             public static void loadBytesOnAndroidOrIOS()
             {
-                // localArray is replaced only when the success callback runs. A failure just logs,
-                // and the cache keeps what it had. localDic is not rebuilt here, so GetById falls
-                // back to a linear scan.
+                // localArray is replaced only when the success callback runs. If syncServerConfig
+                // has already filled localDic, the server table is kept.
                 loadProtobufBytes(
                     (TtransformerPropertyinfo4ProtoArray obj) => { 
-                        localArray = obj; 
+                        if (localDic == null) localArray = obj; 
                     },
                     (string msg) => {
                         BLDebug.LogError("TtransformerPropertyinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -122,15 +122,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
         private static HashSet<int> notExistIdList = new HashSet<int>();
 
         /// <summary>
-        /// Loads the bundled bytes and caches the result as localArray. On phones the callback
-        /// fires later, so lookups made before then see no cached table. localDic is not rebuilt
-        /// here.
+        /// Loads the bundled bytes and caches the result as localArray. If syncServerConfig has
+        /// already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             TtransformerResonantinfo4ProtoArrayCsvHelper.loadProtobufBytes((TtransformerResonantinfo4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg) =>
             {
                 BLDebug.LogError("TtransformerResonantinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

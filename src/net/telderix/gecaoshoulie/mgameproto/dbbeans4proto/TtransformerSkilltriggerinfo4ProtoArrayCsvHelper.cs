@@ -218,7 +218,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
         {
             TtransformerSkilltriggerinfo4ProtoArrayCsvHelper.loadProtobufBytes((TtransformerSkilltriggerinfo4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg) =>
             {
                 BLDebug.LogError("TtransformerSkilltriggerinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

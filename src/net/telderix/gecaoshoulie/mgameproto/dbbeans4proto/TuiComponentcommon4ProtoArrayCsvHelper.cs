@@ -14,13 +14,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	
 	
 	    /// <summary>
-	    /// Success replaces localArray only. localDic keeps what the last server sync built, so
-	    /// GetById can still answer from those dictionary entries. On Android and iOS the callback
-	    /// runs later, once the asynchronous read finishes.
+	    /// On Android and iOS the callback runs later, once the asynchronous read finishes. If
+	    /// syncServerConfig has already filled localDic, the server table is kept.
 	    /// </summary>
 	    public static void loadBytesOnAndroidOrIOS() {
             TuiComponentcommon4ProtoArrayCsvHelper.loadProtobufBytes(delegate(TuiComponentcommon4ProtoArray obj) {
-                localArray = obj;
+                if(localDic == null) localArray = obj;
             }, delegate(string msg) {
                 BLDebug.LogError("TuiComponentcommon4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -14,13 +14,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	
 	
 	    /// <summary>
-	    /// On success this sets localArray but leaves localDic as the last sync left it, so GetById
-	    /// may still answer from those entries. On Android and iOS this completes only after the
-	    /// asynchronous read.
+	    /// On Android and iOS this completes only after the asynchronous read. If syncServerConfig
+	    /// has already filled localDic, the server table is kept.
 	    /// </summary>
 	    public static void loadBytesOnAndroidOrIOS() {
             TuiComponentdefineinfo4ProtoArrayCsvHelper.loadProtobufBytes(delegate(TuiComponentdefineinfo4ProtoArray obj) {
-                localArray = obj;
+                if(localDic == null) localArray = obj;
             }, delegate(string msg) {
                 BLDebug.LogError("TuiComponentdefineinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -24,10 +24,10 @@ public class TuiComponentdesc4ProtoArrayCsvHelper
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS() {
 			// On Android and iOS the callback arrives later through WWW, so localArray stays null
-			// until then. Only localArray is set here and localDic is left as it was, so GetById
-			// scans the list until syncServerConfig runs. On failure the previous table is kept.
+			// until then. On failure the previous table is kept. If syncServerConfig has already
+			// filled localDic, the server table is kept.
 			loadProtobufBytes((TuiComponentdesc4ProtoArray obj)=> {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (string msg)=> {
 				BLDebug.LogError("TuiComponentdesc4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

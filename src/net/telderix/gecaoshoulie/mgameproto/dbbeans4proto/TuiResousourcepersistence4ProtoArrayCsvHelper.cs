@@ -21,9 +21,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Success replaces the cached array but leaves localDic alone, so GetById scans the
-            // list until a server sync. Failure is only logged, and the cache stays as it was.
-            loadProtobufBytes((obj) => { localArray = obj; }, (msg) => { BLDebug.LogError("TuiResousourcepersistence4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
+            // Failure is only logged, and the cache stays as it was. If syncServerConfig has
+            // already filled localDic, the server table is kept.
+            loadProtobufBytes((obj) => { if (localDic == null) localArray = obj; }, (msg) => { BLDebug.LogError("TuiResousourcepersistence4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
         }
 
         //服务器中有，通过服务器获取

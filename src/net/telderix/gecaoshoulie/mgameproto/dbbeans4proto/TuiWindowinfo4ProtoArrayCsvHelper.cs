@@ -36,12 +36,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            // On phones the result arrives later through this callback. Only localArray is set
-            // here and localDic is left as it was, so GetById keeps scanning until
-            // syncServerConfig rebuilds the index.
+            // On phones the result arrives later through this callback. If syncServerConfig
+            // has already filled localDic, the server table is kept.
             loadProtobufBytes(delegate(TuiWindowinfo4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate(string msg)
             {
                 BLDebug.LogError("TuiWindowinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

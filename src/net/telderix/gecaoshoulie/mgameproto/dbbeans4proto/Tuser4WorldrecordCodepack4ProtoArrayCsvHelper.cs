@@ -202,7 +202,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 // Only localArray is set, so GetById keeps scanning until syncServerConfig builds
                 // localDic.
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate(string msg)
             {
                 BLDebug.LogError("Tuser4WorldrecordCodepack4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -17,12 +17,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static Dictionary<int,Tuser4WorldrecordCodepackfetchrecord4Proto> localDic = null;
 
         /// <summary>
-        /// On success this sets only localArray and leaves localDic as it was. Until a server sync
-        /// arrives, GetById therefore falls through to its linear search.
+        /// If syncServerConfig has already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS ()
         {
-            loadProtobufBytes ((obj)=>{localArray=obj;}, (msg)=> {
+            loadProtobufBytes ((obj)=>{if (localDic == null) localArray=obj;}, (msg)=> {
 				BLDebug.LogError ("Tuser4WorldrecordCodepackfetchrecord4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });
         }

@@ -43,7 +43,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             {
                 // Swaps the rows but keeps the old index, which can then point at rows that are no
                 // longer in the list.
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate(string msg) {
                 BLDebug.LogError("Tuser4WorldrecordIospaylog4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);     
             });

@@ -33,7 +33,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // GetById keeps scanning the list until syncServerConfig runs.
             loadProtobufBytes((Tuser4WorldrecordIosverifylog4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             },
             (string msg) =>
             {

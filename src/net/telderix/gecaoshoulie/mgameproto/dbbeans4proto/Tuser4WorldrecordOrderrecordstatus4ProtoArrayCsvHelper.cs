@@ -31,7 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 	        // GetById scans the list until a sync runs. On PC it stores the current localArray, or
 	        // a new empty one.
 	        loadProtobufBytes(
-	            (arr) => { localArray = arr; },
+	            (arr) => { if (localDic == null) localArray = arr; },
 	            (msg) => {
 	                // Failure is only logged, and localArray keeps its previous value.
 	                BLDebug.LogError("Tuser4WorldrecordOrderrecordstatus4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

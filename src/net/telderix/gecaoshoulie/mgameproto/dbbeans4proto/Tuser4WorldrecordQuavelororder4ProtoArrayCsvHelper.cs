@@ -28,7 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			// Only localArray is set here, not localDic, so GetById keeps doing linear scans until
 			// syncServerConfig has run.
 			loadProtobufBytes ((Tuser4WorldrecordQuavelororder4ProtoArray obj) => {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (string msg) => {
 				BLDebug.LogError ("Tuser4WorldrecordQuavelororder4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

@@ -44,9 +44,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes(delegate(Tuser4WorldrecordQuavelorpaynotify4ProtoArray obj)
             {
-                // Only the row list is replaced here. localDic keeps whatever the last server sync
-                // put in it, which may hold rows from older data.
-                localArray = obj;
+                // If syncServerConfig has already filled localDic, the server table is kept.
+                if (localDic == null) localArray = obj;
             }, delegate(string msg) {
                 BLDebug.LogError("Tuser4WorldrecordQuavelorpaynotify4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);     
             });

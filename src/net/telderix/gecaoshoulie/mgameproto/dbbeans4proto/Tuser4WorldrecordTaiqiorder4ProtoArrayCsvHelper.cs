@@ -267,9 +267,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private static HashSet<int> notExistIdList = new HashSet<int>();
     	public static void loadBytesOnAndroidOrIOS(){
 			Tuser4WorldrecordTaiqiorder4ProtoArrayCsvHelper.loadProtobufBytes((Tuser4WorldrecordTaiqiorder4ProtoArray obj)=>{
-				// Only localArray is replaced here. localDic is not rebuilt, so GetById's
-				// dictionary still holds whatever syncServerConfig last stored.
-				Tuser4WorldrecordTaiqiorder4ProtoArrayCsvHelper.localArray = obj;
+				// If syncServerConfig has already filled localDic, the server table is
+				// kept.
+				if(localDic == null) Tuser4WorldrecordTaiqiorder4ProtoArrayCsvHelper.localArray = obj;
             },(string msg)=>{
                 BLDebug.LogError("Tuser4WorldrecordTaiqiorder4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
             });

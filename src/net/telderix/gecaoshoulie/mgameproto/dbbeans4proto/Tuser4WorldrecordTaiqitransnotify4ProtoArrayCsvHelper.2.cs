@@ -17,15 +17,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static HashSet<int> notExistIdList = new HashSet<int>();
 
         /// <summary>
-        /// Only localArray is set here, and localDic stays as it was. GetById therefore uses the
-        /// linear scan unless syncServerConfig has run. A failed load is only logged, and the
-        /// previous cache stays.
+        /// A failed load is only logged, and the previous cache stays. If syncServerConfig has
+        /// already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             loadProtobufBytes(
                     (obj) => {
-                        localArray = obj;
+                        if (localDic == null) localArray = obj;
                     },
                     (msg) => {
                         BLDebug.LogError("Tuser4WorldrecordTaiqitransnotify4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -17,14 +17,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static HashSet<string> notExistIdList = new HashSet<string>();
 
         /// <summary>
-        /// Only localArray is set here, and localDic keeps its previous contents. A failed load is
-        /// only logged.
+        /// A failed load is only logged. If syncServerConfig has already filled localDic, the
+        /// server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             loadProtobufBytes(
                     (obj) => {
-                        localArray = obj;
+                        if (localDic == null) localArray = obj;
                     },
                     (msg) => {
                         BLDebug.LogError("Tuser4WorldrecordTestrewardrecord4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -277,7 +277,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     public static void loadBytesOnAndroidOrIOS() {
         loadProtobufBytes(delegate (Tuser4ZonerecordSchedulejobrecord4ProtoArray obj)
         {
-            localArray = obj;
+            if (localDic == null) localArray = obj;
         }
         , delegate (string msg)
         {

@@ -32,15 +32,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		private static HashSet<int> notExistIdList = new HashSet<int>();
 
         /// <summary>
-        /// Sets only localArray. localDic is not rebuilt here, so GetById falls back to a list scan
-        /// until syncServerConfig runs. Off mobile, the success callback receives the cached array,
-        /// or a new empty one.
+        /// Off mobile, the success callback receives the cached array, or a new empty one. If
+        /// syncServerConfig has already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
             loadProtobufBytes(delegate (Tuser4ZoneserverGameplayer4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate (string msg)
             {
                 BLDebug.LogError("Tuser4ZoneserverGameplayer4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -39,7 +39,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes(delegate (Tuser4ZoneserverGameroleinfo4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate (string msg)
             {
                 BLDebug.LogError("Tuser4ZoneserverGameroleinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -22,8 +22,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     private static Dictionary<int,TuserPwdinfo4Proto> localDic = null ;
     private static HashSet<int> notExistIdList = new HashSet<int>();
     /// <summary>
-    /// Replaces the cached array on success and logs on failure, leaving the cache as it was. The
-    /// id index is not rebuilt, so GetById then scans the list.
+    /// Replaces the cached array on success and logs on failure, leaving the cache as it was. If
+    /// syncServerConfig has already filled localDic, the server table is kept.
     /// </summary>
     public static void loadBytesOnAndroidOrIOS()
     {
@@ -31,7 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         (TuserPwdinfo4ProtoArray obj)=>
         {
           //初始化csv文件，放在内存里
-          localArray = obj ;
+          if(localDic == null) localArray = obj ;
             return ;
         },
         (string msg)=>

@@ -38,7 +38,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // Off the phones this callback gets the cached array, or a new empty one when nothing
             // is cached.
             loadProtobufBytes((obj) => {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg) => {
                 BLDebug.LogError("TuserQuavelor4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

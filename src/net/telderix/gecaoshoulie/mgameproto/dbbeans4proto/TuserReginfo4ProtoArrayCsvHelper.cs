@@ -17,13 +17,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// </summary>
     public class TuserReginfo4ProtoArrayCsvHelper {
         /// <summary>
-        /// Only localArray is set here. localDic is left as it was, so GetById keeps using the list
-        /// scan, or an earlier dictionary, until syncServerConfig runs.
+        /// If syncServerConfig has already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS() {
             loadProtobufBytes(
               (TuserReginfo4ProtoArray obj) => {
-                  localArray = obj;
+                  if (localDic == null) localArray = obj;
               },
               (string msg) => {
                   BLDebug.LogError ("TuserReginfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

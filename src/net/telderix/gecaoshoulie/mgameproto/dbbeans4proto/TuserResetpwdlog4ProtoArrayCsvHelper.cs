@@ -17,13 +17,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// </summary>
     public class TuserResetpwdlog4ProtoArrayCsvHelper {
         /// <summary>
-        /// Sets only localArray and leaves localDic as it was, so GetById uses the list scan, or an
-        /// older dictionary, until syncServerConfig runs.
+        /// If syncServerConfig has already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS() {
             loadProtobufBytes(
               (TuserResetpwdlog4ProtoArray obj) => {
-                  localArray = obj;
+                  if (localDic == null) localArray = obj;
               },
               (string msg) => {
                   BLDebug.LogError ("TuserResetpwdlog4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

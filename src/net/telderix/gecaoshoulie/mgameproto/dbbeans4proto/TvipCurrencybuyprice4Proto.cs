@@ -280,7 +280,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				// On Android and iOS this runs after the load finishes, later than the call, so
 				// lookups before then see an empty table. On failure the cache keeps its old
 				// value.
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			}, delegate(String msg) { BLDebug.LogError("TvipCurrencybuyprice4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); }
 			);
 		}

@@ -27,12 +27,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS()
 		{
-			// On mobile this completes later. If syncServerConfig has already run, it replaces the
-			// server array while localDic keeps the server rows, and GetById and GetList then
-			// disagree. The bundled load must finish before syncing.
+			// On mobile this completes later. The bundled load must finish before syncing. If
+			// syncServerConfig has already filled localDic, the server table is kept.
 			loadProtobufBytes((obj) =>
 			{
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, (msg) =>
 			{
 				BLDebug.LogError("TvipLevelinfo4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -122,7 +122,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			loadProtobufBytes((TwarnmechanismWarn4ProtoArray obj) => {
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			},(string msg) => {
 				BLDebug.LogError("TwarnmechanismWarn4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

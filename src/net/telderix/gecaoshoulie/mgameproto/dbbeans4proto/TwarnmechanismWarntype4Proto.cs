@@ -214,7 +214,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public static void loadBytesOnAndroidOrIOS()
 		{
 			loadProtobufBytes((TwarnmechanismWarntype4ProtoArray obj) => {
-				localArray = obj;
+				if(localDic == null) localArray = obj;
 			},(string msg) => {
 				BLDebug.LogError("TwarnmechanismWarntype4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
 			});

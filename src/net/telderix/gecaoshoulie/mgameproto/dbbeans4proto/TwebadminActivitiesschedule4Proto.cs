@@ -245,7 +245,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		{
 			loadProtobufBytes(
 				(TwebadminActivitiesschedule4ProtoArray obj) => {
-					localArray = obj;
+					if (localDic == null) localArray = obj;
 				}, 
 				(string msg) => {
 					// On failure only a log entry is written, and localArray stays as it was.

@@ -24,13 +24,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		private static HashSet<int> notExistIdList=new HashSet<int>();
 
 		/// <summary>
-		/// localArray is set here but localDic is left as it was, so GetById uses the dictionary
-		/// only if syncServerConfig filled it. On Android and iOS the array comes from the bundled
-		/// .bytes file. On other platforms it is the cached array or a new empty one.
+		/// On Android and iOS the array comes from the bundled .bytes file. On other platforms it
+		/// is the cached array or a new empty one. If syncServerConfig has already filled
+		/// localDic, the server table is kept.
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS() {
 			loadProtobufBytes((TwebadminClientversion4ProtoArray obj)=>{
-				localArray=obj;
+				if(localDic == null) localArray=obj;
 			},(String msg)=>{
 				BLDebug.LogError("TwebadminClientversion4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

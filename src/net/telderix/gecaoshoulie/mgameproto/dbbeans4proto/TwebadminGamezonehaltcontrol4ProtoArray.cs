@@ -215,7 +215,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             loadProtobufBytes(
             (TwebadminGamezonehaltcontrol4ProtoArray obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg) =>
             {
                 BLDebug.LogError("TwebadminGamezonehaltcontrol4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

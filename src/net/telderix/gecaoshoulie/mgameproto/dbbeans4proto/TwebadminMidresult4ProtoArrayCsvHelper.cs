@@ -11,7 +11,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static TwebadminMidresult4ProtoArray localArray = null;
         private static Dictionary<string, TwebadminMidresult4Proto> localDic = null;
         private static System.Action<TwebadminMidresult4ProtoArray> loadBytesSuccCallBack = (TwebadminMidresult4ProtoArray obj) => {
-            localArray = obj;
+            if (localDic == null) localArray = obj;
         };
         private static System.Action<string> loadBytesFailCallBack = (String msg) => {
             BLDebug.LogError("TwebadminMidresult4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -11,7 +11,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static TwebadminMinioniplist4ProtoArray localArray = null;
         private static Dictionary<int, TwebadminMinioniplist4Proto> localDic = null;
         private static System.Action<TwebadminMinioniplist4ProtoArray> loadBytesSuccCallBack = (TwebadminMinioniplist4ProtoArray obj) => {
-            localArray = obj;
+            if (localDic == null) localArray = obj;
         };
         private static System.Action<string> loadBytesFailCallBack = (String msg) => {
             BLDebug.LogError("TwebadminMinioniplist4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -11,7 +11,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static TwebadminMinionlist4ProtoArray localArray = null;
         private static Dictionary<int, TwebadminMinionlist4Proto> localDic = null;
         private static System.Action<TwebadminMinionlist4ProtoArray> loadBytesSuccCallBack = (TwebadminMinionlist4ProtoArray obj) => {
-            localArray = obj;
+            if (localDic == null) localArray = obj;
         };
         private static System.Action<string> loadBytesFailCallBack = (String msg) => {
             BLDebug.LogError("TwebadminMinionlist4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -169,7 +169,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
         public static void loadBytesOnAndroidOrIOS() {
             loadProtobufBytes(obj => {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, msg => {
                 BLDebug.LogError("TwebadminPrivilegemanage4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

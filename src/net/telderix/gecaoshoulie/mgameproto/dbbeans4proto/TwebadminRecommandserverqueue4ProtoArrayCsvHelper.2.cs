@@ -27,12 +27,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         private static HashSet<int> notExistIdList = new HashSet<int>();
 
         /// <summary>
-        /// Whatever loadProtobufBytes hands back becomes the shared array, but localDic is left
-        /// untouched. Failures are only logged, and the previous array stays in place.
+        /// Failures are only logged, and the previous array stays in place. If syncServerConfig
+        /// has already filled localDic, the server table is kept.
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            loadProtobufBytes((TwebadminRecommandserverqueue4ProtoArray obj) => { localArray = obj; }, (string msg) => { BLDebug.LogError("TwebadminRecommandserverqueue4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
+            loadProtobufBytes((TwebadminRecommandserverqueue4ProtoArray obj) => { if (localDic == null) localArray = obj; }, (string msg) => { BLDebug.LogError("TwebadminRecommandserverqueue4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg); });
         }
 
         /**

@@ -26,7 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       {
           // Only the shared array is replaced here, not localDic. After this call alone, GetById
           // uses the linear scan.
-          loadProtobufBytes((TwebadminServeronlinestatussimple4ProtoArray obj) => { localArray = obj; }, (string msg) => { BLDebug.LogError("TwebadminServeronlinestatussimple4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);});
+          loadProtobufBytes((TwebadminServeronlinestatussimple4ProtoArray obj) => { if (localDic == null) localArray = obj; }, (string msg) => { BLDebug.LogError("TwebadminServeronlinestatussimple4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);});
       }
 
       /**

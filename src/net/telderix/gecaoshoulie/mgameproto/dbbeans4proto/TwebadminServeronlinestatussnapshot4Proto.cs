@@ -180,9 +180,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// </summary>
     public static void loadBytesOnAndroidOrIOS() {
 
-      // Only localArray is replaced here. localDic is left as it was.
+      // If syncServerConfig has already filled localDic, the server
+      // table is kept.
       loadProtobufBytes ((TwebadminServeronlinestatussnapshot4ProtoArray obj) => {
-        localArray = obj;
+        if (localDic == null) localArray = obj;
       },(string msg)=>{
         BLDebug.LogError("TwebadminServeronlinestatussnapshot4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
       });

@@ -21,9 +21,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes(delegate (TwebadminStatsresult4ProtoArray obj)
             {
-                // Replaces the cache whenever the asynchronous phone load completes, even after a
-                // sync. The index is left untouched here.
-                localArray = obj;
+                // If syncServerConfig has already filled localDic, the server table is kept.
+                if (localDic == null) localArray = obj;
 
             }, delegate (string msg)
             {

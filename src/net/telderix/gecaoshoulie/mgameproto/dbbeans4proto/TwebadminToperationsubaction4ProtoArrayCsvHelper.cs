@@ -31,7 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // cache stays and only an error is logged.
             loadProtobufBytes((obj) =>
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, (msg) =>
             {
                 BLDebug.LogError("TwebadminToperationsubaction4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

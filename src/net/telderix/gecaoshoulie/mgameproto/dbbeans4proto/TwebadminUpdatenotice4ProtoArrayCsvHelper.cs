@@ -18,7 +18,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         public static void loadBytesOnAndroidOrIOS()
         {
             TwebadminUpdatenotice4ProtoArrayCsvHelper.loadProtobufBytes(delegate (TwebadminUpdatenotice4ProtoArray obj) {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate (string msg) {
                 BLDebug.LogError("TwebadminUpdatenotice4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
             });

@@ -30,9 +30,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // platforms it comes from loadTwebadminUpdateversioncontrol4ProtoArrayFromCsvFile().
             loadProtobufBytes(delegate (TwebadminUpdateversioncontrol4ProtoArray obj)
             {
-                // This replaces only localArray. localDic keeps whatever syncServerConfig last
-                // built, so GetById may answer from that map before it scans this array.
-                localArray = obj;
+                // If syncServerConfig has already filled localDic, the server table is kept.
+                if (localDic == null) localArray = obj;
             }, delegate (string msg)
             {
                 BLDebug.LogError("TwebadminUpdateversioncontrol4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

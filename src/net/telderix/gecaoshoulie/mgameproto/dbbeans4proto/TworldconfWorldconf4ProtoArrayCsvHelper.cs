@@ -29,9 +29,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes(delegate (TworldconfWorldconf4ProtoArray obj)
             {
-                // This replaces only localArray. localDic keeps whatever syncServerConfig last
-                // built, so GetById may answer from that map first.
-                localArray = obj;
+                // If syncServerConfig has already filled localDic, the server table is kept.
+                if (localDic == null) localArray = obj;
             }, delegate (string msg)
             {
                 BLDebug.LogError("TworldconfWorldconf4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -26,7 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes((obj) =>
                               {
-                                  localArray = obj;
+                                  if (localDic == null) localArray = obj;
                               }, (msg) =>
                               {
                                   BLDebug.LogError("TzidanchushoudianChushoudian4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

@@ -111,13 +111,12 @@ public partial class ToperateactivityNewserverintegral4ProtoDataPage : global::P
 	{
 	
 		/// <summary>
-		/// Sets localArray but never localDic, so GetById uses the list scan until syncServerConfig
-		/// runs. Whichever of this callback and syncServerConfig assigns localArray last wins. On
-		/// failure only a log line is written and the cache stays as it was.
+		/// On failure only a log line is written and the cache stays as it was. If syncServerConfig
+		/// has already filled localDic, the server table is kept.
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS(){
 			loadProtobufBytes (delegate (ToperateactivityNewserverintegral4ProtoArray obj) {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, delegate (string msg) {
 				BLDebug.LogError("ToperateactivityNewserverintegral4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

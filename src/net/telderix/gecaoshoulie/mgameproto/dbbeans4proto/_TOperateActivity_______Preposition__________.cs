@@ -190,7 +190,7 @@ public partial class ToperateactivityPreposition4ProtoDataPage : global::ProtoBu
 		/// </summary>
 		public static void loadBytesOnAndroidOrIOS(){
 			loadProtobufBytes (delegate (ToperateactivityPreposition4ProtoArray obj) {
-				localArray = obj;
+				if (localDic == null) localArray = obj;
 			}, delegate (string msg) {
 				BLDebug.LogError("ToperateactivityPreposition4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
 			});

@@ -87,7 +87,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
             // callback stores the cached array, or a new one when nothing is cached. Only
             // localArray is set, not localDic, so GetById then scans the list.
             loadProtobufBytes ((obj) => {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             },(msg)=>{
                 BLDebug.LogError("TfirstpayFirstpay4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
             });
@@ -605,7 +605,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
             // callback stores the cached array, or a new one. Only localArray is set, not
             // localDic, so GetById then scans the list.
             loadProtobufBytes ((obj) => {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             },(msg)=>{
                 BLDebug.LogError("TfriendFriend4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
             });

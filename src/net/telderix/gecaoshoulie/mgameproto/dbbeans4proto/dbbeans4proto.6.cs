@@ -29,7 +29,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes(delegate(TrankedgameMechaproperties4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate(string msg)
             {
                 BLDebug.LogError("TrankedgameMechaproperties4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
@@ -637,7 +637,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes(delegate(TrankedgameRankedlevel4ProtoArray obj)
             {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             }, delegate(string msg)
             {
                 BLDebug.LogError("TrankedgameRankedlevel4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

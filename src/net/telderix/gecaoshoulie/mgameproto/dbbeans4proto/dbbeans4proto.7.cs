@@ -20,7 +20,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes((obj) =>
             {
-                localArray = obj;
+                if(localDic == null) localArray = obj;
             }, (msg) =>
             {
                 BLDebug.LogError("TshopItembox4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
@@ -623,7 +623,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         {
             loadProtobufBytes((obj) =>
             {
-                localArray = obj;
+                if(localDic == null) localArray = obj;
             }, (msg) =>
             {
                 BLDebug.LogError("TshopShop4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);

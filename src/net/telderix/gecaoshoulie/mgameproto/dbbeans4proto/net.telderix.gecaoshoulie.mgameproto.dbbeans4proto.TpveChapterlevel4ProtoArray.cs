@@ -128,11 +128,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Only localArray is replaced here; localDic is left as it was. If syncServerConfig
-            // ran earlier, GetById keeps answering from the old dictionary while the other lookups
-            // read this new array.
+            // If syncServerConfig has already filled localDic, the server table is kept.
             loadProtobufBytes(delegate(TpveChapterlevel4ProtoArray obj) {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             },delegate(string msg) {
                 BLDebug.LogError("TpveChapterlevel4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
             });
@@ -565,10 +563,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// </summary>
         public static void loadBytesOnAndroidOrIOS()
         {
-            // Replaces only localArray; localDic is not rebuilt. A dictionary from an earlier
-            // server sync keeps serving GetById.
+            // If syncServerConfig has already filled localDic, the server table is kept.
             loadProtobufBytes(delegate(TpveGatelevel4ProtoArray obj) {
-                localArray = obj;
+                if (localDic == null) localArray = obj;
             },delegate(string msg) {
                 BLDebug.LogError("TpveGatelevel4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
             });
