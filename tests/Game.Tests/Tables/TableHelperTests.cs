@@ -78,6 +78,32 @@ namespace Game.Tests.Tables
         }
 
         [Fact]
+        public void BytesLoadAfterASyncKeepsTheServerTable()
+        {
+            using (StartupEnv env = new StartupEnv(withServer: false))
+            {
+                TaiAiparameter4ProtoArrayCsvHelper.saveProtobufBytes(Table(ConfigLoadTests.Ai(4, 40)));
+                TaiAiparameter4ProtoArrayCsvHelper.syncServerConfig(Table(ConfigLoadTests.Ai(4, 41)));
+
+                GecaoshoulieGameManager.Instance.enabled = false;
+                bool done = false;
+                Application.platform = RuntimePlatform.Android;
+                try
+                {
+                    TaiAiparameter4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS();
+                    TaiAiparameter4ProtoArrayCsvHelper.loadProtobufBytes(a => done = true, e => done = true);
+                    EngineLoop.RunUntil(() => done, 300);
+                }
+                finally
+                {
+                    Application.platform = RuntimePlatform.LinuxPlayer;
+                }
+                Assert.Equal(41, TaiAiparameter4ProtoArrayCsvHelper.GetById(4).xunluobanjin);
+                Assert.Equal(41, Assert.Single(TaiAiparameter4ProtoArrayCsvHelper.GetList()).xunluobanjin);
+            }
+        }
+
+        [Fact]
         public void CloneCopiesTheRow()
         {
             TaiAiparameter4Proto src = new TaiAiparameter4Proto { aileixingid = 9, xunluobanjin = 90, fadaishijian = 1.5f, added_time_long = 77 };
