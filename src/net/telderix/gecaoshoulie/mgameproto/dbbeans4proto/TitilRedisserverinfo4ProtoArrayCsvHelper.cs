@@ -371,7 +371,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
         public static void loadProtobufBytes(Action<TitilRedisserverinfo4ProtoArray> loadSuccCallBack, Action<string> failCallBack)
         {
-            if (Application.platform == RuntimePlatform.WebGLPlayer || Application.platform == RuntimePlatform.OSXWebPlayer)
+            if (Application.platform == RuntimePlatform.Android || Application.platform == RuntimePlatform.IPhonePlayer || Application.platform == RuntimePlatform.WebGLPlayer || Application.platform == RuntimePlatform.OSXWebPlayer)
             {
                 string readPath = Application.streamingAssetsPath + "/ProtoBufBytes/TitilRedisserverinfo4ProtoArray.bytes";
                 // The web loader needs a URL. A bare path gets a file scheme, and a path that

@@ -400,9 +400,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		private static HashSet<int> notExistIdList = new HashSet<int>();
 		public static void loadBytesOnAndroidOrIOS() {
 			loadProtobufBytes(delegate(TrankinggamePlayerattribute4ProtoArray obj) {
-				// On platforms other than WebGL and iOS, Android included, the callback runs
-				// synchronously with the cached array or a new empty one. This can leave an empty
-				// array as the cache.
+				// On platforms other than Android, WebGL and iOS, the callback runs synchronously
+				// with the cached array or a new empty one. This can leave an empty array as the
+				// cache.
 				if(localDic == null) localArray = obj;
 			}, delegate(string msg) {
 				BLDebug.LogError("TrankinggamePlayerattribute4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
@@ -633,7 +633,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		/// <param name="loadSuccCallBack">Load success call back.</param>
 		/// <param name="failCallBack">Fail call back.</param>
 		public static void loadProtobufBytes(System.Action<TrankinggamePlayerattribute4ProtoArray> loadSuccCallBack, System.Action<string> failCallBack) {
-			if(Application.platform == RuntimePlatform.WebGLPlayer || Application.platform == RuntimePlatform.IPhonePlayer) {
+			if(Application.platform == RuntimePlatform.Android || Application.platform == RuntimePlatform.WebGLPlayer || Application.platform == RuntimePlatform.IPhonePlayer) {
 				string fileToPath = Application.streamingAssetsPath + "/ProtoBufBytes/TrankinggamePlayerattribute4ProtoArray.bytes";
 				// On iOS, streamingAssetsPath is a plain file path, while the WWW-based loader
 				// takes a URL. A file scheme is added only when the path has none.

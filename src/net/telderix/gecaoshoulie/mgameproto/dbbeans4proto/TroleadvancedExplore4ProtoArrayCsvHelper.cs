@@ -265,7 +265,7 @@ using System.Collections.Generic;
 
 		public static void loadProtobufBytes(Action<TroleadvancedExplore4ProtoArray> loadSuccCallBack, Action<string> failCallBack)
 		{
-			if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.WebGLPlayer || UnityEngine.Application.platform == UnityEngine.RuntimePlatform.WindowsWebPlayer)
+			if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.Android || UnityEngine.Application.platform == UnityEngine.RuntimePlatform.IPhonePlayer || UnityEngine.Application.platform == UnityEngine.RuntimePlatform.WebGLPlayer || UnityEngine.Application.platform == UnityEngine.RuntimePlatform.WindowsWebPlayer)
 			{
 				string filepath = UnityEngine.Application.streamingAssetsPath + "/ProtoBufBytes/TroleadvancedExplore4ProtoArray.bytes";
 				if (!filepath.Contains("://"))
