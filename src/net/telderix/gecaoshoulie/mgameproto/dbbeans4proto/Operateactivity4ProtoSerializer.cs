@@ -176,6 +176,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		
 		private ToperateactivityActivitycondition4ProtoArray _toperateactivityActivityconditionArray;
 
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"toperateactivityActivityconditionArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public ToperateactivityActivitycondition4ProtoArray toperateactivityActivityconditionArray
 		{
 			get { return _toperateactivityActivityconditionArray; }
@@ -642,6 +643,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 		
 		private ToperateactivityActivityopen4ProtoArray _toperateactivityActivityopenArray;
 
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"toperateactivityActivityopenArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public ToperateactivityActivityopen4ProtoArray toperateactivityActivityopenArray
 		{
 			get { return _toperateactivityActivityopenArray; }

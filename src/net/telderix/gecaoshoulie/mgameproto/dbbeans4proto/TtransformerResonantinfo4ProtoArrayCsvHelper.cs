@@ -62,11 +62,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
         public TtransformerResonantinfo4ProtoDataPage() {}
         
 
-        /// <summary>
-        /// This property has no ProtoMember, so protobuf-net does not serialize the nested array;
-        /// only the paging fields below are written.
-        /// </summary>
         private TtransformerResonantinfo4ProtoArray _ttransformerResonantinfoArray;
+        [ProtoMember(1, IsRequired = false, Name=@"ttransformerResonantinfoArray", DataFormat = DataFormat.Default)]
         public TtransformerResonantinfo4ProtoArray ttransformerResonantinfoArray
         {
             get { return _ttransformerResonantinfoArray; }

@@ -312,6 +312,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		public TuserLogininfo4ProtoDataPage() {}
 		
 		private TuserLogininfo4ProtoArray _tuserLogininfoArray;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tuserLogininfoArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public TuserLogininfo4ProtoArray tuserLogininfoArray
 		{
 			get { return _tuserLogininfoArray; }

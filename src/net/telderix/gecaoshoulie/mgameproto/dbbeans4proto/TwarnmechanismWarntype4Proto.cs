@@ -165,6 +165,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 			{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 		
+		[ProtoMember(1, IsRequired = false, Name=@"twarnmechanismWarntypeArray", DataFormat = DataFormat.Default)]
 		public TwarnmechanismWarntype4ProtoArray twarnmechanismWarntypeArray
 		{
 			get { return _twarnmechanismWarntypeArray; }

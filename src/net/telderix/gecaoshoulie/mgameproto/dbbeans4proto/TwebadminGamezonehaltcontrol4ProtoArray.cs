@@ -161,6 +161,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 
         private TwebadminGamezonehaltcontrol4ProtoArray _twebadminGamezonehaltcontrolArray;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"twebadminGamezonehaltcontrolArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public TwebadminGamezonehaltcontrol4ProtoArray twebadminGamezonehaltcontrolArray
         {
             get { return _twebadminGamezonehaltcontrolArray; }
