@@ -126,6 +126,17 @@ namespace Game.Tests.GameGuide
         }
 
         [Fact]
+        public void OnlineTimeRestrictionHoldsTheGuideBackBeforeTheRedPointInfoCame()
+        {
+            Reset(new[] { Guide(1, "1;1", "101", "0=2") });
+            UserInfoManager.Instance.SyncPlayLevel(1);
+            GamePlayerInfoManager.Instance.redPointInfo = null;
+            Control<GuideCommonTrigger>(null, "Btn", 101).CheckTrigger();
+            RunFrames();
+            Assert.False(GuideShown());
+        }
+
+        [Fact]
         public void WindowContextRestrictionNeedsThePreviousStepsWindowBeforeTheTriggersWindow()
         {
             Reset(new[] { Guide(1, "1;1", "101;102", "1=3") },
