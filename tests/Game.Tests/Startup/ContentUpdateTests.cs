@@ -14,6 +14,22 @@ namespace Game.Tests.Startup
 {
     public class ContentUpdateTests
     {
+        // Takes one connection, reads its request headers, then lets the test answer.
+        static Task ServeOne(TcpListener listener, System.Action<NetworkStream> answer)
+        {
+            return Task.Run(() =>
+            {
+                using (TcpClient client = listener.AcceptTcpClient())
+                {
+                    NetworkStream s = client.GetStream();
+                    byte[] buf = new byte[4096];
+                    string request = string.Empty;
+                    while (!request.Contains("\r\n\r\n")) request += Encoding.ASCII.GetString(buf, 0, s.Read(buf, 0, buf.Length));
+                    answer(s);
+                }
+            });
+        }
+
         static AssetVersionManager StartCheck()
         {
             AssetVersionManager.whetherUpdate = true;
@@ -115,20 +131,13 @@ namespace Game.Tests.Startup
                 listener.Start();
                 ManualResetEventSlim release = new ManualResetEventSlim();
                 // Sends the headers and 1000 bytes, then nothing until released.
-                Task serve = Task.Run(() =>
+                Task serve = ServeOne(listener, s =>
                 {
-                    using (TcpClient client = listener.AcceptTcpClient())
-                    {
-                        NetworkStream s = client.GetStream();
-                        byte[] buf = new byte[4096];
-                        string request = string.Empty;
-                        while (!request.Contains("\r\n\r\n")) request += Encoding.ASCII.GetString(buf, 0, s.Read(buf, 0, buf.Length));
-                        s.Write(Encoding.ASCII.GetBytes("HTTP/1.1 206 Partial Content\r\nContent-Length: " + body.Length
-                            + "\r\nContent-Range: bytes 0-" + (body.Length - 1) + "/" + body.Length + "\r\n\r\n"));
-                        s.Write(body, 0, 1000);
-                        release.Wait(20000);
-                        s.Write(body, 1000, body.Length - 1000);
-                    }
+                    s.Write(Encoding.ASCII.GetBytes("HTTP/1.1 206 Partial Content\r\nContent-Length: " + body.Length
+                        + "\r\nContent-Range: bytes 0-" + (body.Length - 1) + "/" + body.Length + "\r\n\r\n"));
+                    s.Write(body, 0, 1000);
+                    release.Wait(20000);
+                    s.Write(body, 1000, body.Length - 1000);
                 });
 
                 AssetVersionManager avm = GecaoMonoBehaviourSingleton4UnityGolbal<AssetVersionManager>.Instance;
@@ -164,17 +173,10 @@ namespace Game.Tests.Startup
                 TcpListener listener = new TcpListener(IPAddress.Loopback, env.port);
                 listener.Start();
                 // Answers the Range request with the whole archive and 200 OK.
-                Task serve = Task.Run(() =>
+                Task serve = ServeOne(listener, s =>
                 {
-                    using (TcpClient client = listener.AcceptTcpClient())
-                    {
-                        NetworkStream s = client.GetStream();
-                        byte[] buf = new byte[4096];
-                        string request = string.Empty;
-                        while (!request.Contains("\r\n\r\n")) request += Encoding.ASCII.GetString(buf, 0, s.Read(buf, 0, buf.Length));
-                        s.Write(Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: " + zip.Length + "\r\n\r\n"));
-                        s.Write(zip, 0, zip.Length);
-                    }
+                    s.Write(Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: " + zip.Length + "\r\n\r\n"));
+                    s.Write(zip, 0, zip.Length);
                 });
 
                 AssetVersionManager avm = GecaoMonoBehaviourSingleton4UnityGolbal<AssetVersionManager>.Instance;
