@@ -25,6 +25,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.userinfo {
         }
         
         [global::System.ComponentModel.DefaultValueAttribute(null)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired=false, Name="playerInfo", DataFormat=global::ProtoBuf.DataFormat.Default)]
         public net.telderix.gecaoshoulie.mgameproto.arena.ArenaUserInfo playerInfo {
             get {
                 return this._playerInfo;
@@ -37,6 +38,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.userinfo {
         /// Getter only: the list is created with the object and is never null. Callers add to it in
         /// place.
         /// </summary>
+        [global::ProtoBuf.ProtoMemberAttribute(2, Name="targetPlayerInfos", DataFormat=global::ProtoBuf.DataFormat.Default)]
         public System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.arena.ArenaUserInfo> targetPlayerInfos {
             get {
                 return this._targetPlayerInfos;
