@@ -540,7 +540,7 @@ namespace AssetFrameWork
                 string localPath = perDataPath + item.Value;
                 if (FileUtil.Exists(localPath))
                 {
-                    string localMd5 = tesssMd5.Md5Sum(localPath);
+                    string localMd5 = Md5Util.Md5Sum(localPath);
                     if (localMd5 != item.Value)
                         return true;
                 }
@@ -562,7 +562,7 @@ namespace AssetFrameWork
             {
                 if (localDictPer.ContainsValue(item.Value))
                 {
-                    string tempMd5 = tesssMd5.Md5Sum(perDataPath + item.Value);
+                    string tempMd5 = Md5Util.Md5Sum(perDataPath + item.Value);
                     if (tempMd5 != item.Value) list.Add(item.Value);
                     dict.Add(item.Key, item.Value);
                     localDictPer.Remove(item.Key);
@@ -660,7 +660,7 @@ namespace AssetFrameWork
         {
             if (FileUtil.Exists(path))
             {
-                string md5 = tesssMd5.Md5Sum(path);
+                string md5 = Md5Util.Md5Sum(path);
                 if (path.Contains(md5))
                 {
                     return true;
@@ -907,7 +907,7 @@ namespace AssetFrameWork
             }
             else
             {
-                string md5 = tesssMd5.Md5Sum(filePath);
+                string md5 = Md5Util.Md5Sum(filePath);
                 if (md5 != vi.zipFileMd5)
                 {
                     check = false;

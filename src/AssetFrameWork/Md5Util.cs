@@ -8,7 +8,7 @@ namespace AssetFrameWork
     /// Checksums of downloaded archives and bundles, compared with the lowercase hex md5 of the
     /// version and md5 lists.
     /// </summary>
-    public class tesssMd5
+    public class Md5Util
     {
         public static string Md5Sum(string path)
         {
