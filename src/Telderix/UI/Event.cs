@@ -28,10 +28,10 @@ namespace Telderix.UI
         {
             // Matches by delegate equality and removes only the first match, so a second copy of
             // the same delegate stays registered.
-            int num = this.list.FindIndex((Action target) => callback == target);
+            int index = this.list.FindIndex((Action target) => callback == target);
             // A missing listener is not an error here: it only logs a warning when warnings are
             // enabled.
-            if (num == -1)
+            if (index == -1)
             {
                 if (BLDebug.isLogWarningEnabled)
                 {
@@ -42,7 +42,7 @@ namespace Telderix.UI
                 }
                 return;
             }
-            this.list.RemoveAt(num);
+            this.list.RemoveAt(index);
         }
 
         public void RemoveAllListeners()

@@ -42,9 +42,9 @@ namespace Telderix.UI
         /// </summary>
         public void Launch(int count)
         {
-            int num = (this.cells.Count >= count) ? count : this.cells.Count;
+            int keptCount = (this.cells.Count >= count) ? count : this.cells.Count;
             List<UICell> list = new List<UICell>(count);
-            for (int i = 0; i < num; i++)
+            for (int i = 0; i < keptCount; i++)
             {
                 UICell item = this.cells[i];
                 list.Add(item);

@@ -48,20 +48,20 @@ namespace Telderix.UI
             this.rightArrow.gameObject.SetActive(this.currentPage < this.totalPageCount - 1);
             // Slice bounds for the page, clamped to the data length. For example, page 2 with 6
             // per page and 13 items gives [12,13), which is 1 item.
-            int num = this.currentPage * this.pageItemCount;
-            int num2 = (this.currentPage + 1) * this.pageItemCount;
-            num = Math.Min(num, this.data.Length);
-            num2 = Math.Min(num2, this.data.Length);
-            int num3 = num2 - num;
+            int start = this.currentPage * this.pageItemCount;
+            int end = (this.currentPage + 1) * this.pageItemCount;
+            start = Math.Min(start, this.data.Length);
+            end = Math.Min(end, this.data.Length);
+            int count = end - start;
             // A page with no items clears the grid.
-            if (num3 <= 0)
+            if (count <= 0)
             {
                 this.Clear();
                 return;
             }
-            object[] array = new object[num2 - num];
-            Array.Copy(this.data, num, array, 0, num3);
-            this.Launch(this.pageColumn, num3, array);
+            object[] array = new object[end - start];
+            Array.Copy(this.data, start, array, 0, count);
+            this.Launch(this.pageColumn, count, array);
             // Scrolling is turned off after the launch because the arrows do the paging.
             base.scrollRect.vertical = false;
             base.scrollRect.horizontal = false;

@@ -70,12 +70,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 			instance.paramId = 0;
 			while (true)
 			{
-				int num;
-				if ((num = stream.ReadByte()) == -1)
+				int keyByte;
+				if ((keyByte = stream.ReadByte()) == -1)
 				{
 					break;
 				}
-				switch (num)
+				switch (keyByte)
 				{
 					
 				// 24 is field 3 as a varint. 37 is field 4 with wire type 5, four fixed bytes: 4 *
@@ -93,7 +93,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 				
 				{
 					
-					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)num, stream);
+					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 					switch (key.Field)
 					{
 						case 0:
@@ -131,12 +131,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 						throw new global::SilentOrbit.ProtocolBuffers.ProtocolBufferException("Read past max limit");
 					}
 				}
-				int num;
-				if ((num = stream.ReadByte()) == -1)
+				int keyByte;
+				if ((keyByte = stream.ReadByte()) == -1)
 				{
 					throw new global::System.IO.EndOfStreamException();
 				}
-				switch (num)
+				switch (keyByte)
 				{
 					
 				case 24:
@@ -150,7 +150,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 				
 				{
 					
-					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)num, stream);
+					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 					switch (key.Field)
 					{
 						case 0:
@@ -185,12 +185,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 						throw new global::SilentOrbit.ProtocolBuffers.ProtocolBufferException("Read past max limit");
 					}
 				}
-				int num;
-				if ((num = stream.ReadByte()) == -1)
+				int keyByte;
+				if ((keyByte = stream.ReadByte()) == -1)
 				{
 					throw new global::System.IO.EndOfStreamException();
 				}
-				switch (num)
+				switch (keyByte)
 				{
 					
 				case 24:
@@ -204,7 +204,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 				
 				{
 					
-					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)num, stream);
+					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 					switch (key.Field)
 					{
 						case 0:

@@ -76,12 +76,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 			instance.paramId = 0;
 			while (true)
 			{
-				int num;
-				if ((num = stream.ReadByte()) == -1)
+				int keyByte;
+				if ((keyByte = stream.ReadByte()) == -1)
 				{
 					break;
 				}
-				switch (num)
+				switch (keyByte)
 				{
 					
 				// A key byte is the field number times eight plus the wire type, so 8, 16, 24 and
@@ -107,7 +107,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 					// Keys not matched above are decoded in full here, including keys longer than
 					// one byte and other wire types. Unknown fields are skipped, so a sender with
 					// extra fields can still be read.
-					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)num, stream);
+					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 					switch (key.Field)
 					{
 						case 0:
@@ -151,14 +151,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 						throw new global::SilentOrbit.ProtocolBuffers.ProtocolBufferException("Read past max limit");
 					}
 				}
-				int num;
+				int keyByte;
 				// Unlike the plain Deserialize, running out of bytes before the limit is an error
 				// here.
-				if ((num = stream.ReadByte()) == -1)
+				if ((keyByte = stream.ReadByte()) == -1)
 				{
 					throw new global::System.IO.EndOfStreamException();
 				}
-				switch (num)
+				switch (keyByte)
 				{
 					
 				case 8:
@@ -178,7 +178,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 				
 				{
 					
-					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)num, stream);
+					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 					switch (key.Field)
 					{
 						case 0:
@@ -214,12 +214,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 						throw new global::SilentOrbit.ProtocolBuffers.ProtocolBufferException("Read past max limit");
 					}
 				}
-				int num;
-				if ((num = stream.ReadByte()) == -1)
+				int keyByte;
+				if ((keyByte = stream.ReadByte()) == -1)
 				{
 					throw new global::System.IO.EndOfStreamException();
 				}
-				switch (num)
+				switch (keyByte)
 				{
 					
 				case 8:
@@ -239,7 +239,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 				
 				{
 					
-					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)num, stream);
+					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 					switch (key.Field)
 					{
 						case 0:

@@ -71,12 +71,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 			instance.paramId = 0;
 			while (true)
 			{
-				int num;
-				if ((num = stream.ReadByte()) == -1)
+				int keyByte;
+				if ((keyByte = stream.ReadByte()) == -1)
 				{
 					break;
 				}
-				switch (num)
+				switch (keyByte)
 				{
 					
 				case 24:
@@ -92,7 +92,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 				
 				{
 					
-					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)num, stream);
+					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 					switch (key.Field)
 					{
 						case 0:
@@ -129,12 +129,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 						throw new global::SilentOrbit.ProtocolBuffers.ProtocolBufferException("Read past max limit");
 					}
 				}
-				int num;
-				if ((num = stream.ReadByte()) == -1)
+				int keyByte;
+				if ((keyByte = stream.ReadByte()) == -1)
 				{
 					throw new global::System.IO.EndOfStreamException();
 				}
-				switch (num)
+				switch (keyByte)
 				{
 					
 				case 24:
@@ -148,7 +148,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 				
 				{
 					
-					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)num, stream);
+					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 					switch (key.Field)
 					{
 						case 0:
@@ -182,12 +182,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 						throw new global::SilentOrbit.ProtocolBuffers.ProtocolBufferException("Read past max limit");
 					}
 				}
-				int num;
-				if ((num = stream.ReadByte()) == -1)
+				int keyByte;
+				if ((keyByte = stream.ReadByte()) == -1)
 				{
 					throw new global::System.IO.EndOfStreamException();
 				}
-				switch (num)
+				switch (keyByte)
 				{
 					
 				case 24:
@@ -201,7 +201,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 				
 				{
 					
-					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)num, stream);
+					var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 					switch (key.Field)
 					{
 						case 0:

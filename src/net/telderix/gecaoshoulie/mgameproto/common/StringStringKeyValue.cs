@@ -80,18 +80,18 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 			instance.value = string.Empty;
 			while (true)
 			{
-				int num = stream.ReadByte();
-				if (num == -1)
+				int keyByte = stream.ReadByte();
+				if (keyByte == -1)
 				{
 					break;
 				}
-				switch (num)
+				switch (keyByte)
 				{
 				// Unknown fields are skipped so newer senders are tolerated. Field number 0 is
 				// never valid in protobuf and is treated as corrupt input.
 				default:
 				{
-					global::SilentOrbit.ProtocolBuffers.Key key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)num, stream);
+					global::SilentOrbit.ProtocolBuffers.Key key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 					uint field = key.Field;
 					if (field != 0u)
 					{
@@ -122,22 +122,22 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 			instance.value = string.Empty;
 			// The end offset is absolute, so the stream must support Position. Example: a one-byte
 			// prefix of 6 read at offset 0 leaves Position at 1, giving an end of 7.
-			long num = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
-			num += stream.Position;
-			while (stream.Position < num)
+			long limit = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
+			limit += stream.Position;
+			while (stream.Position < limit)
 			{
-				int num2 = stream.ReadByte();
+				int keyByte = stream.ReadByte();
 				// Running out of bytes before the declared end is an error here, unlike the
 				// unbounded reader above.
-				if (num2 == -1)
+				if (keyByte == -1)
 				{
 					throw new System.IO.EndOfStreamException();
 				}
-				switch (num2)
+				switch (keyByte)
 				{
 				default:
 				{
-					global::SilentOrbit.ProtocolBuffers.Key key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)num2, stream);
+					global::SilentOrbit.ProtocolBuffers.Key key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 					uint field = key.Field;
 					if (field != 0u)
 					{
@@ -159,7 +159,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 			}
 			// A field whose data ran past the declared end leaves Position beyond it and is
 			// rejected.
-			if (stream.Position != num)
+			if (stream.Position != limit)
 			{
 				throw new global::SilentOrbit.ProtocolBuffers.ProtocolBufferException("Read past max limit");
 			}
@@ -172,19 +172,19 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 			instance.value = string.Empty;
 			// Same as the length-delimited form, but the caller supplies the length and no prefix
 			// is read.
-			long num = stream.Position + length;
-			while (stream.Position < num)
+			long limit = stream.Position + length;
+			while (stream.Position < limit)
 			{
-				int num2 = stream.ReadByte();
-				if (num2 == -1)
+				int keyByte = stream.ReadByte();
+				if (keyByte == -1)
 				{
 					throw new System.IO.EndOfStreamException();
 				}
-				switch (num2)
+				switch (keyByte)
 				{
 				default:
 				{
-					global::SilentOrbit.ProtocolBuffers.Key key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)num2, stream);
+					global::SilentOrbit.ProtocolBuffers.Key key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 					uint field = key.Field;
 					if (field != 0u)
 					{
@@ -204,7 +204,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.common
 					break;
 				}
 			}
-			if (stream.Position != num)
+			if (stream.Position != limit)
 			{
 				throw new global::SilentOrbit.ProtocolBuffers.ProtocolBufferException("Read past max limit");
 			}

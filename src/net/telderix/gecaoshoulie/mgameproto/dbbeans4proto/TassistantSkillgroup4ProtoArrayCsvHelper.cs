@@ -306,10 +306,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 				return;
 			}
 
-			TassistantSkillgroup4ProtoArray obj2 = loadTassistantSkillgroup4ProtoArrayFromCsvFile ();
-			if (obj2 != null) {
+			TassistantSkillgroup4ProtoArray tcpa = loadTassistantSkillgroup4ProtoArrayFromCsvFile ();
+			if (tcpa != null) {
 				if (loadSuccCallBack != null) {
-					loadSuccCallBack.Invoke (obj2);
+					loadSuccCallBack.Invoke (tcpa);
 				}
 				return;
 			} else {

@@ -382,10 +382,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             // fallback.
             if (localArray != null && localDic != null && localDic.Count > 0)
             {
-                TconstellationConstellationlevel4Proto obj1 = null;
-                if (localDic.TryGetValue(unionIdTmp, out obj1))
+                TconstellationConstellationlevel4Proto retProto = null;
+                if (localDic.TryGetValue(unionIdTmp, out retProto))
                 {
-                   return obj1;
+                   return retProto;
                 }
             }
             return getTconstellationConstellationlevel4ProtobyId(loadTconstellationConstellationlevel4ProtoArrayFromCsvFile(), unionIdTmp);

@@ -257,8 +257,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             tcpa.lastUpdateTime = 0;
             String fName = Application.streamingAssetsPath + "/ProtoBufBytes/TtransformBossbossmodel24ProtoArray.bytes";
             var f = new FileInfo(fName);
-            String f1 = f.FullName;
-            BLDebug.LogWarning("saveProtobufBytes==" + f.Name + "|元素个数：" + tcpa.ttransformBossbossmodel2Items.Count + fName + "|" + f1);
+            String fullName = f.FullName;
+            BLDebug.LogWarning("saveProtobufBytes==" + f.Name + "|元素个数：" + tcpa.ttransformBossbossmodel2Items.Count + fName + "|" + fullName);
             byte[] bytes = ProtoBufUtil.ProtoBufToBytes<TtransformBossbossmodel24ProtoArray>(tcpa);
             FileUtil.WriteAllBytes(fName, bytes);
         }

@@ -253,8 +253,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             tcpa.lastUpdateTime = 0;
             String fName = Application.streamingAssetsPath + "/ProtoBufBytes/TtransformBosswindow4ProtoArray.bytes";
             var f = new FileInfo(fName);
-            String f1 = f.FullName;
-            BLDebug.LogWarning("saveProtobufBytes==" + f.Name + "|元素个数：" + tcpa.ttransformBosswindowItems.Count + fName + "|" + f1);
+            String fullName = f.FullName;
+            BLDebug.LogWarning("saveProtobufBytes==" + f.Name + "|元素个数：" + tcpa.ttransformBosswindowItems.Count + fName + "|" + fullName);
             byte[] bytes = ProtoBufUtil.ProtoBufToBytes<TtransformBosswindow4ProtoArray>(tcpa);
             FileUtil.WriteAllBytes(fName, bytes);
         }
