@@ -161,7 +161,7 @@ using net.telderix.utils;
               this.warnningFramesDamageArea.Add(firstDamageArea);
             }
             else if (BLDebug.isLogErrorEnabled)
-              BLDebug.LogError((object) "伤害效果不应该没有帧组的");
+              BLDebug.LogError("伤害效果不应该没有帧组的");
           }
         }
       }
@@ -590,13 +590,13 @@ using net.telderix.utils;
         if (this.thisRole.IsCanNotPugong())
         {
           if (BLDebug.isLogWarningEnabled)
-            BLDebug.LogWarning((object) (this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "受Buff影响不可以释放普攻" + this.thisRole.getBuffIdListStr()));
+            BLDebug.LogWarning(this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "受Buff影响不可以释放普攻" + this.thisRole.getBuffIdListStr());
           return false;
         }
         if (this.thisRole.stateMachine.skillActionStatusMachine.CanDOIO(BLSkillActionStatusIOType.IOTYPE_USE_PUGONG))
         {
           if (BLDebug.isLogWarningEnabled)
-            BLDebug.LogWarning((object) (this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "可以释放普攻"));
+            BLDebug.LogWarning(this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "可以释放普攻");
           return true;
         }
       }
@@ -606,14 +606,14 @@ using net.telderix.utils;
         if (this.thisRole.IsCanNotPlaySkill())
         {
           if (BLDebug.isLogWarningEnabled)
-            BLDebug.LogWarning((object) (this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "受Buff影响不可以释放所有技能" + this.thisRole.getBuffIdListStr()));
+            BLDebug.LogWarning(this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "受Buff影响不可以释放所有技能" + this.thisRole.getBuffIdListStr());
           return false;
         }
       }
       if (this._type == SkillType.Jineng && this.thisRole.stateMachine.skillActionStatusMachine.CanDOIO(BLSkillActionStatusIOType.IOTYPE_USE_SKILL))
       {
         if (BLDebug.isLogWarningEnabled)
-          BLDebug.LogWarning((object) (this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "可以释放技能"));
+          BLDebug.LogWarning(this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "可以释放技能");
         return true;
       }
       // A big move is allowed by either the normal state or the off-field state.
@@ -622,26 +622,26 @@ using net.telderix.utils;
         if (this.thisRole.stateMachine.skillActionStatusMachine.CanDOIO(BLSkillActionStatusIOType.IOTYPE_USE_DAZHAO))
         {
           if (BLDebug.isLogWarningEnabled)
-            BLDebug.LogWarning((object) (this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "可以释放大招"));
+            BLDebug.LogWarning(this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "可以释放大招");
           return true;
         }
         if (this.thisRole.stateMachine.skillActionStatusMachine.CanDOIO(BLSkillActionStatusIOType.IOTYPE_USE_CHANGXIADAZHAO))
         {
           if (BLDebug.isLogWarningEnabled)
-            BLDebug.LogWarning((object) (this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "可以释放场下大招"));
+            BLDebug.LogWarning(this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "可以释放场下大招");
           return true;
         }
       }
       if (this._type == SkillType.Shanbi && this.thisRole.stateMachine.skillActionStatusMachine.CanDOIO(BLSkillActionStatusIOType.IOTYPE_USE_FANGUN))
       {
         if (BLDebug.isLogWarningEnabled)
-          BLDebug.LogWarning((object) (this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "可以释放翻滚"));
+          BLDebug.LogWarning(this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "可以释放翻滚");
         return true;
       }
       if (this._type == SkillType.Assistant && this.thisRole.stateMachine.skillActionStatusMachine.CanDOIO(BLSkillActionStatusIOType.IOTYPE_USE_SKILL))
       {
         if (BLDebug.isLogWarningEnabled)
-          BLDebug.LogWarning((object) (this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "可以释放技能"));
+          BLDebug.LogWarning(this.thisRole.getRoleIdStr() + "IsPlayable|" + this.name + "当前状态" + this.thisRole.stateMachine.skillActionStatusMachine.currentState + "可以释放技能");
         return true;
       }
       return false;
@@ -679,15 +679,15 @@ using net.telderix.utils;
         viewEvent.sender = this.thisRole;
         viewEvent.skillName = this.name;
         viewEvent.type = DingpingViewEventType.Dazhao;
-        PKViewEventManager.Send<DingpingViewEvent>((ViewEvent) viewEvent);
+        PKViewEventManager.Send<DingpingViewEvent>(viewEvent);
       }
       SkillCameraViewEvent viewEvent1 = SkillCameraViewEvent.NewEvent();
       viewEvent1.sender = this.thisRole;
       viewEvent1.skillName = this.name;
       viewEvent1.type = SkillCameraViewEventType.Play;
-      PKViewEventManager.Send<SkillCameraViewEvent>((ViewEvent) viewEvent1);
+      PKViewEventManager.Send<SkillCameraViewEvent>(viewEvent1);
       if (BLDebug.isLogWarningEnabled)
-        BLDebug.LogWarning((object) (this.thisRole.getRoleIdStr() + "|技能开始|" + this.isBullet.ToString() + "|" + this.name));
+        BLDebug.LogWarning(this.thisRole.getRoleIdStr() + "|技能开始|" + this.isBullet.ToString() + "|" + this.name);
       this.damageRoleCount = 0;
       this.damageAliveRoleCount = 0;
       // Each run and each trigger gets its own value from the scene counter, so hits can be
@@ -748,14 +748,14 @@ using net.telderix.utils;
       // Snapshot taken so a damage-frame view event fires only when this tick raised the hit count
       // and crossed a dingping frame.
       int damageRoleCount = this.damageRoleCount;
-      float num1 = this.normalizeTime;
+      float normalizeTime01 = this.normalizeTime;
       this.skillTimer += deltaTime;
       // This time is taken back in OnExit when no live target was hit.
       this.thisRole.statisticsFightData.damagedMeters.totalVsTime += deltaTime;
       float normalizeTime02 = this.normalizeTime;
       for (int index = 0; index < this.advancedSkillEffects.Count; ++index)
         this.advancedSkillEffects[index].OnUpdate(deltaTime);
-      this.OnEventFrame(num1, normalizeTime02);
+      this.OnEventFrame(normalizeTime01, normalizeTime02);
       if (this.bulletLogic != null)
         this.bulletLogic.OnUpdate(deltaTime);
       this.thisRole.OnSkillUpdate(this, deltaTime);
@@ -764,18 +764,18 @@ using net.telderix.utils;
         for (int index = 0; index < this.dingpingFrames.Count; ++index)
         {
           float dingpingFrame = this.dingpingFrames[index];
-          if ((double) num1 <= (double) dingpingFrame && (double) dingpingFrame < (double) normalizeTime02)
+          if (normalizeTime01 <= dingpingFrame && dingpingFrame < normalizeTime02)
           {
             DingpingViewEvent viewEvent = DingpingViewEvent.NewViewEvent();
             viewEvent.sender = this.thisRole;
             viewEvent.skillName = this.name;
             viewEvent.type = DingpingViewEventType.DamageFrame;
-            PKViewEventManager.Send<DingpingViewEvent>((ViewEvent) viewEvent);
+            PKViewEventManager.Send<DingpingViewEvent>(viewEvent);
           }
         }
       }
       // OnExit runs once normalizeTime reaches 1, in the same tick as the last frames.
-      if ((double) this.normalizeTime < 1.0)
+      if (this.normalizeTime < 1.0)
         return;
       this.OnExit();
     }
@@ -788,27 +788,28 @@ using net.telderix.utils;
       viewEvent1.sender = this.thisRole;
       viewEvent1.skillName = this.name;
       viewEvent1.type = SkillCameraViewEventType.Stop;
-      PKViewEventManager.Send<SkillCameraViewEvent>((ViewEvent) viewEvent1);
+      PKViewEventManager.Send<SkillCameraViewEvent>(viewEvent1);
       if (BLDebug.isLogWarningEnabled)
-        BLDebug.LogWarning((object) (this.thisRole.getRoleIdStr() + "|技能结束|" + this.isBullet.ToString() + "|" + this.name));
+        BLDebug.LogWarning(this.thisRole.getRoleIdStr() + "|技能结束|" + this.isBullet.ToString() + "|" + this.name);
       // Energy multiplier. Only ordinary attacks ask the passive for one, and it must be known
       // before energy is added.
-      float num = 1f;
+      float energyMultiplier = 1f;
       if (this._type == SkillType.Pugong)
-        num = this.thisRole.TryHuilanByPassiveAttack();
-      // A hit on a live target pays energyEarnings * gongjihuinengxishu * num. Hits only on
-      // targets that are not alive pay the reduced earning * num. No hit pays nothing.
+        energyMultiplier = this.thisRole.TryHuilanByPassiveAttack();
+      // A hit on a live target pays energyEarnings * gongjihuinengxishu * energyMultiplier. Hits
+      // only on targets that are not alive pay the reduced earning * energyMultiplier. No hit pays
+      // nothing.
       if (0 < this.damageAliveRoleCount)
       {
         MPValue mpValue = this.thisRole.GetMPValue();
         if (mpValue != null)
-          mpValue.crtValue += this.energyEarnings * this.thisRole.gongjihuinengxishu * num;
+          mpValue.crtValue += this.energyEarnings * this.thisRole.gongjihuinengxishu * energyMultiplier;
       }
       else if (0 < this.damageRoleCount)
       {
         MPValue mpValue = this.thisRole.GetMPValue();
         if (mpValue != null)
-          mpValue.crtValue += this.energuEarnings4Zww * num;
+          mpValue.crtValue += this.energuEarnings4Zww * energyMultiplier;
       }
       for (int index = 0; index < this.advancedSkillEffects.Count; ++index)
         this.advancedSkillEffects[index].OnExit();
@@ -834,29 +835,29 @@ using net.telderix.utils;
       if (PkLogicManager.GetInstance().fightClass.GetFightType() == FightType.RANKING_SEASON && this.type == SkillType.Jineng)
         BLSkillBuffRunnerUtil.TianjiaTeshuBuffByTrigger(this.thisRole, 3, this);
       // Types not handled below still make a call, with -1.
-      int num = -1;
+      int triggerId = -1;
       if (this.type == SkillType.Dazhao)
       {
         if (GecaoMonoBehaviourSingleton4UnityScene<PkSceneManager>.Instance.pkLogicManager.fightClass.IsPvpGame())
         {
-          num = 3;
+          triggerId = 3;
           if (BLDebug.isLogErrorEnabled)
-            BLDebug.LogError((object) ("释放技能，添加Buff: " + this.name + "|" + (object) num));
+            BLDebug.LogError("释放技能，添加Buff: " + this.name + "|" + triggerId);
         }
         else
         {
-          num = 1;
+          triggerId = 1;
           if (BLDebug.isLogErrorEnabled)
-            BLDebug.LogError((object) ("释放技能，添加Buff: " + this.name + "|" + (object) num));
+            BLDebug.LogError("释放技能，添加Buff: " + this.name + "|" + triggerId);
         }
       }
       if (this.type == SkillType.Shanbi)
       {
-        num = 2;
+        triggerId = 2;
         if (BLDebug.isLogErrorEnabled)
-          BLDebug.LogError((object) ("释放技能，添加Buff: " + this.name + "|" + (object) num));
+          BLDebug.LogError("释放技能，添加Buff: " + this.name + "|" + triggerId);
       }
-      BLSkillBuffRunnerUtil.TianjiaTeshuBuffByTrigger(this.thisRole, num, this);
+      BLSkillBuffRunnerUtil.TianjiaTeshuBuffByTrigger(this.thisRole, triggerId, this);
     }
 
     /// <summary>
@@ -868,17 +869,17 @@ using net.telderix.utils;
         return;
       if (PkLogicManager.GetInstance().fightClass.GetFightType() == FightType.RANKING_SEASON && this.type == SkillType.Jineng)
         BLSkillBuffRunnerUtil.YichuTeshuBuffByTrigger(this.thisRole, 3);
-      int num = -1;
+      int triggerId = -1;
       if (this.type == SkillType.Dazhao)
       {
         if (GecaoMonoBehaviourSingleton4UnityScene<PkSceneManager>.Instance.pkLogicManager.fightClass.IsPvpGame())
-          num = 3;
+          triggerId = 3;
         else
-          num = 1;
+          triggerId = 1;
       }
       if (this.type == SkillType.Shanbi)
-        num = 2;
-      BLSkillBuffRunnerUtil.YichuTeshuBuffByTrigger(this.thisRole, num);
+        triggerId = 2;
+      BLSkillBuffRunnerUtil.YichuTeshuBuffByTrigger(this.thisRole, triggerId);
     }
 
     /// <summary>
@@ -890,7 +891,7 @@ using net.telderix.utils;
       for (int index = 0; index < this.warnningFrames.Count; ++index)
       {
         float warnningFrame = this.warnningFrames[index];
-        if ((double) normalizeTime01 <= (double) warnningFrame && (double) warnningFrame < (double) normalizeTime02)
+        if (normalizeTime01 <= warnningFrame && warnningFrame < normalizeTime02)
         {
           DamageArea warnningFramesDamageArea = this.warnningFramesDamageArea[index];
           if (warnningFramesDamageArea.scanningType == DamageAreaType.Nearest)
@@ -906,7 +907,7 @@ using net.telderix.utils;
               WarnningViewEvent viewEvent = WarnningViewEvent.NewEvent();
               viewEvent.sender = this.thisRole;
               viewEvent.damageArea = warnningFramesDamageArea;
-              PKViewEventManager.Send<WarnningViewEvent>((ViewEvent) viewEvent);
+              PKViewEventManager.Send<WarnningViewEvent>(viewEvent);
             }
           }
           else if (warnningFramesDamageArea.scanningType == DamageAreaType.Advanced || warnningFramesDamageArea.scanningType == DamageAreaType.Dash)
@@ -916,7 +917,7 @@ using net.telderix.utils;
               WarnningViewEvent viewEvent = WarnningViewEvent.NewEvent();
               viewEvent.sender = this.thisRole;
               viewEvent.damageArea = warnningFramesDamageArea;
-              PKViewEventManager.Send<WarnningViewEvent>((ViewEvent) viewEvent);
+              PKViewEventManager.Send<WarnningViewEvent>(viewEvent);
             }
           }
         }
@@ -924,21 +925,21 @@ using net.telderix.utils;
       for (int index = 0; index < this.previewFrames.Count; ++index)
       {
         float previewFrame = this.previewFrames[index];
-        if ((double) normalizeTime01 <= (double) previewFrame && (double) previewFrame < (double) normalizeTime02)
+        if (normalizeTime01 <= previewFrame && previewFrame < normalizeTime02)
         {
           DamageArea damageArea = this.previewFramesDamageArea[index];
           PreeffectViewEvent viewEvent = PreeffectViewEvent.NewEvent();
           viewEvent.sender = this.thisRole;
           viewEvent.damageArea = damageArea;
-          PKViewEventManager.Send<PreeffectViewEvent>((ViewEvent) viewEvent);
+          PKViewEventManager.Send<PreeffectViewEvent>(viewEvent);
         }
       }
       // Throws if SetEventFrames was never given a dictionary.
       foreach (KeyValuePair<int, float> frameNormalizedTime in this.eventFrameNormalizedTimes)
       {
-        float num = frameNormalizedTime.Value;
+        float eventFrame = frameNormalizedTime.Value;
         // Keys and group are updated before the bullet positions and the role hook read them.
-        if ((double) normalizeTime01 <= (double) num && (double) num < (double) normalizeTime02)
+        if (normalizeTime01 <= eventFrame && eventFrame < normalizeTime02)
         {
           this._frameKey = frameNormalizedTime.Key;
           this._groupKey = this.GetGroupFrameOrder(this._frameKey);
@@ -958,7 +959,7 @@ using net.telderix.utils;
       }
       // Switches to the next skill in the tick whose window contains the clamped houyao time. A
       // houyao of 1 switches in the same tick that the skill exits.
-      if (this.nextSkill == null || (double) normalizeTime01 > (double) this.houyaoNormalizedTime || (double) this.houyaoNormalizedTime >= (double) normalizeTime02)
+      if (this.nextSkill == null || normalizeTime01 > this.houyaoNormalizedTime || this.houyaoNormalizedTime >= normalizeTime02)
         return;
       this.thisRole.GetSkillManager().SwitchTo(this.nextSkill);
     }
@@ -988,7 +989,7 @@ using net.telderix.utils;
             {
               // For example, with a max of 1000, an HP of 899 is in range and 900 is not. A
               // missing main role moves on to the next trigger.
-              if ((double) mainRole.hpValue.crtValue < (double) mainRole.hpValue.maxValue * 0.899999976158142)
+              if (mainRole.hpValue.crtValue < mainRole.hpValue.maxValue * 0.899999976158142)
                 return new Vector2(0.0f, float.MaxValue);
               return Vector2.zero;
             }
@@ -1035,7 +1036,7 @@ using net.telderix.utils;
       if (0 < floatList.Count)
         return floatList[0];
       if (BLDebug.isLogErrorEnabled)
-        BLDebug.LogError((object) "不应该走到这里，要梳理下逻辑了");
+        BLDebug.LogError("不应该走到这里，要梳理下逻辑了");
       return 0.0f;
     }
 
@@ -1060,7 +1061,7 @@ using net.telderix.utils;
         this.playSkill4DpsInfo.playLogicTime = LogicTime.GetCurrent().time;
         this.playSkill4DpsInfo.playTimeMillis = TimeUtil.serverTime;
       }
-      mpValue.crtValue -= (float) this.mpCost;
+      mpValue.crtValue -= this.mpCost;
       // Same condition as above, so a record is added only when one was just built.
       if (this.thisRole.GetRoleType() != RoleType.Mecha && this.thisRole.GetRoleType() != RoleType.BOSS || this.type != SkillType.Shanbi && this.type != SkillType.Jineng && this.type != SkillType.Dazhao && this.type != SkillType.Assistant || this.playSkill4DpsInfo == null)
         return;
@@ -1074,7 +1075,7 @@ using net.telderix.utils;
     public bool IsMpless()
     {
       MPValue mpValue = this.thisRole.GetMPValue();
-      return mpValue != null && mpValue.crtValue < (float) this.mpCost;
+      return mpValue != null && mpValue.crtValue < this.mpCost;
     }
 
     /// <summary>
@@ -1121,7 +1122,7 @@ using net.telderix.utils;
 
     public override string ToString()
     {
-      return string.Format("[Skill: Id={0}, level={1}, name={2}, groupOrder={3}, type={4}, skillSeq={5}, costType={6}, mpCost={7}]", (object) this.Id, (object) this.level, (object) this.name, (object) this.groupOrder, (object) this.type, (object) this.skillSeq, (object) this.costType, (object) this.mpCost);
+      return string.Format("[Skill: Id={0}, level={1}, name={2}, groupOrder={3}, type={4}, skillSeq={5}, costType={6}, mpCost={7}]", this.Id, this.level, this.name, this.groupOrder, this.type, this.skillSeq, this.costType, this.mpCost);
     }
   }
 }

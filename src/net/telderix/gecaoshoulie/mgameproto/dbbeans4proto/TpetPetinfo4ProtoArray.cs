@@ -158,8 +158,7 @@ public class TpetPetinfo4ProtoArrayCsvHelper{
             if(localArray != null && localDic != null && localDic.Count > 0)
             {
                 TpetPetinfo4Proto retProto = null;
-                bool flag = localDic.TryGetValue(petIdTmp, out retProto);
-                if(flag)
+                if(localDic.TryGetValue(petIdTmp, out retProto))
                 {
                     return retProto;
                 }

@@ -282,8 +282,7 @@ public class TpetPetproinfo4ProtoArrayCsvHelper{
             if(localArray != null && localDic != null && localDic.Count > 0)
             {
                 TpetPetproinfo4Proto retProto = null;
-                bool flag = localDic.TryGetValue(petIdTmp, out retProto);
-                if(flag)
+                if(localDic.TryGetValue(petIdTmp, out retProto))
                 {
                     return retProto;
                 }

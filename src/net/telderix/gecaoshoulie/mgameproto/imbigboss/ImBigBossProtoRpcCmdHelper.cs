@@ -53,7 +53,7 @@ public int getCmdFromRequest(object obj)
             return (int) TProto_Cmd.IMBIGBOSS_CANCELMATCH;
     // Reached for null and for any object outside this set, so callers must check for -2499 before
     // treating the result as a command.
-    return (int) -2499;
+    return -2499;
 }
 /// <summary>
 /// Decodes received bytes as the request type for the command. It returns null both for a command

@@ -141,35 +141,34 @@ namespace net.telderix.gecaoshoulie.mgameproto.robot
         /// </summary>
         public IExtensible newProtoBufRPCRequest(net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd cmd)
         {
-			// Switching on the int value behaves the same as switching on the enum. A cast value
-			// with no enum name simply matches no case.
-			switch((int)cmd)
+			// A cast value with no enum name simply matches no case.
+			switch(cmd)
 			{
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_GETROBOTTOTALINFO:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_GETROBOTTOTALINFO:
             		return new RobotGetRobotTotalInfoProtoBufRequest();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_EQUIPMENTLEVELUP:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_EQUIPMENTLEVELUP:
             		return new RobotEquipmentLevelUpProtoBufRequest();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_PARTSTARUP:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_PARTSTARUP:
             		return new RobotPartStarUpProtoBufRequest();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_ROBOTRENAME:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_ROBOTRENAME:
             		return new RobotRobotRenameProtoBufRequest();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_MOUNTEQUIPMENT:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_MOUNTEQUIPMENT:
             		return new RobotMountEquipmentProtoBufRequest();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_UNMOUNTEQUIPMENT:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_UNMOUNTEQUIPMENT:
             		return new RobotUnMountEquipmentProtoBufRequest();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_SALEEQUIPMENT:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_SALEEQUIPMENT:
             		return new RobotSaleEquipmentProtoBufRequest();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_STARTQUALIFYINGMATCH:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_STARTQUALIFYINGMATCH:
             		return new RobotStartQualifyingMatchProtoBufRequest();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_REPORTQUALIFYINGMATCH:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_REPORTQUALIFYINGMATCH:
             		return new RobotReportQualifyingMatchProtoBufRequest();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_SELECTRANKINGROBOT:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_SELECTRANKINGROBOT:
             		return new RobotSelectRankingRobotProtoBufRequest();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_SELECTCOMMONROBOT:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_SELECTCOMMONROBOT:
             		return new RobotSelectCommonRobotProtoBufRequest();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_CANCELQUALIFYINGMATCH:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_CANCELQUALIFYINGMATCH:
             		return new RobotCancelQualifyingMatchProtoBufRequest();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_GETRANKLIST:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_GETRANKLIST:
             		return new RobotGetRankListProtoBufRequest();
 			}
             return null;
@@ -182,33 +181,33 @@ namespace net.telderix.gecaoshoulie.mgameproto.robot
         /// </summary>
         public IExtensible newProtoBufRPCResponse(net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd cmd)
         {
-			switch((int)cmd)
+			switch(cmd)
 			{
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_GETROBOTTOTALINFO:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_GETROBOTTOTALINFO:
             		return new RobotGetRobotTotalInfoProtoBufResponse();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_EQUIPMENTLEVELUP:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_EQUIPMENTLEVELUP:
             		return new RobotEquipmentLevelUpProtoBufResponse();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_PARTSTARUP:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_PARTSTARUP:
             		return new RobotPartStarUpProtoBufResponse();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_ROBOTRENAME:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_ROBOTRENAME:
             		return new RobotRobotRenameProtoBufResponse();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_MOUNTEQUIPMENT:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_MOUNTEQUIPMENT:
             		return new RobotMountEquipmentProtoBufResponse();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_UNMOUNTEQUIPMENT:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_UNMOUNTEQUIPMENT:
             		return new RobotUnMountEquipmentProtoBufResponse();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_SALEEQUIPMENT:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_SALEEQUIPMENT:
             		return new RobotSaleEquipmentProtoBufResponse();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_STARTQUALIFYINGMATCH:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_STARTQUALIFYINGMATCH:
             		return new RobotStartQualifyingMatchProtoBufResponse();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_REPORTQUALIFYINGMATCH:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_REPORTQUALIFYINGMATCH:
             		return new RobotReportQualifyingMatchProtoBufResponse();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_SELECTRANKINGROBOT:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_SELECTRANKINGROBOT:
             		return new RobotSelectRankingRobotProtoBufResponse();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_SELECTCOMMONROBOT:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_SELECTCOMMONROBOT:
             		return new RobotSelectCommonRobotProtoBufResponse();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_CANCELQUALIFYINGMATCH:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_CANCELQUALIFYINGMATCH:
             		return new RobotCancelQualifyingMatchProtoBufResponse();
-                case (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_GETRANKLIST:
+                case net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_GETRANKLIST:
             		return new RobotGetRankListProtoBufResponse();
 			}
             return null;
