@@ -103,7 +103,7 @@ public class BLGpuAnimator : BLViewAnimator
 			if(BLDebug.isLog2FileEnable)
 				BLDebug.Log2File("model :" + name + "|Miss CaltariaGPUSkinning");
 			
-			_gpuSkinObj = (CaltariaGPUSkinning)this.gameObject.AddComponent<CaltariaGPUSkinning>();
+			_gpuSkinObj = this.gameObject.AddComponent<CaltariaGPUSkinning>();
 		}
 		
 		_gpuSkinObj.Init(null, name, actionNames);
@@ -120,7 +120,7 @@ public class BLGpuAnimator : BLViewAnimator
 			if(BLDebug.isLog2FileEnable)
 				BLDebug.Log2File("model :" + name + "|Miss CaltariaStateMachine");
 			
-			_blGpuStateMachine = (BLGpuStateMachine)this.gameObject.AddComponent<BLGpuStateMachine>();
+			_blGpuStateMachine = this.gameObject.AddComponent<BLGpuStateMachine>();
 		}
 		_blGpuStateMachine.Init(actionNames);
 	}

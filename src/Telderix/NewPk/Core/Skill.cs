@@ -85,7 +85,7 @@ using net.telderix.utils;
       {
         if (!(this.thisRole.name == "mengdu") || !(this._name == "skill02"))
           return;
-        SkillTriggerBase advancedSkillTrigger = (SkillTriggerBase) new SkillTrigger4AdvancedEffect(this.thisRole, 186);
+        SkillTriggerBase advancedSkillTrigger = new SkillTrigger4AdvancedEffect(this.thisRole, 186);
         AdvancedSkillEffect skillEffectcect = AdvancedSkillEffect.TryGetAdvancedSkillEffcect(this.thisRole, this, advancedSkillTrigger);
         if (skillEffectcect == null)
           return;
@@ -95,7 +95,7 @@ using net.telderix.utils;
       {
         if (!(this.thisRole.name == "gaitan") || !(this._name == "skill03"))
           return;
-        SkillTriggerBase advancedSkillTrigger = (SkillTriggerBase) new SkillTrigger4AdvancedEffect(this.thisRole, 188);
+        SkillTriggerBase advancedSkillTrigger = new SkillTrigger4AdvancedEffect(this.thisRole, 188);
         AdvancedSkillEffect skillEffectcect = AdvancedSkillEffect.TryGetAdvancedSkillEffcect(this.thisRole, this, advancedSkillTrigger);
         if (skillEffectcect == null)
           return;
@@ -236,7 +236,7 @@ using net.telderix.utils;
       if (bullet)
         this.bulletLogic = new BulletLogic(this.thisRole, this);
       else
-        this.bulletLogic = (BulletLogic) null;
+        this.bulletLogic = null;
     }
 
     public void SetTotalCd(float value)
@@ -1008,7 +1008,7 @@ using net.telderix.utils;
         if (skillTrigger.effectType == 1)
           return skillTrigger.GetFirstDamageArea();
       }
-      return (DamageArea) null;
+      return null;
     }
 
     /// <summary>

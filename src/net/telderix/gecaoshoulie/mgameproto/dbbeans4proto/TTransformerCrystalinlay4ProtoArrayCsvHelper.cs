@@ -69,7 +69,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 // scan returns the first.
                 for (int i = 0; i < arr.ttransformerCrystalinlayItems.Count; i++)
                 {
-                    TtransformerCrystalinlay4Proto temp = (TtransformerCrystalinlay4Proto)arr.ttransformerCrystalinlayItems[i];
+                    TtransformerCrystalinlay4Proto temp = arr.ttransformerCrystalinlayItems[i];
                     localDic[temp.crystalClass] = temp;
                 }
             }

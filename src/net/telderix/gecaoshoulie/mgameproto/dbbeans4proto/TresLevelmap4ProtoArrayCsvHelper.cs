@@ -166,12 +166,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	    {
 		    // Example: asking for id 7 with no row 7 but a row -1000 present returns the -1000
 		    // row. The result is null only when neither row exists.
-		    TresLevelmap4Proto obj = (TresLevelmap4Proto)getTresLevelmap4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == idTmp); });
+		    TresLevelmap4Proto obj = getTresLevelmap4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == idTmp); });
 
 		    if (obj == null)
 		    {
 			    //为数据缺失时的修补操作...
-			    obj = (TresLevelmap4Proto)getTresLevelmap4Proto(tcpa, (tcp) =>
+			    obj = getTresLevelmap4Proto(tcpa, (tcp) =>
 			    {
 				    return (tcp != null && tcp.id == -1000);
 			    });
@@ -186,10 +186,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	    {
 		    // True only when a row with this id exists; the -1000 fallback row counts only for
 		    // -1000 itself.
-		    TresLevelmap4Proto t1p = (TresLevelmap4Proto)getTresLevelmap4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == idTmp); });
+		    TresLevelmap4Proto t1p = getTresLevelmap4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == idTmp); });
 		    if (t1p == null)
 		    {
-			    t1p = (TresLevelmap4Proto)getTresLevelmap4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == -1000); });
+			    t1p = getTresLevelmap4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == -1000); });
 		    }
 		    
 		    return t1p == null ? false : t1p.id == idTmp;

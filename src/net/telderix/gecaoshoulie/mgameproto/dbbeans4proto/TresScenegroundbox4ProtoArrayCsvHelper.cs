@@ -166,12 +166,12 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	    {
 		    // Example: id 12 is absent but a -1000 row exists, so the -1000 row comes back. It
 		    // returns null only if both are missing.
-		    TresScenegroundbox4Proto obj = (TresScenegroundbox4Proto)getTresScenegroundbox4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == idTmp); });
+		    TresScenegroundbox4Proto obj = getTresScenegroundbox4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == idTmp); });
 
 		    if (obj == null)
 		    {
 			    //为数据缺失时的修补操作...
-			    obj = (TresScenegroundbox4Proto)getTresScenegroundbox4Proto(tcpa, (tcp) =>
+			    obj = getTresScenegroundbox4Proto(tcpa, (tcp) =>
 			    {
 				    return (tcp != null && tcp.id == -1000);
 			    });
@@ -186,10 +186,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	    {
 		    // True only when a row with this id exists; the -1000 fallback row counts only for
 		    // -1000 itself.
-		    TresScenegroundbox4Proto t1p = (TresScenegroundbox4Proto)getTresScenegroundbox4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == idTmp); });
+		    TresScenegroundbox4Proto t1p = getTresScenegroundbox4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == idTmp); });
 		    if (t1p == null)
 		    {
-			    t1p = (TresScenegroundbox4Proto)getTresScenegroundbox4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == -1000); });
+			    t1p = getTresScenegroundbox4Proto(tcpa, (tcp) => { return (tcp != null && tcp.id == -1000); });
 		    }
 		    
 		    return t1p == null ? false : t1p.id == idTmp;

@@ -55,19 +55,19 @@ namespace net.telderix.gecaoshoulie.mgameproto.expedition
           case TProto_Cmd.EXPEDITION_GETLEVELLIST:
             // Each case wraps the array in a new MemoryStream. A null array throws
             // ArgumentNullException here, which ends in the catch below.
-            return (IExtensible) Serializer.Deserialize<ExpeditionGetLevelListProtoBufRequest>((Stream) new MemoryStream(bytes));
+            return Serializer.Deserialize<ExpeditionGetLevelListProtoBufRequest>(new MemoryStream(bytes));
           case TProto_Cmd.EXPEDITION_RESETPROGRESS:
-            return (IExtensible) Serializer.Deserialize<ExpeditionResetProgressProtoBufRequest>((Stream) new MemoryStream(bytes));
+            return Serializer.Deserialize<ExpeditionResetProgressProtoBufRequest>(new MemoryStream(bytes));
           case TProto_Cmd.EXPEDITION_FIGHTREPORT:
-            return (IExtensible) Serializer.Deserialize<ExpeditionFightReportProtoBufRequest>((Stream) new MemoryStream(bytes));
+            return Serializer.Deserialize<ExpeditionFightReportProtoBufRequest>(new MemoryStream(bytes));
           case TProto_Cmd.EXPEDITION_STARTFIGHT:
-            return (IExtensible) Serializer.Deserialize<ExpeditionStartFightProtoBufRequest>((Stream) new MemoryStream(bytes));
+            return Serializer.Deserialize<ExpeditionStartFightProtoBufRequest>(new MemoryStream(bytes));
           case TProto_Cmd.EXPEDITION_MECHALIST:
-            return (IExtensible) Serializer.Deserialize<ExpeditionMechaListProtoBufRequest>((Stream) new MemoryStream(bytes));
+            return Serializer.Deserialize<ExpeditionMechaListProtoBufRequest>(new MemoryStream(bytes));
           case TProto_Cmd.EXPEDITION_RESETIFNOINIT:
-            return (IExtensible)Serializer.Deserialize<ExpeditionResetIfNoInitProtoBufRequest>((Stream)new MemoryStream(bytes));
+            return Serializer.Deserialize<ExpeditionResetIfNoInitProtoBufRequest>(new MemoryStream(bytes));
           case TProto_Cmd.EXPEDITION_MOPUP:
-                return (IExtensible)Serializer.Deserialize<ExpeditionMopUpProtoBufRequest>((Stream)new MemoryStream(bytes));
+                return Serializer.Deserialize<ExpeditionMopUpProtoBufRequest>(new MemoryStream(bytes));
         }
       }
       catch (Exception ex)
@@ -76,7 +76,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.expedition
         // follows.
         Debug.LogException(ex);
       }
-      return (IExtensible) null;
+      return null;
     }
 
     /// <summary>
@@ -90,26 +90,26 @@ namespace net.telderix.gecaoshoulie.mgameproto.expedition
         switch (cmd)
         {
           case TProto_Cmd.EXPEDITION_GETLEVELLIST:
-            return (IExtensible) Serializer.Deserialize<ExpeditionGetLevelListProtoBufResponse>((Stream) new MemoryStream(bytes));
+            return Serializer.Deserialize<ExpeditionGetLevelListProtoBufResponse>(new MemoryStream(bytes));
           case TProto_Cmd.EXPEDITION_RESETPROGRESS:
-            return (IExtensible) Serializer.Deserialize<ExpeditionResetProgressProtoBufResponse>((Stream) new MemoryStream(bytes));
+            return Serializer.Deserialize<ExpeditionResetProgressProtoBufResponse>(new MemoryStream(bytes));
           case TProto_Cmd.EXPEDITION_FIGHTREPORT:
-            return (IExtensible) Serializer.Deserialize<ExpeditionFightReportProtoBufResponse>((Stream) new MemoryStream(bytes));
+            return Serializer.Deserialize<ExpeditionFightReportProtoBufResponse>(new MemoryStream(bytes));
           case TProto_Cmd.EXPEDITION_STARTFIGHT:
-            return (IExtensible) Serializer.Deserialize<ExpeditionStartFightProtoBufResponse>((Stream) new MemoryStream(bytes));
+            return Serializer.Deserialize<ExpeditionStartFightProtoBufResponse>(new MemoryStream(bytes));
           case TProto_Cmd.EXPEDITION_MECHALIST:
-            return (IExtensible) Serializer.Deserialize<ExpeditionMechaListProtoBufResponse>((Stream) new MemoryStream(bytes));
+            return Serializer.Deserialize<ExpeditionMechaListProtoBufResponse>(new MemoryStream(bytes));
           case TProto_Cmd.EXPEDITION_RESETIFNOINIT:
-            return (IExtensible)Serializer.Deserialize<ExpeditionResetIfNoInitProtoBufResponse>((Stream)new MemoryStream(bytes));
+            return Serializer.Deserialize<ExpeditionResetIfNoInitProtoBufResponse>(new MemoryStream(bytes));
           case TProto_Cmd.EXPEDITION_MOPUP:
-            return (IExtensible)Serializer.Deserialize<ExpeditionMopUpProtoBufResponse>((Stream)new MemoryStream(bytes));
+            return Serializer.Deserialize<ExpeditionMopUpProtoBufResponse>(new MemoryStream(bytes));
         }
       }
       catch (Exception ex)
       {
         Debug.LogException(ex);
       }
-      return (IExtensible) null;
+      return null;
     }
 
     /// <summary>
@@ -120,21 +120,21 @@ namespace net.telderix.gecaoshoulie.mgameproto.expedition
       switch (cmd)
       {
         case TProto_Cmd.EXPEDITION_GETLEVELLIST:
-          return (IExtensible) new ExpeditionGetLevelListProtoBufRequest();
+          return new ExpeditionGetLevelListProtoBufRequest();
         case TProto_Cmd.EXPEDITION_RESETPROGRESS:
-          return (IExtensible) new ExpeditionResetProgressProtoBufRequest();
+          return new ExpeditionResetProgressProtoBufRequest();
         case TProto_Cmd.EXPEDITION_FIGHTREPORT:
-          return (IExtensible) new ExpeditionFightReportProtoBufRequest();
+          return new ExpeditionFightReportProtoBufRequest();
         case TProto_Cmd.EXPEDITION_STARTFIGHT:
-          return (IExtensible) new ExpeditionStartFightProtoBufRequest();
+          return new ExpeditionStartFightProtoBufRequest();
         case TProto_Cmd.EXPEDITION_MECHALIST:
-          return (IExtensible) new ExpeditionMechaListProtoBufRequest();
+          return new ExpeditionMechaListProtoBufRequest();
         case TProto_Cmd.EXPEDITION_RESETIFNOINIT:
-          return (IExtensible) new ExpeditionResetIfNoInitProtoBufRequest();
+          return new ExpeditionResetIfNoInitProtoBufRequest();
         case TProto_Cmd.EXPEDITION_MOPUP:
-            return (IExtensible)new ExpeditionMopUpProtoBufRequest();
+            return new ExpeditionMopUpProtoBufRequest();
       }
-      return (IExtensible) null;
+      return null;
     }
 
     /// <summary>
@@ -145,21 +145,21 @@ namespace net.telderix.gecaoshoulie.mgameproto.expedition
       switch (cmd)
       {
         case TProto_Cmd.EXPEDITION_GETLEVELLIST:
-          return (IExtensible) new ExpeditionGetLevelListProtoBufResponse();
+          return new ExpeditionGetLevelListProtoBufResponse();
         case TProto_Cmd.EXPEDITION_RESETPROGRESS:
-          return (IExtensible) new ExpeditionResetProgressProtoBufResponse();
+          return new ExpeditionResetProgressProtoBufResponse();
         case TProto_Cmd.EXPEDITION_FIGHTREPORT:
-          return (IExtensible) new ExpeditionFightReportProtoBufResponse();
+          return new ExpeditionFightReportProtoBufResponse();
         case TProto_Cmd.EXPEDITION_STARTFIGHT:
-          return (IExtensible) new ExpeditionStartFightProtoBufResponse();
+          return new ExpeditionStartFightProtoBufResponse();
         case TProto_Cmd.EXPEDITION_MECHALIST:
-          return (IExtensible) new ExpeditionMechaListProtoBufResponse();
+          return new ExpeditionMechaListProtoBufResponse();
         case TProto_Cmd.EXPEDITION_RESETIFNOINIT:
-          return (IExtensible) new ExpeditionResetIfNoInitProtoBufResponse();
+          return new ExpeditionResetIfNoInitProtoBufResponse();
         case TProto_Cmd.EXPEDITION_MOPUP:
-            return (IExtensible)new ExpeditionMopUpProtoBufResponse();
+            return new ExpeditionMopUpProtoBufResponse();
       }
-      return (IExtensible) null;
+      return null;
     }
 
     /// <summary>
@@ -172,13 +172,13 @@ namespace net.telderix.gecaoshoulie.mgameproto.expedition
     {
       if (map == null)
         return;
-      map.Add(TProto_Cmd.EXPEDITION_GETLEVELLIST, (ProtoRpcCmdHelper) this);
-      map.Add(TProto_Cmd.EXPEDITION_RESETPROGRESS, (ProtoRpcCmdHelper) this);
-      map.Add(TProto_Cmd.EXPEDITION_FIGHTREPORT, (ProtoRpcCmdHelper) this);
-      map.Add(TProto_Cmd.EXPEDITION_STARTFIGHT, (ProtoRpcCmdHelper) this);
-      map.Add(TProto_Cmd.EXPEDITION_MECHALIST, (ProtoRpcCmdHelper) this);
-      map.Add(TProto_Cmd.EXPEDITION_RESETIFNOINIT, (ProtoRpcCmdHelper)this);
-      map.Add(TProto_Cmd.EXPEDITION_MOPUP, (ProtoRpcCmdHelper)this);
+      map.Add(TProto_Cmd.EXPEDITION_GETLEVELLIST, this);
+      map.Add(TProto_Cmd.EXPEDITION_RESETPROGRESS, this);
+      map.Add(TProto_Cmd.EXPEDITION_FIGHTREPORT, this);
+      map.Add(TProto_Cmd.EXPEDITION_STARTFIGHT, this);
+      map.Add(TProto_Cmd.EXPEDITION_MECHALIST, this);
+      map.Add(TProto_Cmd.EXPEDITION_RESETIFNOINIT, this);
+      map.Add(TProto_Cmd.EXPEDITION_MOPUP, this);
     }
   }
 
