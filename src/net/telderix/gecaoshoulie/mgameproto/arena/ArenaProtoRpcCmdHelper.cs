@@ -22,79 +22,79 @@ namespace net.telderix.gecaoshoulie.mgameproto.arena {
 		public int getCmdFromRequest (object obj) {
 			if (obj is ArenaGetArenaHeroListProtoBufRequest 
 			    || obj is ArenaGetArenaHeroListProtoBufResponse) {
-				return 130001;
+				return (int)TProto_Cmd.ARENA_GETARENAHEROLIST;
 			}
 			
 			if (obj is ArenagetArenaUserInfoProtoBufRequest 
 			    || obj is ArenagetArenaUserInfoProtoBufResponse) {
-				return 130002;
+				return (int)TProto_Cmd.ARENA_GETARENAUSERINFO;
 			}
 			
 			if (obj is ArenagetArenaLineupPairProtoBufRequest 
 			    || obj is ArenagetArenaLineupPairProtoBufResponse) {
-				return 130003;
+				return (int)TProto_Cmd.ARENA_GETARENALINEUPPAIR;
 			}
 			
 			if (obj is ArenagetRankingRewardListProtoBufRequest 
 			    || obj is ArenagetRankingRewardListProtoBufResponse) {
-				return 130004;
+				return (int)TProto_Cmd.ARENA_GETRANKINGREWARDLIST;
 			}
 			
 			if (obj is ArenagetPointRewardListProtoBufRequest 
 			    || obj is ArenagetPointRewardListProtoBufResponse) {
-				return 130005;
+				return (int)TProto_Cmd.ARENA_GETPOINTREWARDLIST;
 			}
 			
 			if (obj is ArenagetFightRecordListProtoBufRequest 
 			    || obj is ArenagetFightRecordListProtoBufResponse) {
-				return 130006;
+				return (int)TProto_Cmd.ARENA_GETFIGHTRECORDLIST;
 			}
 			
 			if (obj is ArenalockingArenaFightProtoBufRequest 
 			    || obj is ArenalockingArenaFightProtoBufResponse) {
-				return 130007;
+				return (int)TProto_Cmd.ARENA_LOCKINGARENAFIGHT;
 			}
 			
 			if (obj is ArenasetDefenceLightupProtoBufRequest 
 			    || obj is ArenasetDefenceLightupProtoBufResponse) {
-				return 130008;
+				return (int)TProto_Cmd.ARENA_SETDEFENCELIGHTUP;
 			}
 			
 			// The attack lightup pair uses 130015, although it sits between 130008 and 130009 in
 			// this list.
 			if (obj is ArenasetAttackLightupProtoBufRequest 
 			    || obj is ArenasetAttackLightupProtoBufResponse) {
-				return 130015;
+				return (int)TProto_Cmd.ARENA_SETATTACKLIGHTUP;
 			}
 			
 			if (obj is ArenaPickUpPointRewardProtoBufRequest 
 			    || obj is ArenaPickUpPointRewardProtoBufResponse) {
-				return 130009;
+				return (int)TProto_Cmd.ARENA_PICKUPPOINTREWARD;
 			}
 			
 			if (obj is ArenaPickUpRankingRewardProtoBufRequest 
 			    || obj is ArenaPickUpRankingRewardProtoBufResponse) {
-				return 130010;
+				return (int)TProto_Cmd.ARENA_PICKUPRANKINGREWARD;
 			}
 			
 			if (obj is ArenaStartPKProtoBufRequest 
 			    || obj is ArenaStartPKProtoBufResponse) {
-				return 130011;
+				return (int)TProto_Cmd.ARENA_STARTPK;
 			}
 			
 			if (obj is ArenareportResultArenaProtoBufRequest 
 			    || obj is ArenareportResultArenaProtoBufResponse) {
-				return 130012;
+				return (int)TProto_Cmd.ARENA_REPORTRESULTARENA;
 			}
 			
 			if (obj is ArenaBuyChallengeChanceProtoBufRequest 
 			    || obj is ArenaBuyChallengeChanceProtoBufResponse) {
-				return 130013;
+				return (int)TProto_Cmd.ARENA_BUYCHALLENGECHANCE;
 			}
 			
 			if (obj is ArenaGetTodayLuckyRankInfosProtoBufRequest 
 			    || obj is ArenaGetTodayLuckyRankInfosProtoBufResponse) {
-				return 130014;
+				return (int)TProto_Cmd.ARENA_GETTODAYLUCKYRANKINFOS;
 			}
 			
 			// Returned for any object not listed here. This includes null, because "is" is false

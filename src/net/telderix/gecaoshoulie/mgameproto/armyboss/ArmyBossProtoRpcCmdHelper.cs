@@ -27,47 +27,46 @@ namespace net.telderix.gecaoshoulie.mgameproto.armyboss
         /// </summary>
         public int getCmdFromRequest(object obj)
         {
-            // The codes run from 270001 to 270011 with 270003 not assigned. They are plain numbers
-            // here, so changing one does not change any TProto_Cmd case below.
+            // The codes run from 270001 to 270011 with 270003 not assigned.
             if ((obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossGetArmyBossRaidRankInfoListProtoBufRequest) || (obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossGetArmyBossRaidRankInfoListProtoBufResponse))
             {
-                return 270001;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYBOSS_GETARMYBOSSRAIDRANKINFOLIST;
             }
             if ((obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossGetArmyBossRaidDetailProtoBufRequest) || (obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossGetArmyBossRaidDetailProtoBufResponse))
             {
-                return 270002;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYBOSS_GETARMYBOSSRAIDDETAIL;
             }
             if ((obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossSpoliateOtherPlayerProtoBufRequest) || (obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossSpoliateOtherPlayerProtoBufResponse))
             {
-                return 270004;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYBOSS_SPOLIATEOTHERPLAYER;
             }
             if ((obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossChallengeArmyBossProtoBufRequest) || (obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossChallengeArmyBossProtoBufResponse))
             {
-                return 270005;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYBOSS_CHALLENGEARMYBOSS;
             }
             if ((obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossPushNewestBossHPInfoProtoBufRequest) || (obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossPushNewestBossHPInfoProtoBufResponse))
             {
-                return 270006;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYBOSS_PUSHNEWESTBOSSHPINFO;
             }
             if ((obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossGetArmyBossRaidLegionRankListProtoBufRequest) || (obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossGetArmyBossRaidLegionRankListProtoBufResponse))
             {
-                return 270007;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYBOSS_GETARMYBOSSRAIDLEGIONRANKLIST;
             }
             if ((obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossGetArmyBossRaidLegionTotalRankListProtoBufRequest) || (obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossGetArmyBossRaidLegionTotalRankListProtoBufResponse))
             {
-                return 270008;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYBOSS_GETARMYBOSSRAIDLEGIONTOTALRANKLIST;
             }
             if ((obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossGetAvailableSpoliateListProtoBufRequest) || (obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossGetAvailableSpoliateListProtoBufResponse))
             {
-                return 270009;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYBOSS_GETAVAILABLESPOLIATELIST;
             }
             if ((obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossArmyBossChallengeResultUploadProtoBufRequest) || (obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossArmyBossChallengeResultUploadProtoBufResponse))
             {
-                return 270010;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYBOSS_ARMYBOSSCHALLENGERESULTUPLOAD;
             }
             if ((obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossArmyBossSpoliateResultUploadProtoBufRequest) || (obj is net.telderix.gecaoshoulie.mgameproto.armyboss.ArmyBossArmyBossSpoliateResultUploadProtoBufResponse))
             {
-                return 270011;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYBOSS_ARMYBOSSSPOLIATERESULTUPLOAD;
             }
             // Returned for any object outside the pairs above. This includes null, because `is` is
             // false for a null reference.

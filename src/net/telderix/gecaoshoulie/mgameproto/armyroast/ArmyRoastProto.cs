@@ -362,26 +362,26 @@ namespace net.telderix.gecaoshoulie.mgameproto.armyroast {
     public int getCmdFromRequest(object obj)
     {
       if (obj is ArmyRoastCheckInProtoBufRequest || obj is ArmyRoastCheckInProtoBufResponse)
-        return 260001;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYROAST_CHECKIN;
       if (obj is ArmyRoastGoAwayProtoBufRequest || obj is ArmyRoastGoAwayProtoBufResponse)
-        return 260002;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYROAST_GOAWAY;
       if (obj is ArmyRoastSettleUpProtoBufRequest || obj is ArmyRoastSettleUpProtoBufResponse)
-        return 260003;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYROAST_SETTLEUP;
       if (obj is ArmyRoastAddExpSpeedProtoBufRequest || obj is ArmyRoastAddExpSpeedProtoBufResponse)
-        return 260004;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYROAST_ADDEXPSPEED;
       if (obj is ArmyRoastGetRoastInfoProtoBufRequest || obj is ArmyRoastGetRoastInfoProtoBufResponse)
-        return 260005;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYROAST_GETROASTINFO;
       if (obj is ArmyRoastGetLatestQuestionProtoBufRequest || obj is ArmyRoastGetLatestQuestionProtoBufResponse)
-        return 260006;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYROAST_GETLATESTQUESTION;
       if (obj is ArmyRoastSubmitAnswerProtoBufRequest || obj is ArmyRoastSubmitAnswerProtoBufResponse)
-        return 260007;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYROAST_SUBMITANSWER;
       if (obj is ArmyRoastPickUpAnswerGiftPackProtoBufRequest || obj is ArmyRoastPickUpAnswerGiftPackProtoBufResponse)
-        return 260008;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYROAST_PICKUPANSWERGIFTPACK;
       if (obj is ArmyRoastSendQuestionHelpMsgProtoBufRequest || obj is ArmyRoastSendQuestionHelpMsgProtoBufResponse)
-        return 260009;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYROAST_SENDQUESTIONHELPMSG;
       // The numbers are not consecutive: this command is 260012, not 260010.
       if (obj is ArmyRoastGetAnswerActivityTimesProtoBufRequest || obj is ArmyRoastGetAnswerActivityTimesProtoBufResponse)
-        return 260012;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ARMYROAST_GETANSWERACTIVITYTIMES;
       
       // Returned for null and for any type not listed above.
       return -2499;

@@ -22,27 +22,27 @@ namespace net.telderix.gecaoshoulie.mgameproto.assistant
 			// the result.
 			if(obj is AssistantGetAssisantInfoProtoBufRequest || obj is AssistantGetAssisantInfoProtoBufResponse)
 			{
-				return 11000001;
+				return (int)TProto_Cmd.ASSISTANT_GETASSISANTINFO;
 			}
 			if(obj is AssistantActivateProtoBufRequest || obj is AssistantActivateProtoBufResponse)
 			{
-				return 11000002;
+				return (int)TProto_Cmd.ASSISTANT_ACTIVATE;
 			}
 			if(obj is AssistantLevelUpProtoBufRequest || obj is AssistantLevelUpProtoBufResponse)
 			{
-				return 11000003;
+				return (int)TProto_Cmd.ASSISTANT_LEVELUP;
 			}
 			if(obj is AssistantStarUpProtoBufRequest || obj is AssistantStarUpProtoBufResponse)
 			{
-				return 11000004;
+				return (int)TProto_Cmd.ASSISTANT_STARUP;
 			}
 			if(obj is AssistantRebirthProtoBufRequest || obj is AssistantRebirthProtoBufResponse)
 			{
-				return 11000005;
+				return (int)TProto_Cmd.ASSISTANT_REBIRTH;
 			}
 			if(obj is AssistantChooseAssistantProtoBufRequest || obj is AssistantChooseAssistantProtoBufResponse)
 			{
-				return 11000006;
+				return (int)TProto_Cmd.ASSISTANT_CHOOSEASSISTANT;
 			}
 
 			return -2499;

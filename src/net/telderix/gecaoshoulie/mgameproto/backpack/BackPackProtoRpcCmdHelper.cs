@@ -18,28 +18,28 @@ namespace net.telderix.gecaoshoulie.mgameproto.backpack {
 		/// </summary>
 		public int getCmdFromRequest(object obj) {
 			if(obj is BackPackGetBackPackListProtoBufRequest || obj is BackPackGetBackPackListProtoBufResponse){
-				return 140001;
+				return (int)TProto_Cmd.BACKPACK_GETBACKPACKLIST;
 			}
 			if(obj is BackPackSaleItemProtoBufRequest || obj is BackPackSaleItemProtoBufResponse){
-				return 140002;
+				return (int)TProto_Cmd.BACKPACK_SALEITEM;
 			}
 			if(obj is BackPackUseItemProtoBufRequest || obj is BackPackUseItemProtoBufResponse){
-				return 140003;
+				return (int)TProto_Cmd.BACKPACK_USEITEM;
 			}
 			if(obj is BackPackConvertItemProtoBufRequest || obj is BackPackConvertItemProtoBufResponse){
-				return 140004;
+				return (int)TProto_Cmd.BACKPACK_CONVERTITEM;
 			}
 			if(obj is BackPackDecomposeProtoBufRequest || obj is BackPackDecomposeProtoBufResponse){
-				return 140005;
+				return (int)TProto_Cmd.BACKPACK_DECOMPOSE;
 			}
 			if(obj is BackPackComposeProtoBufRequest || obj is BackPackComposeProtoBufResponse){
-				return 140006;
+				return (int)TProto_Cmd.BACKPACK_COMPOSE;
 			}
 			if(obj is BackPackBuyItemProtoBufRequest || obj is BackPackBuyItemProtoBufResponse){
-				return 140007;
+				return (int)TProto_Cmd.BACKPACK_BUYITEM;
 			}
 			if(obj is BackPackMergeItemProtoBufRequest || obj is BackPackMergeItemProtoBufResponse){
-				return 140008;
+				return (int)TProto_Cmd.BACKPACK_MERGEITEM;
 			}
 			// Sentinel for "not a backpack message"; callers must check for it before using the
 			// result as a command code.

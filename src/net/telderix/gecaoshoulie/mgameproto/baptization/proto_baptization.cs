@@ -32,27 +32,27 @@ namespace net.telderix.gecaoshoulie.mgameproto.baptization
             if (obj is BaptizationJuniorBaptizeProtoBufRequest
                 || obj is BaptizationJuniorBaptizeProtoBufResponse
                 ) {
-                return 3200001;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.BAPTIZATION_JUNIORBAPTIZE;
             }
 
             if (obj is BaptizationSeniorBaptizeProtoBufRequest
                 || obj is BaptizationSeniorBaptizeProtoBufResponse
                 ) {
-                return 3200002;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.BAPTIZATION_SENIORBAPTIZE;
             }
 
 
             if (obj is BaptizationUseCurrentBaptizationPlanProtoBufRequest
                 || obj is BaptizationUseCurrentBaptizationPlanProtoBufResponse
                 ) {
-                return 3200003;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.BAPTIZATION_USECURRENTBAPTIZATIONPLAN;
             }
 
 
             if (obj is BaptizationdeleteCurrentBaptizationPlanProtoBufRequest
                 || obj is BaptizationdeleteCurrentBaptizationPlanProtoBufResponse
                 ) {
-                return 3200004;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.BAPTIZATION_DELETECURRENTBAPTIZATIONPLAN;
             }
 
             return -2499;

@@ -240,31 +240,31 @@ namespace net.telderix.gecaoshoulie.mgameproto.beginger
 		{
 			if (obj is BegingerGetBeginnerRewardInfoProtoBufRequest || obj is BegingerGetBeginnerRewardInfoProtoBufResponse)
 			{
-				return 6700001;
+				return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.BEGINGER_GETBEGINNERREWARDINFO;
 			}
 			if (obj is BegingerFetchBeginnerRewardProtoBufRequest || obj is BegingerFetchBeginnerRewardProtoBufResponse)
 			{
-				return 6700002;
+				return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.BEGINGER_FETCHBEGINNERREWARD;
 			}
 			if (obj is BegingerFetchBeginnerPointsRewardProtoBufRequest || obj is BegingerFetchBeginnerPointsRewardProtoBufResponse)
 			{
-				return 6700003;
+				return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.BEGINGER_FETCHBEGINNERPOINTSREWARD;
 			}
 			if (obj is BegingerBuyBeginnerUpGoodProtoBufRequest || obj is BegingerBuyBeginnerUpGoodProtoBufResponse)
 			{
-				return 6700004;
+				return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.BEGINGER_BUYBEGINNERUPGOOD;
 			}
 			if (obj is BegingerPickUpSevenDayLoginRewardProtoBufRequest || obj is BegingerPickUpSevenDayLoginRewardProtoBufResponse)
 			{
-				return 6700005;
+				return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.BEGINGER_PICKUPSEVENDAYLOGINREWARD;
 			}
 			if (obj is BegingerFetchUpSevenDayLoginRewardProtoBufRequest || obj is BegingerFetchUpSevenDayLoginRewardProtoBufResponse)
 			{
-				return 6700006;
+				return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.BEGINGER_FETCHUPSEVENDAYLOGINREWARD;
 			}
 			if (obj is BegingerGetSevenDayLoginInfoProtoBufRequest || obj is BegingerGetSevenDayLoginInfoProtoBufResponse)
 			{
-				return 6700007;
+				return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.BEGINGER_GETSEVENDAYLOGININFO;
 			}
 			// Fallback for any other type. This includes null, because an "is" test on null is
 			// always false.

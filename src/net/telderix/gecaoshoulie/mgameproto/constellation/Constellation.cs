@@ -189,17 +189,17 @@ namespace net.telderix.gecaoshoulie.mgameproto.constellation
             if (obj is net.telderix.gecaoshoulie.mgameproto.constellation.ConstellationGetSpecifyConstellationInfoProtoBufRequest
                 || obj is net.telderix.gecaoshoulie.mgameproto.constellation.ConstellationGetSpecifyConstellationInfoProtoBufResponse)
             {
-                return 200001;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.CONSTELLATION_GETSPECIFYCONSTELLATIONINFO;
             }
             if (obj is net.telderix.gecaoshoulie.mgameproto.constellation.ConstellationActiveSpecifyConstellationProtoBufRequest
                 || obj is net.telderix.gecaoshoulie.mgameproto.constellation.ConstellationActiveSpecifyConstellationProtoBufResponse)
             {
-                return 200002;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.CONSTELLATION_ACTIVESPECIFYCONSTELLATION;
             }
             if (obj is net.telderix.gecaoshoulie.mgameproto.constellation.ConstellationUpgradeSpecifyConstellationProtoBufRequest
                 || obj is net.telderix.gecaoshoulie.mgameproto.constellation.ConstellationUpgradeSpecifyConstellationProtoBufResponse)
             {
-                return 200003;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.CONSTELLATION_UPGRADESPECIFYCONSTELLATION;
             }
             return -2499;
         }

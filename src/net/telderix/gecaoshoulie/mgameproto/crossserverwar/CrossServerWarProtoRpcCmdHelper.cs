@@ -23,55 +23,55 @@ namespace net.telderix.gecaoshoulie.mgameproto.crossserverwar
 		{
 			if (obj is CrossServerWarGetActivityInfoProtoBufRequest || obj is CrossServerWarGetActivityInfoProtoBufResponse)
 			{
-				return 12000001;
+				return (int)TProto_Cmd.CROSSSERVERWAR_GETACTIVITYINFO;
 			}
 			if (obj is CrossServerWarStartCaptureFightProtoBufRequest || obj is CrossServerWarStartCaptureFightProtoBufResponse)
 			{
-				return 12000002;
+				return (int)TProto_Cmd.CROSSSERVERWAR_STARTCAPTUREFIGHT;
 			}
 			if (obj is CrossServerWarReportCaptureFightProtoBufRequest || obj is CrossServerWarReportCaptureFightProtoBufResponse)
 			{
-				return 12000003;
+				return (int)TProto_Cmd.CROSSSERVERWAR_REPORTCAPTUREFIGHT;
 			}
 			if (obj is CrossServerWarGetAreaInfoProtoBufRequest || obj is CrossServerWarGetAreaInfoProtoBufResponse)
 			{
-				return 12000004;
+				return (int)TProto_Cmd.CROSSSERVERWAR_GETAREAINFO;
 			}
 			if (obj is CrossServerWarPickUpRewardProtoBufRequest || obj is CrossServerWarPickUpRewardProtoBufResponse)
 			{
-				return 12000005;
+				return (int)TProto_Cmd.CROSSSERVERWAR_PICKUPREWARD;
 			}
 			if (obj is CrossServerWarEditTeamProtoBufRequest || obj is CrossServerWarEditTeamProtoBufResponse)
 			{
-				return 12000006;
+				return (int)TProto_Cmd.CROSSSERVERWAR_EDITTEAM;
 			}
 			if (obj is CrossServerWarGetRankInfoProtoBufRequest || obj is CrossServerWarGetRankInfoProtoBufResponse)
 			{
-				return 12000007;
+				return (int)TProto_Cmd.CROSSSERVERWAR_GETRANKINFO;
 			}
 			if (obj is CrossServerWarGiveUpCaptureProtoBufRequest || obj is CrossServerWarGiveUpCaptureProtoBufResponse)
 			{
-				return 12000008;
+				return (int)TProto_Cmd.CROSSSERVERWAR_GIVEUPCAPTURE;
 			}
 			if (obj is CrossServerWarPreCaptureCheckProtoBufRequest || obj is CrossServerWarPreCaptureCheckProtoBufResponse)
 			{
-				return 12000009;
+				return (int)TProto_Cmd.CROSSSERVERWAR_PRECAPTURECHECK;
 			}
 			if (obj is CrossServerWarIsOpenProtoBufRequest || obj is CrossServerWarIsOpenProtoBufResponse)
 			{
-				return 12000010;
+				return (int)TProto_Cmd.CROSSSERVERWAR_ISOPEN;
 			}
 			if (obj is CrossServerWarStartBossFightProtoBufRequest || obj is CrossServerWarStartBossFightProtoBufResponse)
 			{
-				return 12000011;
+				return (int)TProto_Cmd.CROSSSERVERWAR_STARTBOSSFIGHT;
 			}
 			if (obj is CrossServerWarReportBossFightProtoBufRequest || obj is CrossServerWarReportBossFightProtoBufResponse)
 			{
-				return 12000012;
+				return (int)TProto_Cmd.CROSSSERVERWAR_REPORTBOSSFIGHT;
 			}
 			if (obj is CrossServerWarGetBossProfitProtoBufRequest || obj is CrossServerWarGetBossProfitProtoBufResponse)
 			{
-				return 12000013;
+				return (int)TProto_Cmd.CROSSSERVERWAR_GETBOSSPROFIT;
 			}
 			// Returned for any other type and for null, because "is" is false on null. Callers
 			// must treat it as "not a cross-server war message".

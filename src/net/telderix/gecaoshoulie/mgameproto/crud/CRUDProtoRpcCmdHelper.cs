@@ -16,27 +16,27 @@ namespace net.telderix.gecaoshoulie.mgameproto.crud
         {
             if (obj is CRUDaddDbBeanforIdProtoBufRequest || obj is CRUDaddDbBeanforIdProtoBufResponse)
             {
-                return 40001;
+                return (int)TProto_Cmd.CRUD_ADDDBBEANFORID;
             }
 
             if (obj is CRUDupdateDbBeanProtoBufRequest || obj is CRUDupdateDbBeanProtoBufResponse)
             {
-                return 40002;
+                return (int)TProto_Cmd.CRUD_UPDATEDBBEAN;
             }
 
             if (obj is CRUDgetDbBeanbyIdProtoBufRequest || obj is CRUDgetDbBeanbyIdProtoBufResponse)
             {
-                return 40003;
+                return (int)TProto_Cmd.CRUD_GETDBBEANBYID;
             }
 
             if (obj is CRUDdelDbBeanbyIdProtoBufRequest || obj is CRUDdelDbBeanbyIdProtoBufResponse)
             {
-                return 40004;
+                return (int)TProto_Cmd.CRUD_DELDBBEANBYID;
             }
 
             if (obj is CRUDqueryDbBeanProtoBufRequest || obj is CRUDqueryDbBeanProtoBufResponse)
             {
-                return 40005;
+                return (int)TProto_Cmd.CRUD_QUERYDBBEAN;
             }
 
             return -2499;

@@ -30,39 +30,39 @@ using net.telderix.gecaoshoulie.mgameproto.common;
         {
             if (obj is DestroyRebelGetBaseInfoProtoBufRequest || obj is DestroyRebelGetBaseInfoProtoBufResponse)
             {
-                return 3100001;
+                return (int)TProto_Cmd.DESTROYREBEL_GETBASEINFO;
             }
             if (obj is DestroyRebelGetGroupRankingProtoBufRequest || obj is DestroyRebelGetGroupRankingProtoBufResponse)
             {
-                return 3100002;
+                return (int)TProto_Cmd.DESTROYREBEL_GETGROUPRANKING;
             }
             if (obj is DestroyRebelGetGroupMemberRankingProtoBufRequest || obj is DestroyRebelGetGroupMemberRankingProtoBufResponse)
             {
-                return 3100003;
+                return (int)TProto_Cmd.DESTROYREBEL_GETGROUPMEMBERRANKING;
             }
             if (obj is DestroyRebelPayForRefreshRebelProtoBufRequest || obj is DestroyRebelPayForRefreshRebelProtoBufResponse)
             {
-                return 3100004;
+                return (int)TProto_Cmd.DESTROYREBEL_PAYFORREFRESHREBEL;
             }
             if (obj is DestroyRebelCheckFightStatusProtoBufRequest || obj is DestroyRebelCheckFightStatusProtoBufResponse)
             {
-                return 3100005;
+                return (int)TProto_Cmd.DESTROYREBEL_CHECKFIGHTSTATUS;
             }
             if (obj is DestroyRebelStartFightProtoBufRequest || obj is DestroyRebelStartFightProtoBufResponse)
             {
-                return 3100006;
+                return (int)TProto_Cmd.DESTROYREBEL_STARTFIGHT;
             }
             if (obj is DestroyRebelFightReportProtoBufRequest || obj is DestroyRebelFightReportProtoBufResponse)
             {
-                return 3100007;
+                return (int)TProto_Cmd.DESTROYREBEL_FIGHTREPORT;
             }
             if (obj is DestroyRebelUpdateRebelListProtoBufRequest || obj is DestroyRebelUpdateRebelListProtoBufResponse)
             {
-                return 3100008;
+                return (int)TProto_Cmd.DESTROYREBEL_UPDATEREBELLIST;
             }
             if (obj is DestroyRebelQuitFightProtoBufRequest || obj is DestroyRebelQuitFightProtoBufResponse)
             {
-                return 3100009;
+                return (int)TProto_Cmd.DESTROYREBEL_QUITFIGHT;
             }
             // Marks a type outside this event's set. Callers must compare against it rather than
             // treat any returned int as a valid code.

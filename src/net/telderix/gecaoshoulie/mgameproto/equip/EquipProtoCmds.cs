@@ -18,85 +18,85 @@ namespace net.telderix.gecaoshoulie.mgameproto.equip
 
         /// <summary>
         /// Maps a request or response object to its command number; each request shares its number
-        /// with its own response. These literals are kept apart from the TProto_Cmd cases in the
-        /// methods below, so adding or renumbering a command means changing both places.
+        /// with its own response. A new command needs a line here as well as its cases in the
+        /// methods below.
         /// </summary>
         public int getCmdFromRequest(object obj)
         {
             if (obj is EquipGetEquipmentListProtoBufRequest
                 || obj is EquipGetEquipmentListProtoBufResponse)
             {
-                return 160001;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.EQUIP_GETEQUIPMENTLIST;
             }
             if (obj is EquipGetEquipByMechaIdProtoBufRequest
                 || obj is EquipGetEquipByMechaIdProtoBufResponse)
             {
-                return 160002;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.EQUIP_GETEQUIPBYMECHAID;
             }
             if (obj is EquipMountEquipmentProtoBufRequest
                 || obj is EquipMountEquipmentProtoBufResponse)
             {
-                return 160003;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.EQUIP_MOUNTEQUIPMENT;
             }
             if (obj is EquipUnMountEquipmentProtoBufRequest
                 || obj is EquipUnMountEquipmentProtoBufResponse)
             {
-                return 160004;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.EQUIP_UNMOUNTEQUIPMENT;
             }
             if (obj is EquipEquipmentLevelUpProtoBufRequest
                 || obj is EquipEquipmentLevelUpProtoBufResponse)
             {
-                return 160005;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.EQUIP_EQUIPMENTLEVELUP;
             }
             if (obj is EquipSlotStarLevelUpProtoBufRequest
                 || obj is EquipSlotStarLevelUpProtoBufResponse)
             {
-                return 160006;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.EQUIP_SLOTSTARLEVELUP;
             }
             if (obj is EquipBreakEquipmentProtoBufRequest
                 || obj is EquipBreakEquipmentProtoBufResponse)
             {
-                return 160007;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.EQUIP_BREAKEQUIPMENT;
             }
             if (obj is EquipGoAdvanceEquipmentProtoBufRequest
                 || obj is EquipGoAdvanceEquipmentProtoBufResponse)
             {
-                return 160008;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.EQUIP_GOADVANCEEQUIPMENT;
             }
             if (obj is EquipSlotStarLevelUpBatchProtoBufRequest
                 || obj is EquipSlotStarLevelUpBatchProtoBufResponse)
             {
-                return 160009;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.EQUIP_SLOTSTARLEVELUPBATCH;
             }
             if (obj is EquipSaleEquipmentProtoBufRequest
                 || obj is EquipSaleEquipmentProtoBufResponse)
             {
-                return 160010;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.EQUIP_SALEEQUIPMENT;
             }
             if (obj is EquipWashPropsProtoBufRequest
                 || obj is EquipWashPropsProtoBufResponse)
             {
-                return 160011;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.EQUIP_WASHPROPS;
             }
             if (obj is EquipEnableWashPropsProtoBufRequest
                 || obj is EquipEnableWashPropsProtoBufResponse)
             {
-                return 160012;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.EQUIP_ENABLEWASHPROPS;
             }
             if (obj is EquipGetSlotWashPropsProtoBufRequest
                 || obj is EquipGetSlotWashPropsProtoBufResponse)
             {
-                return 160013;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.EQUIP_GETSLOTWASHPROPS;
             }
             if (obj is EquipAutoEquipmentLevelUpProtoBufRequest
                 || obj is EquipAutoEquipmentLevelUpProtoBufResponse)
             {
-                return 160014;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.EQUIP_AUTOEQUIPMENTLEVELUP;
             }
             if (obj is EquipEquipmentUpPreviewProtoBufRequest
                 || obj is EquipEquipmentUpPreviewProtoBufResponse)
             {
-                return 160015;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.EQUIP_EQUIPMENTUPPREVIEW;
             }
             // Anything that is not one of the equip request or response types, null included, gets
             // -2499. Callers have to check for it rather than assume a positive command number.

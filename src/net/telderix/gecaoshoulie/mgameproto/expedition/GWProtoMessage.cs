@@ -26,19 +26,19 @@ namespace net.telderix.gecaoshoulie.mgameproto.expedition
     public int getCmdFromRequest(object obj)
     {
       if (obj is ExpeditionGetLevelListProtoBufRequest || obj is ExpeditionGetLevelListProtoBufResponse)
-        return 300001;
+        return (int)TProto_Cmd.EXPEDITION_GETLEVELLIST;
       if (obj is ExpeditionResetProgressProtoBufRequest || obj is ExpeditionResetProgressProtoBufResponse)
-        return 300002;
+        return (int)TProto_Cmd.EXPEDITION_RESETPROGRESS;
       if (obj is ExpeditionFightReportProtoBufRequest || obj is ExpeditionFightReportProtoBufResponse)
-        return 300003;
+        return (int)TProto_Cmd.EXPEDITION_FIGHTREPORT;
       if (obj is ExpeditionStartFightProtoBufRequest || obj is ExpeditionStartFightProtoBufResponse)
-        return 300004;
+        return (int)TProto_Cmd.EXPEDITION_STARTFIGHT;
       if (obj is ExpeditionMechaListProtoBufRequest || obj is ExpeditionMechaListProtoBufResponse)
-        return 300005;
+        return (int)TProto_Cmd.EXPEDITION_MECHALIST;
       if (obj is ExpeditionResetIfNoInitProtoBufRequest || obj is ExpeditionResetIfNoInitProtoBufResponse)
-        return 300006;
+        return (int)TProto_Cmd.EXPEDITION_RESETIFNOINIT;
       if ((obj is ExpeditionMopUpProtoBufRequest) || (obj is ExpeditionMopUpProtoBufResponse)) 
-          return 300007;
+          return (int)TProto_Cmd.EXPEDITION_MOPUP;
       return -2499;
     }
 

@@ -21,53 +21,52 @@ public class GuardBaseProtoRpcCmdHelper : net.telderix.gecaoshoulie.mgameprotorp
 	 */
 	public int getCmdFromRequest(object obj) {
 		// Accepts either a request or its response and gives the same number for both. The types
-		// are distinct, so the order of checks does not matter. These numbers are plain literals,
-		// separate from the TProto_Cmd cases below, so a new command has to be added in both
-		// places.
+		// are distinct, so the order of checks does not matter. A new command has to be added
+		// here as well as in the cases below.
 		if (obj is GuardBaseGetBastionListProtoBufRequest || 
 			obj is GuardBaseGetBastionListProtoBufResponse) 
 		{
-			return 230001;
+			return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.GUARDBASE_GETBASTIONLIST;
 		}
 		if (obj is GuardBaseBeginPkForBastionProtoBufRequest || 
 			obj is GuardBaseBeginPkForBastionProtoBufResponse) 
 		{
-			return 230002;
+			return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.GUARDBASE_BEGINPKFORBASTION;
 		}
 		if (obj is GuardBaseReportResultPKProtoBufRequest || 
 			obj is GuardBaseReportResultPKProtoBufResponse) 
 		{
-			return 230003;
+			return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.GUARDBASE_REPORTRESULTPK;
 		}
 		if (obj is GuardBaseMopUpProtoBufRequest || 
 			obj is GuardBaseMopUpProtoBufResponse) 
 		{
-			return 230004;
+			return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.GUARDBASE_MOPUP;
 		}
 		if (obj is GuardBaseResetPKBastionProtoBufRequest || 
 			obj is GuardBaseResetPKBastionProtoBufResponse) 
 		{
-			return 230005;
+			return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.GUARDBASE_RESETPKBASTION;
 		}
 		if (obj is GuardBaseGetOwnRankProtoBufRequest || 
 			obj is GuardBaseGetOwnRankProtoBufResponse) 
 		{
-			return 230006;
+			return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.GUARDBASE_GETOWNRANK;
 		}
 		if (obj is GuardBaseBuyFinishMopUpProtoBufRequest || 
 			obj is GuardBaseBuyFinishMopUpProtoBufResponse) 
 		{
-			return 230007;
+			return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.GUARDBASE_BUYFINISHMOPUP;
 		}
 		if (obj is GuardBasePickUpRewardProtoBufRequest || 
 			obj is GuardBasePickUpRewardProtoBufResponse) 
 		{
-			return 230008;
+			return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.GUARDBASE_PICKUPREWARD;
 		}
 		if (obj is GuardBaseMopUpPreViewProtoBufRequest || 
 			obj is GuardBaseMopUpPreViewProtoBufResponse) 
 		{
-			return 230009;
+			return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.GUARDBASE_MOPUPPREVIEW;
 		}
 		// Returned for any other object, including null, because "is" is false for null.
 		return -2499;

@@ -20,34 +20,34 @@ namespace net.telderix.gecaoshoulie.mgameproto.lottery
 		/// </summary>
 		public int getCmdFromRequest (object obj)
 		{
-			// The numbers run from 190001 to 190009 in the same order as the TProto_Cmd cases
-			// below. Each must name the command whose case holds the same type pair.
+			// The commands run from 190001 to 190009 in the same order as the cases below. Each
+			// must name the command whose case holds the same type pair.
 			if (obj is LotteryJuniorLotteryProtoBufRequest || obj is LotteryJuniorLotteryProtoBufResponse)
-				return 190001;
+				return (int)TProto_Cmd.LOTTERY_JUNIORLOTTERY;
 
 			if (obj is LotterySeniorLotteryProtoBufRequest || obj is LotterySeniorLotteryProtoBufResponse)
-				return 190002;
+				return (int)TProto_Cmd.LOTTERY_SENIORLOTTERY;
 
 			if (obj is LotteryVIPLotteryProtoBufRequest || obj is LotteryVIPLotteryProtoBufResponse)
-				return 190003;
+				return (int)TProto_Cmd.LOTTERY_VIPLOTTERY;
 
 			if (obj is LotteryJuniorLotteryOfTenProtoBufRequest || obj is LotteryJuniorLotteryOfTenProtoBufResponse)
-				return 190004;
+				return (int)TProto_Cmd.LOTTERY_JUNIORLOTTERYOFTEN;
 
 			if (obj is LotterySeniorLotteryOfTenProtoBufRequest || obj is LotterySeniorLotteryOfTenProtoBufResponse)
-				return 190005;
+				return (int)TProto_Cmd.LOTTERY_SENIORLOTTERYOFTEN;
 
 			if (obj is LotteryCommonForgeProtoBufRequest || obj is LotteryCommonForgeProtoBufResponse)
-				return 190006;
+				return (int)TProto_Cmd.LOTTERY_COMMONFORGE;
 
 			if (obj is LotteryEliteForgeProtoBufRequest || obj is LotteryEliteForgeProtoBufResponse)
-				return 190007;
+				return (int)TProto_Cmd.LOTTERY_ELITEFORGE;
 
 			if (obj is LotteryLegendForgeProtoBufRequest || obj is LotteryLegendForgeProtoBufResponse)
-				return 190008;
+				return (int)TProto_Cmd.LOTTERY_LEGENDFORGE;
 
 			if (obj is LotteryGetLotteryListProtoBufRequest || obj is LotteryGetLotteryListProtoBufResponse)
-				return 190009;
+				return (int)TProto_Cmd.LOTTERY_GETLOTTERYLIST;
 
 			return -2499;
 		}

@@ -26,15 +26,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.main
 		{
 			if (obj is MainEnterZoneServerProtoBufRequest || obj is MainEnterZoneServerProtoBufResponse)
 			{
-				return 50001;
+				return (int)TProto_Cmd.MAIN_ENTERZONESERVER;
 			}
 			if (obj is MainGetTaskCountListProtoBufRequest || obj is MainGetTaskCountListProtoBufResponse)
 			{
-				return 50002;
+				return (int)TProto_Cmd.MAIN_GETTASKCOUNTLIST;
 			}
 			if (obj is MainEnterMainCityReportProtoBufRequest || obj is MainEnterMainCityReportProtoBufResponse)
 			{
-				return 50003;
+				return (int)TProto_Cmd.MAIN_ENTERMAINCITYREPORT;
 			}
 			return -2499;
 		}

@@ -26,27 +26,27 @@ namespace net.telderix.gecaoshoulie.mgameproto.mine
         public int getCmdFromRequest(object obj)
         {
             if (obj is MineGetTotalInfoProtoBufRequest || obj is MineGetTotalInfoProtoBufResponse)
-                return 9000001;
+                return (int)TProto_Cmd.MINE_GETTOTALINFO;
             if (obj is MineStartOccupyFightProtoBufRequest || obj is MineStartOccupyFightProtoBufResponse)
-                return 9000002;
+                return (int)TProto_Cmd.MINE_STARTOCCUPYFIGHT;
             if (obj is MineSeportOccupyFightProtoBufRequest || obj is MineSeportOccupyFightProtoBufResponse)
-                return 9000003;
+                return (int)TProto_Cmd.MINE_SEPORTOCCUPYFIGHT;
             if (obj is MineGetMyInfoProtoBufRequest || obj is MineGetMyInfoProtoBufResponse)
-                return 9000004;
+                return (int)TProto_Cmd.MINE_GETMYINFO;
             if (obj is MineGetMineAreaInfoProtoBufRequest || obj is MineGetMineAreaInfoProtoBufResponse)
-                return 9000005;
+                return (int)TProto_Cmd.MINE_GETMINEAREAINFO;
             if (obj is MinePickUpDarkMineProtoBufRequest || obj is MinePickUpDarkMineProtoBufResponse)
-                return 9000006;
+                return (int)TProto_Cmd.MINE_PICKUPDARKMINE;
             if (obj is MinePickUpDiamondProtoBufRequest || obj is MinePickUpDiamondProtoBufResponse)
-                return 9000007;
+                return (int)TProto_Cmd.MINE_PICKUPDIAMOND;
             if (obj is MineInviteFriendProtoBufRequest || obj is MineInviteFriendProtoBufResponse)
-                return 9000008;
+                return (int)TProto_Cmd.MINE_INVITEFRIEND;
             if (obj is MineCancelFriendProtoBufRequest || obj is MineCancelFriendProtoBufResponse)
-                return 9000009;
+                return (int)TProto_Cmd.MINE_CANCELFRIEND;
             if (obj is MineGetRevengeListProtoBufRequest || obj is MineGetRevengeListProtoBufResponse)
-                return 9000010;
+                return (int)TProto_Cmd.MINE_GETREVENGELIST;
             if (obj is MineCheckPositionStatusProtoBufRequest || obj is MineCheckPositionStatusProtoBufResponse)
-                return 9000011;
+                return (int)TProto_Cmd.MINE_CHECKPOSITIONSTATUS;
             // Any other type gets -2499. So does null, because an is-check on null is always
             // false.
             return -2499;

@@ -21,15 +21,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.ranking
         {
             if (obj is RankingGetRankListByTypeProtoBufRequest
                 || obj is global::net.telderix.gecaoshoulie.mgameproto.ranking.RankingGetRankListByTypeProtoBufResponse)
-                return 320001;
+                return (int)TProto_Cmd.RANKING_GETRANKLISTBYTYPE;
 
             if (obj is RankingWorshipPlayerOnRankProtoBufRequest
                 || obj is global::net.telderix.gecaoshoulie.mgameproto.ranking.RankingWorshipPlayerOnRankProtoBufResponse)
-                return 320002;
+                return (int)TProto_Cmd.RANKING_WORSHIPPLAYERONRANK;
 
             if (obj is RankingGatherPlayerRankInfoProtoBufRequest
                 || obj is global::net.telderix.gecaoshoulie.mgameproto.ranking.RankingGatherPlayerRankInfoProtoBufResponse)
-                return 320003;
+                return (int)TProto_Cmd.RANKING_GATHERPLAYERRANKINFO;
 
 
             return -2499;

@@ -28,61 +28,61 @@ namespace net.telderix.gecaoshoulie.mgameproto.rewardsystem
 		{
 			if (obj is RewardSystemReceivePhysicalPowerProtoBufRequest || obj is RewardSystemReceivePhysicalPowerProtoBufResponse)
 			{
-				return 310001;
+				return (int)TProto_Cmd.REWARDSYSTEM_RECEIVEPHYSICALPOWER;
 			}
 			if (obj is RewardSystemReceiveEnergyCubeProtoBufRequest || obj is RewardSystemReceiveEnergyCubeProtoBufResponse)
 			{
-				return 310002;
+				return (int)TProto_Cmd.REWARDSYSTEM_RECEIVEENERGYCUBE;
 			}
 			if (obj is RewardSystemBuyEnergyCubeProtoBufRequest || obj is RewardSystemBuyEnergyCubeProtoBufResponse)
 			{
-				return 310003;
+				return (int)TProto_Cmd.REWARDSYSTEM_BUYENERGYCUBE;
 			}
 			if (obj is RewardSystemGetOnlineRewardProtoBufRequest || obj is RewardSystemGetOnlineRewardProtoBufResponse)
 			{
-				return 310004;
+				return (int)TProto_Cmd.REWARDSYSTEM_GETONLINEREWARD;
 			}
 			if (obj is RewardSystemGetRewardSystemInfoProtoBufRequest || obj is RewardSystemGetRewardSystemInfoProtoBufResponse)
 			{
-				return 310005;
+				return (int)TProto_Cmd.REWARDSYSTEM_GETREWARDSYSTEMINFO;
 			}
 			if (obj is RewardSystemReceiveLevelRewardProtoBufRequest || obj is RewardSystemReceiveLevelRewardProtoBufResponse)
 			{
-				return 310006;
+				return (int)TProto_Cmd.REWARDSYSTEM_RECEIVELEVELREWARD;
 			}
 			if (obj is RewardSystemGetMonthSignInfoProtoBufRequest || obj is RewardSystemGetMonthSignInfoProtoBufResponse)
 			{
-				return 310007;
+				return (int)TProto_Cmd.REWARDSYSTEM_GETMONTHSIGNINFO;
 			}
 			if (obj is RewardSystemSignInProtoBufRequest || obj is RewardSystemSignInProtoBufResponse)
 			{
-				return 310008;
+				return (int)TProto_Cmd.REWARDSYSTEM_SIGNIN;
 			}
 			if (obj is RewardSystemFetchUpProtoBufRequest || obj is RewardSystemFetchUpProtoBufResponse)
 			{
-				return 310009;
+				return (int)TProto_Cmd.REWARDSYSTEM_FETCHUP;
 			}
 			if (obj is RewardSystemPickUpAccumulatedRewardProtoBufRequest || obj is RewardSystemPickUpAccumulatedRewardProtoBufResponse)
 			{
-				return 310010;
+				return (int)TProto_Cmd.REWARDSYSTEM_PICKUPACCUMULATEDREWARD;
 			}
 			if (obj is RewardSystemGetFightValueRewardInfoProtoBufRequest || obj is RewardSystemGetFightValueRewardInfoProtoBufResponse)
 			{
-				return 310011;
+				return (int)TProto_Cmd.REWARDSYSTEM_GETFIGHTVALUEREWARDINFO;
 			}
 			if (obj is RewardSystemPickUpFightValueRewardProtoBufRequest || obj is RewardSystemPickUpFightValueRewardProtoBufResponse)
 			{
-				return 310012;
+				return (int)TProto_Cmd.REWARDSYSTEM_PICKUPFIGHTVALUEREWARD;
 			}
 			// The find-back commands use a separate 33000xx range instead of continuing the 3100xx
 			// sequence.
 			if (obj is RewardSystemGetAvailableFindBackRewardsProtoBufRequest || obj is RewardSystemGetAvailableFindBackRewardsProtoBufResponse)
 			{
-				return 3300001;
+				return (int)TProto_Cmd.REWARDSYSTEM_GETAVAILABLEFINDBACKREWARDS;
 			}
 			if (obj is RewardSystemFetchFindBackRewardProtoBufRequest || obj is RewardSystemFetchFindBackRewardProtoBufResponse)
 			{
-				return 3300002;
+				return (int)TProto_Cmd.REWARDSYSTEM_FETCHFINDBACKREWARD;
 			}
 			// Reached for any other object, including null, since an is-test on null is false. No
 			// branch above returns -2499, so callers can test for it to detect an unhandled

@@ -22,19 +22,19 @@ namespace net.telderix.gecaoshoulie.mgameproto.robot
 		/// </summary>
 		public int getCmdFromRequest(object obj)
 		{
-			if ((obj is RobotGetRobotTotalInfoProtoBufRequest) || (obj is RobotGetRobotTotalInfoProtoBufResponse)) return 13000001;
-            if ((obj is RobotEquipmentLevelUpProtoBufRequest) || (obj is RobotEquipmentLevelUpProtoBufResponse)) return 13000002;
-            if ((obj is RobotPartStarUpProtoBufRequest) || (obj is RobotPartStarUpProtoBufResponse)) return 13000003;
-            if ((obj is RobotRobotRenameProtoBufRequest) || (obj is RobotRobotRenameProtoBufResponse)) return 13000004;
-            if ((obj is RobotMountEquipmentProtoBufRequest) || (obj is RobotMountEquipmentProtoBufResponse)) return 13000005;
-            if ((obj is RobotUnMountEquipmentProtoBufRequest) || (obj is RobotUnMountEquipmentProtoBufResponse)) return 13000006;
-            if ((obj is RobotSaleEquipmentProtoBufRequest) || (obj is RobotSaleEquipmentProtoBufResponse)) return 13000007;
-            if ((obj is RobotStartQualifyingMatchProtoBufRequest) || (obj is RobotStartQualifyingMatchProtoBufResponse)) return 13000008;
-            if ((obj is RobotReportQualifyingMatchProtoBufRequest) || (obj is RobotReportQualifyingMatchProtoBufResponse)) return 13000009;
-            if ((obj is RobotSelectRankingRobotProtoBufRequest) || (obj is RobotSelectRankingRobotProtoBufResponse)) return 13000010;
-            if ((obj is RobotSelectCommonRobotProtoBufRequest) || (obj is RobotSelectCommonRobotProtoBufResponse)) return 13000011;
-            if ((obj is RobotCancelQualifyingMatchProtoBufRequest) || (obj is RobotCancelQualifyingMatchProtoBufResponse)) return 13000012;
-            if ((obj is RobotGetRankListProtoBufRequest) || (obj is RobotGetRankListProtoBufResponse)) return 13000013;
+			if ((obj is RobotGetRobotTotalInfoProtoBufRequest) || (obj is RobotGetRobotTotalInfoProtoBufResponse)) return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_GETROBOTTOTALINFO;
+            if ((obj is RobotEquipmentLevelUpProtoBufRequest) || (obj is RobotEquipmentLevelUpProtoBufResponse)) return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_EQUIPMENTLEVELUP;
+            if ((obj is RobotPartStarUpProtoBufRequest) || (obj is RobotPartStarUpProtoBufResponse)) return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_PARTSTARUP;
+            if ((obj is RobotRobotRenameProtoBufRequest) || (obj is RobotRobotRenameProtoBufResponse)) return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_ROBOTRENAME;
+            if ((obj is RobotMountEquipmentProtoBufRequest) || (obj is RobotMountEquipmentProtoBufResponse)) return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_MOUNTEQUIPMENT;
+            if ((obj is RobotUnMountEquipmentProtoBufRequest) || (obj is RobotUnMountEquipmentProtoBufResponse)) return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_UNMOUNTEQUIPMENT;
+            if ((obj is RobotSaleEquipmentProtoBufRequest) || (obj is RobotSaleEquipmentProtoBufResponse)) return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_SALEEQUIPMENT;
+            if ((obj is RobotStartQualifyingMatchProtoBufRequest) || (obj is RobotStartQualifyingMatchProtoBufResponse)) return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_STARTQUALIFYINGMATCH;
+            if ((obj is RobotReportQualifyingMatchProtoBufRequest) || (obj is RobotReportQualifyingMatchProtoBufResponse)) return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_REPORTQUALIFYINGMATCH;
+            if ((obj is RobotSelectRankingRobotProtoBufRequest) || (obj is RobotSelectRankingRobotProtoBufResponse)) return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_SELECTRANKINGROBOT;
+            if ((obj is RobotSelectCommonRobotProtoBufRequest) || (obj is RobotSelectCommonRobotProtoBufResponse)) return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_SELECTCOMMONROBOT;
+            if ((obj is RobotCancelQualifyingMatchProtoBufRequest) || (obj is RobotCancelQualifyingMatchProtoBufResponse)) return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_CANCELQUALIFYINGMATCH;
+            if ((obj is RobotGetRankListProtoBufRequest) || (obj is RobotGetRankListProtoBufResponse)) return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.ROBOT_GETRANKLIST;
 			// Returned for null and for any type not listed, since "is" is false for both. Callers
 			// must check for it before treating the result as a command number.
 			return -2499;

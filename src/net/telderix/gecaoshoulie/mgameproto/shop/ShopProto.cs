@@ -231,22 +231,22 @@ namespace net.telderix.gecaoshoulie.mgameproto.shop
     public int getCmdFromRequest(object obj)
     {
       if (obj is ShopgetShopInfoProtoBufRequest || obj is ShopgetShopInfoProtoBufResponse)
-        return 80001;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.SHOP_GETSHOPINFO;
 
       if (obj is ShopbuyItemProtoBufRequest || obj is ShopbuyItemProtoBufResponse)
-        return 80003;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.SHOP_BUYITEM;
 
       if (obj is ShoprefreshShopProtoBufRequest || obj is ShoprefreshShopProtoBufResponse)
-        return 80005;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.SHOP_REFRESHSHOP;
 
       if (obj is ShopgetMoneyShopInfoProtoBufRequest || obj is ShopgetMoneyShopInfoProtoBufResponse)
-        return 80006;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.SHOP_GETMONEYSHOPINFO;
 
       if (obj is ShopbuyMoneyItemProtoBufRequest || obj is ShopbuyMoneyItemProtoBufResponse)
-        return 80007;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.SHOP_BUYMONEYITEM;
 
       if (obj is ShoppickUpBuyMoneyRewardProtoBufRequest || obj is ShoppickUpBuyMoneyRewardProtoBufResponse)
-        return 80008;
+        return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.SHOP_PICKUPBUYMONEYREWARD;
 
       // Any other object, including null (for which every `is` test is false), gets -2499. Callers
       // must not treat the result as a valid command without checking for this value.

@@ -23,19 +23,19 @@ namespace net.telderix.gecaoshoulie.mgameproto.startup
         {
             if (obj is StartUpGetStartUpRewardInfoProtoBufRequest || obj is StartUpGetStartUpRewardInfoProtoBufResponse)
             {
-                return 6600001;
+                return (int)TProto_Cmd.STARTUP_GETSTARTUPREWARDINFO;
             }
             else if (obj is StartUpFetchStartUpRewardProtoBufRequest || obj is StartUpFetchStartUpRewardProtoBufResponse)
             {
-                return 6600002;
+                return (int)TProto_Cmd.STARTUP_FETCHSTARTUPREWARD;
             }
             else if (obj is StartUpFetchStartUpPointsRewardProtoBufRequest || obj is StartUpFetchStartUpPointsRewardProtoBufResponse)
             {
-                return 6600003;
+                return (int)TProto_Cmd.STARTUP_FETCHSTARTUPPOINTSREWARD;
             }
             else if (obj is StartUpBuyStartUpGoodProtoBufRequest || obj is StartUpBuyStartUpGoodProtoBufResponse)
             {
-                return 6600004;
+                return (int)TProto_Cmd.STARTUP_BUYSTARTUPGOOD;
             }
             else
             {

@@ -31,23 +31,23 @@ namespace net.telderix.gecaoshoulie.mgameproto.task
             // directions apart. No type here returns 3400002.
             if (obj is TaskGetTaskInProgressProtoBufRequest || obj is TaskGetTaskInProgressProtoBufResponse)
             {
-                return 3400001;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.TASK_GETTASKINPROGRESS;
             }
             if (obj is TaskRequestingTaskProtoBufRequest || obj is TaskRequestingTaskProtoBufResponse)
             {
-                return 3400003;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.TASK_REQUESTINGTASK;
             }
             if (obj is TaskFinishedTaskProtoBufRequest || obj is TaskFinishedTaskProtoBufResponse)
             {
-                return 3400004;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.TASK_FINISHEDTASK;
             }
             if (obj is TaskTouchTaskTargetProtoBufRequest || obj is TaskTouchTaskTargetProtoBufResponse)
             {
-                return 3400005;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.TASK_TOUCHTASKTARGET;
             }
             if (obj is TaskFetchAllCareerRewardProtoBufRequest || obj is TaskFetchAllCareerRewardProtoBufResponse)
             {
-                return 3400006;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.TASK_FETCHALLCAREERREWARD;
             }
             // Any other object gets -2499, and so does null, because the is test fails on null.
             // Callers must check for -2499 before using the result as a command.

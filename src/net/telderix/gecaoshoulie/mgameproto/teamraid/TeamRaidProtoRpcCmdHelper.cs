@@ -17,45 +17,44 @@ namespace net.telderix.gecaoshoulie.mgameproto.teamraid
 	{
 		/// <summary>
 		/// A request and its response map to the same code, so the code alone does not tell which
-		/// direction a message is going. The codes are literals and are not read from TProto_Cmd,
-		/// so changing one here does not change the enum.
+		/// direction a message is going.
 		/// </summary>
 		public int
 			getCmdFromRequest(object obj)
 		{
 			// A null argument fails every is test and falls through to -2499.
 			if (obj is TeamRaidCreateTeamProtoBufRequest || obj is TeamRaidCreateTeamProtoBufResponse)
-				return 780001;
+				return (int)TProto_Cmd.TEAMRAID_CREATETEAM;
 			if (obj is TeamRaidDismissTeammateProtoBufRequest || obj is TeamRaidDismissTeammateProtoBufResponse)
-				return 780002;
+				return (int)TProto_Cmd.TEAMRAID_DISMISSTEAMMATE;
 			if (obj is TeamRaidJoinTeamProtoBufRequest || obj is TeamRaidJoinTeamProtoBufResponse)
-				return 780003;
+				return (int)TProto_Cmd.TEAMRAID_JOINTEAM;
 			if (obj is TeamRaidInviteTeamProtoBufRequest || obj is TeamRaidInviteTeamProtoBufResponse)
-				return 780004;
+				return (int)TProto_Cmd.TEAMRAID_INVITETEAM;
 			if (obj is TeamRaidActivateFightProtoBufRequest || obj is TeamRaidActivateFightProtoBufResponse)
-				return 780005;
+				return (int)TProto_Cmd.TEAMRAID_ACTIVATEFIGHT;
 			if (obj is TeamRaidAccumulateFightProtoBufRequest || obj is TeamRaidAccumulateFightProtoBufResponse)
-				return 780006;
+				return (int)TProto_Cmd.TEAMRAID_ACCUMULATEFIGHT;
 			if (obj is TeamRaidGetAvailableTeamProtoBufRequest || obj is TeamRaidGetAvailableTeamProtoBufResponse)
-				return 780007;
+				return (int)TProto_Cmd.TEAMRAID_GETAVAILABLETEAM;
 			if (obj is TeamRaidSwitchAutoJoinModeProtoBufRequest || obj is TeamRaidSwitchAutoJoinModeProtoBufResponse)
-				return 780008;
+				return (int)TProto_Cmd.TEAMRAID_SWITCHAUTOJOINMODE;
 			if (obj is TeamRaidChangeMechasProtoBufRequest || obj is TeamRaidChangeMechasProtoBufResponse)
-				return 780009;
+				return (int)TProto_Cmd.TEAMRAID_CHANGEMECHAS;
 			if (obj is TeamRaidGetRaidInfoListProtoBufRequest || obj is TeamRaidGetRaidInfoListProtoBufResponse)
-				return 780010;
+				return (int)TProto_Cmd.TEAMRAID_GETRAIDINFOLIST;
 			if (obj is TeamRaidChangeRaidUnionIdProtoBufRequest || obj is TeamRaidChangeRaidUnionIdProtoBufResponse)
-				return 780011;
+				return (int)TProto_Cmd.TEAMRAID_CHANGERAIDUNIONID;
 			if (obj is TeamRaidGetRobotListProtoBufRequest || obj is TeamRaidGetRobotListProtoBufResponse)
-				return 780012;
+				return (int)TProto_Cmd.TEAMRAID_GETROBOTLIST;
 			if (obj is TeamRaidGetPlayerNearByProtoBufRequest || obj is TeamRaidGetPlayerNearByProtoBufResponse)
-				return 780013;
+				return (int)TProto_Cmd.TEAMRAID_GETPLAYERNEARBY;
 			if (obj is TeamRaidQueryInviteStatusProtoBufRequest || obj is TeamRaidQueryInviteStatusProtoBufResponse)
-				return 780014;
+				return (int)TProto_Cmd.TEAMRAID_QUERYINVITESTATUS;
 			if (obj is TeamRaidGetAvailableFellowsProtoBufRequest || obj is TeamRaidGetAvailableFellowsProtoBufResponse)
-				return 780015;
+				return (int)TProto_Cmd.TEAMRAID_GETAVAILABLEFELLOWS;
 			if (obj is TeamRaidMopUpProtoBufRequest || obj is TeamRaidMopUpProtoBufResponse)
-				return 780016;
+				return (int)TProto_Cmd.TEAMRAID_MOPUP;
 			// Returned for null and for any type not listed here. Callers must check for it before
 			// using the result as a command code.
 			return -2499;

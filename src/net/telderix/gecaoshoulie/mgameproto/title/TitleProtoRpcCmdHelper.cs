@@ -24,22 +24,22 @@ namespace net.telderix.gecaoshoulie.mgameproto.title
             if ((obj is TitleAtiveTitleProtoBufRequest)
             || ((obj is TitleAtiveTitleProtoBufResponse)))
             {
-                return 3500001;
+                return (int)TProto_Cmd.TITLE_ATIVETITLE;
             }
             if ((obj is TitleMountTitleProtoBufRequest)
             || ((obj is TitleMountTitleProtoBufResponse)))
             {
-                return 3500002;
+                return (int)TProto_Cmd.TITLE_MOUNTTITLE;
             }
             if ((obj is TitleUnMountTitleProtoBufRequest)
             || ((obj is TitleUnMountTitleProtoBufResponse)))
             {
-                return 3500003;
+                return (int)TProto_Cmd.TITLE_UNMOUNTTITLE;
             }
             if ((obj is TitleGetPlayerTitleInfoProtoBufRequest)
             || ((obj is TitleGetPlayerTitleInfoProtoBufResponse)))
             {
-                return 3500004;
+                return (int)TProto_Cmd.TITLE_GETPLAYERTITLEINFO;
             }
             return -2499;
         }

@@ -210,11 +210,11 @@ namespace net.telderix.gecaoshoulie.mgameproto.trial
             // The request and response of one call share a number. Matching uses is, so null or
             // any other type falls through.
             if (obj is TrialGetTeamInfoProtoBufRequest || obj is TrialGetTeamInfoProtoBufResponse)
-                return 330002;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.TRIAL_GETTEAMINFO;
             if (obj is TrialEnsureLineupProtoBufRequest || obj is TrialEnsureLineupProtoBufResponse)
-                return 330004;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.TRIAL_ENSURELINEUP;
             if (obj is TrialSubmitTrialResultProtoBufRequest || obj is TrialSubmitTrialResultProtoBufResponse)
-                return 330006;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.TRIAL_SUBMITTRIALRESULT;
             // This is returned for every unmatched object, null included. Callers must check for
             // it before using the result as a command number.
             return -2499;

@@ -28,15 +28,15 @@ public class UserInfoProtoRpcCmdHelper : ProtoRpcCmdHelper
     /// </summary>
     public int getCmdFromRequest ( object obj )
     {
-        if (obj is UserInfochangeNickProtoBufRequest || obj is UserInfochangeNickProtoBufResponse) return 60001;
-        if (obj is UserInfochangeApperanceProtoBufRequest || obj is UserInfochangeApperanceProtoBufResponse) return 60002;
-        if (obj is UserInfoRandomNickProtoBufRequest || obj is UserInfoRandomNickProtoBufResponse) return 60003;
-        if (obj is UserInfoUpgradeRankProtoBufRequest || obj is UserInfoUpgradeRankProtoBufResponse) return 60004;
-        if (obj is UserInfoapplyResetPwdProtoBufRequest || obj is UserInfoapplyResetPwdProtoBufResponse) return 70001;
-        if (obj is UserInfochangePwdProtoBufRequest || obj is UserInfochangePwdProtoBufResponse) return 70002;
-        if (obj is UserInfogetPlayerInfoProtoBufRequest || obj is UserInfogetPlayerInfoProtoBufResponse) return 70003;
-        if (obj is UserInfoLevelUpProtoBufRequest || obj is UserInfoLevelUpProtoBufResponse) return 70004;
-        if (obj is UserInfoGetMechaLeaderInfoProtoBufRequest || obj is UserInfoGetMechaLeaderInfoProtoBufResponse) return 70005;
+        if (obj is UserInfochangeNickProtoBufRequest || obj is UserInfochangeNickProtoBufResponse) return (int)TProto_Cmd.USERINFO_CHANGENICK;
+        if (obj is UserInfochangeApperanceProtoBufRequest || obj is UserInfochangeApperanceProtoBufResponse) return (int)TProto_Cmd.USERINFO_CHANGEAPPERANCE;
+        if (obj is UserInfoRandomNickProtoBufRequest || obj is UserInfoRandomNickProtoBufResponse) return (int)TProto_Cmd.USERINFO_RANDOMNICK;
+        if (obj is UserInfoUpgradeRankProtoBufRequest || obj is UserInfoUpgradeRankProtoBufResponse) return (int)TProto_Cmd.USERINFO_UPGRADERANK;
+        if (obj is UserInfoapplyResetPwdProtoBufRequest || obj is UserInfoapplyResetPwdProtoBufResponse) return (int)TProto_Cmd.USERINFO_APPLYRESETPWD;
+        if (obj is UserInfochangePwdProtoBufRequest || obj is UserInfochangePwdProtoBufResponse) return (int)TProto_Cmd.USERINFO_CHANGEPWD;
+        if (obj is UserInfogetPlayerInfoProtoBufRequest || obj is UserInfogetPlayerInfoProtoBufResponse) return (int)TProto_Cmd.USERINFO_GETPLAYERINFO;
+        if (obj is UserInfoLevelUpProtoBufRequest || obj is UserInfoLevelUpProtoBufResponse) return (int)TProto_Cmd.USERINFO_LEVELUP;
+        if (obj is UserInfoGetMechaLeaderInfoProtoBufRequest || obj is UserInfoGetMechaLeaderInfoProtoBufResponse) return (int)TProto_Cmd.USERINFO_GETMECHALEADERINFO;
         
         // Every object that matches no type above, null included, ends here.
         return -2499;

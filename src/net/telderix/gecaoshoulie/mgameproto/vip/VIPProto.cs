@@ -449,22 +449,22 @@ namespace net.telderix.gecaoshoulie.mgameproto.vip
             // argument falls through to the final return.
             if(obj is VIPgetVipInfoProtoBufRequest || obj is VIPgetVipInfoProtoBufResponse)
             {
-                return 90001;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.VIP_GETVIPINFO;
             }
 
             if(obj is VIPBuyVipGiftPackProtoBufRequest || obj is VIPBuyVipGiftPackProtoBufResponse)
             {
-                return 90002;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.VIP_BUYVIPGIFTPACK;
             }
 
             if(obj is VIPReceiveFreeGiftPackProtoBufRequest || obj is VIPReceiveFreeGiftPackProtoBufResponse)
             {
-                return 90003;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.VIP_RECEIVEFREEGIFTPACK;
             }
 
             if(obj is VIPBuyMoneySuccessNoticeProtoBufRequest || obj is VIPBuyMoneySuccessNoticeProtoBufResponse)
             {
-                return 90004;
+                return (int)net.telderix.gecaoshoulie.mgameproto.common.TProto_Cmd.VIP_BUYMONEYSUCCESSNOTICE;
             }
 
             // Returned for any object not listed above, including null. No VIP code exists for it.
