@@ -1,329 +1,280 @@
-#pragma warning disable 1591, 0612, 3021
-#region Designer generated code
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
+using net.telderix.common.util;
+using System.IO;
 
-#region Messages
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
-/// <summary>
-/// One row of AI tuning values, keyed by aileixingid. On the wire each field is known only by its
-/// ProtoMember tag number, not by its name or position, so a tag must never be renumbered or given
-/// to another field.
-/// </summary>
-[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TaiAiparameter4Proto")]
-public class TaiAiparameter4Proto : global::ProtoBuf.IExtensible
+public class TaiAiparameter4ProtoArrayCsvHelper
 {
-  private int _aileixingid;
-  /// <summary>
-  /// Required, so it is always written, even when it is 0. This is the lookup key; the helper uses
-  /// the row with id -1000 as the fallback for ids it cannot find.
-  /// </summary>
-  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"aileixingid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  public int aileixingid
-  {
-    get { return _aileixingid; }
-    set { _aileixingid = value; }
-  }
-  private float _zuixiaoxunluobanjin;
-  /// <summary>
-  /// Tag 20 although this is declared second; 19, 21 and 22 are also out of order below. Only the
-  /// numbers matter for reading and writing, not where the fields sit. FixedSize floats always take
-  /// 4 bytes.
-  /// </summary>
-  [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"zuixiaoxunluobanjin", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
-  [global::System.ComponentModel.DefaultValue(default(float))]
-  public float zuixiaoxunluobanjin
-  {
-    get { return _zuixiaoxunluobanjin; }
-    set { _zuixiaoxunluobanjin = value; }
-  }
-  private int _xunluobanjin;
-  /// <summary>
-  /// For optional fields with a DefaultValue, protobuf-net skips writing a value equal to that
-  /// default, and a missing field reads back as the default. So a stored 0 and an absent field come
-  /// back the same.
-  /// </summary>
-  [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"xunluobanjin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(int))]
-  public int xunluobanjin
-  {
-    get { return _xunluobanjin; }
-    set { _xunluobanjin = value; }
-  }
-  private float _fadaishijian;
-  [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"fadaishijian", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
-  [global::System.ComponentModel.DefaultValue(default(float))]
-  public float fadaishijian
-  {
-    get { return _fadaishijian; }
-    set { _fadaishijian = value; }
-  }
-  private int _suodifanwei;
-  /// <summary>
-  /// TwosComplement ints are plain varints: 0 to 127 take 1 byte, but any negative value takes 10
-  /// bytes.
-  /// </summary>
-  [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"suodifanwei", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(int))]
-  public int suodifanwei
-  {
-    get { return _suodifanwei; }
-    set { _suodifanwei = value; }
-  }
-  private int _suodizhouqi;
-  [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"suodizhouqi", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(int))]
-  public int suodizhouqi
-  {
-    get { return _suodizhouqi; }
-    set { _suodizhouqi = value; }
-  }
-  private float _gongjiliebiaoshuaxin;
-  [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"gongjiliebiaoshuaxin", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
-  [global::System.ComponentModel.DefaultValue(default(float))]
-  public float gongjiliebiaoshuaxin
-  {
-    get { return _gongjiliebiaoshuaxin; }
-    set { _gongjiliebiaoshuaxin = value; }
-  }
-  private float _gongjiliebiaoshuaxinshangxian;
-  [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"gongjiliebiaoshuaxinshangxian", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
-  [global::System.ComponentModel.DefaultValue(default(float))]
-  public float gongjiliebiaoshuaxinshangxian
-  {
-    get { return _gongjiliebiaoshuaxinshangxian; }
-    set { _gongjiliebiaoshuaxinshangxian = value; }
-  }
-  private int _kaojinyanchijiange;
-  [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"kaojinyanchijiange", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(int))]
-  public int kaojinyanchijiange
-  {
-    get { return _kaojinyanchijiange; }
-    set { _kaojinyanchijiange = value; }
-  }
-  private int _kaojinyanchijuli;
-  [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"kaojinyanchijuli", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(int))]
-  public int kaojinyanchijuli
-  {
-    get { return _kaojinyanchijuli; }
-    set { _kaojinyanchijuli = value; }
-  }
-  private int _kaojinyanchigailv;
-  [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"kaojinyanchigailv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(int))]
-  public int kaojinyanchigailv
-  {
-    get { return _kaojinyanchigailv; }
-    set { _kaojinyanchigailv = value; }
-  }
-  private int _kaojinyanchishijian;
-  [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"kaojinyanchishijian", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(int))]
-  public int kaojinyanchishijian
-  {
-    get { return _kaojinyanchishijian; }
-    set { _kaojinyanchishijian = value; }
-  }
-  private int _xunlushijianjiange;
-  [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"xunlushijianjiange", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(int))]
-  public int xunlushijianjiange
-  {
-    get { return _xunlushijianjiange; }
-    set { _xunlushijianjiange = value; }
-  }
-  private int _diushifanwei;
-  [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"diushifanwei", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(int))]
-  public int diushifanwei
-  {
-    get { return _diushifanwei; }
-    set { _diushifanwei = value; }
-  }
-  private int _gongjifanwei;
-  [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"gongjifanwei", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(int))]
-  public int gongjifanwei
-  {
-    get { return _gongjifanwei; }
-    set { _gongjifanwei = value; }
-  }
-  private int _gongjiyurelenque;
-  [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"gongjiyurelenque", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(int))]
-  public int gongjiyurelenque
-  {
-    get { return _gongjiyurelenque; }
-    set { _gongjiyurelenque = value; }
-  }
-  private int _gongjiyuregailv;
-  [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"gongjiyuregailv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(int))]
-  public int gongjiyuregailv
-  {
-    get { return _gongjiyuregailv; }
-    set { _gongjiyuregailv = value; }
-  }
-  private int _gongjiyuretingdunshijian;
-  [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"gongjiyuretingdunshijian", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(int))]
-  public int gongjiyuretingdunshijian
-  {
-    get { return _gongjiyuretingdunshijian; }
-    set { _gongjiyuretingdunshijian = value; }
-  }
-  private float _gongjijuecejiange;
-  [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"gongjijuecejiange", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
-  [global::System.ComponentModel.DefaultValue(default(float))]
-  public float gongjijuecejiange
-  {
-    get { return _gongjijuecejiange; }
-    set { _gongjijuecejiange = value; }
-  }
-  private float _jinengjiange;
-  [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"jinengjiange", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
-  [global::System.ComponentModel.DefaultValue(default(float))]
-  public float jinengjiange
-  {
-    get { return _jinengjiange; }
-    set { _jinengjiange = value; }
-  }
-  private float _dazhaojiange;
-  [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"dazhaojiange", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
-  [global::System.ComponentModel.DefaultValue(default(float))]
-  public float dazhaojiange
-  {
-    get { return _dazhaojiange; }
-    set { _dazhaojiange = value; }
-  }
-  private int _fadonggongjigailv;
-  [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"fadonggongjigailv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(int))]
-  public int fadonggongjigailv
-  {
-    get { return _fadonggongjigailv; }
-    set { _fadonggongjigailv = value; }
-  }
-  private long _added_time_long;
-  /// <summary>
-  /// Bookkeeping tags 189 to 191 sit well apart from the data tags 1 to 22. TaiGobalcfg4Proto uses
-  /// the same three numbers.
-  /// </summary>
-  [global::ProtoBuf.ProtoMember(189, IsRequired = false, Name=@"added_time_long", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(long))]
-  public long added_time_long
-  {
-    get { return _added_time_long; }
-    set { _added_time_long = value; }
-  }
-  private long _lastupdated_time_long;
-  [global::ProtoBuf.ProtoMember(190, IsRequired = false, Name=@"lastupdated_time_long", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(long))]
-  public long lastupdated_time_long
-  {
-    get { return _lastupdated_time_long; }
-    set { _lastupdated_time_long = value; }
-  }
-  private int _del_flag;
-  [global::ProtoBuf.ProtoMember(191, IsRequired = false, Name=@"del_flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(int))]
-  public int del_flag
-  {
-    get { return _del_flag; }
-    set { _del_flag = value; }
-  }
-  /// <summary>
-  /// protobuf-net keeps fields that this class does not declare here, so they survive a read
-  /// followed by a write.
-  /// </summary>
-  private global::ProtoBuf.IExtension extensionObject;
-  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-}
+		/// <summary>
+		/// Once this is non-null, every loader returns it and the file path is never read. localDic
+		/// is built only by syncServerConfig.
+		/// </summary>
+		private static TaiAiparameter4ProtoArray localArray = null;
+		private static System.Collections.Generic.Dictionary<int, TaiAiparameter4Proto> localDic = null;
+		private static HashSet<int> notExistIdList = new HashSet<int> ();
 
-/// <summary>
-/// The whole table as one message. This is what the helper caches, saves and loads.
-/// </summary>
-[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TaiAiparameter4ProtoArray")]
-public class TaiAiparameter4ProtoArray : global::ProtoBuf.IExtensible
-{
-  private long _lastUpdateTime;
-  /// <summary>
-  /// Tag 1 is a separate field from lastUpdatedTime (tag 8). saveProtobufBytes resets only this
-  /// one.
-  /// </summary>
-  [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"lastUpdateTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(long))]
-  public long lastUpdateTime
-  {
-    get { return _lastUpdateTime; }
-    set { _lastUpdateTime = value; }
-  }
-  /// <summary>
-  /// Read-only with no setter, so protobuf-net fills this list in place, in stream order. That
-  /// order decides which row wins in the helper's first-match scans.
-  /// </summary>
-  private readonly global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TaiAiparameter4Proto> _taiAiparameterItems = new global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TaiAiparameter4Proto>();
-  [global::ProtoBuf.ProtoMember(2, Name=@"taiAiparameterItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
-  public global::System.Collections.Generic.List<net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TaiAiparameter4Proto> taiAiparameterItems
-  {
-    get { return _taiAiparameterItems; }
-  }
-  
-  private long _lastUpdatedTime;
-  [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"lastUpdatedTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  [global::System.ComponentModel.DefaultValue(default(long))]
-  public long lastUpdatedTime
-  {
-    get { return _lastUpdatedTime; }
-    set { _lastUpdatedTime = value; }
-  }
-  private global::ProtoBuf.IExtension extensionObject;
-  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-}
+    public static void loadBytesOnAndroidOrIOS ()
+    {
+       
+   			// If syncServerConfig has already filled localDic, the server table is kept.
+   			loadProtobufBytes ((TaiAiparameter4ProtoArray obj) => {
+				    if (localDic == null) localArray = obj;
+		    }, (string msg) => {
+				    BLDebug.LogError ("TaiAiparameter4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
+		    });
 
-/// <summary>
-/// All four fields are required, so each is always written, zeros included.
-/// </summary>
-[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TaiAiparameter4ProtoDataPage")]
-public class TaiAiparameter4ProtoDataPage : global::ProtoBuf.IExtensible
-{
-  private net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TaiAiparameter4ProtoArray _taiAiparameterArray;
-  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"taiAiparameterArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
-  public net.telderix.gecaoshoulie.mgameproto.dbbeans4proto.TaiAiparameter4ProtoArray taiAiparameterArray
-  {
-    get { return _taiAiparameterArray; }
-    set { _taiAiparameterArray = value; }
-  }
-  private int _totalCount;
-  [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"totalCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  public int totalCount
-  {
-    get { return _totalCount; }
-    set { _totalCount = value; }
-  }
-  private int _pageSize;
-  [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"pageSize", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  public int pageSize
-  {
-    get { return _pageSize; }
-    set { _pageSize = value; }
-  }
-  private int _pageNo;
-  [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"pageNo", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-  public int pageNo
-  {
-    get { return _pageNo; }
-    set { _pageNo = value; }
-  }
-  private global::ProtoBuf.IExtension extensionObject;
-  global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    public static void syncServerConfig (TaiAiparameter4ProtoArray arr)
+    {
+        // A null argument is ignored, and the previous table stays in use.
+        if (arr != null) {
+            localArray = arr;
+            if (localDic == null) {
+							localDic = new Dictionary<int, TaiAiparameter4Proto> ();
+            } else {
+                localDic.Clear ();
+            }
+            for (int i = 0; i < arr.taiAiparameterItems.Count; i++) {
+                TaiAiparameter4Proto item = arr.taiAiparameterItems [i];
+                // The indexer overwrites instead of throwing on a duplicate id. The dictionary
+                // then keeps the last row for that id, while the list scan returns the first.
+                localDic [item.aileixingid] = item;
+            }
+        }
+    }
+
+    public static List<TaiAiparameter4Proto> GetList ()
+    {
+        // This returns the live list of the cached table, so any change to it is seen by every
+        // later lookup.
+        return loadTaiAiparameter4ProtoArrayFromCsvFile ().taiAiparameterItems;
+    }
+
+	public static TaiAiparameter4Proto GetById(int aileixingidTmp){		
+		// The dictionary is used only when it is present and non-empty. A miss falls through to
+		// the list scan, which can still return the -1000 fallback row.
+		if ((localArray != null) && (localDic != null) && localDic.Count > 0) {
+			TaiAiparameter4Proto temp = null;
+			if (localDic.TryGetValue (aileixingidTmp, out temp)) {
+				return temp;
+			}
+		}
+
+		return getTaiAiparameter4ProtobyId(loadTaiAiparameter4ProtoArrayFromCsvFile(), aileixingidTmp);
+	}
+	public static TaiAiparameter4Proto GetBy(Func<TaiAiparameter4Proto, bool> compareFunc){
+		return getTaiAiparameter4Proto(loadTaiAiparameter4ProtoArrayFromCsvFile(), compareFunc);
+	}
+
+			public static bool ExistsById (int aileixingidTmp)
+			{
+					return ExistsTaiAiparameter4ProtoById (loadTaiAiparameter4ProtoArrayFromCsvFile (), aileixingidTmp);
+			}
+
+			public static bool ExistsBy (Func<TaiAiparameter4Proto, bool> compareFunc)
+			{
+					return getTaiAiparameter4Proto (loadTaiAiparameter4ProtoArrayFromCsvFile (), compareFunc) != null;
+			}
+
+    public static TaiAiparameter4ProtoArray loadTaiAiparameter4ProtoArrayFromCsvFile ()
+    {
+       
+			if (localArray != null) {
+				return localArray;
+			}
+
+        string csvFilePath = "/csvfiles/Public/Common/TAI(AI配置)_Aiparameter(ai参数表).csv";
+
+        // This result is not cached. While localArray is null, each call goes through the file
+        // path again.
+        return  loadTaiAiparameter4ProtoArrayFromCsvFile (csvFilePath);
+
+
+    }
+
+    public static TaiAiparameter4ProtoArray loadTaiAiparameter4ProtoArrayFromCsvFile2Memory ()
+    {
+
+			if (localArray != null) {
+				return localArray;
+			}
+
+			string csvFilePath = "/csvfiles/Public/Common/TAI(AI配置)_Aiparameter(ai参数表).csv";
+
+        // Unlike the method above, this stores the result, so later calls return this same object.
+        localArray = loadTaiAiparameter4ProtoArrayFromCsvFile (csvFilePath);
+
+			return localArray;
+    
+    }
+
+    public static TaiAiparameter4ProtoArray loadTaiAiparameter4ProtoArrayFromCsvFile (string csvFilePath)
+    {
+        TaiAiparameter4ProtoArray result = new TaiAiparameter4ProtoArray ();
+
+			
+return result;
+
+
+    }
+
+	public static TaiAiparameter4Proto getTaiAiparameter4ProtobyId(TaiAiparameter4ProtoArray tcpa, int aileixingidTmp){
+			// First exact match, else the row with id -1000. For example, id 7 with no row 7
+			// returns row -1000; if neither row exists, the result is null.
+			TaiAiparameter4Proto result = getTaiAiparameter4Proto (tcpa, (tcp) => {
+				return (tcp != null) && tcp.aileixingid == aileixingidTmp;
+			});
+			if (result == null) {
+				result = getTaiAiparameter4Proto (tcpa, tcp => tcp != null && tcp.aileixingid == -1000);
+			}
+			return result;
+	}
+
+			public static bool ExistsTaiAiparameter4ProtoById (TaiAiparameter4ProtoArray tcpa, int aileixingidTmp)
+			{
+					TaiAiparameter4Proto result = getTaiAiparameter4Proto (tcpa, (tcp) => {
+
+							return (tcp != null) && tcp.aileixingid == aileixingidTmp;
+
+					});
+					if (result == null) {
+							result = getTaiAiparameter4Proto (tcpa, tcp => tcp != null && tcp.aileixingid == -1000);
+					}
+					return result != null && result.aileixingid == aileixingidTmp;
+			}
+
+    public static TaiAiparameter4Proto getTaiAiparameter4Proto (TaiAiparameter4ProtoArray tcpa, Func<TaiAiparameter4Proto, bool> compareFunc)
+    {
+        // Returns null for a null table, list or predicate, and also when nothing matches.
+        if ( tcpa == null || tcpa.taiAiparameterItems == null || compareFunc == null) {
+
+            return null;
+
+        }
+
+
+        for (int i = 0; i < tcpa.taiAiparameterItems.Count; i++) {
+            TaiAiparameter4Proto tcp = tcpa.taiAiparameterItems [i];
+
+            if (compareFunc (tcp)) {
+
+                return tcp;
+            }
+        }
+
+        return null;
+    }
+
+    public static List<TaiAiparameter4Proto> getTaiAiparameter4ProtoList (TaiAiparameter4ProtoArray tcpa, Func<TaiAiparameter4Proto, bool> compareFunc)
+    {
+        // Returns null for bad input but an empty list when nothing matches, so callers must check
+        // for both.
+        if (tcpa == null || tcpa.taiAiparameterItems == null || compareFunc == null) {
+
+            return null;
+
+        }
+
+        List<TaiAiparameter4Proto> resultObjs = new List<TaiAiparameter4Proto> ();
+
+        for (int i = 0; i < tcpa.taiAiparameterItems.Count; i++) {
+            TaiAiparameter4Proto tcp = tcpa.taiAiparameterItems [i];
+
+            if (compareFunc (tcp)) {
+
+                resultObjs.Add (tcp);
+            }
+        }
+
+        return resultObjs;
+    }
+
+    public static TaiAiparameter4Proto CloneTaiAiparameter4Proto (TaiAiparameter4Proto src)
+    {
+
+        if (src == null) {
+            return null;
+        }
+
+		return new TaiAiparameter4Proto{added_time_long = src.added_time_long , aileixingid = src.aileixingid , zuixiaoxunluobanjin = src.zuixiaoxunluobanjin , xunluobanjin = src.xunluobanjin , fadaishijian = src.fadaishijian , suodifanwei = src.suodifanwei , suodizhouqi = src.suodizhouqi , gongjiliebiaoshuaxin = src.gongjiliebiaoshuaxin , gongjiliebiaoshuaxinshangxian = src.gongjiliebiaoshuaxinshangxian , kaojinyanchijiange = src.kaojinyanchijiange , kaojinyanchijuli = src.kaojinyanchijuli , kaojinyanchigailv = src.kaojinyanchigailv , kaojinyanchishijian = src.kaojinyanchishijian , xunlushijianjiange = src.xunlushijianjiange , diushifanwei = src.diushifanwei , gongjifanwei = src.gongjifanwei , gongjiyurelenque = src.gongjiyurelenque , gongjiyuregailv = src.gongjiyuregailv , gongjiyuretingdunshijian = src.gongjiyuretingdunshijian , gongjijuecejiange = src.gongjijuecejiange , jinengjiange = src.jinengjiange , dazhaojiange = src.dazhaojiange , fadonggongjigailv = src.fadonggongjigailv};
+    }
+
+
+
+    public static void saveProtobufBytes (TaiAiparameter4ProtoArray tcpa)
+    {
+
+   			// Nothing is written on Android or iOS; those platforms only read the bundled bytes.
+   			if (Application.platform == RuntimePlatform.Android || Application.platform == RuntimePlatform.IPhonePlayer) {
+					return;
+			}
+
+
+        // This changes the caller's object. Because 0 equals the DefaultValue, field 1 is left out
+        // of the written bytes.
+        tcpa.lastUpdateTime = 0;
+
+        string filePath = Application.streamingAssetsPath + "/ProtoBufBytes/TaiAiparameter4ProtoArray.bytes";
+
+        FileInfo t = new FileInfo (filePath);
+
+        string fulln = t.FullName;
+
+
+        BLDebug.LogWarning ("saveProtobufBytes==" + t.Name + "|" + "元素个数：" + tcpa.taiAiparameterItems.Count + filePath + "|" + fulln);
+			byte[] bytes = ProtoBufUtil.ProtoBufToBytes<TaiAiparameter4ProtoArray> (tcpa);
+			FileUtil.WriteAllBytes (filePath, bytes);
+
+    }
+
+    public static void loadProtobufBytes (Action<TaiAiparameter4ProtoArray> loadSuccCallBack, Action<string> failCallBack)
+    {
+
+		
+
+		if (Application.platform == RuntimePlatform.Android || Application.platform == RuntimePlatform.IPhonePlayer) {
+					string filePath = Application.streamingAssetsPath + "/ProtoBufBytes/TaiAiparameter4ProtoArray.bytes";
+
+					if(!filePath.Contains("://")){
+								filePath = "file://"+filePath;
+		    		}
+
+					WWWResLoadUtil.loadProtoBufObjectByWWW<TaiAiparameter4ProtoArray> (filePath, loadSuccCallBack, failCallBack);
+				} else {
+
+
+
+					// On other platforms the callback runs synchronously, before this method
+					// returns.
+					TaiAiparameter4ProtoArray obj = loadTaiAiparameter4ProtoArrayFromCsvFile ();
+
+					if (obj != null) {
+
+						if (loadSuccCallBack != null) {
+
+							loadSuccCallBack (obj);
+
+						}
+
+					} else {
+
+					if (failCallBack != null) {
+
+							failCallBack ("obj is null");
+
+						}
+					}
+
+				}
+					
+
+    }
+
+
 }
 }
-
-#endregion
-
-#endregion

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using UnityEngine;
 using net.telderix.common.util;
 
@@ -7,216 +8,295 @@ using ProtoBuf;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
-    /** TMine(矿区表)_Attrattenuation(能力衰减) */
-    [Serializable]
-    [ProtoContract(Name = @"TmineAttrattenuation4Proto")]
-    public class TmineAttrattenuation4Proto: IExtensible
-    {
-        /// <summary>
-        /// Tags 189 to 191 hold bookkeeping fields and sit far from the data tags 1 to 8. Changing
-        /// any tag number makes bytes written under the old number unreadable for that field.
-        /// </summary>
-        private long _added_time_long;
-        /** 创建时间 */
-        [ProtoMember(189, IsRequired = false, Name=@"added_time_long", DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue(default(long))]
-        public long added_time_long
-        {
-            get {return _added_time_long; }
-            set {_added_time_long = value; }
-        }
-        private long _lastupdated_time_long;
-        /** 更新时间 */
-        [ProtoMember(190, IsRequired = false, Name=@"lastupdated_time_long", DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue(default(long))]
-        public long lastupdated_time_long
-        {
-            get {return _lastupdated_time_long; }
-            set {_lastupdated_time_long = value; }
-        }
-        private int _del_flag;
-        /** 删除标记 */
-        [ProtoMember(191, IsRequired = false, Name=@"del_flag", DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue(0)]
-        public int del_flag
-        {
-            get {return _del_flag; }
-            set {_del_flag = value; }
-        }
-        /// <summary>
-        /// Required, so protobuf-net always writes it, even when it is 0, and reading a message
-        /// without it fails. The helper keys its dictionary and lookups on this value, with -1000
-        /// as the fallback row.
-        /// </summary>
-        private int _miningAreaId;
-        /** 矿区ID */
-        [ProtoMember(1, IsRequired = true, Name=@"miningAreaId", DataFormat = DataFormat.TwosComplement)]
-        public int miningAreaId
-        {
-            get {return _miningAreaId; }
-            set {_miningAreaId = value; }
-        }
-        /// <summary>
-        /// The list fields have only a getter. protobuf-net fills them by adding to the existing
-        /// list, so callers change the contents in place and never replace the list.
-        /// </summary>
-        private readonly List<int> _attenuationTimeLowerLimit = new List<int>();
-        /** 个人能力衰减下限 */
-        [ProtoMember(2, Name=@"attenuationTimeLowerLimit", DataFormat = DataFormat.TwosComplement)]
-        public List<int> attenuationTimeLowerLimit
-        {
-            get { return _attenuationTimeLowerLimit; }
-        }
-        private readonly List<int> _attenuationTimeUpperLimit = new List<int>();
-        /** 个人能力衰减上限 */
-        [ProtoMember(3, Name=@"attenuationTimeUpperLimit", DataFormat = DataFormat.TwosComplement)]
-        public List<int> attenuationTimeUpperLimit
-        {
-            get { return _attenuationTimeUpperLimit; }
-        }
-        private readonly List<int> _combatAttenuationUpperLimit = new List<int>();
-        /** 个人战斗力衰减上限 */
-        [ProtoMember(4, Name=@"combatAttenuationUpperLimit", DataFormat = DataFormat.TwosComplement)]
-        public List<int> combatAttenuationUpperLimit
-        {
-            get { return _combatAttenuationUpperLimit; }
-        }
-        private readonly List<int> _attenuationAttributeId = new List<int>();
-        /** 需要衰减的属性ID */
-        [ProtoMember(5, Name=@"attenuationAttributeId", DataFormat = DataFormat.TwosComplement)]
-        public List<int> attenuationAttributeId
-        {
-            get { return _attenuationAttributeId; }
-        }
-        private readonly List<int> _attenuationUpperLimit = new List<int>();
-        /** 需要衰减的属性ID对应的衰减上限 */
-        [ProtoMember(6, Name=@"attenuationUpperLimit", DataFormat = DataFormat.TwosComplement)]
-        public List<int> attenuationUpperLimit
-        {
-            get { return _attenuationUpperLimit; }
-        }
-        /// <summary>
-        /// Starts as string.Empty, so a record without this field reads back as an empty string
-        /// rather than null. An empty value equals the declared default and is not written.
-        /// </summary>
-        private string _attenuationCorrespondingDescribe = string.Empty;
-        /** 各属性，详细说明 */
-        [ProtoMember(7, IsRequired = false, Name=@"attenuationCorrespondingDescribe", DataFormat = DataFormat.Default)]
-        [System.ComponentModel.DefaultValue("")]
-        public string attenuationCorrespondingDescribe
-        {
-            get { return _attenuationCorrespondingDescribe; }
-            set { _attenuationCorrespondingDescribe = value; }
-        }
-        private string _attenuationCorrespondingColour = string.Empty;
-        /** 各属性，详细说明对应的颜色 */
-        [ProtoMember(8, IsRequired = false, Name=@"attenuationCorrespondingColour", DataFormat = DataFormat.Default)]
-        [System.ComponentModel.DefaultValue("")]
-        public string attenuationCorrespondingColour
-        {
-            get { return _attenuationCorrespondingColour; }
-            set { _attenuationCorrespondingColour = value; }
-        }
-        /// <summary>
-        /// Holds fields this contract does not know, so they survive a read followed by a later
-        /// write.
-        /// </summary>
-        private IExtension extensionObject;
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
-    }
+	/// <summary>
+	/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+	/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+	/// </summary>
+	public class TmineAbilityattenuation4ProtoArrayCsvHelper
+	{
+		/// <summary>
+		/// Process-wide cache shared by every lookup. It is set by loadBytesOnAndroidOrIOS,
+		/// syncServerConfig or the 2Memory loader, and once set, every loader returns it unchanged.
+		/// </summary>
+		private static TmineAbilityattenuation4ProtoArray localArray = null;
+		/// <summary>
+		/// Built only by syncServerConfig. After a load from bytes alone it stays null, and GetById
+		/// uses the linear scan instead.
+		/// </summary>
+		private static Dictionary<int,TmineAbilityattenuation4Proto> localDic = null;
+		private static HashSet<int> notExistIdList = new HashSet<int>(); //不存在的数据id列表
 
-    [Serializable]
-    [ProtoContract(Name = @"TmineAttrattenuation4ProtoArray")]
-    public class TmineAttrattenuation4ProtoArray : IExtensible
-    {
-        /// <summary>
-        /// lastUpdateTime (tag 1) and lastUpdatedTime (tag 8) are separate fields.
-        /// saveProtobufBytes resets only tag 1 to 0 before writing.
-        /// </summary>
-        private long _lastUpdateTime;
-        [ProtoMember(1, IsRequired = false, Name = @"lastUpdateTime", DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue(default(long))]
-        public long lastUpdateTime
-        {
-            get { return _lastUpdateTime; }
-            set { _lastUpdateTime = value; }
-        }
-        /// <summary>
-        /// Record order is kept as read. Lookups by predicate return the first match in this order.
-        /// </summary>
-        private readonly List<TmineAttrattenuation4Proto> _tmineAttrattenuationItems = new List<TmineAttrattenuation4Proto>();
-        /// <summary>
-        /// <para>名称：TMine(矿区表)_Attrattenuation(能力衰减)</para>
-        /// <para>定义：TMine_Attrattenuation【能力衰减表（TMine_Attrattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
-        /// </summary>
-        [ProtoMember(3, IsRequired = false, Name = @"tmineAttrattenuationItems", DataFormat = DataFormat.Default)]
-        public List<TmineAttrattenuation4Proto> tmineAttrattenuationItems
-        {
-            get { return _tmineAttrattenuationItems; }
-        }
+		/// <summary>
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static void loadBytesOnAndroidOrIOS()
+		{
+			// On a device the success callback runs after the asynchronous load, so lookups made
+			// before then do not see the loaded table.
+			loadProtobufBytes(
+				(TmineAbilityattenuation4ProtoArray obj)=>{
+					if(localDic == null) localArray = obj;
+				},
+				(string msg)=>{
+					BLDebug.LogError("TmineAbilityattenuation4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:"+msg);
+				});
+		}
 
-        private long _lastUpdatedTime;
-        [ProtoMember(8, IsRequired = false, Name = @"lastUpdatedTime", DataFormat = DataFormat.TwosComplement)]
-        [System.ComponentModel.DefaultValue(default(long))]
-        public long lastUpdatedTime
-        {
-            get { return _lastUpdatedTime; }
-            set { _lastUpdatedTime = value; }
-        }
-        private IExtension extensionObject;
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
-    }
+		/// <summary>
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static void syncServerConfig(TmineAbilityattenuation4ProtoArray arr){
+			// A null argument is ignored and leaves the previous table in place.
+			if(arr!=null){
+				localArray= arr;
+				if(localDic==null){
+					localDic = new Dictionary<int,TmineAbilityattenuation4Proto>();
+				}else{
+					// Cleared rather than recreated, so ids absent from the new table stop
+					// resolving through the dictionary.
+					localDic.Clear();
+				}
+				 
+				for(int i=0;i<arr.tmineAbilityattenuationItems.Count;i++){
+					TmineAbilityattenuation4Proto curProto = arr.tmineAbilityattenuationItems[i];
+					// With duplicate ids the later record wins here, while the linear scan returns
+					// the first one, so the two paths can disagree.
+					localDic[curProto.id]=curProto;
+				}
+			}
+		}
 
-    [Serializable]
-    [ProtoContract(Name = @"TmineAttrattenuation4ProtoDataPage")]
-    public class TmineAttrattenuation4ProtoDataPage : IExtensible
-    {
-        private TmineAttrattenuation4ProtoArray _tmineAttrattenuationArray;
-        private int _totalCount;
-        private int _pageSize;
-        private int _pageNo;
-        private IExtension extensionObject;
+		/// <summary>
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static List<TmineAbilityattenuation4Proto> GetList(){
+			// Returns the live cached list. Changes to it change what every later lookup sees.
+			return loadTmineAbilityattenuation4ProtoArrayFromCsvFile().tmineAbilityattenuationItems;
+		}
 
-        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
-        {
-            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-        }
+		/// <summary>
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static TmineAbilityattenuation4Proto GetById(int idTmp){
+			// Count > 0 skips an empty dictionary. A miss does not return null at once, because
+			// the scan below can still return the -1000 fallback row.
+			if (localArray != null && localDic != null && localDic.Count > 0) {
+				TmineAbilityattenuation4Proto proto = null;
+				if (localDic.TryGetValue (idTmp, out proto))
+					return proto;
+			}
+			return getTmineAbilityattenuation4ProtobyId(loadTmineAbilityattenuation4ProtoArrayFromCsvFile(), idTmp);
+		}
+		/// <summary>
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static TmineAbilityattenuation4Proto GetBy(Func<TmineAbilityattenuation4Proto,bool> compareFunc){
+			return getTmineAbilityattenuation4Proto(loadTmineAbilityattenuation4ProtoArrayFromCsvFile(), compareFunc);
+		}
 
-        [ProtoMember(1, IsRequired = false, Name = @"tmineAttrattenuationArray", DataFormat = DataFormat.Default)]
-        public TmineAttrattenuation4ProtoArray tmineAttrattenuationArray
-        {
-            get { return _tmineAttrattenuationArray; }
-            set { _tmineAttrattenuationArray = value; }
-        }
+		/// <summary>
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static bool ExistsById(int idTmp){
+			return ExistsTmineAbilityattenuation4ProtoById(loadTmineAbilityattenuation4ProtoArrayFromCsvFile(), idTmp);
+		}
+		/// <summary>
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static bool ExistsBy(Func<TmineAbilityattenuation4Proto,bool> compareFunc){
+			return getTmineAbilityattenuation4Proto(loadTmineAbilityattenuation4ProtoArrayFromCsvFile(), compareFunc) != null;
+		}
 
-        /// <summary>
-        /// The three paging fields are required, so each is written even when it is 0.
-        /// </summary>
-        [ProtoMember(2, IsRequired = true, Name = @"totalCount", DataFormat = DataFormat.TwosComplement)]
-        public int totalCount
-        {
-            get { return _totalCount; }
-            set { _totalCount = value; }
-        }
+		/// <summary>
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static TmineAbilityattenuation4ProtoArray loadTmineAbilityattenuation4ProtoArrayFromCsvFile(){
+			// Unlike the 2Memory variant, this does not store its result, so each call made before
+			// the cache is set builds a new array.
+			if(localArray!=null)return localArray;
+			string path ="/csvfiles/Public/Common/TMine(矿区表)_Abilityattenuation(能力衰减).csv";
+			return loadTmineAbilityattenuation4ProtoArrayFromCsvFile(path);
+		}
+		/// <summary>
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static TmineAbilityattenuation4ProtoArray loadTmineAbilityattenuation4ProtoArrayFromCsvFile2Memory(){
+			if(localArray!=null)return localArray;
+			string path ="/csvfiles/Public/Common/TMine(矿区表)_Abilityattenuation(能力衰减).csv";
+			localArray = loadTmineAbilityattenuation4ProtoArrayFromCsvFile(path);
+			return localArray;
+		}
 
-        [ProtoMember(3, IsRequired = true, Name = @"pageSize", DataFormat = DataFormat.TwosComplement)]
-        public int pageSize
-        {
-            get { return _pageSize; }
-            set { _pageSize = value; }
-        }
+		/// <summary>
+		/// 必须传入csv文件路径
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static TmineAbilityattenuation4ProtoArray loadTmineAbilityattenuation4ProtoArrayFromCsvFile(string csvFilePath)
+		{
+			TmineAbilityattenuation4ProtoArray arr = new TmineAbilityattenuation4ProtoArray();
+			
 
-        [ProtoMember(4, IsRequired = true, Name = @"pageNo", DataFormat = DataFormat.TwosComplement)]
-        public int pageNo
-        {
-            get { return _pageNo; }
-            set { _pageNo = value; }
-        }
-    }
+			return arr;
+		}
+
+		
+
+		/// <summary>
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static TmineAbilityattenuation4Proto getTmineAbilityattenuation4ProtobyId(TmineAbilityattenuation4ProtoArray tcpa, int idTmp)
+		{
+			// A missing id falls back to the record with id -1000. Example: for id 7 with no row 7
+			// but with a -1000 row, the -1000 row is returned.
+			TmineAbilityattenuation4Proto tcp = getTmineAbilityattenuation4Proto(tcpa, 
+				(TmineAbilityattenuation4Proto tcptemp) => {
+					return tcptemp != null && tcptemp.id == idTmp;
+				});
+			if (tcp == null) {
+				tcp = getTmineAbilityattenuation4Proto(tcpa,
+					(TmineAbilityattenuation4Proto tcptemp) => {
+                        return tcptemp != null && tcptemp.id == -1000;
+					});
+			}
+			return tcp;
+		}
+		/// <summary>
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static bool ExistsTmineAbilityattenuation4ProtoById(TmineAbilityattenuation4ProtoArray tcpa, int idTmp)
+		{
+			TmineAbilityattenuation4Proto tcp = getTmineAbilityattenuation4Proto(tcpa, 
+				(TmineAbilityattenuation4Proto tcptemp) => {
+					return tcptemp != null && tcptemp.id == idTmp;
+				});
+			// True only when a row with this id exists; the -1000 fallback row counts only for
+			// -1000 itself.
+			if (tcp == null) {
+				tcp = getTmineAbilityattenuation4Proto(tcpa,
+					(TmineAbilityattenuation4Proto tcptemp) => {
+                        return tcptemp != null && tcptemp.id == -1000;
+					});
+			}
+			return tcp != null && tcp.id == idTmp;
+		}
+
+
+		/// <summary>
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static TmineAbilityattenuation4Proto getTmineAbilityattenuation4Proto(TmineAbilityattenuation4ProtoArray tcpa,Func<TmineAbilityattenuation4Proto,bool> compareFunc)
+		{
+			// A null table, list or predicate gives null, the same result as no match.
+			if (tcpa == null || tcpa.tmineAbilityattenuationItems == null || compareFunc == null) return null;
+			for (int i = 0; i < tcpa.tmineAbilityattenuationItems.Count; i++) {
+				TmineAbilityattenuation4Proto tcp = tcpa.tmineAbilityattenuationItems[i];
+				if(compareFunc(tcp)){
+					return tcp;
+				}
+			}
+			return null;
+		}
+
+		public static List<TmineAbilityattenuation4Proto> getTmineAbilityattenuation4ProtoList(TmineAbilityattenuation4ProtoArray tcpa,Func<TmineAbilityattenuation4Proto,bool> compareFunc)
+		{
+			// Null input gives null, but no match gives an empty list, so callers must handle
+			// both.
+			if (tcpa == null || tcpa.tmineAbilityattenuationItems == null || compareFunc == null) return null;
+			List<TmineAbilityattenuation4Proto> list = new List<TmineAbilityattenuation4Proto>();
+			for (int i = 0; i < tcpa.tmineAbilityattenuationItems.Count; i++) {
+				TmineAbilityattenuation4Proto tcp = tcpa.tmineAbilityattenuationItems[i];
+				if(compareFunc(tcp)){
+					list.Add(tcp);
+				}
+			}
+			return list;
+		}
+//<CLONE-CODE>
+		/// <summary>
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static TmineAbilityattenuation4Proto CloneTmineAbilityattenuation4Proto (TmineAbilityattenuation4Proto src)
+		{
+			if (src == null) {
+				return null;
+			}
+			TmineAbilityattenuation4Proto tar = new TmineAbilityattenuation4Proto ();
+
+			tar.added_time_long = src.added_time_long;
+			tar.id = src.id;
+			tar.attenuationTimeLowerLimit = src.attenuationTimeLowerLimit;
+			tar.attenuationTimeUpperLimit = src.attenuationTimeUpperLimit;
+			tar.combatAttenuationUpperLimit = src.combatAttenuationUpperLimit;
+            tar.attenuationAttributeId.AddRange(src.attenuationAttributeId);
+            tar.attenuationUpperLimit.AddRange(src.attenuationUpperLimit);
+			tar.attenuationCorrespondingDescribe = src.attenuationCorrespondingDescribe;
+			tar.attenuationCorrespondingColour = src.attenuationCorrespondingColour;
+
+			return tar;
+		}
+//</CLONE-CODE>
+		/// <summary>
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static void saveProtobufBytes(TmineAbilityattenuation4ProtoArray tcpa){
+			// StreamingAssets is read-only inside an Android or iOS build, so writing is skipped
+			// there.
+			if (Application.platform == RuntimePlatform.Android || Application.platform == RuntimePlatform.IPhonePlayer) {
+				return;
+			}
+			// Zeroed so the written file does not carry the in-memory timestamp.
+			tcpa.lastUpdateTime = 0;
+			string filePath = Application.streamingAssetsPath+"/ProtoBufBytes/TmineAbilityattenuation4ProtoArray.bytes";
+			FileInfo info=new FileInfo(filePath);
+			string fileFullName=info.FullName;
+			BLDebug.LogWarning ("saveProtobufBytes=="+info.Name+"|元素个数："+tcpa.tmineAbilityattenuationItems.Count+filePath+"|"+fileFullName);
+			byte[] bytes = ProtoBufUtil.ProtoBufToBytes<TmineAbilityattenuation4ProtoArray>(tcpa);
+			FileUtil.WriteAllBytes(filePath,bytes);
+		}
+
+		/// <summary>
+		/// <para>名称：TMine(矿区表)_Abilityattenuation(能力衰减)</para>
+		/// <para>定义：TMine_Abilityattenuation【能力衰减表（TMine_Abilityattenuation）】，用于让不同能量的人可以变得一样，防止有些入被碾压。</para>
+		/// </summary>
+		public static void loadProtobufBytes(Action<TmineAbilityattenuation4ProtoArray> loadSuccCallBack,Action<string> failCallBack){
+			if (Application.platform == RuntimePlatform.Android || Application.platform == RuntimePlatform.IPhonePlayer) {
+				string filePath = Application.streamingAssetsPath+"/ProtoBufBytes/TmineAbilityattenuation4ProtoArray.bytes";
+				if(!filePath.Contains("://"))
+					filePath ="file://"+filePath;
+				WWWResLoadUtil.loadProtoBufObjectByWWW<TmineAbilityattenuation4ProtoArray>(
+					filePath,
+					loadSuccCallBack,
+					failCallBack);
+			} else {
+				// Outside the devices this runs synchronously, so the success callback runs before
+				// loadProtobufBytes returns.
+				TmineAbilityattenuation4ProtoArray arr = loadTmineAbilityattenuation4ProtoArrayFromCsvFile();
+				if(arr!=null){
+					if(loadSuccCallBack!=null)
+						loadSuccCallBack(arr);
+				}else{
+					if(failCallBack!=null)
+						failCallBack("obj is null");
+				}
+			}
+		}
+
+
+	}
+
 }

@@ -1,247 +1,265 @@
-using UnityEngine;
-using ProtoBuf;
-using System.Collections.Generic;
-using System;
-using net.telderix.common.util;
-using net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
-
-namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
-[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TresGoblinmap4Proto")]
-public partial class TresGoblinmap4Proto : global::ProtoBuf.IExtensible
+namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
-    /// <summary>
-    /// Tags 1 to 11 and 189 to 191 define the stored and server byte layout. Changing or reusing
-    /// any of them breaks existing payloads.
-    /// </summary>
-    private int _mapId;
-    private string _mapName = "";
-    private string _assetName = "";
-    private string _goblinJsonData = "";
-    private int _isquickthrough = default(int);
-    private int _firstLevel = default(int);
-    private int _levelOrder = default(int);
-    /// <summary>
-    /// Read-only: decoding appends into this list, so the instance is never replaced.
-    /// </summary>
-    private readonly global::System.Collections.Generic.List<int> _warnRemind = new global::System.Collections.Generic.List<int>();
-    private string _npcIdMap = "";
-    private string _gongfangchushengdian = "";
-    private string _shoufangchushengdian = "";
-    private long _added_time_long = 0L;
-    private long _lastupdated_time_long = 0L;
-    private int _del_flag = default(int);
+    using System;
+    using System.Collections.Generic;
+    using net.telderix.common.util;
+    using UnityEngine;
 
     /// <summary>
-    /// Keeps fields with unknown tags so they survive a read followed by a write.
+    /// Static lookup cache for map spawn entries, shared by the whole process. The phone bytes
+    /// load, the server sync and the 2Memory loader all fill it. Every lookup reads whichever array
+    /// was stored last.
     /// </summary>
-    private global::ProtoBuf.IExtension extensionObject;
-
-    public TresGoblinmap4Proto() {}
-
-
-    /// <summary>
-    /// Required: always written, even when 0, and it must be present when decoding.
-    /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"mapId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int mapId {
-        get { return _mapId; }
-        set { _mapId = value; }
-    }
-
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"mapName", DataFormat = global::ProtoBuf.DataFormat.Default)]
-	[global::System.ComponentModel.DefaultValue("")]
-    public string mapName {
-        get { return _mapName; }
-        set { _mapName = value; }
-    }
-
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"assetName", DataFormat = global::ProtoBuf.DataFormat.Default)]
-	[global::System.ComponentModel.DefaultValue("")]
-    public string assetName {
-        get { return _assetName; }
-        set { _assetName = value; }
-    }
-
-    /// <summary>
-    /// Empty strings equal the DefaultValue and are skipped on write. A reader sees "" for both
-    /// absent and empty.
-    /// </summary>
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"goblinJsonData", DataFormat = global::ProtoBuf.DataFormat.Default)]
-	[global::System.ComponentModel.DefaultValue("")]
-    public string goblinJsonData {
-        get { return _goblinJsonData; }
-        set { _goblinJsonData = value; }
-    }
-
-    /// <summary>
-    /// Int fields with default 0 are not written when 0, so a missing field and a 0 value cannot be
-    /// told apart.
-    /// </summary>
-    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"isquickthrough", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(int))]
-    public int isquickthrough {
-        get { return _isquickthrough; }
-        set { _isquickthrough = value; }
-    }
-
-    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"firstLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(int))]
-    public int firstLevel {
-        get { return _firstLevel; }
-        set { _firstLevel = value; }
-    }
-
-    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"levelOrder", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(int))]
-    public int levelOrder {
-        get { return _levelOrder; }
-        set { _levelOrder = value; }
-    }
-
-    /// <summary>
-    /// FixedSize writes each int as 4 bytes regardless of its size. For example, -1 takes 4 bytes
-    /// instead of 10 as a varint, and three entries take 12 bytes of values. Without IsPacked, each
-    /// value also carries its own tag.
-    /// </summary>
-    [global::ProtoBuf.ProtoMember(8, Name=@"warnRemind", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
-    public global::System.Collections.Generic.List<int> warnRemind
+    public class TresGoblinmap4ProtoArrayCsvHelper
     {
-        get { return _warnRemind; }
+        /// <summary>
+        /// Once this is non-null, every loader returns it instead of building a new array.
+        /// </summary>
+        private static TresGoblinmap4ProtoArray localArray = null;
+        /// <summary>
+        /// Only syncServerConfig fills this, keyed by mapId, so it can be null or empty while
+        /// localArray is set.
+        /// </summary>
+        private static Dictionary<int, TresGoblinmap4Proto> localDic = null;
+        private static HashSet<int> notExistIdList = new HashSet<int>();
+
+        /// <summary>
+        /// Returns null for null input. Each field is assigned from the source; warnRemind is
+        /// appended into the new item's own warnRemind.
+        /// </summary>
+        public static TresGoblinmap4Proto CloneTresGoblinmap4Proto(TresGoblinmap4Proto src)
+        {
+            if (src == null)
+            {
+                return null;
+            }
+            TresGoblinmap4Proto item = new TresGoblinmap4Proto();
+            item.added_time_long = src.added_time_long;
+            item.mapId = src.mapId;
+            item.mapName = src.mapName;
+            item.assetName = src.assetName;
+            item.goblinJsonData = src.goblinJsonData;
+            item.isquickthrough = src.isquickthrough;
+            item.firstLevel = src.firstLevel;
+            item.levelOrder = src.levelOrder;
+            item.warnRemind.AddRange(src.warnRemind);
+            item.npcIdMap = src.npcIdMap;
+            item.gongfangchushengdian = src.gongfangchushengdian;
+            item.shoufangchushengdian = src.shoufangchushengdian;
+            return item;
+        }
+
+        public static bool ExistsById(int mapIdTmp)
+        {
+            // True only when a row with this mapId exists; the -1000 fallback row counts only for
+            // -1000 itself.
+            return ExistsTresGoblinmap4ProtoById(loadTresGoblinmap4ProtoArrayFromCsvFile(), mapIdTmp);
+        }
+
+        public static bool ExistsBy(Func<TresGoblinmap4Proto, bool> compareFunc)
+        {
+            return (getTresGoblinmap4Proto(loadTresGoblinmap4ProtoArrayFromCsvFile(), compareFunc) != null);
+        }
+
+        public static bool ExistsTresGoblinmap4ProtoById(TresGoblinmap4ProtoArray tcpa, int mapIdTmp)
+        {
+            TresGoblinmap4Proto proto = getTresGoblinmap4Proto(tcpa, tcp => ((tcp != null) && (tcp.mapId == mapIdTmp)));
+            if (proto == null)
+            {
+                // -1000 marks the default entry, used when the exact id is missing.
+                proto = getTresGoblinmap4Proto(tcpa, tcp => ((tcp != null) && (tcp.mapId == -1000)));
+            }
+            return (proto != null && proto.mapId == mapIdTmp);
+        }
+
+        public static TresGoblinmap4Proto GetById(int mapIdTmp)
+        {
+            // The dictionary path runs only after syncServerConfig has stored a non-empty table.
+            // With duplicate mapIds the dictionary holds the last one, while the scan below
+            // returns the first.
+            if (((localArray != null) && (localDic != null)) && (localDic.Count > 0))
+            {
+                TresGoblinmap4Proto proto = null;
+                if (localDic.TryGetValue(mapIdTmp, out proto))
+                {
+                    return proto;
+                }
+            }
+            // A dictionary miss falls through to a linear scan that can return the -1000 default,
+            // so the result can differ from the id asked for.
+            return getTresGoblinmap4ProtobyId(loadTresGoblinmap4ProtoArrayFromCsvFile(), mapIdTmp);
+        }
+
+        public static TresGoblinmap4Proto GetBy(Func<TresGoblinmap4Proto, bool> compareFunc)
+        {
+            return getTresGoblinmap4Proto(loadTresGoblinmap4ProtoArrayFromCsvFile(), compareFunc);
+        }
+
+        public static List<TresGoblinmap4Proto> GetList()
+        {
+            // Returns the cached list itself, so changes made by the caller change the cache when
+            // one is set.
+            return loadTresGoblinmap4ProtoArrayFromCsvFile().tresGoblinmapItems;
+        }
+
+        public static TresGoblinmap4Proto getTresGoblinmap4Proto(TresGoblinmap4ProtoArray tcpa, Func<TresGoblinmap4Proto, bool> compareFunc)
+        {
+            // Returns the first match in list order, or null when the array, its list or the
+            // predicate is null. The predicate can receive null items.
+            if (((tcpa != null) && (tcpa.tresGoblinmapItems != null)) && (compareFunc != null))
+            {
+                for (int i = 0; i < tcpa.tresGoblinmapItems.Count; i++)
+                {
+                    TresGoblinmap4Proto item = tcpa.tresGoblinmapItems[i];
+                    if (compareFunc(item))
+                    {
+                        return item;
+                    }
+                }
+            }
+            return null;
+        }
+
+        public static TresGoblinmap4Proto getTresGoblinmap4ProtobyId(TresGoblinmap4ProtoArray tcpa, int mapIdTmp)
+        {
+            TresGoblinmap4Proto proto = getTresGoblinmap4Proto(tcpa, tcp => ((tcp != null) && (tcp.mapId == mapIdTmp)));
+            if (proto == null)
+            {
+                proto = getTresGoblinmap4Proto(tcpa, tcp => ((tcp != null) && (tcp.mapId == -1000)));
+            }
+            return proto;
+        }
+
+        public static List<TresGoblinmap4Proto> getTresGoblinmap4ProtoList(TresGoblinmap4ProtoArray tcpa, Func<TresGoblinmap4Proto, bool> compareFunc)
+        {
+            // Null here means bad input; an empty list means nothing matched.
+            if (((tcpa == null) || (tcpa.tresGoblinmapItems == null)) || (compareFunc == null))
+            {
+                return null;
+            }
+            List<TresGoblinmap4Proto> list = new List<TresGoblinmap4Proto>();
+            for (int i = 0; i < tcpa.tresGoblinmapItems.Count; i++)
+            {
+                TresGoblinmap4Proto item = tcpa.tresGoblinmapItems[i];
+                if (compareFunc(item))
+                {
+                    list.Add(item);
+                }
+            }
+            return list;
+        }
+
+        public static void loadBytesOnAndroidOrIOS()
+        {
+            // If syncServerConfig has already filled localDic, the server table is kept.
+            loadProtobufBytes(delegate (TresGoblinmap4ProtoArray obj) {
+                if (localDic == null) localArray = obj;
+            }, delegate (string msg) {
+                BLDebug.LogError("TresGoblinmap4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
+            });
+        }
+
+        public static void loadProtobufBytes(Action<TresGoblinmap4ProtoArray> loadSuccCallBack, Action<string> failCallBack)
+        {
+            // On phones the load is asynchronous and the callbacks run later. Elsewhere they run
+            // before this method returns.
+            if ((Application.platform == RuntimePlatform.Android) || (Application.platform == RuntimePlatform.IPhonePlayer))
+            {
+                string url = Application.streamingAssetsPath + "/ProtoBufBytes/TresGoblinmap4ProtoArray.bytes";
+                if (!url.Contains("://"))
+                {
+                    url = "file://" + url;
+                }
+                WWWResLoadUtil.loadProtoBufObjectByWWW<TresGoblinmap4ProtoArray>(url, loadSuccCallBack, failCallBack);
+            }
+            else
+            {
+                TresGoblinmap4ProtoArray tcpa = loadTresGoblinmap4ProtoArrayFromCsvFile();
+                if (tcpa != null)
+                {
+                    if (loadSuccCallBack != null)
+                    {
+                        loadSuccCallBack(tcpa);
+                    }
+                }
+                else if (failCallBack != null)
+                {
+                    failCallBack("obj is null");
+                }
+            }
+        }
+
+        public static TresGoblinmap4ProtoArray loadTresGoblinmap4ProtoArrayFromCsvFile()
+        {
+            // Without a cache this builds a fresh array on every call and does not store it.
+            if (localArray != null)
+            {
+                return localArray;
+            }
+            string csvFilePath = "/csvfiles/Public/Common/TRes(资源信息)_Goblinmap(地图种怪配置表).csv";
+            return loadTresGoblinmap4ProtoArrayFromCsvFile(csvFilePath);
+        }
+
+        public static TresGoblinmap4ProtoArray loadTresGoblinmap4ProtoArrayFromCsvFile(string csvFilePath)
+        {
+            TresGoblinmap4ProtoArray tresGoblinmap4ProtoArray = new TresGoblinmap4ProtoArray();
+            return tresGoblinmap4ProtoArray;
+        }
+
+        public static TresGoblinmap4ProtoArray loadTresGoblinmap4ProtoArrayFromCsvFile2Memory()
+        {
+            if (localArray != null)
+            {
+                return localArray;
+            }
+            string csvFilePath = "/csvfiles/Public/Common/TRes(资源信息)_Goblinmap(地图种怪配置表).csv";
+            // Unlike the loader above, this stores the result, so later calls reuse it.
+            localArray = loadTresGoblinmap4ProtoArrayFromCsvFile(csvFilePath);
+            return localArray;
+        }
+
+        public static void saveProtobufBytes(TresGoblinmap4ProtoArray tcpa)
+        {
+            // Runs only off phones; on Android and iOS the call does nothing.
+            if ((Application.platform != RuntimePlatform.Android) && (Application.platform != RuntimePlatform.IPhonePlayer))
+            {
+                // This changes the caller's array as well as the bytes written. A null tcpa throws
+                // here.
+                tcpa.lastUpdateTime = 0L;
+                string outPath = Application.streamingAssetsPath + "/ProtoBufBytes/TresGoblinmap4ProtoArray.bytes";
+                System.IO.FileInfo fileInfo = new System.IO.FileInfo(outPath);
+                string name = fileInfo.FullName;
+                BLDebug.LogWarning(string.Concat(new object[] { "saveProtobufBytes==", fileInfo.Name, "|元素个数：", tcpa.tresGoblinmapItems.Count, outPath, "|", name }));
+                byte[] bytes = ProtoBufUtil.ProtoBufToBytes<TresGoblinmap4ProtoArray>(tcpa);
+                // Overwrites the bytes file that the phone load reads.
+                FileUtil.WriteAllBytes(outPath, bytes);
+            }
+        }
+
+        public static void syncServerConfig(TresGoblinmap4ProtoArray arr)
+        {
+            // A null array is ignored and the current cache is kept.
+            if (arr != null)
+            {
+                localArray = arr;
+                // The dictionary is cleared rather than replaced, so entries from an earlier sync
+                // never remain.
+                if (localDic == null)
+                {
+                    localDic = new Dictionary<int, TresGoblinmap4Proto>();
+                }
+                else
+                {
+                    localDic.Clear();
+                }
+                for (int i = 0; i < arr.tresGoblinmapItems.Count; i++)
+                {
+                    TresGoblinmap4Proto tresGoblinmap4Proto = arr.tresGoblinmapItems[i];
+                    // The indexer overwrites, so a duplicate mapId keeps the later entry. A null
+                    // item throws here.
+                    localDic[tresGoblinmap4Proto.mapId] = tresGoblinmap4Proto;
+                }
+            }
+        }
     }
-
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"npcIdMap", DataFormat = global::ProtoBuf.DataFormat.Default)]
-	[global::System.ComponentModel.DefaultValue("")]
-    public string npcIdMap {
-        get { return _npcIdMap; }
-        set { _npcIdMap = value; }
-    }
-
-    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"gongfangchushengdian", DataFormat = global::ProtoBuf.DataFormat.Default)]
-	[global::System.ComponentModel.DefaultValue("")]
-    public string gongfangchushengdian {
-        get { return _gongfangchushengdian; }
-        set { _gongfangchushengdian = value; }
-    }
-
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"shoufangchushengdian", DataFormat = global::ProtoBuf.DataFormat.Default)]
-	[global::System.ComponentModel.DefaultValue("")]
-    public string shoufangchushengdian {
-        get { return _shoufangchushengdian; }
-        set { _shoufangchushengdian = value; }
-    }
-
-    [global::ProtoBuf.ProtoMember(189, IsRequired = false, Name=@"added_time_long", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(long))]
-    public long added_time_long {
-        get { return _added_time_long; }
-        set { _added_time_long = value; }
-    }
-    
-    [global::ProtoBuf.ProtoMember(190, IsRequired = false, Name=@"lastupdated_time_long", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(long))]
-    public long lastupdated_time_long {
-        get { return _lastupdated_time_long; }
-        set { _lastupdated_time_long = value; }
-    }
-
-    [global::ProtoBuf.ProtoMember(191, IsRequired = false, Name=@"del_flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(int))]
-    public int del_flag {
-        get { return _del_flag; }
-        set { _del_flag = value; }
-    }
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-}
-
-[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TresGoblinmap4ProtoArray")]
-public partial class TresGoblinmap4ProtoArray : global::ProtoBuf.IExtensible
-{
-    private long _lastUpdateTime = default(long);
-    private readonly global::System.Collections.Generic.List<TresGoblinmap4Proto> _tresGoblinmapItems = new global::System.Collections.Generic.List<TresGoblinmap4Proto>();
-    private long _lastUpdatedTime = default(long);
-
-    private global::ProtoBuf.IExtension extensionObject;
-
-    public TresGoblinmap4ProtoArray() {}
-
-
-    /// <summary>
-    /// lastUpdateTime (tag 1) and lastUpdatedTime (tag 8) are distinct fields, and both are skipped
-    /// on write when 0.
-    /// </summary>
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"lastUpdateTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(long))]
-    public long lastUpdateTime {
-        get { return _lastUpdateTime; }
-        set { _lastUpdateTime = value; }
-    }
-
-    /// <summary>
-    /// Read-only list filled by appending during decode.
-    /// </summary>
-    [global::ProtoBuf.ProtoMember(2, Name=@"tresGoblinmapItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<TresGoblinmap4Proto> tresGoblinmapItems
-    {
-        get { return _tresGoblinmapItems; }
-    }
-
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"lastUpdatedTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue(default(long))]
-    public long lastUpdatedTime {
-        get { return _lastUpdatedTime; }
-        set { _lastUpdatedTime = value; }
-    }
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-}
-
-[global::System.Serializable, ProtoBuf.ProtoContract(Name=@"TresGoblinmap4ProtoDataPage")]
-public partial class TresGoblinmap4ProtoDataPage : global::ProtoBuf.IExtensible
-{
-    /// <summary>
-    /// Null by default. A page without tag 1 decodes with no array, so readers must check for null.
-    /// </summary>
-    private TresGoblinmap4ProtoArray _tresGoblinmapArray = default(TresGoblinmap4ProtoArray);
-    private int _totalCount;
-    private int _pageSize;
-    private int _pageNo;
-
-    private global::ProtoBuf.IExtension extensionObject;
-
-    public TresGoblinmap4ProtoDataPage() {}
-
-
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"tresGoblinmapArray", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    [global::System.ComponentModel.DefaultValue(default(TresGoblinmap4ProtoArray))]
-    public TresGoblinmap4ProtoArray tresGoblinmapArray {
-        get { return _tresGoblinmapArray; }
-        set { _tresGoblinmapArray = value; }
-    }
-
-    /// <summary>
-    /// totalCount, pageSize and pageNo are required. They are always written, even when 0, and
-    /// decoding fails if any is missing.
-    /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"totalCount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int totalCount {
-        get { return _totalCount; }
-        set { _totalCount = value; }
-    }
-
-    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"pageSize", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int pageSize {
-        get { return _pageSize; }
-        set { _pageSize = value; }
-    }
-
-    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"pageNo", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int pageNo {
-        get { return _pageNo; }
-        set { _pageNo = value; }
-    }
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-}
-
 }

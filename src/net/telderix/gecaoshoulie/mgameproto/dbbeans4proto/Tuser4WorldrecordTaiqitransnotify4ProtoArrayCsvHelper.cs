@@ -1,345 +1,329 @@
-using UnityEngine;
-using System.ComponentModel;
-using ProtoBuf;
-using System.Collections.Generic;
 using net.telderix.common.util;
+using System.Collections.Generic;
+using UnityEngine;
+using System.IO;
+
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
-	[System.Serializable, ProtoContract(Name = @"Tuser4WorldrecordTaiqitransnotify4Proto")]
-	public  partial class Tuser4WorldrecordTaiqitransnotify4Proto : IExtensible
-	{
+    /// <summary>
+    /// Static cache for the transaction-notification table. Once localArray is set, every lookup
+    /// reads it. localDic only speeds up GetById and is built only by syncServerConfig.
+    /// </summary>
+    public class Tuser4WorldrecordTaiqitransnotify4ProtoArrayCsvHelper
+    {
+        // ----------内存化--------------
+        private static Tuser4WorldrecordTaiqitransnotify4ProtoArray localArray = null;
+        private static Dictionary<int, Tuser4WorldrecordTaiqitransnotify4Proto> localDic = null;
+        private static HashSet<int> notExistIdList = new HashSet<int>();
 
-		/// <summary>
-		/// One payment notification record. Its tags differ from the order record's for shared
-		/// fields (orderSeq is 14 here and 6 there), so the two messages cannot be read as each
-		/// other.
-		/// </summary>
-		public Tuser4WorldrecordTaiqitransnotify4Proto ()
-		{
-		}
+        /// <summary>
+        /// A failed load is only logged, and the previous cache stays. If syncServerConfig has
+        /// already filled localDic, the server table is kept.
+        /// </summary>
+        public static void loadBytesOnAndroidOrIOS()
+        {
+            loadProtobufBytes(
+                    (obj) => {
+                        if (localDic == null) localArray = obj;
+                    },
+                    (msg) => {
+                        BLDebug.LogError("Tuser4WorldrecordTaiqitransnotify4ProtoArrayCsvHelper.loadBytesOnAndroidOrIOS error:" + msg);
+                    }
+            );
+        }
 
-		/// <summary>
-		/// Strings start as string.Empty to match DefaultValue(""), so fields missing from the data
-		/// read as "" and never null. amount is kept as text, so no numeric parsing or rounding
-		/// happens here.
-		/// </summary>
-		private string _transId = string.Empty;
-		private string _channelId = string.Empty;
-		private string _amount = string.Empty;
-		private string _usdkUserid = string.Empty;
-		private string _markMsg = string.Empty;
-		private string _payType = string.Empty;
-		private string _currency = string.Empty;
-		private string _signature = string.Empty;
-		private string _respCode = string.Empty;
-		private string _orderSeq = string.Empty;
-		private int _id;
+        /// <summary>
+        /// 同步服务端 Tuser4WorldrecordTaiqitransnotify4ProtoArray 对象 （首次启动，或者 增量更新后 需要重新初始化）
+        /// </summary>
+        /// <param name="arr"></param>
+        public static void syncServerConfig(Tuser4WorldrecordTaiqitransnotify4ProtoArray arr)
+        {
+            // A null array is ignored, so the previous cache stays in use.
+            if (arr != null)
+            {
+                localArray = arr;
+                // The dictionary is reused and cleared, so ids dropped by the server do not linger
+                // from the last sync.
+                if (localDic == null)
+                {
+                    localDic = new Dictionary<int, Tuser4WorldrecordTaiqitransnotify4Proto>();
+                }
+                else
+                {
+                    localDic.Clear();
+                }
+                for (int i = 0; i < arr.tuser4WorldrecordTaiqitransnotifyItems.Count; i++)
+                {
+                    var item = arr.tuser4WorldrecordTaiqitransnotifyItems[i];
+                    // Indexer assignment lets a duplicate id overwrite the earlier item. The
+                    // dictionary then keeps the last one, while the linear scans return the first.
+                    localDic[item.id] = item;
+                }
+            }
+        }
 
-		/// <summary>
-		/// id is IsRequired and always written, even when 0. The other members are skipped on write
-		/// when they equal their DefaultValue.
-		/// </summary>
-		[ProtoMember (1, IsRequired = true, Name = @"id", DataFormat = DataFormat.TwosComplement)]
-		public int id {
-			get {
-				return _id;
-			}
-			set {
-				_id = value;
-			}
-		}
+        /// <summary>
+        /// Returns the cached list itself, not a copy, so changes made by the caller change the
+        /// cache.
+        /// </summary>
+        public static List<Tuser4WorldrecordTaiqitransnotify4Proto> GetList()
+        {
+            return loadTuser4WorldrecordTaiqitransnotify4ProtoArrayFromCsvFile().tuser4WorldrecordTaiqitransnotifyItems;
+        }
 
-		[DefaultValue (""), ProtoMember (2, IsRequired = false, Name = @"transId", DataFormat = DataFormat.Default)]
-		public string transId {
-			get {
-				return _transId;
-			}
-			set {
-				_transId = value;
-			}
-		}
+        public static Tuser4WorldrecordTaiqitransnotify4Proto GetById(int idTmp)
+        {
+            // An empty dictionary counts as not built, so the lookup goes straight to the scan.
+            if (localArray != null && localDic != null && localDic.Count > 0)
+            {
+                Tuser4WorldrecordTaiqitransnotify4Proto valTmp = null;
+                if (localDic.TryGetValue(idTmp, out valTmp))
+                {
+                    return valTmp;
+                }
+            }
+            // A dictionary miss still scans the list, and that scan may return the row with id
+            // -1000 instead of null.
+            return getTuser4WorldrecordTaiqitransnotify4ProtobyId(loadTuser4WorldrecordTaiqitransnotify4ProtoArrayFromCsvFile(), idTmp);
+        }
 
-		[DefaultValue (""), ProtoMember (3, IsRequired = false, Name = @"channelId", DataFormat = DataFormat.Default)]
-		public string channelId {
-			get {
-				return _channelId;
-			}
-			set {
-				_channelId = value;
-			}
-		}
+        public static Tuser4WorldrecordTaiqitransnotify4Proto GetBy(System.Func<Tuser4WorldrecordTaiqitransnotify4Proto, bool> compareFunc)
+        {
+            return getTuser4WorldrecordTaiqitransnotify4Proto(loadTuser4WorldrecordTaiqitransnotify4ProtoArrayFromCsvFile(), compareFunc);
+        }
 
-		[DefaultValue (""), ProtoMember (4, IsRequired = false, Name = @"amount", DataFormat = DataFormat.Default)]
-		public string amount {
-			get {
-				return _amount;
-			}
-			set {
-				_amount = value;
-			}
-		}
+        /// <summary>
+        /// True only when a row with this id exists; the -1000 fallback row counts only for -1000
+        /// itself.
+        /// </summary>
+        public static bool ExistsById(int idTmp)
+        {
+            return ExistsTuser4WorldrecordTaiqitransnotify4ProtoById(loadTuser4WorldrecordTaiqitransnotify4ProtoArrayFromCsvFile(), idTmp);
+        }
 
-		[DefaultValue (""), ProtoMember (5, IsRequired = false, Name = @"usdkUserid", DataFormat = DataFormat.Default)]
-		public string usdkUserid {
-			get {
-				return _usdkUserid;
-			}
-			set {
-				_usdkUserid = value;
-			}
-		}
+        public static bool ExistsBy(System.Func<Tuser4WorldrecordTaiqitransnotify4Proto, bool> compareFunc)
+        {
+            return getTuser4WorldrecordTaiqitransnotify4Proto(loadTuser4WorldrecordTaiqitransnotify4ProtoArrayFromCsvFile(), compareFunc) != null;
+        }
 
-		[DefaultValue (""), ProtoMember (6, IsRequired = false, Name = @"markMsg", DataFormat = DataFormat.Default)]
-		public string markMsg {
-			get {
-				return _markMsg;
-			}
-			set {
-				_markMsg = value;
-			}
-		}
 
-		[DefaultValue (""), ProtoMember (7, IsRequired = false, Name = @"payType", DataFormat = DataFormat.Default)]
-		public string payType {
-			get {
-				return _payType;
-			}
-			set {
-				_payType = value;
-			}
-		}
+        //-------------------------------泛型CSV 阅读器--------------------------------
 
-		[DefaultValue (""), ProtoMember (8, IsRequired = false, Name = @"currency", DataFormat = DataFormat.Default)]
-		public string currency {
-			get {
-				return _currency;
-			}
-			set {
-				_currency = value;
-			}
-		}
+        public static Tuser4WorldrecordTaiqitransnotify4ProtoArray loadTuser4WorldrecordTaiqitransnotify4ProtoArrayFromCsvFile()
+        {
+            //------------------------优先内存数据↓----------------------------
+            if (localArray != null)
+            {
+                return localArray;
+            }
+            //------------------------优先内存数据↑----------------------------
 
-		[DefaultValue (""), ProtoMember (9, IsRequired = false, Name = @"signature", DataFormat = DataFormat.Default)]
-		public string signature {
-			get {
-				return _signature;
-			}
-			set {
-				_signature = value;
-			}
-		}
+            string csvFilePath = "/csvfiles/Public/World/" + "TUser4WorldRecord(世界记录表)_Taiqitransnotify(泰奇交易通知).csv";
+            // Without a cache this builds a new array on each call and does not keep it.
+            return loadTuser4WorldrecordTaiqitransnotify4ProtoArrayFromCsvFile(csvFilePath);
 
-		[DefaultValue (""), ProtoMember (10, IsRequired = false, Name = @"respCode", DataFormat = DataFormat.Default)]
-		public string respCode {
-			get {
-				return _respCode;
-			}
-			set {
-				_respCode = value;
-			}
-		}
+        }
 
-		/// <summary>
-		/// The integer ids follow the strings at tags 11 to 13. A new field needs an unused tag,
-		/// because reusing one makes old data land in the new field.
-		/// </summary>
-		private int _zoneId;
-		[DefaultValue (0), ProtoMember (11, IsRequired = false, Name = @"zoneId", DataFormat = DataFormat.TwosComplement)]
-		public int zoneId {
-			get {
-				return _zoneId;
-			}
-			set {
-				_zoneId = value;
-			}
-		}
+        /// <summary>
+        /// Same as above, but the result is kept in localArray, so later calls reuse it until
+        /// syncServerConfig replaces it.
+        /// </summary>
+        public static Tuser4WorldrecordTaiqitransnotify4ProtoArray loadTuser4WorldrecordTaiqitransnotify4ProtoArrayFromCsvFile2Memory()
+        {
+            //------------------------优先内存数据↓----------------------------
+            if (localArray != null)
+            {
+                return localArray;
+            }
+            //------------------------优先内存数据↑----------------------------
 
-		private int _playerId;
-		[DefaultValue (0), ProtoMember (12, IsRequired = false, Name = @"playerId", DataFormat = DataFormat.TwosComplement)]
-		public int playerId {
-			get {
-				return _playerId;
-			}
-			set {
-				_playerId = value;
-			}
-		}
+            string csvFilePath = "/csvfiles/Public/World/" + "TUser4WorldRecord(世界记录表)_Taiqitransnotify(泰奇交易通知).csv";
+            localArray = loadTuser4WorldrecordTaiqitransnotify4ProtoArrayFromCsvFile(csvFilePath);
+            return localArray;
+        }
 
-		private int _userId;
-		[DefaultValue (0), ProtoMember (13, IsRequired = false, Name = @"userId", DataFormat = DataFormat.TwosComplement)]
-		public int userId {
-			get {
-				return _userId;
-			}
-			set {
-				_userId = value;
-			}
-		}
 
-		[DefaultValue (""), ProtoMember (14, IsRequired = false, Name = @"orderSeq", DataFormat = DataFormat.Default)]
-		public string orderSeq {
-			get {
-				return _orderSeq;
-			}
-			set {
-				_orderSeq = value;
-			}
-		}
+        public static Tuser4WorldrecordTaiqitransnotify4ProtoArray loadTuser4WorldrecordTaiqitransnotify4ProtoArrayFromCsvFile(string csvFilePath)
+        {
+            Tuser4WorldrecordTaiqitransnotify4ProtoArray apArr = new Tuser4WorldrecordTaiqitransnotify4ProtoArray();
 
-		private int _productId;
-		[DefaultValue (0), ProtoMember (15, IsRequired = false, Name = @"productId", DataFormat = DataFormat.TwosComplement)]
-		public int productId {
-			get {
-				return _productId;
-			}
-			set {
-				_productId = value;
-			}
-		}
+            return apArr;
+        }
+        /// <summary>
+        /// An exact id match comes first. If there is none, the row with id -1000 is returned, and
+        /// null if neither exists.
+        /// </summary>
+        public static Tuser4WorldrecordTaiqitransnotify4Proto getTuser4WorldrecordTaiqitransnotify4ProtobyId(Tuser4WorldrecordTaiqitransnotify4ProtoArray tcpa, int idTmp)
+        {
+            Tuser4WorldrecordTaiqitransnotify4Proto tcp = getTuser4WorldrecordTaiqitransnotify4Proto(tcpa, (tcpTmp) =>
+            {
+                return tcpTmp != null && tcpTmp.id == idTmp;
+            });
+            if (tcp == null)
+            {
+                tcp = getTuser4WorldrecordTaiqitransnotify4Proto(tcpa, (tcpTmp) =>
+                {
+                    return tcpTmp != null && tcpTmp.id == -1000;
+                });
+            }
+            return tcp;
+        }
+        public static bool ExistsTuser4WorldrecordTaiqitransnotify4ProtoById(Tuser4WorldrecordTaiqitransnotify4ProtoArray tcpa, int idTmp)
+        {
+            Tuser4WorldrecordTaiqitransnotify4Proto tcp = getTuser4WorldrecordTaiqitransnotify4Proto(tcpa, (tcpTmp) =>
+            {
+                return tcpTmp != null && tcpTmp.id == idTmp;
+            });
+            if (tcp == null)
+            {
+                tcp = getTuser4WorldrecordTaiqitransnotify4Proto(tcpa, (tcpTmp) =>
+                {
+                    return tcpTmp != null && tcpTmp.id == -1000;
+                });
+            }
+            return tcp != null && tcp.id == idTmp;
+        }
 
-		/// <summary>
-		/// paySuccessTime and sendGoodsTime default to 0L and are omitted when 0, so a reader
-		/// cannot tell an unset time from 0.
-		/// </summary>
-		private long _paySuccessTime;
-		[DefaultValue (0L), ProtoMember (16, IsRequired = false, Name = @"paySuccessTime", DataFormat = DataFormat.TwosComplement)]
-		public long paySuccessTime {
-			get {
-				return _paySuccessTime;
-			}
-			set {
-				_paySuccessTime = value;
-			}
-		}
+        /// <summary>
+        /// 获取一个Tuser4WorldrecordTaiqitransnotify4Proto
+        /// </summary>
+        /// <returns>The tuser4_worldrecord_taiqitransnotify4_proto.</returns>
+        public static Tuser4WorldrecordTaiqitransnotify4Proto getTuser4WorldrecordTaiqitransnotify4Proto(Tuser4WorldrecordTaiqitransnotify4ProtoArray tcpa, System.Func<Tuser4WorldrecordTaiqitransnotify4Proto, bool> compareFunc)
+        {
+            // Any null input gives null rather than an exception.
+            if (tcpa == null || tcpa.tuser4WorldrecordTaiqitransnotifyItems == null || compareFunc == null)
+            {
+                return null;
+            }
+            for (int i = 0; i < tcpa.tuser4WorldrecordTaiqitransnotifyItems.Count; i++)
+            {
+                Tuser4WorldrecordTaiqitransnotify4Proto tcp = tcpa.tuser4WorldrecordTaiqitransnotifyItems[i];
+                // Items go to the predicate as stored, possibly null, which is why the id lookups
+                // test for null.
+                if (compareFunc(tcp))
+                {
+                    return tcp;
+                }
+            }
+            return null;
+        }
 
-		private long _sendGoodsTime;
-		[DefaultValue (0L), ProtoMember (17, IsRequired = false, Name = @"sendGoodsTime", DataFormat = DataFormat.TwosComplement)]
-		public long sendGoodsTime {
-			get {
-				return _sendGoodsTime;
-			}
-			set {
-				_sendGoodsTime = value;
-			}
-		}
+        /// <summary>
+        /// 获取一个Tuser4WorldrecordTaiqitransnotify4Proto
+        /// </summary>
+        /// <returns>The tuser4_worldrecord_taiqitransnotify4_proto.</returns>
+        public static List<Tuser4WorldrecordTaiqitransnotify4Proto> getTuser4WorldrecordTaiqitransnotify4ProtoList(Tuser4WorldrecordTaiqitransnotify4ProtoArray tcpa, System.Func<Tuser4WorldrecordTaiqitransnotify4Proto, bool> compareFunc)
+        {
+            // Null input gives null, but no match gives an empty list, so callers can tell the two
+            // apart.
+            if (tcpa == null || tcpa.tuser4WorldrecordTaiqitransnotifyItems == null || compareFunc == null)
+            {
+                return null;
+            }
+            List<Tuser4WorldrecordTaiqitransnotify4Proto> tcpList = new List<Tuser4WorldrecordTaiqitransnotify4Proto>();
+            for (int i = 0; i < tcpa.tuser4WorldrecordTaiqitransnotifyItems.Count; i++)
+            {
+                Tuser4WorldrecordTaiqitransnotify4Proto tcp = tcpa.tuser4WorldrecordTaiqitransnotifyItems[i];
+                if (compareFunc(tcp))
+                {
+                    tcpList.Add(tcp);
+                }
+            }
+            return tcpList;
+        }
 
-		private long _added_time_long;
-		/// <summary>
-		/// Tags 189 to 191 match the order record's bookkeeping fields, which leaves 18 to 188
-		/// free.
-		/// </summary>
-		[DefaultValue (0L), ProtoMember (189, IsRequired = false, Name = @"added_time_long", DataFormat = DataFormat.TwosComplement)]
-		public long added_time_long {
-			get {
-				return _added_time_long;
-			}
-			set {
-				_added_time_long = value;
-			}
-		}
+        // ------------------------拷贝（深复制）对象--------
+        public static Tuser4WorldrecordTaiqitransnotify4Proto CloneTuser4WorldrecordTaiqitransnotify4Proto(Tuser4WorldrecordTaiqitransnotify4Proto src)
+        {
+            if (src == null)
+            {
+                return null;
+            }
+            Tuser4WorldrecordTaiqitransnotify4Proto proto = new Tuser4WorldrecordTaiqitransnotify4Proto
+            {
+                added_time_long = src.added_time_long,
+                id = src.id,
+                transId = src.transId,
+                channelId = src.channelId,
+                amount = src.amount,
+                usdkUserid = src.usdkUserid,
+                markMsg = src.markMsg,
+                payType = src.payType,
+                currency = src.currency,
+                signature = src.signature,
+                respCode = src.respCode,
+                zoneId = src.zoneId,
+                playerId = src.playerId,
+                userId = src.userId,
+                orderSeq = src.orderSeq,
+                productId = src.productId,
+                paySuccessTime = src.paySuccessTime,
+                sendGoodsTime = src.sendGoodsTime,
+            };
+            return proto;
+        }
 
-		private long _lastupdated_time_long;
-		[DefaultValue (0L), ProtoMember (190, IsRequired = false, Name = @"lastupdated_time_long", DataFormat = DataFormat.TwosComplement)]
-		public long lastupdated_time_long {
-			get {
-				return _lastupdated_time_long;
-			}
-			set {
-				_lastupdated_time_long = value;
-			}
-		}
+        //-------------------------------泛型CSV 阅读器 ↑-------------------------------
 
-		private int _del_flag;
-		[DefaultValue (0), ProtoMember (191, IsRequired = false, Name = @"del_flag", DataFormat = DataFormat.TwosComplement)]
-		public int del_flag {
-			get {
-				return _del_flag;
-			}
-			set {
-				_del_flag = value;
-			}
-		}
+        //-------------------------------泛型文件需求----------------------------
 
-		private IExtension extensionObject;
-		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { 
-			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-		}
-	}
+        public static void saveProtobufBytes(Tuser4WorldrecordTaiqitransnotify4ProtoArray tcpa)
+        {
+            // On Android and iOS nothing is written.
+            if (Application.platform == RuntimePlatform.Android || Application.platform == RuntimePlatform.IPhonePlayer)
+            {
 
-	[System.Serializable, ProtoContract(Name = @"Tuser4WorldrecordTaiqitransnotify4ProtoArray")]
-	public  partial class Tuser4WorldrecordTaiqitransnotify4ProtoArray : IExtensible
-	{
-		public Tuser4WorldrecordTaiqitransnotify4ProtoArray ()
-		{
-		}
-		
-		private readonly List<Tuser4WorldrecordTaiqitransnotify4Proto> _tuser4WorldrecordTaiqitransnotifyItems = new List<Tuser4WorldrecordTaiqitransnotify4Proto>();
-		private long _lastUpdateTime;
-		/// <summary>
-		/// lastUpdateTime (tag 1) and lastUpdatedTime (tag 8) are distinct fields despite their
-		/// near names.
-		/// </summary>
-		[DefaultValue (0L), ProtoMember (1, IsRequired = false, Name = @"lastUpdateTime", DataFormat = DataFormat.TwosComplement)]
-		public long lastUpdateTime {
-			get { return _lastUpdateTime; }
-			set { _lastUpdateTime = value; }
-		}
+            }
+            else
+            {
+                // This changes the caller's array as well as the file.
+                tcpa.lastUpdateTime = 0;//不需要输出此字段
 
-		[global::ProtoBuf.ProtoMember(2, Name=@"tuser4WorldrecordTaiqitransnotifyItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public List<Tuser4WorldrecordTaiqitransnotify4Proto> tuser4WorldrecordTaiqitransnotifyItems {
-			get { return _tuser4WorldrecordTaiqitransnotifyItems; }
-		}
-		
-		private long _lastUpdatedTime;
-		[DefaultValue (0L), ProtoMember (8, IsRequired = false, Name = @"lastUpdatedTime", DataFormat = DataFormat.TwosComplement)]
-		public long lastUpdatedTime {
-			get { return _lastUpdatedTime; }
-			set { _lastUpdatedTime = value; }
-		}
-		
-		private IExtension extensionObject;
-		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { 
-			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-		}
-	}
+                string path = Application.streamingAssetsPath + "/ProtoBufBytes" + "/Tuser4WorldrecordTaiqitransnotify4ProtoArray.bytes";
+                var fileInfo = new FileInfo(path);
+                var dir = fileInfo.FullName;
 
-	[System.Serializable, ProtoContract(Name = @"Tuser4WorldrecordTaiqitransnotify4ProtoDataPage")]
-	public  partial class Tuser4WorldrecordTaiqitransnotify4ProtoDataPage : IExtensible
-	{
-		public Tuser4WorldrecordTaiqitransnotify4ProtoDataPage ()
-		{
-		}
-		
-		private Tuser4WorldrecordTaiqitransnotify4ProtoArray _tuser4WorldrecordTaiqitransnotifyArray;
-		[DefaultValue (null), ProtoMember (1, IsRequired = false, Name = @"tuser4WorldrecordTaiqitransnotifyArray", DataFormat = DataFormat.Default)]
-		public Tuser4WorldrecordTaiqitransnotify4ProtoArray tuser4WorldrecordTaiqitransnotifyArray {
-			get { return _tuser4WorldrecordTaiqitransnotifyArray; }
-			set { _tuser4WorldrecordTaiqitransnotifyArray = value; }
-		}
-		private int _totalCount;
-		/// <summary>
-		/// The paging fields are IsRequired, so they are written even when 0.
-		/// </summary>
-		[ProtoMember (2, IsRequired = true, Name = @"totalCount", DataFormat = DataFormat.TwosComplement)]
-		public int totalCount {
-			get { return _totalCount; }
-			set { _totalCount = value; }
-		}
-		private int _pageSize;
-		[ProtoMember (3, IsRequired = true, Name = @"pageSize", DataFormat = DataFormat.TwosComplement)]
-		public int pageSize {
-			get { return _pageSize; }
-			set { _pageSize = value; }
-		}
-		private int _pageNo;
-		[ProtoMember (4, IsRequired = true, Name = @"pageNo", DataFormat = DataFormat.TwosComplement)]
-		public int pageNo {
-			get { return _pageNo; }
-			set { _pageNo = value; }
-		}
-		private IExtension extensionObject;
-		IExtension IExtensible.GetExtensionObject(bool createIfMissing) { 
-			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
-		}
-	}
+                BLDebug.LogWarning("saveProtobufBytes==" + fileInfo.Name + "|元素个数：" + tcpa.tuser4WorldrecordTaiqitransnotifyItems.Count + path + "|" + dir);
+
+                var buf = net.telderix.common.util.ProtoBufUtil.ProtoBufToBytes<Tuser4WorldrecordTaiqitransnotify4ProtoArray>(tcpa);
+                net.telderix.common.util.FileUtil.WriteAllBytes(path, buf);
+            }
+        }
+
+        public static void loadProtobufBytes(System.Action<Tuser4WorldrecordTaiqitransnotify4ProtoArray> loadSuccCallBack, System.Action<string> failCallBack)
+        {
+            if (Application.platform == RuntimePlatform.Android || Application.platform == RuntimePlatform.IPhonePlayer)
+            {
+                string resPath = Application.streamingAssetsPath + "/ProtoBufBytes" + "/Tuser4WorldrecordTaiqitransnotify4ProtoArray.bytes";
+                if (!resPath.Contains("://"))
+                {
+                    resPath = "file://" + resPath;
+                }
+                WWWResLoadUtil.loadProtoBufObjectByWWW<Tuser4WorldrecordTaiqitransnotify4ProtoArray>(
+                        resPath,
+                        loadSuccCallBack,
+                        failCallBack
+                    );
+            }
+            else
+            {
+                // On other platforms the callback runs before this method returns.
+                Tuser4WorldrecordTaiqitransnotify4ProtoArray spa = loadTuser4WorldrecordTaiqitransnotify4ProtoArrayFromCsvFile();
+                if (spa != null)
+                {
+                    if (loadSuccCallBack != null)
+                    {
+                        loadSuccCallBack(spa);
+                    }
+                }
+                else
+                {
+                    if (failCallBack != null)
+                    {
+                        failCallBack("obj is null");
+                    }
+                }
+            }
+        }
+    }
 }
