@@ -168,8 +168,7 @@ namespace Telderix.NewPk.Core
                 case BLBuffCoverType.CoverType_AnySender_OverLay_NotRefreshTime:
                 case BLBuffCoverType.CoverType_SameSender_OnlyOne_OverLay_RefreshTime:
                 case BLBuffCoverType.CoverType_AnySender_OverLay_RefreshTime:
-                    bool refresh = coverType == BLBuffCoverType.CoverType_SameSender_OnlyOne_OverLay_RefreshTime || coverType == BLBuffCoverType.CoverType_AnySender_OverLay_RefreshTime;
-                    if (refresh)
+                    if (coverType == BLBuffCoverType.CoverType_SameSender_OnlyOne_OverLay_RefreshTime || coverType == BLBuffCoverType.CoverType_AnySender_OverLay_RefreshTime)
                     {
                         same.ForEach(b => b.RefreshTime());
                     }
