@@ -61,10 +61,11 @@ namespace Telderix.UI
 
 		void OnDisplayEnd()
 		{
-            // The item is deactivated before notifying, because the owner closes only when no item
-            // is active.
-            gameObject.SetActive(false);
+			// The owner is looked up while the item is still active, as the lookup skips inactive
+			// objects. The item is deactivated before notifying, because the owner closes only when
+			// no item is active.
 			Toast owner = GetComponentInParent<Toast>();
+            gameObject.SetActive(false);
 			if (owner != null)
 			{
 				owner.HandleOneTipShowDone();
