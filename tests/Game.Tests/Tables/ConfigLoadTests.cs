@@ -76,6 +76,60 @@ namespace Game.Tests.Tables
         }
 
         [Fact]
+        public void TablesFromBytesKeepEveryRowField()
+        {
+            using (StartupEnv env = new StartupEnv(withServer: false))
+            {
+                DbbeansConfig4Proto config = new DbbeansConfig4Proto
+                {
+                    trankedgameBuffconfigArray = new TrankedgameBuffconfig4ProtoArray(), trankedgameEnergypackageArray = new TrankedgameEnergypackage4ProtoArray(),
+                    toperateactivityEverydayrechargeArray = new ToperateactivityEverydayrecharge4ProtoArray(), treqsEffectreqinfoArray = new TreqsEffectreqinfo4ProtoArray(),
+                    tresBattlegoodsArray = new TresBattlegoods4ProtoArray(), tloadingsevendayLoadingsevendayArray = new TloadingsevendayLoadingsevenday4ProtoArray(),
+                    tluckyLuckyArray = new TluckyLucky4ProtoArray(), tmodelEffectreqdetailArray = new TmodelEffectreqdetail4ProtoArray(), tmusicUiArray = new TmusicUi4ProtoArray(),
+                    tnewerrewardNewerloadingrewardArray = new TnewerrewardNewerloadingreward4ProtoArray(), tnewerrewardNewerrewardArray = new TnewerrewardNewerreward4ProtoArray(),
+                    toperateactivityActivetypeArray = new ToperateactivityActivetype4ProtoArray(), toperateactivityFacebookactivityArray = new ToperateactivityFacebookactivity4ProtoArray(),
+                };
+                config.trankedgameBuffconfigArray.trankedgameBuffconfigItems.Add(new TrankedgameBuffconfig4Proto { id = 1, battleGoodsId = 2, jidacishu = 3, cunxushijian = 1.5f, buffid = 4 });
+                config.trankedgameEnergypackageArray.trankedgameEnergypackageItems.Add(new TrankedgameEnergypackage4Proto { id = 1, battleGoodsId = 2, nengliangzhi = 30 });
+                config.toperateactivityEverydayrechargeArray.toperateactivityEverydayrechargeItems.Add(new ToperateactivityEverydayrecharge4Proto { id = 1, rechargeNum = 60, itemReward = "1001,2" });
+                config.treqsEffectreqinfoArray.treqsEffectreqinfoItems.Add(new TreqsEffectreqinfo4Proto { id = 1, effectPrefabName = "fx_hit", effectPlayTime = 0.5f, isFly = 1 });
+                config.tresBattlegoodsArray.tresBattlegoodsItems.Add(new TresBattlegoods4Proto { id = 1, goodsModel = "box", goodsPositionX = 3f, goodsForwardZ = -1f });
+                config.tloadingsevendayLoadingsevendayArray.tloadingsevendayLoadingsevendayItems.Add(new TloadingsevendayLoadingsevenday4Proto { id = 1, expendCurrencyNum = 50, showMechaId = 7, txt = "day 1" });
+                config.tluckyLuckyArray.tluckyLuckyItems.Add(new TluckyLucky4Proto { id = 1, diamondCost = 100, getDiamondUpperLimit6 = 900, returnNum = 5 });
+                config.tmodelEffectreqdetailArray.tmodelEffectreqdetailItems.Add(new TmodelEffectreqdetail4Proto { id = 1, effectTitle = "hit", loadPoint = "hand", needFollowModel = 1 });
+                config.tmusicUiArray.tmusicUiItems.Add(new TmusicUi4Proto { id = 1, musicName = "click", musicVolume = 0.8f, loopPlay = 1 });
+                config.tnewerrewardNewerloadingrewardArray.tnewerrewardNewerloadingrewardItems.Add(new TnewerrewardNewerloadingreward4Proto { id = 1, expendCurrencyType = 2, resource = "bg" });
+                config.tnewerrewardNewerrewardArray.tnewerrewardNewerrewardItems.Add(new TnewerrewardNewerreward4Proto { id = 1, conditionId = "3,4", labelType = 2 });
+                config.toperateactivityActivetypeArray.toperateactivityActivetypeItems.Add(new ToperateactivityActivetype4Proto { activeTypeId = 1, frontActiveTypeId = 9, connectInterface = "sign" });
+                config.toperateactivityFacebookactivityArray.toperateactivityFacebookactivityItems.Add(new ToperateactivityFacebookactivity4Proto { id = 1, followGift = 11, commentGift = 12 });
+                WriteStreamingBytes(env, config);
+
+                ProtoBufConfigUtil.loadAllProtobufFilesByDbbeansConfig4Proto();
+
+                TrankedgameBuffconfig4Proto buff = TrankedgameBuffconfig4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((2, 3, 1.5f, 4), (buff.battleGoodsId, buff.jidacishu, buff.cunxushijian, buff.buffid));
+                Assert.Equal((2, 30), (TrankedgameEnergypackage4ProtoArrayCsvHelper.GetById(1).battleGoodsId, TrankedgameEnergypackage4ProtoArrayCsvHelper.GetById(1).nengliangzhi));
+                Assert.Equal((60, "1001,2"), (ToperateactivityEverydayrecharge4ProtoArrayCsvHelper.GetById(1).rechargeNum, ToperateactivityEverydayrecharge4ProtoArrayCsvHelper.GetById(1).itemReward));
+                TreqsEffectreqinfo4Proto req = TreqsEffectreqinfo4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal(("fx_hit", 0.5f, 1), (req.effectPrefabName, req.effectPlayTime, req.isFly));
+                TresBattlegoods4Proto goods = TresBattlegoods4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal(("box", 3f, -1f), (goods.goodsModel, goods.goodsPositionX, goods.goodsForwardZ));
+                TloadingsevendayLoadingsevenday4Proto day = TloadingsevendayLoadingsevenday4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((50, 7, "day 1"), (day.expendCurrencyNum, day.showMechaId, day.txt));
+                TluckyLucky4Proto lucky = TluckyLucky4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((100, 900, 5), (lucky.diamondCost, lucky.getDiamondUpperLimit6, lucky.returnNum));
+                TmodelEffectreqdetail4Proto detail = TmodelEffectreqdetail4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal(("hit", "hand", 1), (detail.effectTitle, detail.loadPoint, detail.needFollowModel));
+                TmusicUi4Proto music = TmusicUi4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal(("click", 0.8f, 1), (music.musicName, music.musicVolume, music.loopPlay));
+                Assert.Equal((2, "bg"), (TnewerrewardNewerloadingreward4ProtoArrayCsvHelper.GetById(1).expendCurrencyType, TnewerrewardNewerloadingreward4ProtoArrayCsvHelper.GetById(1).resource));
+                Assert.Equal(("3,4", 2), (TnewerrewardNewerreward4ProtoArrayCsvHelper.GetById(1).conditionId, TnewerrewardNewerreward4ProtoArrayCsvHelper.GetById(1).labelType));
+                Assert.Equal((9, "sign"), (ToperateactivityActivetype4ProtoArrayCsvHelper.GetById(1).frontActiveTypeId, ToperateactivityActivetype4ProtoArrayCsvHelper.GetById(1).connectInterface));
+                Assert.Equal((11, 12), (ToperateactivityFacebookactivity4ProtoArrayCsvHelper.GetById(1).followGift, ToperateactivityFacebookactivity4ProtoArrayCsvHelper.GetById(1).commentGift));
+            }
+        }
+
+        [Fact]
         public void MissingBytesFileLeavesTheTablesAsTheyWere()
         {
             using (StartupEnv env = new StartupEnv(withServer: false))

@@ -29,90 +29,107 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         set { _id = value; }
       }
       private string _effectModuleName = string.Empty;
+      // The file gives no number for effectModuleName to isFly, so these were chosen: 2 to 16 in
+      // declaration order, after id 1.
+      [ProtoMember(2, IsRequired = false, Name = @"effectModuleName", DataFormat = DataFormat.Default)]
       [DefaultValue("")]
       public string effectModuleName {
         get { return _effectModuleName; }
         set { _effectModuleName = value; }
       }
       private string _effectFeatureName = string.Empty;
+      [ProtoMember(3, IsRequired = false, Name = @"effectFeatureName", DataFormat = DataFormat.Default)]
       [DefaultValue("")]
       public string effectFeatureName {
         get { return _effectFeatureName; }
         set { _effectFeatureName = value; }
       }
       private string _effectTopicName = string.Empty;
+      [ProtoMember(4, IsRequired = false, Name = @"effectTopicName", DataFormat = DataFormat.Default)]
       [DefaultValue("")]
       public string effectTopicName {
         get { return _effectTopicName; }
         set { _effectTopicName = value; }
       }
       private string _effectParamSuffix = string.Empty;
+      [ProtoMember(5, IsRequired = false, Name = @"effectParamSuffix", DataFormat = DataFormat.Default)]
       [DefaultValue("")]
       public string effectParamSuffix {
         get { return _effectParamSuffix; }
         set { _effectParamSuffix = value; }
       }
     private string _effectPrefabName = string.Empty;
+    [ProtoMember(6, IsRequired = false, Name = @"effectPrefabName", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string effectPrefabName {
         get { return _effectPrefabName; }
         set { _effectPrefabName = value; }
       }
     private string _effectTitle = string.Empty;
+    [ProtoMember(7, IsRequired = false, Name = @"effectTitle", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string effectTitle {
         get { return _effectTitle; }
         set { _effectTitle = value; }
       }
     private string _effectDesc = string.Empty;
+    [ProtoMember(8, IsRequired = false, Name = @"effectDesc", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string effectDesc {
         get { return _effectDesc; }
         set { _effectDesc = value; }
       }
     private string _reqRtx = string.Empty;
+    [ProtoMember(9, IsRequired = false, Name = @"reqRtx", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string reqRtx {
         get { return _reqRtx; }
         set { _reqRtx = value; }
       }
       private string _effectArtRtx = string.Empty;
+      [ProtoMember(10, IsRequired = false, Name = @"effectArtRtx", DataFormat = DataFormat.Default)]
       [DefaultValue("")]
       public string effectArtRtx {
         get { return _effectArtRtx; }
         set { _effectArtRtx = value; }
       }
     private string _reqStartDay = string.Empty;
+    [ProtoMember(11, IsRequired = false, Name = @"reqStartDay", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string reqStartDay {
         get { return _reqStartDay; }
         set { _reqStartDay = value; }
       }
     private string _reqEndDay = string.Empty;
+    [ProtoMember(12, IsRequired = false, Name = @"reqEndDay", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string reqEndDay {
         get { return _reqEndDay; }
         set { _reqEndDay = value; }
       }
       private int _needLoop = default(int);
+      [ProtoMember(13, IsRequired = false, Name = @"needLoop", DataFormat = DataFormat.TwosComplement)]
       [DefaultValue(default(int))]
       public int needLoop {
         get { return _needLoop; }
         set { _needLoop = value; }
       }
       private float _effectPlayTime = default(float);
+      [ProtoMember(14, IsRequired = false, Name = @"effectPlayTime", DataFormat = DataFormat.FixedSize)]
       [DefaultValue(default(float))]
       public float effectPlayTime {
         get { return _effectPlayTime; }
         set { _effectPlayTime = value; }
       }
       private string _effectFanweiType = string.Empty;
+      [ProtoMember(15, IsRequired = false, Name = @"effectFanweiType", DataFormat = DataFormat.Default)]
       [DefaultValue("")]
       public string effectFanweiType {
         get { return _effectFanweiType; }
         set { _effectFanweiType = value; }
       }
       private int _isFly = default(int);
+      [ProtoMember(16, IsRequired = false, Name = @"isFly", DataFormat = DataFormat.TwosComplement)]
       [DefaultValue(default(int))]
       public int isFly {
         get { return _isFly; }

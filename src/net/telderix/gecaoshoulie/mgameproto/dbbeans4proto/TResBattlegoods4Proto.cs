@@ -28,6 +28,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         set { _id = value; }
       }
     private string _goodsModel = string.Empty;
+    // The file gives no number for goodsModel to goodsForwardZ, so these were chosen: 2 to 7 in
+    // declaration order, after id 1.
+    [ProtoMember(2, IsRequired = false, Name = @"goodsModel", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string goodsModel
     {
@@ -35,6 +38,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         set { _goodsModel = value; }
       }
     private string _goodsName = string.Empty;
+    [ProtoMember(3, IsRequired = false, Name = @"goodsName", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string goodsName
     {
@@ -42,6 +46,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         set { _goodsName = value; }
       }
     private float _goodsPositionX = default(float);
+    [ProtoMember(4, IsRequired = false, Name = @"goodsPositionX", DataFormat = DataFormat.FixedSize)]
     [DefaultValue(default(float))]
     public float goodsPositionX
     {
@@ -49,6 +54,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         set { _goodsPositionX = value; }
       }
     private float _goodsPositionZ = default(float);
+    [ProtoMember(5, IsRequired = false, Name = @"goodsPositionZ", DataFormat = DataFormat.FixedSize)]
     [DefaultValue(default(float))]
     public float goodsPositionZ
     {
@@ -56,6 +62,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         set { _goodsPositionZ = value; }
       }
     private float _goodsForwardX = default(float);
+    [ProtoMember(6, IsRequired = false, Name = @"goodsForwardX", DataFormat = DataFormat.FixedSize)]
     [DefaultValue(default(float))]
     public float goodsForwardX
     {
@@ -63,6 +70,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         set { _goodsForwardX = value; }
       }
     private float _goodsForwardZ = default(float);
+    [ProtoMember(7, IsRequired = false, Name = @"goodsForwardZ", DataFormat = DataFormat.FixedSize)]
     [DefaultValue(default(float))]
     public float goodsForwardZ
     {

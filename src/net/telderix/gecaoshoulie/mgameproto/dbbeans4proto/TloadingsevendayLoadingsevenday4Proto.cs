@@ -40,12 +40,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _id = value; }
 		}
 
-		/// <summary>
-		/// This property has no ProtoMember attribute, so protobuf-net neither writes nor reads it.
-		/// After a byte load it keeps its default. The same applies to expendCurrencyNum,
-		/// itemReward, showMechaId and txt.
-		/// </summary>
 		private int _expendCurrencyType = default(int);
+		// The file gives no number for expendCurrencyType to txt, so these were chosen: 2 to 6 in
+		// declaration order, as the newcomer loading reward numbers itemReward 4 and showMechaId 5.
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name="expendCurrencyType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int expendCurrencyType
 		{
@@ -54,6 +52,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private int _expendCurrencyNum = default(int);
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name="expendCurrencyNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int expendCurrencyNum
 		{
@@ -66,6 +65,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// explicitly.
 		/// </summary>
 		private string _itemReward = string.Empty;
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name="itemReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string itemReward
 		{
@@ -74,6 +74,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private int _showMechaId = default(int);
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name="showMechaId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int showMechaId
 		{
@@ -82,6 +83,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _txt = string.Empty;
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name="txt", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string txt
 		{

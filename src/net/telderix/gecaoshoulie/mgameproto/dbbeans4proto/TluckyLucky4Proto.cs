@@ -30,6 +30,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     /// With DefaultValue, protobuf-net skips writing a tagged non-required member whose value
     /// equals the default. Only members that also carry a ProtoMember tag are written at all.
     /// </summary>
+    // The file gives no number for vipNeed to returnNum, so these were chosen: 2 to 23 in
+    // declaration order, after id 1.
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"vipNeed", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int vipNeed
     {
@@ -37,6 +40,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _vipNeed = value; }
     }
     private int _diamondCost = default(int);
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"diamondCost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int diamondCost
     {
@@ -44,6 +48,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _diamondCost = value; }
     }
     private int _sectionProbability1 = default(int);
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"sectionProbability1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int sectionProbability1
     {
@@ -51,6 +56,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _sectionProbability1 = value; }
     }
     private int _getDiamondLowerLimit1 = default(int);
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"getDiamondLowerLimit1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int getDiamondLowerLimit1
     {
@@ -58,6 +64,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _getDiamondLowerLimit1 = value; }
     }
     private int _getDiamondUpperLimit1 = default(int);
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"getDiamondUpperLimit1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int getDiamondUpperLimit1
     {
@@ -65,6 +72,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _getDiamondUpperLimit1 = value; }
     }
     private int _sectionProbability2 = default(int);
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"sectionProbability2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int sectionProbability2
     {
@@ -72,6 +80,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _sectionProbability2 = value; }
     }
     private int _getDiamondLowerLimit2 = default(int);
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"getDiamondLowerLimit2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int getDiamondLowerLimit2
     {
@@ -79,6 +88,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _getDiamondLowerLimit2 = value; }
     }
     private int _getDiamondUpperLimit2 = default(int);
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"getDiamondUpperLimit2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int getDiamondUpperLimit2
     {
@@ -86,6 +96,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _getDiamondUpperLimit2 = value; }
     }
     private int _sectionProbability3 = default(int);
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"sectionProbability3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int sectionProbability3
     {
@@ -93,6 +104,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _sectionProbability3 = value; }
     }
     private int _getDiamondLowerLimit3 = default(int);
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"getDiamondLowerLimit3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int getDiamondLowerLimit3
     {
@@ -100,6 +112,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _getDiamondLowerLimit3 = value; }
     }
     private int _getDiamondUpperLimit3 = default(int);
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"getDiamondUpperLimit3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int getDiamondUpperLimit3
     {
@@ -107,6 +120,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _getDiamondUpperLimit3 = value; }
     }
     private int _sectionProbability4 = default(int);
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"sectionProbability4", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int sectionProbability4
     {
@@ -114,6 +128,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _sectionProbability4 = value; }
     }
     private int _getDiamondLowerLimit4 = default(int);
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"getDiamondLowerLimit4", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int getDiamondLowerLimit4
     {
@@ -121,6 +136,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _getDiamondLowerLimit4 = value; }
     }
     private int _getDiamondUpperLimit4 = default(int);
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"getDiamondUpperLimit4", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int getDiamondUpperLimit4
     {
@@ -128,6 +144,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _getDiamondUpperLimit4 = value; }
     }
     private int _sectionProbability5 = default(int);
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"sectionProbability5", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int sectionProbability5
     {
@@ -135,6 +152,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _sectionProbability5 = value; }
     }
     private int _getDiamondLowerLimit5 = default(int);
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"getDiamondLowerLimit5", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int getDiamondLowerLimit5
     {
@@ -142,6 +160,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _getDiamondLowerLimit5 = value; }
     }
     private int _getDiamondUpperLimit5 = default(int);
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"getDiamondUpperLimit5", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int getDiamondUpperLimit5
     {
@@ -149,6 +168,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _getDiamondUpperLimit5 = value; }
     }
     private int _sectionProbability6 = default(int);
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"sectionProbability6", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int sectionProbability6
     {
@@ -156,6 +176,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _sectionProbability6 = value; }
     }
     private int _getDiamondLowerLimit6 = default(int);
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"getDiamondLowerLimit6", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int getDiamondLowerLimit6
     {
@@ -163,6 +184,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _getDiamondLowerLimit6 = value; }
     }
     private int _getDiamondUpperLimit6 = default(int);
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"getDiamondUpperLimit6", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int getDiamondUpperLimit6
     {
@@ -170,6 +192,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _getDiamondUpperLimit6 = value; }
     }
     private int _returnId = default(int);
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"returnId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int returnId
     {
@@ -177,6 +200,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       set { _returnId = value; }
     }
     private int _returnNum = default(int);
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"returnNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int returnNum
     {

@@ -46,12 +46,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _actionName = value; }
 		}
 
-		/// <summary>
-		/// effectTitle, loadPoint and needFollowModel carry no ProtoMember attribute, so
-		/// protobuf-net neither writes nor reads them. Values set on them are not kept in the
-		/// saved bytes.
-		/// </summary>
 		private string _effectTitle = string.Empty;
+		// The file gives no number for effectTitle, loadPoint and needFollowModel, so these were
+		// chosen: 5 to 7 in declaration order, after effectPrefabName 4.
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name="effectTitle", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string effectTitle
 		{
@@ -71,6 +69,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _loadPoint = string.Empty;
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name="loadPoint", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string loadPoint
 		{
@@ -79,6 +78,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private int _needFollowModel = default(int);
+		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name="needFollowModel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int needFollowModel
 		{

@@ -6,9 +6,7 @@ using System.ComponentModel;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
     /// <summary>
-    /// One interface sound effect row. protobuf-net writes only members marked ProtoMember: id and
-    /// tags 189 to 191. musicName, chineseName, musicVolume and loopPlay are not in the bytes and
-    /// read back as their defaults.
+    /// One interface sound effect row.
     /// </summary>
     [Serializable, ProtoContract(Name = @"TmusicUi4Proto")]
     public  class TmusicUi4Proto : IExtensible
@@ -25,6 +23,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _id = value; }
         }
         private string _musicName = string.Empty;
+        // The file gives no number for musicName to loopPlay, so these were chosen: 2 to 5 in
+        // declaration order, after id 1.
+        [ProtoMember(2, IsRequired = false, Name=@"musicName", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string musicName
         {
@@ -32,6 +33,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _musicName = value; }
         }
         private string _chineseName = string.Empty;
+        [ProtoMember(3, IsRequired = false, Name=@"chineseName", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string chineseName
         {
@@ -39,6 +41,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _chineseName = value; }
         }
         private float _musicVolume;
+        [ProtoMember(4, IsRequired = false, Name=@"musicVolume", DataFormat = DataFormat.FixedSize)]
         [DefaultValue(default(float))]
         public float musicVolume
         {
@@ -46,6 +49,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _musicVolume = value; }
         }
         private int _loopPlay;
+        [ProtoMember(5, IsRequired = false, Name=@"loopPlay", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int loopPlay
         {

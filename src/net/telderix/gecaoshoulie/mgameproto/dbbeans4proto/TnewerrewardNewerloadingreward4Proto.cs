@@ -62,10 +62,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 this._itemReward = value;
             }
         }
-        /// <summary>
-        /// Has no ProtoMember, so protobuf-net neither writes nor reads it and it stays 0 after
-        /// deserialization. The same holds for expendCurrencyNum.
-        /// </summary>
+        // The file gives no number for expendCurrencyType, expendCurrencyNum, txt and resource, so
+        // these were chosen: the free 2 and 3 before itemReward 4, then 6 and 7 after showMechaId 5.
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"expendCurrencyType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int expendCurrencyType
         {
@@ -79,6 +78,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"expendCurrencyNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int expendCurrencyNum
         {
@@ -105,10 +105,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 this._showMechaId = value;
             }
         }
-        /// <summary>
-        /// Like expendCurrencyType, this is not in the contract and stays an empty string after
-        /// deserialization. The same holds for resource.
-        /// </summary>
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"txt", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue("")]
         public string txt
         {
@@ -121,6 +118,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 this._txt = value;
             }
         }
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"resource", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue("")]
         public string resource
         {

@@ -59,10 +59,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 this._day = value;
             }
         }
-        /// <summary>
-        /// Has no ProtoMember, so protobuf-net ignores it and it stays an empty string after
-        /// deserialization. activityTypeId and labelType likewise stay 0.
-        /// </summary>
+        // The file gives no number for conditionId, activityTypeId and labelType, so these were
+        // chosen: 3 to 5 in declaration order, after day 2.
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"conditionId", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue("")]
         public string conditionId
         {
@@ -75,6 +74,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
                 this._conditionId = value;
             }
         }
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"activityTypeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int activityTypeId
         {
@@ -88,6 +88,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"labelType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int labelType
         {

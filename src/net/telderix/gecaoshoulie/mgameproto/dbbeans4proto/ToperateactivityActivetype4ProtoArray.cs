@@ -25,6 +25,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			set { _activeTypeId = value; }
 		}
 
+		// The file gives no number for frontActiveTypeId and connectInterface, so these were chosen:
+		// 2, the first free number, and 8, between finishTaskParameter2 7 and itemReward 9.
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"frontActiveTypeId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int frontActiveTypeId {
 			get { return _frontActiveTypeId; }
@@ -57,6 +60,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			get { return _finishTaskParameter2; }
 		}
 
+		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"connectInterface", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string connectInterface {
 			get { return _connectInterface; }

@@ -38,6 +38,9 @@ namespace  net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _id = value; }
 		}
 
+		// The file gives no number for rechargeNum and itemReward, so these were chosen: 2 and 3,
+		// after id 1.
+		[ProtoMember(2, IsRequired = false, Name=@"rechargeNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int rechargeNum
 		{
@@ -45,6 +48,7 @@ namespace  net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _rechargeNum = value; }
 		}
 
+		[ProtoMember(3, IsRequired = false, Name=@"itemReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string itemReward
 		{

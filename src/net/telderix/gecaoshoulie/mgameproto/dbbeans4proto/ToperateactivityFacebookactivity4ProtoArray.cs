@@ -20,6 +20,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _id = value; }
 		}
 		private int _followGift = default(int);
+		// The file gives no number for followGift and commentGift, so these were chosen: 2 and 3,
+		// after id 1.
+		[ProtoMember(2, IsRequired = false, Name=@"followGift", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int followGift
 		{
@@ -27,6 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _followGift = value; }
 		}
 		private int _commentGift = default(int);
+		[ProtoMember(3, IsRequired = false, Name=@"commentGift", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int commentGift
 		{

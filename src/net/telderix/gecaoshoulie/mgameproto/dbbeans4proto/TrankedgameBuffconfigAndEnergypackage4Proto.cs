@@ -43,6 +43,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _id = value; }
         }
 
+        // The file gives no number for battleGoodsId to buffid, so these were chosen: 2 to 5 in
+        // declaration order, after id 1.
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"battleGoodsId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int battleGoodsId
         {
@@ -50,6 +53,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _battleGoodsId = value; }
         }
 
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"jidacishu", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int jidacishu
         {
@@ -57,6 +61,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _jidacishu = value; }
         }
 
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"cunxushijian", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
         [global::System.ComponentModel.DefaultValue(default(float))]
         public float cunxushijian
         {
@@ -64,6 +69,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _cunxushijian = value; }
         }
 
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"buffid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int buffid
         {
@@ -530,6 +536,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _id = value; }
         }
 
+        // The file gives no number for battleGoodsId and nengliangzhi, so these were chosen: 2 and 3,
+        // after id 1, with battleGoodsId on 2 as in the power-up effect record.
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"battleGoodsId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int battleGoodsId
         {
@@ -537,6 +546,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set { _battleGoodsId = value; }
         }
 
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"nengliangzhi", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int nengliangzhi
         {
