@@ -88,6 +88,8 @@ namespace Game.Tests.Tables
                     tluckyLuckyArray = new TluckyLucky4ProtoArray(), tmodelEffectreqdetailArray = new TmodelEffectreqdetail4ProtoArray(), tmusicUiArray = new TmusicUi4ProtoArray(),
                     tnewerrewardNewerloadingrewardArray = new TnewerrewardNewerloadingreward4ProtoArray(), tnewerrewardNewerrewardArray = new TnewerrewardNewerreward4ProtoArray(),
                     toperateactivityActivetypeArray = new ToperateactivityActivetype4ProtoArray(), toperateactivityFacebookactivityArray = new ToperateactivityFacebookactivity4ProtoArray(),
+                    tlotteryItembagArray = new TlotteryItembag4ProtoArray(), tuser4WorldrecordSchedulejobrecordArray = new Tuser4WorldrecordSchedulejobrecord4ProtoArray(),
+                    ttransformerCrystalinlayArray = new TtransformerCrystalinlay4ProtoArray(), tlocaleZhArray = new TlocaleZh4ProtoArray(),
                 };
                 config.trankedgameBuffconfigArray.trankedgameBuffconfigItems.Add(new TrankedgameBuffconfig4Proto { id = 1, battleGoodsId = 2, jidacishu = 3, cunxushijian = 1.5f, buffid = 4 });
                 config.trankedgameEnergypackageArray.trankedgameEnergypackageItems.Add(new TrankedgameEnergypackage4Proto { id = 1, battleGoodsId = 2, nengliangzhi = 30 });
@@ -102,10 +104,24 @@ namespace Game.Tests.Tables
                 config.tnewerrewardNewerrewardArray.tnewerrewardNewerrewardItems.Add(new TnewerrewardNewerreward4Proto { id = 1, conditionId = "3,4", labelType = 2 });
                 config.toperateactivityActivetypeArray.toperateactivityActivetypeItems.Add(new ToperateactivityActivetype4Proto { activeTypeId = 1, frontActiveTypeId = 9, connectInterface = "sign" });
                 config.toperateactivityFacebookactivityArray.toperateactivityFacebookactivityItems.Add(new ToperateactivityFacebookactivity4Proto { id = 1, followGift = 11, commentGift = 12 });
+                config.tlotteryItembagArray.tlotteryItembagItems.Add(new TlotteryItembag4Proto { itembagId = 1, dropCount = 2, item1 = 1001, odds4 = 40, item5 = 1005, odds20 = 200 });
+                config.tuser4WorldrecordSchedulejobrecordArray.tuser4WorldrecordSchedulejobrecordItems.Add(new Tuser4WorldrecordSchedulejobrecord4Proto { id = 1, scheduleJobClass = "Refresh", planExcuteTime = 1700000000000L, isSuccess = 1 });
+                TtransformerCrystalinlay4Proto crystal = new TtransformerCrystalinlay4Proto { crystalClass = 1 };
+                crystal.propTypeArr.Add(3);
+                crystal.propNumArr.Add(25);
+                config.ttransformerCrystalinlayArray.ttransformerCrystalinlayItems.Add(crystal);
+                config.tlocaleZhArray.tlocaleZhItems.Add(new TlocaleZh4Proto { id = 1, localeKey = "btn_ok", enumName = "BTN_OK" });
                 WriteStreamingBytes(env, config);
 
                 ProtoBufConfigUtil.loadAllProtobufFilesByDbbeansConfig4Proto();
 
+                TlotteryItembag4Proto bag = TlotteryItembag4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((2, 1001, 40, 1005, 200), (bag.dropCount, bag.item1, bag.odds4, bag.item5, bag.odds20));
+                Tuser4WorldrecordSchedulejobrecord4Proto job = Tuser4WorldrecordSchedulejobrecord4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal(("Refresh", 1700000000000L, 1), (job.scheduleJobClass, job.planExcuteTime, job.isSuccess));
+                crystal = TtransformerCrystalinlay4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((3, 25), (crystal.propTypeArr[0], crystal.propNumArr[0]));
+                Assert.Equal("BTN_OK", TlocaleZh4ProtoArrayCsvHelper.GetById(1).enumName);
                 TrankedgameBuffconfig4Proto buff = TrankedgameBuffconfig4ProtoArrayCsvHelper.GetById(1);
                 Assert.Equal((2, 3, 1.5f, 4), (buff.battleGoodsId, buff.jidacishu, buff.cunxushijian, buff.buffid));
                 Assert.Equal((2, 30), (TrankedgameEnergypackage4ProtoArrayCsvHelper.GetById(1).battleGoodsId, TrankedgameEnergypackage4ProtoArrayCsvHelper.GetById(1).nengliangzhi));

@@ -88,6 +88,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// <summary>
         /// 版本：1.0.3 枚举常量名
         /// </summary>
+        // The file gives no number for enumName, so its siblings TlocaleCollect4Proto and
+        // TlocalePlot4Proto give it: 6.
+        [ProtoMember(6, IsRequired = false, Name = @"enumName", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string enumName
         {

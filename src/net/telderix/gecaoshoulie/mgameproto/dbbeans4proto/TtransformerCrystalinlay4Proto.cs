@@ -148,11 +148,15 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// Getter only. The list is created with the object, so callers fill it in place, as the
         /// clone does with AddRange.
         /// </summary>
+        // The file gives no number for propTypeArr and propNumArr, so these were chosen: 62 and 63,
+        // after expendNum6 61.
+        [global::ProtoBuf.ProtoMember(62, Name = @"propTypeArr", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<int> propTypeArr
         {
             get { return this._propTypeArr; }
         }
 
+        [global::ProtoBuf.ProtoMember(63, Name = @"propNumArr", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public List<int> propNumArr
         {
             get { return this._propNumArr; }

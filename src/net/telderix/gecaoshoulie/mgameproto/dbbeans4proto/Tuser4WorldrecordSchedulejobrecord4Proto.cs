@@ -35,6 +35,9 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 		private string _scheduleJobClass = "";
 		/// 任务类
+		// The file gives no number for scheduleJobClass to isSuccess, so these were chosen: 3 to 8 in
+		// declaration order, after zoneId 2.
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"scheduleJobClass", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string scheduleJobClass {
 			get { return _scheduleJobClass; }
@@ -43,6 +46,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 		private int _sameJobClassId;
 		/// 定时任务执行记录的数据库(批次)id,支持异步回调的定时任务同一批次共用id,不自动增长,不设置则等于表自增长id
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"sameJobClassId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int sameJobClassId {
 			get { return _sameJobClassId; }
@@ -51,6 +55,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 		private string _jobParam = "";
 		/// 定时任务执行参数
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"jobParam", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string jobParam {
 			get { return _jobParam; }
@@ -59,6 +64,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 		private long _planExcuteTime;
 		/// 计划的执行时间,在合适处展现,方便运营
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"planExcuteTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long planExcuteTime {
 			get { return _planExcuteTime; }
@@ -67,6 +73,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 		private long _actualExcuteTime;
 		/// 实际执行时间,任务结束自动设置,在合适处展现,方便运营
+		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"actualExcuteTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(long))]
 		public long actualExcuteTime {
 			get { return _actualExcuteTime; }
@@ -75,6 +82,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 		private int _isSuccess;
 		/// 默认什么都不写,part表示部分成功,完全成功则设置成success
+		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"isSuccess", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int isSuccess {
 			get { return _isSuccess; }
