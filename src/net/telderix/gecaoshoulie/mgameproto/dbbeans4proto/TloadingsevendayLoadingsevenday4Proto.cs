@@ -42,7 +42,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
 		private int _expendCurrencyType = default(int);
 		// The file gives no number for expendCurrencyType to txt, so these were chosen: 2 to 6 in
-		// declaration order, as the newcomer loading reward numbers itemReward 4 and showMechaId 5.
+		// declaration order, matching itemReward 4 and showMechaId 5 in the newcomer loading reward.
 		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name="expendCurrencyType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int expendCurrencyType
