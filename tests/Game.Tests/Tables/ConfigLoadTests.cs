@@ -90,6 +90,7 @@ namespace Game.Tests.Tables
                     toperateactivityActivetypeArray = new ToperateactivityActivetype4ProtoArray(), toperateactivityFacebookactivityArray = new ToperateactivityFacebookactivity4ProtoArray(),
                     tlotteryItembagArray = new TlotteryItembag4ProtoArray(), tuser4WorldrecordSchedulejobrecordArray = new Tuser4WorldrecordSchedulejobrecord4ProtoArray(),
                     ttransformerCrystalinlayArray = new TtransformerCrystalinlay4ProtoArray(), tlocaleZhArray = new TlocaleZh4ProtoArray(),
+                    trewardbackArenaArray = new TrewardbackArena4ProtoArray(), trewardbackHostagerescueArray = new TrewardbackHostagerescue4ProtoArray(), tpetPetproinfoArray = new TpetPetproinfo4ProtoArray(),
                 };
                 config.trankedgameBuffconfigArray.trankedgameBuffconfigItems.Add(new TrankedgameBuffconfig4Proto { id = 1, battleGoodsId = 2, jidacishu = 3, cunxushijian = 1.5f, buffid = 4 });
                 config.trankedgameEnergypackageArray.trankedgameEnergypackageItems.Add(new TrankedgameEnergypackage4Proto { id = 1, battleGoodsId = 2, nengliangzhi = 30 });
@@ -111,10 +112,19 @@ namespace Game.Tests.Tables
                 crystal.propNumArr.Add(25);
                 config.ttransformerCrystalinlayArray.ttransformerCrystalinlayItems.Add(crystal);
                 config.tlocaleZhArray.tlocaleZhItems.Add(new TlocaleZh4Proto { id = 1, localeKey = "btn_ok", enumName = "BTN_OK" });
+                config.trewardbackArenaArray.trewardbackArenaItems.Add(new TrewardbackArena4Proto { serialNumber = 1, rewardBackType = 2, arenaDescribe = "arena", arenaGoldReward = 500 });
+                config.trewardbackHostagerescueArray.trewardbackHostagerescueItems.Add(new TrewardbackHostagerescue4Proto { serialNumber = 1, subCopyId = 3, subCopyName = "rescue", backGoldReward = 600 });
+                config.tpetPetproinfoArray.tpetPetproinfoItems.Add(new TpetPetproinfo4Proto { petId = 1, potential = "S", attrWulichuantou = 7, attrBaojishanghai = 150 });
                 WriteStreamingBytes(env, config);
 
                 ProtoBufConfigUtil.loadAllProtobufFilesByDbbeansConfig4Proto();
 
+                TrewardbackArena4Proto arena = TrewardbackArena4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((2, "arena", 500), (arena.rewardBackType, arena.arenaDescribe, arena.arenaGoldReward));
+                TrewardbackHostagerescue4Proto rescue = TrewardbackHostagerescue4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((3, "rescue", 600), (rescue.subCopyId, rescue.subCopyName, rescue.backGoldReward));
+                TpetPetproinfo4Proto pet = TpetPetproinfo4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal(("S", 7L, 150L), (pet.potential, pet.attrWulichuantou, pet.attrBaojishanghai));
                 TlotteryItembag4Proto bag = TlotteryItembag4ProtoArrayCsvHelper.GetById(1);
                 Assert.Equal((2, 1001, 40, 1005, 200), (bag.dropCount, bag.item1, bag.odds4, bag.item5, bag.odds20));
                 Tuser4WorldrecordSchedulejobrecord4Proto job = Tuser4WorldrecordSchedulejobrecord4ProtoArrayCsvHelper.GetById(1);

@@ -74,6 +74,22 @@ namespace Game.Tests.Tables
                 Assert.Null(error);
                 Assert.Equal(0, loaded.lastUpdateTime);
                 Assert.Equal(40, Assert.Single(loaded.taiAiparameterItems).xunluobanjin);
+
+                ToperateactivityUpdatenotice4ProtoArray notices = new ToperateactivityUpdatenotice4ProtoArray();
+                notices.toperateactivityUpdatenoticeItems.Add(new ToperateactivityUpdatenotice4Proto { id = 1, updateTxt = "new maps" });
+                ToperateactivityUpdatenotice4ProtoArrayCsvHelper.saveProtobufBytes(notices);
+                ToperateactivityUpdatenotice4ProtoArray noticesLoaded = null;
+                Application.platform = RuntimePlatform.Android;
+                try
+                {
+                    ToperateactivityUpdatenotice4ProtoArrayCsvHelper.loadProtobufBytes(a => noticesLoaded = a, e => error = e);
+                    EngineLoop.RunUntil(() => noticesLoaded != null || error != null, 300);
+                }
+                finally
+                {
+                    Application.platform = RuntimePlatform.LinuxPlayer;
+                }
+                Assert.Equal("new maps", Assert.Single(noticesLoaded.toperateactivityUpdatenoticeItems).updateTxt);
             }
         }
 

@@ -5,7 +5,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     using global::System.Diagnostics;
     using ProtoBuf;
     /// <summary>
-    /// The contract name is also the protobuf message name.
+    /// The contract name is also the protobuf message name. The file gives no number for
+    /// updateTxt, so this one was chosen: 3, as in TwebadminUpdatenotice4Proto.
     /// </summary>
     [global::ProtoBuf.ProtoContract(Name = @"ToperateactivityUpdatenotice4Proto")]
     [global::System.Serializable]
@@ -28,6 +29,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             set => _id = value;
         }
 
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"updateTxt", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue("")]
         public string updateTxt
         {

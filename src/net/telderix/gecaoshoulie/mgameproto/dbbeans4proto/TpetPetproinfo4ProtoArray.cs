@@ -34,6 +34,9 @@ public partial class TpetPetproinfo4Proto : global::ProtoBuf.IExtensible {
     set { _name = value; }
   }
   private string _potential = string.Empty;
+  // The file gives no numbers for potential and the four attributes after attrNenglianggongji, so
+  // these were chosen: 3, the free one between name and attrWuligongji, then 7 to 10.
+  [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"potential", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::System.ComponentModel.DefaultValue("")]
   public string potential
   {
@@ -62,6 +65,7 @@ public partial class TpetPetproinfo4Proto : global::ProtoBuf.IExtensible {
     set { _attrNenglianggongji = value; }
   }
   private long _attrWulichuantou;
+  [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"attrWulichuantou", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   [global::System.ComponentModel.DefaultValue(default(long))]
   public long attrWulichuantou
   {
@@ -69,6 +73,7 @@ public partial class TpetPetproinfo4Proto : global::ProtoBuf.IExtensible {
     set { _attrWulichuantou = value; }
   }
   private long _attrNengliangchuantou;
+  [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"attrNengliangchuantou", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   [global::System.ComponentModel.DefaultValue(default(long))]
   public long attrNengliangchuantou
   {
@@ -76,6 +81,7 @@ public partial class TpetPetproinfo4Proto : global::ProtoBuf.IExtensible {
     set { _attrNengliangchuantou = value; }
   }
   private long _attrBaoji;
+  [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"attrBaoji", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   [global::System.ComponentModel.DefaultValue(default(long))]
   public long attrBaoji
   {
@@ -83,6 +89,7 @@ public partial class TpetPetproinfo4Proto : global::ProtoBuf.IExtensible {
     set { _attrBaoji = value; }
   }
   private long _attrBaojishanghai;
+  [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"attrBaojishanghai", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   [global::System.ComponentModel.DefaultValue(default(long))]
   public long attrBaojishanghai
   {

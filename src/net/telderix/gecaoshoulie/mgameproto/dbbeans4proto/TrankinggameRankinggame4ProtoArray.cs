@@ -49,6 +49,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
       }
     }
 
+    [ProtoMember(2, Name="trankinggameRankinggameItems", DataFormat=DataFormat.Default)]
     public List<TrankinggameRankinggame4Proto> trankinggameRankinggameItems
     {
       get

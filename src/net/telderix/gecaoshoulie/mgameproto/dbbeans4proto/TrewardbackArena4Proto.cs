@@ -6,8 +6,8 @@ using UnityEngine;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
     /// <summary>
-    /// Arena reward-back row. Only members tagged with ProtoMember take part in protobuf-net
-    /// serialization. The untagged properties keep their initial values after deserialization.
+    /// Arena reward-back row. The file gives no numbers for rewardBackType to arenaGoldReward, so
+    /// these were chosen: 2 to 8 in declaration order, after serialNumber 1.
     /// </summary>
     [Serializable, ProtoContract(Name = @"TrewardbackArena4Proto")]
 
@@ -36,42 +36,49 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             get { return _serialNumber; }
             set { _serialNumber = value; }
         }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"rewardBackType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int rewardBackType
         {
             get { return _rewardBackType; }
             set { _rewardBackType = value; }
         }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"playerLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int playerLevel
         {
             get { return _playerLevel; }
             set { _playerLevel = value; }
         }
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"arenaDescribe", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [DefaultValue("")]
         public string arenaDescribe
         {
             get { return _arenaDescribe; }
             set { _arenaDescribe = value; }
         }
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"arenaDiamondsCost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int arenaDiamondsCost
         {
             get { return _arenaDiamondsCost; }
             set { _arenaDiamondsCost = value; }
         }
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"arenaDiamondsReward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int arenaDiamondsReward
         {
             get { return _arenaDiamondsReward; }
             set { _arenaDiamondsReward = value; }
         }
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"arenaGoldCost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int arenaGoldCost
         {
             get { return _arenaGoldCost; }
             set { _arenaGoldCost = value; }
         }
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"arenaGoldReward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int arenaGoldReward
         {

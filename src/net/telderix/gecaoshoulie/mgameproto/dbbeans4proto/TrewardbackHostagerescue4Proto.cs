@@ -16,7 +16,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     {
         
         /// <summary>
-        /// One row of the Hostagerescue reward-back table.
+        /// One row of the Hostagerescue reward-back table. The file gives no numbers for
+        /// rewardBackType to backGoldReward, so these were chosen: 2 to 10 in declaration order.
         /// </summary>
         private long _added_time_long;
         
@@ -87,6 +88,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
         
         //类型
+        [global::ProtoBuf.ProtoMember(2, IsRequired=false, Name=@"rewardBackType", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int rewardBackType
         {
@@ -101,6 +103,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
         
         //玩家等级
+        [global::ProtoBuf.ProtoMember(3, IsRequired=false, Name=@"playerLevel", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int playerLevel
         {
@@ -115,6 +118,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
         
         //子副本Id
+        [global::ProtoBuf.ProtoMember(4, IsRequired=false, Name=@"subCopyId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int subCopyId
         {
@@ -129,6 +133,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
         
         //子副本名称
+        [global::ProtoBuf.ProtoMember(5, IsRequired=false, Name=@"subCopyName", DataFormat=global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string subCopyName
         {
@@ -143,6 +148,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
         
         //对应的奖励说明
+        [global::ProtoBuf.ProtoMember(6, IsRequired=false, Name=@"rewardBackDescribe", DataFormat=global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string rewardBackDescribe
         {
@@ -157,6 +163,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
         
         //兑换的钻石
+        [global::ProtoBuf.ProtoMember(7, IsRequired=false, Name=@"backDiamondsCost", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int backDiamondsCost
         {
@@ -171,6 +178,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
         
         //找回的钻石
+        [global::ProtoBuf.ProtoMember(8, IsRequired=false, Name=@"backDiamondsReward", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int backDiamondsReward
         {
@@ -185,6 +193,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
         
         //兑换的金币
+        [global::ProtoBuf.ProtoMember(9, IsRequired=false, Name=@"backGoldCost", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int backGoldCost
         {
@@ -199,6 +208,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
         }
         
         //找回的金币
+        [global::ProtoBuf.ProtoMember(10, IsRequired=false, Name=@"backGoldReward", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int backGoldReward
         {
