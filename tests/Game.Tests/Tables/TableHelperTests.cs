@@ -57,15 +57,20 @@ namespace Game.Tests.Tables
                 saved.lastUpdateTime = 123;
                 TaiAiparameter4ProtoArrayCsvHelper.saveProtobufBytes(saved);
                 Assert.True(File.Exists(Path.Combine(env.streaming, "ProtoBufBytes/TaiAiparameter4ProtoArray.bytes")));
+                ToperateactivityUpdatenotice4ProtoArray notices = new ToperateactivityUpdatenotice4ProtoArray();
+                notices.toperateactivityUpdatenoticeItems.Add(new ToperateactivityUpdatenotice4Proto { id = 1, updateTxt = "new maps" });
+                ToperateactivityUpdatenotice4ProtoArrayCsvHelper.saveProtobufBytes(notices);
 
                 GecaoshoulieGameManager.Instance.enabled = false;
                 TaiAiparameter4ProtoArray loaded = null;
+                ToperateactivityUpdatenotice4ProtoArray noticesLoaded = null;
                 string error = null;
                 Application.platform = RuntimePlatform.Android;
                 try
                 {
                     TaiAiparameter4ProtoArrayCsvHelper.loadProtobufBytes(a => loaded = a, e => error = e);
-                    EngineLoop.RunUntil(() => loaded != null || error != null, 300);
+                    ToperateactivityUpdatenotice4ProtoArrayCsvHelper.loadProtobufBytes(a => noticesLoaded = a, e => error = e);
+                    EngineLoop.RunUntil(() => (loaded != null && noticesLoaded != null) || error != null, 300);
                 }
                 finally
                 {
@@ -74,21 +79,6 @@ namespace Game.Tests.Tables
                 Assert.Null(error);
                 Assert.Equal(0, loaded.lastUpdateTime);
                 Assert.Equal(40, Assert.Single(loaded.taiAiparameterItems).xunluobanjin);
-
-                ToperateactivityUpdatenotice4ProtoArray notices = new ToperateactivityUpdatenotice4ProtoArray();
-                notices.toperateactivityUpdatenoticeItems.Add(new ToperateactivityUpdatenotice4Proto { id = 1, updateTxt = "new maps" });
-                ToperateactivityUpdatenotice4ProtoArrayCsvHelper.saveProtobufBytes(notices);
-                ToperateactivityUpdatenotice4ProtoArray noticesLoaded = null;
-                Application.platform = RuntimePlatform.Android;
-                try
-                {
-                    ToperateactivityUpdatenotice4ProtoArrayCsvHelper.loadProtobufBytes(a => noticesLoaded = a, e => error = e);
-                    EngineLoop.RunUntil(() => noticesLoaded != null || error != null, 300);
-                }
-                finally
-                {
-                    Application.platform = RuntimePlatform.LinuxPlayer;
-                }
                 Assert.Equal("new maps", Assert.Single(noticesLoaded.toperateactivityUpdatenoticeItems).updateTxt);
             }
         }
