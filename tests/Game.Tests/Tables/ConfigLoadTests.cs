@@ -91,6 +91,9 @@ namespace Game.Tests.Tables
                     tlotteryItembagArray = new TlotteryItembag4ProtoArray(), tuser4WorldrecordSchedulejobrecordArray = new Tuser4WorldrecordSchedulejobrecord4ProtoArray(),
                     ttransformerCrystalinlayArray = new TtransformerCrystalinlay4ProtoArray(), tlocaleZhArray = new TlocaleZh4ProtoArray(),
                     trewardbackArenaArray = new TrewardbackArena4ProtoArray(), trewardbackHostagerescueArray = new TrewardbackHostagerescue4ProtoArray(), tpetPetproinfoArray = new TpetPetproinfo4ProtoArray(),
+                    trobotBattlecontrolArray = new TrobotBattlecontrol4ProtoArray(), trobotrankingStakeArray = new TrobotrankingStake4ProtoArray(), troleadvancedForgeArray = new TroleadvancedForge4ProtoArray(),
+                    tsetNameArray = new TsetName4ProtoArray(), tsetSetArray = new TsetSet4ProtoArray(), ttimelimitbuffershopBufferconfigArray = new TtimelimitbuffershopBufferconfig4ProtoArray(),
+                    ttimelimitrecruitBaseconfigArray = new TtimelimitrecruitBaseconfig4ProtoArray(), ttimelimitrecruitBoxArray = new TtimelimitrecruitBox4ProtoArray(), ttimelimitrecruitOddsArray = new TtimelimitrecruitOdds4ProtoArray(),
                 };
                 config.trankedgameBuffconfigArray.trankedgameBuffconfigItems.Add(new TrankedgameBuffconfig4Proto { id = 1, battleGoodsId = 2, jidacishu = 3, cunxushijian = 1.5f, buffid = 4 });
                 config.trankedgameEnergypackageArray.trankedgameEnergypackageItems.Add(new TrankedgameEnergypackage4Proto { id = 1, battleGoodsId = 2, nengliangzhi = 30 });
@@ -115,10 +118,37 @@ namespace Game.Tests.Tables
                 config.trewardbackArenaArray.trewardbackArenaItems.Add(new TrewardbackArena4Proto { serialNumber = 1, rewardBackType = 2, arenaDescribe = "arena", arenaGoldReward = 500 });
                 config.trewardbackHostagerescueArray.trewardbackHostagerescueItems.Add(new TrewardbackHostagerescue4Proto { serialNumber = 1, subCopyId = 3, subCopyName = "rescue", backGoldReward = 600 });
                 config.tpetPetproinfoArray.tpetPetproinfoItems.Add(new TpetPetproinfo4Proto { petId = 1, potential = "S", attrWulichuantou = 7, attrBaojishanghai = 150 });
+                TrobotBattlecontrol4Proto control = new TrobotBattlecontrol4Proto { id = 1, stilltime = 800 };
+                control.moveangle.Add(45);
+                control.reduce.Add(30);
+                config.trobotBattlecontrolArray.trobotBattlecontrolItems.Add(control);
+                config.trobotrankingStakeArray.trobotrankingStakeItems.Add(new TrobotrankingStake4Proto { id = 1, stakeOpen = 1, currencyReturnMultiple = 1.5f, goodsReturnMultiple = 2.5f });
+                config.troleadvancedForgeArray.troleadvancedForgeItems.Add(new TroleadvancedForge4Proto { id = 1, forgeType = 2, price = 300, multipleRate3 = 10 });
+                config.tsetNameArray.tsetNameItems.Add(new TsetName4Proto { id = 1, manCode = "Kai", womanCode = "Lin" });
+                config.tsetSetArray.tsetSetItems.Add(new TsetSet4Proto { id = 1, renameExpendCurrencyType = 2, currencyNum = 100 });
+                config.ttimelimitbuffershopBufferconfigArray.ttimelimitbuffershopBufferconfigItems.Add(new TtimelimitbuffershopBufferconfig4Proto { id = 1, levelCondition = 10, itemReward = "1001,2", overSaleMailId = 9 });
+                config.ttimelimitrecruitBaseconfigArray.ttimelimitrecruitBaseconfigItems.Add(new TtimelimitrecruitBaseconfig4Proto { id = 1, onceRecruitMoney = 280, showMechaId = 7 });
+                config.ttimelimitrecruitBoxArray.ttimelimitrecruitBoxItems.Add(new TtimelimitrecruitBox4Proto { id = 1, luckMax = 100, itemboxName = "gold box", itemboxId = 3 });
+                config.ttimelimitrecruitOddsArray.ttimelimitrecruitOddsItems.Add(new TtimelimitrecruitOdds4Proto { id = 1, itemboxId = 3, itemOdds = 2500L });
                 WriteStreamingBytes(env, config);
 
                 ProtoBufConfigUtil.loadAllProtobufFilesByDbbeansConfig4Proto();
 
+                control = TrobotBattlecontrol4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((45, 30, 800), (control.moveangle[0], control.reduce[0], control.stilltime));
+                TrobotrankingStake4Proto stake = TrobotrankingStake4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((1, 1.5f, 2.5f), (stake.stakeOpen, stake.currencyReturnMultiple, stake.goodsReturnMultiple));
+                TroleadvancedForge4Proto forge = TroleadvancedForge4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((2, 300, 10), (forge.forgeType, forge.price, forge.multipleRate3));
+                Assert.Equal(("Kai", "Lin"), (TsetName4ProtoArrayCsvHelper.GetById(1).manCode, TsetName4ProtoArrayCsvHelper.GetById(1).womanCode));
+                Assert.Equal((2, 100), (TsetSet4ProtoArrayCsvHelper.GetById(1).renameExpendCurrencyType, TsetSet4ProtoArrayCsvHelper.GetById(1).currencyNum));
+                TtimelimitbuffershopBufferconfig4Proto offer = TtimelimitbuffershopBufferconfig4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((10, "1001,2", 9), (offer.levelCondition, offer.itemReward, offer.overSaleMailId));
+                TtimelimitrecruitBaseconfig4Proto recruit = TtimelimitrecruitBaseconfig4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((280, 7), (recruit.onceRecruitMoney, recruit.showMechaId));
+                TtimelimitrecruitBox4Proto box = TtimelimitrecruitBox4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((100, "gold box", 3), (box.luckMax, box.itemboxName, box.itemboxId));
+                Assert.Equal((3, 2500L), (TtimelimitrecruitOdds4ProtoArrayCsvHelper.GetById(1).itemboxId, TtimelimitrecruitOdds4ProtoArrayCsvHelper.GetById(1).itemOdds));
                 TrewardbackArena4Proto arena = TrewardbackArena4ProtoArrayCsvHelper.GetById(1);
                 Assert.Equal((2, "arena", 500), (arena.rewardBackType, arena.arenaDescribe, arena.arenaGoldReward));
                 TrewardbackHostagerescue4Proto rescue = TrewardbackHostagerescue4ProtoArrayCsvHelper.GetById(1);

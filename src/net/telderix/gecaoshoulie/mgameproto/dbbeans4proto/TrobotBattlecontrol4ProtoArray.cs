@@ -7,7 +7,8 @@ using UnityEngine;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 /// <summary>
-/// protobuf序列化后的数据 - TrobotBattlecontrol4 proto module.
+/// protobuf序列化后的数据 - TrobotBattlecontrol4 proto module. The file gives no numbers for
+/// moveangle to reduce, so these were chosen: 2 to 19 in declaration order, after id 1.
 /// </summary>
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TrobotBattlecontrol4Proto")]
 public class TrobotBattlecontrol4Proto : global::ProtoBuf.IExtensible
@@ -58,81 +59,99 @@ public class TrobotBattlecontrol4Proto : global::ProtoBuf.IExtensible
 				set { _id = value; }
 			}
 
+		[global::ProtoBuf.ProtoMember(2, Name = @"moveangle", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> moveangle
 			{
 				get { return _moveangle; }
 			}
+		[global::ProtoBuf.ProtoMember(3, Name = @"movespeedreduce", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> movespeedreduce
 			{
 				get { return _movespeedreduce; }
 			}
+		[global::ProtoBuf.ProtoMember(4, Name = @"collisionmvclassf", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> collisionmvclassf
 			{
 				get { return _collisionmvclassf; }
 			}
+		[global::ProtoBuf.ProtoMember(5, Name = @"throwproaddf", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> throwproaddf
 			{
 				get { return _throwproaddf; }
 			}
+		[global::ProtoBuf.ProtoMember(6, Name = @"damagef", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> damagef
 			{
 				get { return _damagef; }
 			}
+		[global::ProtoBuf.ProtoMember(7, Name = @"collisionmvclassa", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> collisionmvclassa
 			{
 				get { return _collisionmvclassa; }
 			}
+		[global::ProtoBuf.ProtoMember(8, Name = @"throwproadda", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> throwproadda
 			{
 				get { return _throwproadda; }
 			}
+		[global::ProtoBuf.ProtoMember(9, Name = @"damagea", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> damagea
 			{
 				get { return _damagea; }
 			}
+		[global::ProtoBuf.ProtoMember(10, Name = @"throwmvclass", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> throwmvclass
 			{
 				get { return _throwmvclass; }
 			}
+		[global::ProtoBuf.ProtoMember(11, Name = @"throwhight", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> throwhight
 			{
 				get { return _throwhight; }
 			}
+		[global::ProtoBuf.ProtoMember(12, Name = @"throwdamage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> throwdamage
 			{
 				get { return _throwdamage; }
 			}
 
+		[global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"throwspeedreduce", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 			public int throwspeedreduce
 			{
 				get { return _throwspeedreduce; }
 				set { _throwspeedreduce = value; }
 			}
+		[global::ProtoBuf.ProtoMember(14, Name = @"backmvclass", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> backmvclass
 			{
 				get { return _backmvclass; }
 			}
+		[global::ProtoBuf.ProtoMember(15, Name = @"backdistance", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> backdistance
 			{
 				get { return _backdistance; }
 			}
+		[global::ProtoBuf.ProtoMember(16, IsRequired = false, Name = @"stillpro", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 			public int stillpro
 			{
 				get { return _stillpro; }
 				set { _stillpro = value; }
 			}
+		[global::ProtoBuf.ProtoMember(17, IsRequired = false, Name = @"stilltime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 			public int stilltime
 			{
 				get { return _stilltime; }
 				set { _stilltime = value; }
 			}
+		[global::ProtoBuf.ProtoMember(18, Name = @"speedmvclass", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> speedmvclass
 			{
 				get { return _speedmvclass; }
 			}
+		[global::ProtoBuf.ProtoMember(19, Name = @"reduce", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public global::System.Collections.Generic.List<int> reduce
 			{
 				get { return _reduce; }

@@ -6,7 +6,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 
     /// <summary>
     /// Betting settings for one entry. IExtensible keeps fields unknown to this class in
-    /// extensionObject, so they are written back on re-serialization.
+    /// extensionObject, so they are written back on re-serialization. The file gives no numbers
+    /// for stakeOpen to goodsReturnMultiple, so these were chosen: 2 to 9 in declaration order.
     /// </summary>
     [ProtoContract(Name="TrobotrankingStake4Proto"), Serializable]
     public class TrobotrankingStake4Proto : IExtensible
@@ -81,6 +82,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [ProtoMember(2, IsRequired=false, Name="stakeOpen", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int stakeOpen
         {
@@ -94,6 +96,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [ProtoMember(3, IsRequired=false, Name="stakeTime", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int stakeTime
         {
@@ -107,6 +110,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [ProtoMember(4, IsRequired=false, Name="stakeCurrency", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int stakeCurrency
         {
@@ -120,6 +124,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [ProtoMember(5, IsRequired=false, Name="stakeCurrencyNumber", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int stakeCurrencyNumber
         {
@@ -133,6 +138,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [ProtoMember(6, IsRequired=false, Name="currencyReturnMultiple", DataFormat=DataFormat.FixedSize)]
         [DefaultValue(0f)]
         public float currencyReturnMultiple
         {
@@ -146,6 +152,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [ProtoMember(7, IsRequired=false, Name="stakeGoods", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int stakeGoods
         {
@@ -159,6 +166,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [ProtoMember(8, IsRequired=false, Name="stakeGoodsNumber", DataFormat=DataFormat.TwosComplement)]
         [DefaultValue(0)]
         public int stakeGoodsNumber
         {
@@ -172,6 +180,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [ProtoMember(9, IsRequired=false, Name="goodsReturnMultiple", DataFormat=DataFormat.FixedSize)]
         [DefaultValue(0f)]
         public float goodsReturnMultiple
         {

@@ -6,8 +6,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	using ProtoBuf;
 
 	/// <summary>
-	/// protobuf-net writes only members marked with ProtoMember. Here those are id (tag 1) and tags
-	/// 189–191, so the other properties do not travel in binary form.
+	/// protobuf-net writes only members marked with ProtoMember. The file gives no numbers for
+	/// forgeType to multipleRate3, so these were chosen: 2 to 11 in declaration order, after id 1.
 	/// </summary>
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"TroleadvancedForge4Proto")]
 	public class TroleadvancedForge4Proto : global::ProtoBuf.IExtensible
@@ -44,6 +44,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				_id = value;
 			}
 		}
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"forgeType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int forgeType
 		{
@@ -56,6 +57,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				_forgeType = value;
 			}
 		}
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int times
 		{
@@ -68,6 +70,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				_times = value;
 			}
 		}
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"currencyType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int currencyType
 		{
@@ -80,6 +83,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				_currencyType = value;
 			}
 		}
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"price", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int price
 		{
@@ -92,6 +96,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				_price = value;
 			}
 		}
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"multiple1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int multiple1
 		{
@@ -104,6 +109,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				_multiple1 = value;
 			}
 		}
+		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"multipleRate1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int multipleRate1
 		{
@@ -116,6 +122,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				_multipleRate1 = value;
 			}
 		}
+		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"multiple2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int multiple2
 		{
@@ -128,6 +135,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				_multiple2 = value;
 			}
 		}
+		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"multipleRate2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int multipleRate2
 		{
@@ -140,6 +148,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				_multipleRate2 = value;
 			}
 		}
+		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"multiple3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int multiple3
 		{
@@ -152,6 +161,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 				_multiple3 = value;
 			}
 		}
+		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"multipleRate3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int multipleRate3
 		{

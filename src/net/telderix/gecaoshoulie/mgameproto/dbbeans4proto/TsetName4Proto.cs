@@ -6,7 +6,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
     /// <summary>
     /// Row of the name library. Bytes files are read by field number, so the tags below must not
-    /// change.
+    /// change. The file gives no numbers for manCode and womanCode, so 2 and 3 were chosen.
     /// </summary>
     [Serializable, ProtoContract(Name = @"TsetName4Proto")]
     public class TsetName4Proto : IExtensible
@@ -38,6 +38,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [ProtoMember(2, IsRequired = false, Name = @"manCode", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string manCode
         {
@@ -51,6 +52,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [ProtoMember(3, IsRequired = false, Name = @"womanCode", DataFormat = DataFormat.Default)]
         [DefaultValue("")]
         public string womanCode
         {

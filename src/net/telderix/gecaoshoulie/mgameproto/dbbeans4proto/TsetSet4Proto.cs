@@ -6,6 +6,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
     /// <summary>
     /// Rename-cost row. Bytes files are decoded by field number, so these tags must stay fixed.
+    /// The file gives no numbers for renameExpendCurrencyType and currencyNum, so 2 and 3 were
+    /// chosen.
     /// </summary>
     [Serializable, ProtoContract(Name = @"TsetSet4Proto")]
     public class TsetSet4Proto : IExtensible
@@ -34,6 +36,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [ProtoMember(2, IsRequired = false, Name = @"renameExpendCurrencyType", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int renameExpendCurrencyType
         {
@@ -47,6 +50,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
             }
         }
 
+        [ProtoMember(3, IsRequired = false, Name = @"currencyNum", DataFormat = DataFormat.TwosComplement)]
         [DefaultValue(default(int))]
         public int currencyNum
         {

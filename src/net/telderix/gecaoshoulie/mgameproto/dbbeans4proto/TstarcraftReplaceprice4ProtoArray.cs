@@ -5,7 +5,9 @@ using UnityEngine;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
   /// <summary>
-  /// One row of replacement prices for resources and plunder, serialised with protobuf-net.
+  /// One row of replacement prices for resources and plunder, serialised with protobuf-net. The
+  /// file gives no numbers for resourcesCurrencyType to plunderReplaceCost, so these were chosen:
+  /// 2 to 5 in declaration order.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TstarcraftReplaceprice4Proto")]
   public class TstarcraftReplaceprice4Proto : global::ProtoBuf.IExtensible
@@ -24,6 +26,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			set { _id = value; }
 		}
 		private int _resourcesCurrencyType;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"resourcesCurrencyType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int resourcesCurrencyType
 		{
@@ -31,6 +34,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			set { _resourcesCurrencyType = value; }
 		}
 		private int _resourcesReplaceCost;
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"resourcesReplaceCost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int resourcesReplaceCost
 		{
@@ -38,6 +42,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			set { _resourcesReplaceCost = value; }
 		}
 		private int _plunderCurrencyType;
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"plunderCurrencyType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int plunderCurrencyType
 		{
@@ -45,6 +50,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			set { _plunderCurrencyType = value; }
 		}
 		private int _plunderReplaceCost;
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"plunderReplaceCost", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int plunderReplaceCost
 		{

@@ -5,9 +5,8 @@ using ProtoBuf.Meta;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
 	/// <summary>
-	/// One offer of the time-limited buff shop. Only id, name and tags 189 to 191 carry
-	/// ProtoMember. The other fields are skipped by protobuf-net and after a parse keep their
-	/// defaults of 0 or the empty string.
+	/// One offer of the time-limited buff shop. The file gives no numbers for levelCondition to
+	/// overSaleMailId, so these were chosen: 3 to 13 in declaration order, after name 2.
 	/// </summary>
 	[Serializable, ProtoContract(Name=@"TtimelimitbuffershopBufferconfig4Proto")]
 	public class TtimelimitbuffershopBufferconfig4Proto : IExtensible
@@ -35,6 +34,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _name = value; }
 		}
 		private int _levelCondition;
+		[ProtoMember(3, IsRequired = false, Name=@"levelCondition", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int levelCondition
 		{
@@ -42,6 +42,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _levelCondition = value; }
 		}
 		private int _missionCondition;
+		[ProtoMember(4, IsRequired = false, Name=@"missionCondition", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int missionCondition
 		{
@@ -49,6 +50,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _missionCondition = value; }
 		}
 		private int _isUnion;
+		[ProtoMember(5, IsRequired = false, Name=@"isUnion", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int isUnion
 		{
@@ -56,6 +58,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _isUnion = value; }
 		}
 		private int _continueTime;
+		[ProtoMember(6, IsRequired = false, Name=@"continueTime", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int continueTime
 		{
@@ -63,6 +66,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _continueTime = value; }
 		}
 		private int _moneyType;
+		[ProtoMember(7, IsRequired = false, Name=@"moneyType", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int moneyType
 		{
@@ -70,6 +74,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _moneyType = value; }
 		}
 		private int _price;
+		[ProtoMember(8, IsRequired = false, Name=@"price", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int price
 		{
@@ -77,6 +82,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _price = value; }
 		}
 		private int _payId;
+		[ProtoMember(9, IsRequired = false, Name=@"payId", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int payId
 		{
@@ -84,6 +90,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _payId = value; }
 		}
 		private string _backgroundImage = string.Empty;
+		[ProtoMember(10, IsRequired = false, Name=@"backgroundImage", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string backgroundImage
 		{
@@ -91,6 +98,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _backgroundImage = value; }
 		}
 		private string _itemReward = string.Empty;
+		[ProtoMember(11, IsRequired = false, Name=@"itemReward", DataFormat = DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string itemReward
 		{
@@ -98,6 +106,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _itemReward = value; }
 		}
 		private int _overSaleDiamond;
+		[ProtoMember(12, IsRequired = false, Name=@"overSaleDiamond", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int overSaleDiamond
 		{
@@ -105,6 +114,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _overSaleDiamond = value; }
 		}
 		private int _overSaleMailId;
+		[ProtoMember(13, IsRequired = false, Name=@"overSaleMailId", DataFormat = DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int overSaleMailId
 		{

@@ -7,9 +7,9 @@ using System.IO;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 	/// <summary>
-	/// One row of the time-limited recruitment base config. id and the three bookkeeping fields at
-	/// tags 189-191 carry ProtoMember numbers. Those numbers must not change, or bytes files
-	/// already written no longer map onto these members.
+	/// One row of the time-limited recruitment base config. Tag numbers must not change, or bytes
+	/// files already written no longer map onto these members. The file gives no numbers for
+	/// onceRecruitMoneyType to showMechaId, so these were chosen: 2 to 16 in declaration order.
 	/// </summary>
 	[global::System.Serializable, ProtoContract(Name = @"TtimelimitrecruitBaseconfig4Proto")]
 	public class TtimelimitrecruitBaseconfig4Proto : global::ProtoBuf.IExtensible
@@ -30,6 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		private int _onceRecruitMoneyType;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"onceRecruitMoneyType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int onceRecruitMoneyType
 		{
@@ -38,6 +39,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		private int _onceRecruitMoney;
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"onceRecruitMoney", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int onceRecruitMoney
 		{
@@ -46,6 +48,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		private int _onceItemId;
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"onceItemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int onceItemId
 		{
@@ -54,6 +57,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		private int _onceItemNum;
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"onceItemNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int onceItemNum
 		{
@@ -62,6 +66,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		private int _onceLuck;
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"onceLuck", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int onceLuck
 		{
@@ -70,6 +75,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		private int _onceAwardId;
+		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"onceAwardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int onceAwardId
 		{
@@ -78,6 +84,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		private int _onceAwardNum;
+		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"onceAwardNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int onceAwardNum
 		{
@@ -86,6 +93,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		private int _moreRecruitNum;
+		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"moreRecruitNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int moreRecruitNum
 		{
@@ -94,6 +102,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		private int _moreRecruitMoneyType;
+		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"moreRecruitMoneyType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int moreRecruitMoneyType
 		{
@@ -102,6 +111,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		private int _moreRecruitMoney;
+		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"moreRecruitMoney", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int moreRecruitMoney
 		{
@@ -110,6 +120,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		private int _moreItemId;
+		[global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"moreItemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int moreItemId
 		{
@@ -118,6 +129,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		private int _moreItemNum;
+		[global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"moreItemNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int moreItemNum
 		{
@@ -126,6 +138,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		private int _moreAwardId;
+		[global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"moreAwardId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int moreAwardId
 		{
@@ -134,6 +147,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		private int _moreAwardNum;
+		[global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"moreAwardNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int moreAwardNum
 		{
@@ -142,6 +156,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 		}
 
 		private int _showMechaId;
+		[global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"showMechaId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int showMechaId
 		{

@@ -6,9 +6,9 @@ using net.telderix.common.util;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
     /// <summary>
-    /// One reward box row for the time-limited recruitment event. id and the bookkeeping fields at
-    /// tags 189-191 carry fixed ProtoMember numbers, and changing one stops existing bytes files
-    /// from mapping onto that member.
+    /// One reward box row for the time-limited recruitment event. Tag numbers are fixed, and
+    /// changing one stops existing bytes files from mapping onto that member. The file gives no
+    /// numbers for itemboxType to itemboxId, so these were chosen: 2 to 6 in declaration order.
     /// </summary>
     [global::System.Serializable, ProtoContract(Name = @"TtimelimitrecruitBox4Proto")]
     public class TtimelimitrecruitBox4Proto : global::ProtoBuf.IExtensible
@@ -28,6 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         private int _itemboxType;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"itemboxType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int itemboxType
         {
@@ -36,6 +37,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         private int _luckMin;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"luckMin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int luckMin
         {
@@ -44,6 +46,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         private int _luckMax;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"luckMax", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int luckMax
         {
@@ -56,6 +59,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         /// matches that starting value.
         /// </summary>
         private string _itemboxName = string.Empty;
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"itemboxName", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue("")]
         public string itemboxName
         {
@@ -64,6 +68,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
         }
 
         private int _itemboxId;
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"itemboxId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         [global::System.ComponentModel.DefaultValue(default(int))]
         public int itemboxId
         {

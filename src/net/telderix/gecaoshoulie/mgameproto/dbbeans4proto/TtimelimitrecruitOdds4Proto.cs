@@ -5,7 +5,8 @@ using System.ComponentModel;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 /// <summary>
 /// One row of the odds table. Tag numbers must stay fixed, or bundled bytes files decode into the
-/// wrong fields. Tags 189–191 use the same numbers as in the show rows.
+/// wrong fields. Tags 189–191 use the same numbers as in the show rows. The file gives no numbers
+/// for itemboxId to itemOdds, so these were chosen: 2 to 5 in declaration order.
 /// </summary>
 [Serializable, ProtoContract(Name = @"TtimelimitrecruitOdds4Proto")]
 public class TtimelimitrecruitOdds4Proto : IExtensible
@@ -22,6 +23,7 @@ public class TtimelimitrecruitOdds4Proto : IExtensible
     }
 
     private int _itemboxId;
+    [ProtoMember(2, IsRequired = false, Name = @"itemboxId", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int itemboxId
     {
@@ -30,6 +32,7 @@ public class TtimelimitrecruitOdds4Proto : IExtensible
     }
 
     private string _itemboxName = "";
+    [ProtoMember(3, IsRequired = false, Name = @"itemboxName", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string itemboxName
     {
@@ -38,6 +41,7 @@ public class TtimelimitrecruitOdds4Proto : IExtensible
     }
 
     private int _locationNum;
+    [ProtoMember(4, IsRequired = false, Name = @"locationNum", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int locationNum
     {
@@ -46,6 +50,7 @@ public class TtimelimitrecruitOdds4Proto : IExtensible
     }
 
     private long _itemOdds;
+    [ProtoMember(5, IsRequired = false, Name = @"itemOdds", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(long))]
     public long itemOdds
     {
