@@ -94,6 +94,11 @@ namespace Game.Tests.Tables
                     trobotBattlecontrolArray = new TrobotBattlecontrol4ProtoArray(), trobotrankingStakeArray = new TrobotrankingStake4ProtoArray(), troleadvancedForgeArray = new TroleadvancedForge4ProtoArray(),
                     tsetNameArray = new TsetName4ProtoArray(), tsetSetArray = new TsetSet4ProtoArray(), ttimelimitbuffershopBufferconfigArray = new TtimelimitbuffershopBufferconfig4ProtoArray(),
                     ttimelimitrecruitBaseconfigArray = new TtimelimitrecruitBaseconfig4ProtoArray(), ttimelimitrecruitBoxArray = new TtimelimitrecruitBox4ProtoArray(), ttimelimitrecruitOddsArray = new TtimelimitrecruitOdds4ProtoArray(),
+                    ttransformBossbossmodel1Array = new TtransformBossbossmodel14ProtoArray(), ttransformBossbossmodel2Array = new TtransformBossbossmodel24ProtoArray(), ttransformTeamArray = new TtransformTeam4ProtoArray(),
+                    ttransformerChipmixinfoArray = new TtransformerChipmixinfo4ProtoArray(), ttransformerSkilltriggerinfoArray = new TtransformerSkilltriggerinfo4ProtoArray(), ttransformerResonantinfoArray = new TtransformerResonantinfo4ProtoArray(),
+                    tuser4WorldrecordCodepackArray = new Tuser4WorldrecordCodepack4ProtoArray(), tuser4ZonerecordSchedulejobrecordArray = new Tuser4ZonerecordSchedulejobrecord4ProtoArray(), tuser4ZoneserverGameplayerArray = new Tuser4ZoneserverGameplayer4ProtoArray(),
+                    tuserPwdinfoArray = new TuserPwdinfo4ProtoArray(), tuiComponentcommonArray = new TuiComponentcommon4ProtoArray(), tuiComponentdefineinfoArray = new TuiComponentdefineinfo4ProtoArray(), tuiComponentdescArray = new TuiComponentdesc4ProtoArray(),
+                    tuiFixedjumppointmappingArray = new TuiFixedjumppointmapping4ProtoArray(), tuser4WorldrecordQuavelororderArray = new Tuser4WorldrecordQuavelororder4ProtoArray(), tuser4ZoneserverGameroleinfoArray = new Tuser4ZoneserverGameroleinfo4ProtoArray(),
                 };
                 config.trankedgameBuffconfigArray.trankedgameBuffconfigItems.Add(new TrankedgameBuffconfig4Proto { id = 1, battleGoodsId = 2, jidacishu = 3, cunxushijian = 1.5f, buffid = 4 });
                 config.trankedgameEnergypackageArray.trankedgameEnergypackageItems.Add(new TrankedgameEnergypackage4Proto { id = 1, battleGoodsId = 2, nengliangzhi = 30 });
@@ -130,10 +135,46 @@ namespace Game.Tests.Tables
                 config.ttimelimitrecruitBaseconfigArray.ttimelimitrecruitBaseconfigItems.Add(new TtimelimitrecruitBaseconfig4Proto { id = 1, onceRecruitMoney = 280, showMechaId = 7 });
                 config.ttimelimitrecruitBoxArray.ttimelimitrecruitBoxItems.Add(new TtimelimitrecruitBox4Proto { id = 1, luckMax = 100, itemboxName = "gold box", itemboxId = 3 });
                 config.ttimelimitrecruitOddsArray.ttimelimitrecruitOddsItems.Add(new TtimelimitrecruitOdds4Proto { id = 1, itemboxId = 3, itemOdds = 2500L });
+                config.ttransformBossbossmodel1Array.ttransformBossbossmodel1Items.Add(new TtransformBossbossmodel14Proto { id = 1, localTransform = "0,1,2" });
+                config.ttransformBossbossmodel2Array.ttransformBossbossmodel2Items.Add(new TtransformBossbossmodel24Proto { id = 1, localTransform = "3,4,5" });
+                config.ttransformTeamArray.ttransformTeamItems.Add(new TtransformTeam4Proto { id = 1, localTransform = "6,7,8" });
+                config.ttransformerChipmixinfoArray.ttransformerChipmixinfoItems.Add(new TtransformerChipmixinfo4Proto { id = 1, skillSeq = 2, chipName = "chip", skillId = 40 });
+                config.ttransformerSkilltriggerinfoArray.ttransformerSkilltriggerinfoItems.Add(new TtransformerSkilltriggerinfo4Proto { id = 1, skillSeq = 2, crystalClass = 3, mechaStar = 4 });
+                config.ttransformerResonantinfoArray.ttransformerResonantinfoItems.Add(new TtransformerResonantinfo4Proto { resonanceSeq = 1, resonanceMainMechaId = 7, resonanceName = "link", propHousandtimesArr3 = "500" });
+                config.tuser4WorldrecordCodepackArray.tuser4WorldrecordCodepackItems.Add(new Tuser4WorldrecordCodepack4Proto { codePackId = 1, codePackCode = "GIFT", codePackType = 2 });
+                config.tuser4ZonerecordSchedulejobrecordArray.tuser4ZonerecordSchedulejobrecordItems.Add(new Tuser4ZonerecordSchedulejobrecord4Proto { id = 1, scheduleJobClass = "Reset", isSuccess = 1 });
+                config.tuser4ZoneserverGameplayerArray.tuser4ZoneserverGameplayerItems.Add(new Tuser4ZoneserverGameplayer4Proto { playerId = 1, playerNickName = "Ava", vipLevel = 3, resCrystalCount = 90L });
+                config.tuserPwdinfoArray.tuserPwdinfoItems.Add(new TuserPwdinfo4Proto { userid = 1, userpwdsaltmd5 = "salt" });
+                config.tuiComponentcommonArray.tuiComponentcommonItems.Add(new TuiComponentcommon4Proto { id = 1, compType = "btn", width = 120, canshu10 = "x" });
+                config.tuiComponentdefineinfoArray.tuiComponentdefineinfoItems.Add(new TuiComponentdefineinfo4Proto { id = 1, compName = "tab", height = 40, canshu1 = "y" });
+                config.tuiComponentdescArray.tuiComponentdescItems.Add(new TuiComponentdesc4Proto { id = 1, compUnityClassName = "UIButton", compDesc = "button" });
+                config.tuiFixedjumppointmappingArray.tuiFixedjumppointmappingItems.Add(new TuiFixedjumppointmapping4Proto { jumpPointKey = "shop", jumpCode = "open_shop" });
+                config.tuser4WorldrecordQuavelororderArray.tuser4WorldrecordQuavelororderItems.Add(new Tuser4WorldrecordQuavelororder4Proto { id = 1, orderSeq = "A1", productId = 5, clientPlatform = 2 });
+                config.tuser4ZoneserverGameroleinfoArray.tuser4ZoneserverGameroleinfoItems.Add(new Tuser4ZoneserverGameroleinfo4Proto { gameRoleSeq = 1, userid = 8, roleId = 9, crtLevel = 10 });
                 WriteStreamingBytes(env, config);
 
                 ProtoBufConfigUtil.loadAllProtobufFilesByDbbeansConfig4Proto();
 
+                Assert.Equal(("0,1,2", "3,4,5", "6,7,8"), (TtransformBossbossmodel14ProtoArrayCsvHelper.GetById(1).localTransform, TtransformBossbossmodel24ProtoArrayCsvHelper.GetById(1).localTransform, TtransformTeam4ProtoArrayCsvHelper.GetById(1).localTransform));
+                TtransformerChipmixinfo4Proto chip = TtransformerChipmixinfo4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((2, "chip", 40), (chip.skillSeq, chip.chipName, chip.skillId));
+                TtransformerSkilltriggerinfo4Proto trigger = TtransformerSkilltriggerinfo4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((2, 3, 4), (trigger.skillSeq, trigger.crystalClass, trigger.mechaStar));
+                TtransformerResonantinfo4Proto resonance = TtransformerResonantinfo4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((7, "link", "500"), (resonance.resonanceMainMechaId, resonance.resonanceName, resonance.propHousandtimesArr3));
+                Assert.Equal(("GIFT", 2), (Tuser4WorldrecordCodepack4ProtoArrayCsvHelper.GetById(1).codePackCode, Tuser4WorldrecordCodepack4ProtoArrayCsvHelper.GetById(1).codePackType));
+                Assert.Equal(("Reset", 1), (Tuser4ZonerecordSchedulejobrecord4ProtoArrayCsvHelper.GetById(1).scheduleJobClass, Tuser4ZonerecordSchedulejobrecord4ProtoArrayCsvHelper.GetById(1).isSuccess));
+                Tuser4ZoneserverGameplayer4Proto player = Tuser4ZoneserverGameplayer4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal(("Ava", 3, 90L), (player.playerNickName, player.vipLevel, player.resCrystalCount));
+                Assert.Equal("salt", TuserPwdinfo4ProtoArrayCsvHelper.GetById(1).userpwdsaltmd5);
+                Assert.Equal(("btn", 120, "x"), (TuiComponentcommon4ProtoArrayCsvHelper.GetById(1).compType, TuiComponentcommon4ProtoArrayCsvHelper.GetById(1).width, TuiComponentcommon4ProtoArrayCsvHelper.GetById(1).canshu10));
+                Assert.Equal(("tab", 40, "y"), (TuiComponentdefineinfo4ProtoArrayCsvHelper.GetById(1).compName, TuiComponentdefineinfo4ProtoArrayCsvHelper.GetById(1).height, TuiComponentdefineinfo4ProtoArrayCsvHelper.GetById(1).canshu1));
+                Assert.Equal(("UIButton", "button"), (TuiComponentdesc4ProtoArrayCsvHelper.GetById(1).compUnityClassName, TuiComponentdesc4ProtoArrayCsvHelper.GetById(1).compDesc));
+                Assert.Equal("open_shop", TuiFixedjumppointmapping4ProtoArrayCsvHelper.GetById("shop").jumpCode);
+                Tuser4WorldrecordQuavelororder4Proto order = Tuser4WorldrecordQuavelororder4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal(("A1", 5, 2), (order.orderSeq, order.productId, order.clientPlatform));
+                Tuser4ZoneserverGameroleinfo4Proto role = Tuser4ZoneserverGameroleinfo4ProtoArrayCsvHelper.GetById(1);
+                Assert.Equal((8, 9, 10), (role.userid, role.roleId, role.crtLevel));
                 control = TrobotBattlecontrol4ProtoArrayCsvHelper.GetById(1);
                 Assert.Equal((45, 30, 800), (control.moveangle[0], control.reduce[0], control.stilltime));
                 TrobotrankingStake4Proto stake = TrobotrankingStake4ProtoArrayCsvHelper.GetById(1);

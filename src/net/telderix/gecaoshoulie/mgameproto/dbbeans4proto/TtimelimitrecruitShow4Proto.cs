@@ -4,8 +4,9 @@ using System.ComponentModel;
 
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 /// <summary>
-/// One displayed item row. id (tag 1) is required. name (tag 2) and tags 189–191 are optional, and
-/// each is skipped on write when it equals its default.
+/// One displayed item row. id (tag 1) is required. name (tag 2), itemBorder to itemNum (3 to 7, as in
+/// TtimelimitrecruitShowTable4Proto.cs) and tags 189–191 are optional, and each is skipped on write
+/// when it equals its default.
 /// </summary>
 [Serializable, ProtoContract(Name = @"TtimelimitrecruitShow4Proto")]
 public class TtimelimitrecruitShow4Proto : IExtensible
@@ -31,6 +32,7 @@ public class TtimelimitrecruitShow4Proto : IExtensible
     }
 
     private int _itemBorder;
+    [ProtoMember(3, IsRequired = false, Name = @"itemBorder", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int itemBorder
     {
@@ -39,6 +41,7 @@ public class TtimelimitrecruitShow4Proto : IExtensible
     }
 
     private int _itemLabel;
+    [ProtoMember(4, IsRequired = false, Name = @"itemLabel", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int itemLabel
     {
@@ -47,6 +50,7 @@ public class TtimelimitrecruitShow4Proto : IExtensible
     }
 
     private string _nameColor = "";
+    [ProtoMember(5, IsRequired = false, Name = @"nameColor", DataFormat = DataFormat.Default)]
     [DefaultValue("")]
     public string nameColor
     {
@@ -55,6 +59,7 @@ public class TtimelimitrecruitShow4Proto : IExtensible
     }
 
     private int _itemId;
+    [ProtoMember(6, IsRequired = false, Name = @"itemId", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int itemId
     {
@@ -63,6 +68,7 @@ public class TtimelimitrecruitShow4Proto : IExtensible
     }
 
     private int _itemNum;
+    [ProtoMember(7, IsRequired = false, Name = @"itemNum", DataFormat = DataFormat.TwosComplement)]
     [DefaultValue(default(int))]
     public int itemNum
     {

@@ -6,7 +6,8 @@ using ProtoBuf;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 /// <summary>
 /// Wrapper for the show table. lastUpdateTime is tag 1 and lastUpdatedTime is tag 8. The two are
-/// separate fields and must not be swapped.
+/// separate fields and must not be swapped. The item list is tag 7, as in
+/// TtimelimitrecruitShowTable4Proto.cs.
 /// </summary>
 [Serializable, ProtoContract(Name = @"TtimelimitrecruitShow4ProtoArray")]
 public class TtimelimitrecruitShow4ProtoArray : IExtensible
@@ -25,6 +26,7 @@ public class TtimelimitrecruitShow4ProtoArray : IExtensible
     /// always see the current items.
     /// </summary>
     private readonly List<TtimelimitrecruitShow4Proto> _ttimelimitrecruitShowItems = new List<TtimelimitrecruitShow4Proto>();
+    [ProtoMember(7, Name = @"ttimelimitrecruitShowItems", DataFormat = DataFormat.Default)]
     public List<TtimelimitrecruitShow4Proto> ttimelimitrecruitShowItems
     {
         get { return _ttimelimitrecruitShowItems; }

@@ -5,7 +5,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
 /// <summary>
 /// One boss-trial display model row. Tag numbers are the contract with stored bytes and server
-/// data, so renumbering breaks reading existing files.
+/// data, so renumbering breaks reading existing files. The file gives no number for localTransform,
+/// so it takes 3, as in the pve-win table.
 /// </summary>
 [Serializable()]
 [ProtoContract(Name = @"TtransformBossbossmodel14Proto")]
@@ -45,6 +46,7 @@ public class TtransformBossbossmodel14Proto : IExtensible
     get { return _modelName; }
     set { _modelName = value; }
   }
+  [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"localTransform", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::System.ComponentModel.DefaultValue("")]
   public string localTransform
   {

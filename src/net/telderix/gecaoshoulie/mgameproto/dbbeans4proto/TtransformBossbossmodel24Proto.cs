@@ -5,7 +5,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
 /// <summary>
 /// A second boss-trial display model row with the same tag layout as the first. Tags must stay
-/// fixed to read existing bytes.
+/// fixed to read existing bytes. The file gives no number for localTransform, so it takes 3, as in
+/// the pve-win table.
 /// </summary>
 [Serializable()]
 [ProtoContract(Name = @"TtransformBossbossmodel24Proto")]
@@ -44,6 +45,7 @@ public class TtransformBossbossmodel24Proto : IExtensible
     get { return _modelName; }
     set { _modelName = value; }
   }
+  [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"localTransform", DataFormat = global::ProtoBuf.DataFormat.Default)]
   [global::System.ComponentModel.DefaultValue("")]
   public string localTransform
   {

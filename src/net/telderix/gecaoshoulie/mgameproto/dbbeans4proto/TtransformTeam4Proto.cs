@@ -11,7 +11,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			
 			/// <summary>
 			/// Tag numbers are the fields' wire identity. Changing one, or reusing a freed tag,
-			/// misreads existing .bytes files.
+			/// misreads existing .bytes files. The file gives no number for localTransform, so it
+			/// takes 3, as in the pve-win table.
 			/// </summary>
 			private int _id;
 			/// <summary>
@@ -39,6 +40,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			}
 
 			private string _localTransform = string.Empty;
+			[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"localTransform", DataFormat = global::ProtoBuf.DataFormat.Default)]
 			[global::System.ComponentModel.DefaultValue("")]
 			public string localTransform
 			{

@@ -18,7 +18,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
 	/// <summary>
 	/// One recipe row. Its field numbers define the binary format of the bundled file and of synced
-	/// data, so keep them fixed.
+	/// data, so keep them fixed. The file gives no numbers for skillSeq to skillId, so these were
+	/// chosen: 3 to 10 in declaration order, after mechaId 2.
 	/// </summary>
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TtransformerChipmixinfo4Proto")]
 	public class TtransformerChipmixinfo4Proto : global::ProtoBuf.IExtensible
@@ -45,6 +46,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _mechaId = value; }
 		}
 		private int _skillSeq = default(int);
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"skillSeq", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int skillSeq
 		{
@@ -52,6 +54,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _skillSeq = value; }
 		}
 		private int _chipId = default(int);
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"chipId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int chipId
 		{
@@ -59,6 +62,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _chipId = value; }
 		}
 		private string _chipName = string.Empty;
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"chipName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string chipName
 		{
@@ -66,6 +70,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _chipName = value; }
 		}
 		private string _effectTips = string.Empty;
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"effectTips", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string effectTips
 		{
@@ -73,6 +78,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _effectTips = value; }
 		}
 		private int _starLevel = default(int);
+		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"starLevel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int starLevel
 		{
@@ -80,6 +86,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _starLevel = value; }
 		}
 		private int _objectId = default(int);
+		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"objectId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int objectId
 		{
@@ -87,6 +94,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _objectId = value; }
 		}
 		private int _expendNum = default(int);
+		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"expendNum", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int expendNum
 		{
@@ -94,6 +102,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _expendNum = value; }
 		}
 		private int _skillId = default(int);
+		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"skillId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[global::System.ComponentModel.DefaultValue(default(int))]
 		public int skillId
 		{

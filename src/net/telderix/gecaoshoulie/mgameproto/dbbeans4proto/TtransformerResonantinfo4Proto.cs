@@ -8,6 +8,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	/// <summary>
 	/// One row of the mech resonance table: a main mech id, up to three partner mech ids, and three
 	/// condition slots. Each slot has a type, value, count, description and two property strings.
+	/// The file gives no numbers for resonanceMainMechaId to propHousandtimesArr3, so these were
+	/// chosen: 2 to 24 in declaration order, after resonanceSeq 1.
 	/// </summary>
 	[global::System.Serializable, ProtoContract(Name = @"TtransformerResonantinfo4Proto")]
 	public class TtransformerResonantinfo4Proto : global::ProtoBuf.IExtensible
@@ -52,6 +54,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _resonanceSeq = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"resonanceMainMechaId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int resonanceMainMechaId
 		{
@@ -59,6 +62,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _resonanceMainMechaId = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"resonanceMechaId1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int resonanceMechaId1
 		{
@@ -66,6 +70,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _resonanceMechaId1 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = @"resonanceMechaId2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int resonanceMechaId2
 		{
@@ -73,6 +78,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _resonanceMechaId2 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = @"resonanceMechaId3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int resonanceMechaId3
 		{
@@ -80,6 +86,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _resonanceMechaId3 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name = @"resonanceName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string resonanceName
 		{
@@ -87,6 +94,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _resonanceName = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"conditionType1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int conditionType1
 		{
@@ -94,6 +102,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _conditionType1 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name = @"condition1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int condition1
 		{
@@ -101,6 +110,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _condition1 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name = @"num1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int num1
 		{
@@ -108,6 +118,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _num1 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name = @"conditionDesc1", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string conditionDesc1
 		{
@@ -115,6 +126,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _conditionDesc1 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name = @"propNumArr1", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string propNumArr1
 		{
@@ -122,6 +134,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _propNumArr1 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(12, IsRequired = false, Name = @"propHousandtimesArr1", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string propHousandtimesArr1
 		{
@@ -129,6 +142,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _propHousandtimesArr1 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(13, IsRequired = false, Name = @"conditionType2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int conditionType2
 		{
@@ -136,6 +150,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _conditionType2 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = @"condition2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int condition2
 		{
@@ -143,6 +158,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _condition2 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(15, IsRequired = false, Name = @"num2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int num2
 		{
@@ -150,6 +166,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _num2 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(16, IsRequired = false, Name = @"conditionDesc2", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string conditionDesc2
 		{
@@ -157,6 +174,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _conditionDesc2 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(17, IsRequired = false, Name = @"propNumArr2", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string propNumArr2
 		{
@@ -164,6 +182,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _propNumArr2 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(18, IsRequired = false, Name = @"propHousandtimesArr2", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string propHousandtimesArr2
 		{
@@ -171,6 +190,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _propHousandtimesArr2 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(19, IsRequired = false, Name = @"conditionType3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int conditionType3
 		{
@@ -178,6 +198,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _conditionType3 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(20, IsRequired = false, Name = @"condition3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int condition3
 		{
@@ -185,6 +206,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _condition3 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(21, IsRequired = false, Name = @"num3", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int num3
 		{
@@ -192,6 +214,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _num3 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(22, IsRequired = false, Name = @"conditionDesc3", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string conditionDesc3
 		{
@@ -199,6 +222,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _conditionDesc3 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(23, IsRequired = false, Name = @"propNumArr3", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string propNumArr3
 		{
@@ -206,6 +230,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _propNumArr3 = value; }
 		}
 
+		[global::ProtoBuf.ProtoMember(24, IsRequired = false, Name = @"propHousandtimesArr3", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string propHousandtimesArr3
 		{

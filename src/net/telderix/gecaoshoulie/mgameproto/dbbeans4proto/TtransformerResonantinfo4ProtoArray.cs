@@ -32,6 +32,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _lastUpdateTime = value; }
 		}
 
+		[ProtoMember(2, Name = @"ttransformerResonantinfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public global::System.Collections.Generic.List<TtransformerResonantinfo4Proto> ttransformerResonantinfoItems
 		{
 			get { return _ttransformerResonantinfoItems; }

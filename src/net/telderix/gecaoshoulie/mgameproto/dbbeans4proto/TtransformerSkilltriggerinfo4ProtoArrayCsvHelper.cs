@@ -108,6 +108,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
 
     /// <summary>
     /// One skill-trigger row. id is the key for the index and for every by-id lookup.
+    /// The file gives no numbers for skillSeq to mechaStar, so these were chosen: 6 to 8 in
+    /// declaration order, after mechaId 5.
     /// </summary>
     [System.Serializable]    
     [ProtoContract(Name = @"TtransformerSkilltriggerinfo4Proto")]
@@ -136,6 +138,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
         }
 
         private int _skillSeq;
+        [ProtoMember(6, IsRequired = false, Name=@"skillSeq", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int skillSeq
         {
@@ -144,6 +147,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
         }
 
         private int _crystalClass;
+        [ProtoMember(7, IsRequired = false, Name=@"crystalClass", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int crystalClass
         {
@@ -152,6 +156,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto{
         }
 
         private int _mechaStar;
+        [ProtoMember(8, IsRequired = false, Name=@"mechaStar", DataFormat = DataFormat.TwosComplement)]
         [System.ComponentModel.DefaultValue(default(int))]
         public int mechaStar
         {

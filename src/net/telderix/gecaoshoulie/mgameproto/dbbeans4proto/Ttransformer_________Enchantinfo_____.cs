@@ -7,8 +7,9 @@ using ProtoBuf;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 
 /// <summary>
-/// One enchantment row. Tags 3 to 7 and 189 are the wire contract with the server, so renumbering
-/// or reusing any of them breaks reading data that was already written.
+/// One enchantment row. Tags 1, 3 to 7 and 189 are the wire contract with the server, so
+/// renumbering or reusing any of them breaks reading data that was already written. The file gives
+/// no number for addMagicId, so it takes 1, as in MasterData.cs.
 /// </summary>
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = "TtransformerEnchantinfo4Proto")]
 public class TtransformerEnchantinfo4Proto : global::ProtoBuf.IExtensible {
@@ -31,6 +32,7 @@ public class TtransformerEnchantinfo4Proto : global::ProtoBuf.IExtensible {
   global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
   { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     
+  [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"addMagicId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
   public int addMagicId {
     get { return _addMagicId;}
     set { _addMagicId = value; }
@@ -77,7 +79,8 @@ public class TtransformerEnchantinfo4Proto : global::ProtoBuf.IExtensible {
 }
   
 /// <summary>
-/// The whole table as one message. Tags 1 and 8 are part of the contract with the server.
+/// The whole table as one message. Tags 1, 2 and 8 are part of the contract with the server. The
+/// file gives no number for the item list, so it takes 2, as in MasterData.cs.
 /// </summary>
 [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = "TtransformerEnchantinfo4ProtoArray")]
 public class TtransformerEnchantinfo4ProtoArray : global::ProtoBuf.IExtensible {
@@ -103,6 +106,7 @@ public class TtransformerEnchantinfo4ProtoArray : global::ProtoBuf.IExtensible {
     set { _lastUpdateTime = value; }
   }
 
+  [global::ProtoBuf.ProtoMember(2, Name=@"ttransformerEnchantinfoItems", DataFormat = global::ProtoBuf.DataFormat.Default)]
   public List<TtransformerEnchantinfo4Proto> ttransformerEnchantinfoItems {
     get { return _ttransformerEnchantinfoItems; }
   }

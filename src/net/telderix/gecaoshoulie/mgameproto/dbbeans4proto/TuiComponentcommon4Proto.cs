@@ -5,7 +5,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
 	/// <summary>
 	/// One row of the table. ProtoMember tag numbers identify fields inside saved bytes, so
-	/// renumbering a tag breaks reading bytes written earlier.
+	/// renumbering a tag breaks reading bytes written earlier. The file gives no numbers for compType
+	/// to canshu10, so these were chosen: 2 to 22 in declaration order, after id 1.
 	/// </summary>
 	[global::System.Serializable, ProtoContract(Name = "TuiComponentcommon4Proto")]
 	//*【公共组件声明信息】記錄表
@@ -28,6 +29,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// it.
 		/// </summary>
 		private string _compType = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name="compType", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string compType
 		{
 		  get { return _compType; }
@@ -35,6 +37,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _compName = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name="compName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string compName
 		{
 		  get { return _compName; }
@@ -42,6 +45,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _compModuleName = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name="compModuleName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string compModuleName
 		{
 		  get { return _compModuleName; }
@@ -49,6 +53,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _compPsdName = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name="compPsdName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string compPsdName
 		{
 		  get { return _compPsdName; }
@@ -56,6 +61,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _rtx = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name="rtx", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string rtx
 		{
 		  get { return _rtx; }
@@ -63,6 +69,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private int _width = default(int);[DefaultValue(default(int))]
+		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name="width", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int width
 		{
 		  get { return _width; }
@@ -70,6 +77,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private int _height = default(int);[DefaultValue(default(int))]
+		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name="height", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int height
 		{
 		  get { return _height; }
@@ -77,6 +85,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private int _compArea = default(int);[DefaultValue(default(int))]
+		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name="compArea", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int compArea
 		{
 		  get { return _compArea; }
@@ -84,6 +93,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _compDesc = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name="compDesc", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string compDesc
 		{
 		  get { return _compDesc; }
@@ -91,6 +101,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _reqTime = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name="reqTime", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string reqTime
 		{
 		  get { return _reqTime; }
@@ -98,6 +109,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _radioLayerset = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(12, IsRequired = false, Name="radioLayerset", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string radioLayerset
 		{
 		  get { return _radioLayerset; }
@@ -105,6 +117,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu1 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(13, IsRequired = false, Name="canshu1", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu1
 		{
 		  get { return _canshu1; }
@@ -112,6 +125,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu2 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(14, IsRequired = false, Name="canshu2", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu2
 		{
 		  get { return _canshu2; }
@@ -119,6 +133,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu3 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(15, IsRequired = false, Name="canshu3", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu3
 		{
 		  get { return _canshu3; }
@@ -126,6 +141,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu4 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(16, IsRequired = false, Name="canshu4", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu4
 		{
 		  get { return _canshu4; }
@@ -133,6 +149,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu5 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(17, IsRequired = false, Name="canshu5", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu5
 		{
 		  get { return _canshu5; }
@@ -140,6 +157,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu6 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(18, IsRequired = false, Name="canshu6", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu6
 		{
 		  get { return _canshu6; }
@@ -147,6 +165,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu7 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(19, IsRequired = false, Name="canshu7", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu7
 		{
 		  get { return _canshu7; }
@@ -154,6 +173,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu8 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(20, IsRequired = false, Name="canshu8", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu8
 		{
 		  get { return _canshu8; }
@@ -161,6 +181,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu9 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(21, IsRequired = false, Name="canshu9", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu9
 		{
 		  get { return _canshu9; }
@@ -168,6 +189,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu10 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(22, IsRequired = false, Name="canshu10", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu10
 		{
 		  get { return _canshu10; }

@@ -5,7 +5,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
 	/// <summary>
 	/// A single table row. The ProtoMember tag numbers identify fields in stored bytes, so changing
-	/// one breaks bytes saved before.
+	/// one breaks bytes saved before. The file gives no numbers for compType to canshu10, so these
+	/// take 2 to 22 in declaration order, as in the common component table.
 	/// </summary>
 	[global::System.Serializable, ProtoContract(Name = "TuiComponentdefineinfo4Proto")]
 	//*组件声明信息記錄表
@@ -27,6 +28,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// Initialised to string.Empty, so text fields are never null on a new row unless set so.
 		/// </summary>
 		private string _compType = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name="compType", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string compType
 		{
 		  get { return _compType; }
@@ -34,6 +36,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _compName = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name="compName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string compName
 		{
 		  get { return _compName; }
@@ -41,6 +44,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _compModuleName = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name="compModuleName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string compModuleName
 		{
 		  get { return _compModuleName; }
@@ -48,6 +52,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _compPsdName = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name="compPsdName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string compPsdName
 		{
 		  get { return _compPsdName; }
@@ -55,6 +60,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _rtx = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name="rtx", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string rtx
 		{
 		  get { return _rtx; }
@@ -62,6 +68,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private int _width = default(int);[DefaultValue(default(int))]
+		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name="width", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int width
 		{
 		  get { return _width; }
@@ -69,6 +76,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private int _height = default(int);[DefaultValue(default(int))]
+		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name="height", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int height
 		{
 		  get { return _height; }
@@ -76,6 +84,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private int _compArea = default(int);[DefaultValue(default(int))]
+		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name="compArea", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int compArea
 		{
 		  get { return _compArea; }
@@ -83,6 +92,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _compDesc = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name="compDesc", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string compDesc
 		{
 		  get { return _compDesc; }
@@ -90,6 +100,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _reqTime = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name="reqTime", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string reqTime
 		{
 		  get { return _reqTime; }
@@ -97,6 +108,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _radioLayerset = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(12, IsRequired = false, Name="radioLayerset", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string radioLayerset
 		{
 		  get { return _radioLayerset; }
@@ -104,6 +116,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu1 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(13, IsRequired = false, Name="canshu1", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu1
 		{
 		  get { return _canshu1; }
@@ -111,6 +124,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu2 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(14, IsRequired = false, Name="canshu2", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu2
 		{
 		  get { return _canshu2; }
@@ -118,6 +132,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu3 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(15, IsRequired = false, Name="canshu3", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu3
 		{
 		  get { return _canshu3; }
@@ -125,6 +140,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu4 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(16, IsRequired = false, Name="canshu4", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu4
 		{
 		  get { return _canshu4; }
@@ -132,6 +148,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu5 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(17, IsRequired = false, Name="canshu5", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu5
 		{
 		  get { return _canshu5; }
@@ -139,6 +156,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu6 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(18, IsRequired = false, Name="canshu6", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu6
 		{
 		  get { return _canshu6; }
@@ -146,6 +164,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu7 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(19, IsRequired = false, Name="canshu7", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu7
 		{
 		  get { return _canshu7; }
@@ -153,6 +172,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu8 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(20, IsRequired = false, Name="canshu8", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu8
 		{
 		  get { return _canshu8; }
@@ -160,6 +180,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu9 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(21, IsRequired = false, Name="canshu9", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu9
 		{
 		  get { return _canshu9; }
@@ -167,6 +188,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private string _canshu10 = string.Empty;[DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(22, IsRequired = false, Name="canshu10", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public string canshu10
 		{
 		  get { return _canshu10; }

@@ -5,6 +5,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// <summary>
     /// Row of the UI component description table, serialized by protobuf-net. The field numbers
     /// below are the wire contract, so renumbering them makes previously saved bytes unreadable.
+    /// The file gives no numbers for compName to compDesc, so these were chosen: 2 to 5 in
+    /// declaration order, after id 1.
     /// </summary>
     [global::System.Serializable, ProtoContract(Name = @"TuiComponentdesc4Proto")]
     public class TuiComponentdesc4Proto : IExtensible
@@ -21,6 +23,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			set { _id = value; }
 		}
 		private string _compName = string.Empty;
+		[ProtoMember(2, IsRequired = false, Name = @"compName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string compName
 		{
@@ -28,6 +31,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			set { _compName = value; }
 		}
 		private string _compUnityClassName = string.Empty;
+		[ProtoMember(3, IsRequired = false, Name = @"compUnityClassName", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string compUnityClassName
 		{
@@ -35,6 +39,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			set { _compUnityClassName = value; }
 		}
 		private string _compTitle = string.Empty;
+		[ProtoMember(4, IsRequired = false, Name = @"compTitle", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string compTitle
 		{
@@ -42,6 +47,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			set { _compTitle = value; }
 		}
 		private string _compDesc = string.Empty;
+		[ProtoMember(5, IsRequired = false, Name = @"compDesc", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string compDesc
 		{

@@ -4,7 +4,8 @@ using System;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
     /// <summary>
     /// Row mapping a fixed jump point key to a jump code, serialized by protobuf-net. The field
-    /// numbers are the wire contract for saved bytes and server data.
+    /// numbers are the wire contract for saved bytes and server data. The file gives no numbers for
+    /// jumpCode and remark, so 2 and 3 were chosen.
     /// </summary>
     [global::System.Serializable, ProtoContract(Name = @"TuiFixedjumppointmapping4Proto")]
     public class TuiFixedjumppointmapping4Proto : IExtensible
@@ -21,6 +22,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			set { _jumpPointKey = value; }
 		}
 		private string _jumpCode = string.Empty;
+		[ProtoMember(2, IsRequired = false, Name = @"jumpCode", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string jumpCode
 		{
@@ -28,6 +30,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
 			set { _jumpCode = value; }
 		}
 		private string _remark = string.Empty;
+		[ProtoMember(3, IsRequired = false, Name = @"remark", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
 		public string remark
 		{

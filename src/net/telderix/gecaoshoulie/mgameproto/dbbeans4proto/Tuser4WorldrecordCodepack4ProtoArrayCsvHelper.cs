@@ -10,7 +10,8 @@ using  net.telderix.gecaoshoulie.mgameproto.dbbeans4proto;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
 	/// <summary>
-	/// The contract Name fixes the message name on the wire, independent of the C# class name.
+	/// The contract Name fixes the message name on the wire, independent of the C# class name. The
+	/// file gives no numbers for codePackCode and codePackType, so 3 and 4 were chosen.
 	/// </summary>
 	[Serializable,ProtoBuf.ProtoContract(Name=@"Tuser4WorldrecordCodepack4Proto")]
 	public class Tuser4WorldrecordCodepack4Proto : global::ProtoBuf.IExtensible
@@ -37,14 +38,14 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _zoneId = value; }
 		}
 		private string _codePackCode = "";
-		[global::System.ComponentModel.DefaultValue("")]
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"codePackCode", DataFormat = global::ProtoBuf.DataFormat.Default),global::System.ComponentModel.DefaultValue("")]
 		public string codePackCode
 		{
 			get { return _codePackCode; }
 			set { _codePackCode = value; }
 		}
 		private int _codePackType = default(int);
-		[global::System.ComponentModel.DefaultValue(default(int))]
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"codePackType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement),global::System.ComponentModel.DefaultValue(default(int))]
 		public int codePackType
 		{
 			get { return _codePackType; }

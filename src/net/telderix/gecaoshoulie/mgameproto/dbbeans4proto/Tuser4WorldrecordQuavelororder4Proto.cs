@@ -5,9 +5,9 @@ using net.telderix.common.util;
 namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 {
 	/// <summary>
-	/// One in-game purchase order. Only members marked with ProtoMember are serialized. userId,
-	/// unid, orderSeq, productId, genOrderTime, markMsg and clientPlatform stay at their defaults
-	/// after a round trip.
+	/// One in-game purchase order. Only members marked with ProtoMember are serialized. The file
+	/// gives no numbers for userId to clientPlatform, so these take 4 to 10, as in the order table
+	/// of Tuser4WorldrecordTaiqiorder4ProtoArrayCsvHelper.cs.
 	/// </summary>
 	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name="Tuser4WorldrecordQuavelororder4Proto")]
 	public  class Tuser4WorldrecordQuavelororder4Proto : global::ProtoBuf.IExtensible
@@ -43,6 +43,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _playerId = value; }
 		}
 		private int _userId = default(int);
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"userId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int userId
 		{
@@ -50,6 +51,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _userId = value; }
 		}
 		private string _unid = System.String.Empty;
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"unid", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string unid
 		{
@@ -57,6 +59,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _unid = value; }
 		}
 		private string _orderSeq = System.String.Empty;
+		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"orderSeq", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string orderSeq
 		{
@@ -64,6 +67,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _orderSeq = value; }
 		}
 		private int _productId = default(int);
+		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"productId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int productId
 		{
@@ -71,6 +75,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _productId = value; }
 		}
 		private long _genOrderTime = default(long);
+		[global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"genOrderTime", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(default(long))]
 		public long genOrderTime
 		{
@@ -78,6 +83,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _genOrderTime = value; }
 		}
 		private string _markMsg = System.String.Empty;
+		[global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"markMsg", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[DefaultValue("")]
 		public string markMsg
 		{
@@ -85,6 +91,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 			set { _markMsg = value; }
 		}
 		private int _clientPlatform = default(int);
+		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"clientPlatform", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(default(int))]
 		public int clientPlatform
 		{

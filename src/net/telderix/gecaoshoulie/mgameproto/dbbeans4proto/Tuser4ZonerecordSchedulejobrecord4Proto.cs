@@ -15,6 +15,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
   
   
   
+  /// <summary>
+  /// The file gives no numbers for scheduleJobClass to isSuccess, so these take 3 to 8, as in the
+  /// world schedule job record table.
+  /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name="Tuser4ZonerecordSchedulejobrecord4Proto")]
   [System.Serializable()]
   public class Tuser4ZonerecordSchedulejobrecord4Proto : global::ProtoBuf.IExtensible {
@@ -62,6 +66,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired=false, Name="scheduleJobClass", DataFormat=global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string scheduleJobClass {
       get {
@@ -72,6 +77,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name="sameJobClassId", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int sameJobClassId {
       get {
@@ -82,6 +88,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name="jobParam", DataFormat=global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string jobParam {
       get {
@@ -92,6 +99,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired=false, Name="planExcuteTime", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long planExcuteTime {
       get {
@@ -102,6 +110,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired=false, Name="actualExcuteTime", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long actualExcuteTime {
       get {
@@ -112,6 +121,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired=false, Name="isSuccess", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int isSuccess {
       get {

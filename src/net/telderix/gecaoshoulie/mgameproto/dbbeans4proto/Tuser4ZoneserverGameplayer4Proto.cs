@@ -15,6 +15,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
   
   
   
+  /// <summary>
+  /// The file gives no numbers for playerNickName to resCrystalCount, so these were chosen: 4 to 14
+  /// in declaration order, after zoneId 3.
+  /// </summary>
   [global::ProtoBuf.ProtoContractAttribute(Name="Tuser4ZoneserverGameplayer4Proto")]
   [System.Serializable()]
   public class Tuser4ZoneserverGameplayer4Proto : global::ProtoBuf.IExtensible {
@@ -79,6 +83,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired=false, Name="playerNickName", DataFormat=global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue("")]
     public string playerNickName {
       get {
@@ -89,6 +94,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired=false, Name="regTimeLong", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long regTimeLong {
       get {
@@ -99,6 +105,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired=false, Name="lastEnterTimeLong", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long lastEnterTimeLong {
       get {
@@ -109,6 +116,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired=false, Name="avatarIndex", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int avatarIndex {
       get {
@@ -119,6 +127,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired=false, Name="vipLevel", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int vipLevel {
       get {
@@ -129,6 +138,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired=false, Name="experience", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long experience {
       get {
@@ -139,6 +149,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(10, IsRequired=false, Name="experienceLevel", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long experienceLevel {
       get {
@@ -149,6 +160,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(11, IsRequired=false, Name="resWoodCount", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long resWoodCount {
       get {
@@ -159,6 +171,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(12, IsRequired=false, Name="resStoneCount", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long resStoneCount {
       get {
@@ -169,6 +182,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(13, IsRequired=false, Name="resDiamondCount", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long resDiamondCount {
       get {
@@ -179,6 +193,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto {
       }
     }
 
+    [global::ProtoBuf.ProtoMemberAttribute(14, IsRequired=false, Name="resCrystalCount", DataFormat=global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(long))]
     public long resCrystalCount {
       get {

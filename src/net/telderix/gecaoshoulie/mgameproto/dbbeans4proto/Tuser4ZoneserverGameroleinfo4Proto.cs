@@ -6,6 +6,8 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 	/// <summary>
 	/// 服务区内玩家召唤的角色的信息
 	/// 文件名：net.telderix.gecaoshoulie.mgameproto.dbbeans4proto/Tuser4ZoneserverGameroleinfo4Proto.cs
+	/// The file gives no numbers for userid and roleId to lastUplevelTimeLong, so these were chosen:
+	/// userid takes the free 3, and the others 5 to 8 in declaration order, after zoneId 4.
 	/// </summary>
 	[ProtoContract(Name = @"Tuser4ZoneserverGameroleinfo4Proto")]
 	[Serializable]
@@ -40,6 +42,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		/// With DefaultValue 0, a zero value is not written by protobuf-net, and the reader gets 0
 		/// back.
 		/// </summary>
+		[ProtoMember(3, IsRequired = false, Name = @"userid", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int userid
 		{
@@ -61,6 +64,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private int _roleId;
+		[ProtoMember(5, IsRequired = false, Name = @"roleId", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int roleId
 		{
@@ -69,6 +73,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private long _regTimeLong;
+		[ProtoMember(6, IsRequired = false, Name = @"regTimeLong", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0L)]
 		public long regTimeLong
 		{
@@ -77,6 +82,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private int _crtLevel;
+		[ProtoMember(7, IsRequired = false, Name = @"crtLevel", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0)]
 		public int crtLevel
 		{
@@ -85,6 +91,7 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
 		}
 
 		private long _lastUplevelTimeLong;
+		[ProtoMember(8, IsRequired = false, Name = @"lastUplevelTimeLong", DataFormat = DataFormat.TwosComplement)]
 		[DefaultValue(0L)]
 		public long lastUplevelTimeLong
 		{

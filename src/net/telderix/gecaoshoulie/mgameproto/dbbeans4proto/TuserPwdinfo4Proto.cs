@@ -304,9 +304,10 @@ namespace net.telderix.gecaoshoulie.mgameproto.dbbeans4proto
     }
     /// <summary>
     /// The initial value and DefaultValue are both the empty string, so a new instance already
-    /// holds the declared default.
+    /// holds the declared default. The file gives no number for userpwdsaltmd5, so 2 was chosen.
     /// </summary>
     private string _userpwdsaltmd5 = "";
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"userpwdsaltmd5", DataFormat = global::ProtoBuf.DataFormat.Default)]
      [global::System.ComponentModel.DefaultValue("")]
     public string userpwdsaltmd5
     {
